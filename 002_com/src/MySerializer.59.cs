@@ -1,0 +1,760 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+/// <summary>
+/// Hand-written protobuf-net model for the server result messages. Each message type has a static
+/// Write/Read pair, and each result enum has its own pair. The wire numbers used in the switches
+/// are the contract with the peer. Renaming or reordering an enum member is harmless, but changing
+/// a case number breaks compatibility.
+/// </summary>
+public sealed class MySerializer : TypeModel
+{
+        /// <summary>
+        /// Merges fields into `a`, or into a new instance when `a` is null. The instance is only
+        /// created once a field actually arrives, and again at the end if none did. Either way a
+        /// non-null object is returned.
+        /// </summary>
+        private static global::com.teldefen.game.vo.GCReceivePayActivityRewardResult Read(global::com.teldefen.game.vo.GCReceivePayActivityRewardResult a, ProtoReader b)
+        {
+            // Only read after case 1 sets it or throws. The default value here may not be a valid
+            // member, so it must never reach the object unassigned.
+            global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult value = default(global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult);
+            int num;
+            // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the
+            // loop. If a field number repeats, the last value wins.
+            while ((num = b.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                case 1:
+                    // NoteObject registers the new instance with the reader before any field is
+                    // stored on it. This keeps reference tracking consistent with the point of
+                    // creation.
+                    if (a == null)
+                    {
+                        global::com.teldefen.game.vo.GCReceivePayActivityRewardResult value2 = (global::com.teldefen.game.vo.GCReceivePayActivityRewardResult) (a = new global::com.teldefen.game.vo.GCReceivePayActivityRewardResult());
+                        ProtoReader.NoteObject(value2, b);
+                    }
+                    global::com.teldefen.game.vo.GCReceivePayActivityRewardResult gCReceivePayActivityRewardResult = a;
+                    int num2 = b.ReadInt32();
+                    // Maps wire values 1..4 to members explicitly rather than casting. A stray
+                    // integer therefore cannot become an undefined enum value.
+                    switch (num2)
+                    {
+                    case 1:
+                        value = global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_Success;
+                        break;
+                    case 2:
+                        value = global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_UnFinished;
+                        break;
+                    case 3:
+                        value = global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_HasReceived;
+                        break;
+                    case 4:
+                        value = global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_BagFull;
+                        break;
+                    // ThrowEnumException throws, so the assignment below is never reached with an
+                    // unknown code. Example: wire value 5 for this message fails the whole read.
+                    default:
+                        b.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult), num2);
+                        break;
+                    }
+                    gCReceivePayActivityRewardResult.eResult = value;
+                    continue;
+                case 2:
+                    if (a == null)
+                    {
+                        global::com.teldefen.game.vo.GCReceivePayActivityRewardResult value3 = (global::com.teldefen.game.vo.GCReceivePayActivityRewardResult) (a = new global::com.teldefen.game.vo.GCReceivePayActivityRewardResult());
+                        ProtoReader.NoteObject(value3, b);
+                    }
+                    a.activityID = b.ReadInt32();
+                    continue;
+                }
+                // Any field number other than 1 or 2 lands here. It is kept as extension data
+                // rather than skipped, so it survives a later Write of the same object.
+                if (a == null)
+                {
+                    global::com.teldefen.game.vo.GCReceivePayActivityRewardResult value4 = (global::com.teldefen.game.vo.GCReceivePayActivityRewardResult) (a = new global::com.teldefen.game.vo.GCReceivePayActivityRewardResult());
+                    ProtoReader.NoteObject(value4, b);
+                }
+                b.AppendExtensionData((IExtensible)a);
+            }
+            // An empty message (zero fields) still yields an instance. Callers never receive null
+            // from a successful read.
+            if (a == null)
+            {
+                global::com.teldefen.game.vo.GCReceivePayActivityRewardResult value5 = (global::com.teldefen.game.vo.GCReceivePayActivityRewardResult) (a = new global::com.teldefen.game.vo.GCReceivePayActivityRewardResult());
+                ProtoReader.NoteObject(value5, b);
+            }
+            return a;
+        }
+
+        /// <summary>
+        /// Standalone form for the enum. It writes its own field-1 header, so callers must not
+        /// write one first. Example: EResult_BagFull encodes as key 0x08 (field 1, varint) followed
+        /// by 0x04.
+        /// </summary>
+        private static void Write(global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult a, ProtoWriter b)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            switch (a)
+            {
+            case global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_Success:
+                ProtoWriter.WriteInt32(1, b);
+                break;
+            case global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_UnFinished:
+                ProtoWriter.WriteInt32(2, b);
+                break;
+            case global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_HasReceived:
+                ProtoWriter.WriteInt32(3, b);
+                break;
+            case global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_BagFull:
+                ProtoWriter.WriteInt32(4, b);
+                break;
+            // A value outside the four named members throws instead of writing an integer the peer
+            // would reject.
+            default:
+                ProtoWriter.ThrowEnumException(b, a);
+                break;
+            }
+        }
+
+        /// <summary>
+        /// Counterpart of the enum Write. The caller has already consumed the field header, so only
+        /// the varint value is read here. The parameter `a` is not consulted.
+        /// </summary>
+        private static global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult Read(global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult a, ProtoReader b)
+        {
+            int num = b.ReadInt32();
+            switch (num)
+            {
+            case 1:
+                return global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_Success;
+            case 2:
+                return global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_UnFinished;
+            case 3:
+                return global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_HasReceived;
+            case 4:
+                return global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_BagFull;
+            default:
+                b.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult), num);
+                return default(global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult);
+            }
+        }
+
+        /// <summary>
+        /// Rejects subclasses before writing anything. Only fields of this exact type are known to
+        /// the switch below, so a derived type's extra state would otherwise be dropped silently.
+        /// </summary>
+        private static void Write(global::com.teldefen.game.vo.GCReceiveTitleRewardResult a, ProtoWriter b)
+        {
+            if (a.GetType() != typeof(global::com.teldefen.game.vo.GCReceiveTitleRewardResult)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCReceiveTitleRewardResult), a.GetType());
+            }
+            // bSuccess is written even when false, as 0x08 0x00. A reader can therefore tell an
+            // explicit false from an absent field only by the extension-free layout, not by the
+            // value.
+            bool num = a.bSuccess;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            ProtoWriter.WriteBoolean(num, b);
+            int num2 = a.titleID;
+            // Zero is omitted. The reader then leaves titleID at its default, so 0 round-trips
+            // without bytes on the wire. Example: titleID 7 writes 0x10 0x07.
+            if (num2 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+                ProtoWriter.WriteInt32(num2, b);
+            }
+            // Unknown fields captured on read are appended after the known ones. They are
+            // re-emitted unchanged whatever their original position.
+            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        }
+
+        /// <summary>
+        /// Same lazy-create and extension rules as the other readers. Field 1 is a bool and field 2
+        /// an int32.
+        /// </summary>
+        private static global::com.teldefen.game.vo.GCReceiveTitleRewardResult Read(global::com.teldefen.game.vo.GCReceiveTitleRewardResult a, ProtoReader b)
+        {
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0)
+            {
+                switch (num) {
+                    case 1:
+                        if (a == null)
+                        {
+                            global::com.teldefen.game.vo.GCReceiveTitleRewardResult value = (global::com.teldefen.game.vo.GCReceiveTitleRewardResult) (a = new global::com.teldefen.game.vo.GCReceiveTitleRewardResult());
+                            ProtoReader.NoteObject(value, b);
+                        }
+                        a.bSuccess = b.ReadBoolean();
+                        continue;
+                    case 2:
+                        if (a == null)
+                        {
+                            global::com.teldefen.game.vo.GCReceiveTitleRewardResult value2 = (global::com.teldefen.game.vo.GCReceiveTitleRewardResult) (a = new global::com.teldefen.game.vo.GCReceiveTitleRewardResult());
+                            ProtoReader.NoteObject(value2, b);
+                        }
+                        a.titleID = b.ReadInt32();
+                        continue;
+                }
+                if (a == null)
+                {
+                    global::com.teldefen.game.vo.GCReceiveTitleRewardResult value3 = (global::com.teldefen.game.vo.GCReceiveTitleRewardResult) (a = new global::com.teldefen.game.vo.GCReceiveTitleRewardResult());
+                    ProtoReader.NoteObject(value3, b);
+                }
+                b.AppendExtensionData((IExtensible)a);
+            }
+            if (a == null)
+            {
+                global::com.teldefen.game.vo.GCReceiveTitleRewardResult value4 = (global::com.teldefen.game.vo.GCReceiveTitleRewardResult) (a = new global::com.teldefen.game.vo.GCReceiveTitleRewardResult());
+                ProtoReader.NoteObject(value4, b);
+            }
+            return a;
+        }
+
+        /// <summary>
+        /// lRewards is a repeated, non-packed field 1. A null list writes nothing, as does an empty
+        /// one, so the two are indistinguishable to the reader.
+        /// </summary>
+        private static void Write(global::com.teldefen.game.vo.GCRecieveLevelStarRewardResult a, ProtoWriter b)
+        {
+            if (a.GetType() != typeof(global::com.teldefen.game.vo.GCRecieveLevelStarRewardResult)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCRecieveLevelStarRewardResult), a.GetType());
+            }
+            List<global::com.teldefen.game.vo.ItemInfo> lRewards = a.lRewards;
+            if (lRewards != null)
+            {
+                int i = 0;
+                for (int num = lRewards.Count; i < num; i++)
+                {
+                    global::com.teldefen.game.vo.ItemInfo itemInfo = lRewards[i];
+                    // Each element gets its own length-delimited header (key 0x0A). Three rewards
+                    // produce three separate field-1 records, not one packed block.
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+                    // StartSubItem/EndSubItem wrap the nested ItemInfo so its length prefix
+                    // matches the bytes Write(itemInfo) emits. The two calls must stay paired
+                    // around it.
+                    SubItemToken token = ProtoWriter.StartSubItem(itemInfo, b);
+                    Write(itemInfo, b);
+                    ProtoWriter.EndSubItem(token, b);
+                }
+            }
+            // levelID follows the list on the wire. Readers must not assume field order, and the
+            // reader below does not.
+            int num2 = a.levelID;
+            if (num2 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+                ProtoWriter.WriteInt32(num2, b);
+            }
+            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        }
+
+        private static global::com.teldefen.game.vo.GCRecieveLevelStarRewardResult Read(global::com.teldefen.game.vo.GCRecieveLevelStarRewardResult a, ProtoReader b)
+        {
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0)
+            {
+                switch (num) {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            global::com.teldefen.game.vo.GCRecieveLevelStarRewardResult value = (global::com.teldefen.game.vo.GCRecieveLevelStarRewardResult) (a = new global::com.teldefen.game.vo.GCRecieveLevelStarRewardResult());
+                            ProtoReader.NoteObject(value, b);
+                        }
+                        List<global::com.teldefen.game.vo.ItemInfo> lRewards = a.lRewards;
+                        if (lRewards == null)
+                        {
+                            lRewards = new List<global::com.teldefen.game.vo.ItemInfo>();
+                        }
+                        // The current field number is captured so the loop below only keeps
+                        // consuming headers for this same field.
+                        int fieldNumber = b.FieldNumber;
+                        // Reads a run of adjacent field-1 elements in one pass. TryReadFieldHeader
+                        // leaves any different header for the outer loop. A field-1 element that
+                        // appears later, after another field, re-enters this case.
+                        do
+                        {
+                            List<global::com.teldefen.game.vo.ItemInfo> lRewards2 = lRewards;
+                            SubItemToken token = ProtoReader.StartSubItem(b);
+                            // Each element is read into a fresh ItemInfo (null target) inside its
+                            // own sub-item bounds. Elements therefore never merge into one
+                            // another.
+                            global::com.teldefen.game.vo.ItemInfo itemInfo = Read((global::com.teldefen.game.vo.ItemInfo)null, b);
+                            ProtoReader.EndSubItem(token, b);
+                            lRewards2.Add(itemInfo);
+                        }
+                        while (b.TryReadFieldHeader(fieldNumber));
+                        continue;
+                    }
+                    case 2:
+                        if (a == null)
+                        {
+                            global::com.teldefen.game.vo.GCRecieveLevelStarRewardResult value4 = (global::com.teldefen.game.vo.GCRecieveLevelStarRewardResult) (a = new global::com.teldefen.game.vo.GCRecieveLevelStarRewardResult());
+                            ProtoReader.NoteObject(value4, b);
+                        }
+                        a.levelID = b.ReadInt32();
+                        continue;
+                }
+                if (a == null)
+                {
+                    global::com.teldefen.game.vo.GCRecieveLevelStarRewardResult value5 = (global::com.teldefen.game.vo.GCRecieveLevelStarRewardResult) (a = new global::com.teldefen.game.vo.GCRecieveLevelStarRewardResult());
+                    ProtoReader.NoteObject(value5, b);
+                }
+                b.AppendExtensionData((IExtensible)a);
+            }
+            if (a == null)
+            {
+                global::com.teldefen.game.vo.GCRecieveLevelStarRewardResult value6 = (global::com.teldefen.game.vo.GCRecieveLevelStarRewardResult) (a = new global::com.teldefen.game.vo.GCRecieveLevelStarRewardResult());
+                ProtoReader.NoteObject(value6, b);
+            }
+            return a;
+        }
+
+        /// <summary>
+        /// Result code is field 1 and avatarID is field 2, an int64 varint.
+        /// </summary>
+        private static void Write(global::com.teldefen.game.vo.GCRecoverAvatarResult a, ProtoWriter b)
+        {
+            if (a.GetType() != typeof(global::com.teldefen.game.vo.GCRecoverAvatarResult)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCRecoverAvatarResult), a.GetType());
+            }
+            // The result code is always written, even for EResult_Success. An unlisted member
+            // throws.
+            global::com.teldefen.game.vo.GCRecoverAvatarResult.EResult eResult2 = a.eResult;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            switch (eResult2)
+            {
+            case global::com.teldefen.game.vo.GCRecoverAvatarResult.EResult.EResult_Success:
+                ProtoWriter.WriteInt32(1, b);
+                break;
+            case global::com.teldefen.game.vo.GCRecoverAvatarResult.EResult.EResult_NotExistAvtar:
+                ProtoWriter.WriteInt32(2, b);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(b, eResult2);
+                break;
+            }
+            long avatarID = a.avatarID;
+            // Zero is omitted, as for the int32 fields. Example: avatarID 300 writes 0x10 0xAC
+            // 0x02.
+            if (avatarID != 0L)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+                ProtoWriter.WriteInt64(avatarID, b);
+            }
+            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        }
+
+        /// <summary>
+        /// Reader for GCRecoverAvatarResult. Wire codes 1 and 2 are the only accepted result
+        /// values. Anything else throws, and unrecognised field numbers go to extension data.
+        /// </summary>
+        private static global::com.teldefen.game.vo.GCRecoverAvatarResult Read(global::com.teldefen.game.vo.GCRecoverAvatarResult a, ProtoReader b)
+        {
+            global::com.teldefen.game.vo.GCRecoverAvatarResult.EResult value = default(global::com.teldefen.game.vo.GCRecoverAvatarResult.EResult);
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                case 1:
+                    if (a == null)
+                    {
+                        global::com.teldefen.game.vo.GCRecoverAvatarResult value2 = (global::com.teldefen.game.vo.GCRecoverAvatarResult) (a = new global::com.teldefen.game.vo.GCRecoverAvatarResult());
+                        ProtoReader.NoteObject(value2, b);
+                    }
+                    global::com.teldefen.game.vo.GCRecoverAvatarResult gCRecoverAvatarResult = a;
+                    int num2 = b.ReadInt32();
+                    switch (num2)
+                    {
+                    case 1:
+                        value = global::com.teldefen.game.vo.GCRecoverAvatarResult.EResult.EResult_Success;
+                        break;
+                    case 2:
+                        value = global::com.teldefen.game.vo.GCRecoverAvatarResult.EResult.EResult_NotExistAvtar;
+                        break;
+                    default:
+                        b.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCRecoverAvatarResult.EResult), num2);
+                        break;
+                    }
+                    gCRecoverAvatarResult.eResult = value;
+                    continue;
+                case 2:
+                    if (a == null)
+                    {
+                        global::com.teldefen.game.vo.GCRecoverAvatarResult value3 = (global::com.teldefen.game.vo.GCRecoverAvatarResult) (a = new global::com.teldefen.game.vo.GCRecoverAvatarResult());
+                        ProtoReader.NoteObject(value3, b);
+                    }
+                    // Read as int64 to match the writer. Reading it as int32 would fail or
+                    // truncate for IDs above int.MaxValue.
+                    a.avatarID = b.ReadInt64();
+                    continue;
+                }
+                if (a == null)
+                {
+                    global::com.teldefen.game.vo.GCRecoverAvatarResult value4 = (global::com.teldefen.game.vo.GCRecoverAvatarResult) (a = new global::com.teldefen.game.vo.GCRecoverAvatarResult());
+                    ProtoReader.NoteObject(value4, b);
+                }
+                b.AppendExtensionData((IExtensible)a);
+            }
+            if (a == null)
+            {
+                global::com.teldefen.game.vo.GCRecoverAvatarResult value5 = (global::com.teldefen.game.vo.GCRecoverAvatarResult) (a = new global::com.teldefen.game.vo.GCRecoverAvatarResult());
+                ProtoReader.NoteObject(value5, b);
+            }
+            return a;
+        }
+
+        /// <summary>
+        /// Standalone enum writer. It emits its own field-1 header before the value.
+        /// </summary>
+        private static void Write(global::com.teldefen.game.vo.GCRecoverAvatarResult.EResult a, ProtoWriter b)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            switch (a)
+            {
+            case global::com.teldefen.game.vo.GCRecoverAvatarResult.EResult.EResult_Success:
+                ProtoWriter.WriteInt32(1, b);
+                break;
+            case global::com.teldefen.game.vo.GCRecoverAvatarResult.EResult.EResult_NotExistAvtar:
+                ProtoWriter.WriteInt32(2, b);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(b, a);
+                break;
+            }
+        }
+
+        /// <summary>
+        /// Expects the header to be consumed already. Any code other than 1 or 2 throws.
+        /// </summary>
+        private static global::com.teldefen.game.vo.GCRecoverAvatarResult.EResult Read(global::com.teldefen.game.vo.GCRecoverAvatarResult.EResult a, ProtoReader b)
+        {
+            int num = b.ReadInt32();
+            switch (num)
+            {
+            case 1:
+                return global::com.teldefen.game.vo.GCRecoverAvatarResult.EResult.EResult_Success;
+            case 2:
+                return global::com.teldefen.game.vo.GCRecoverAvatarResult.EResult.EResult_NotExistAvtar;
+            default:
+                b.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCRecoverAvatarResult.EResult), num);
+                return default(global::com.teldefen.game.vo.GCRecoverAvatarResult.EResult);
+            }
+        }
+
+        /// <summary>
+        /// This message has only the result field. No other known fields follow it.
+        /// </summary>
+        private static void Write(global::com.teldefen.game.vo.GCRefreshDailyMissionResult a, ProtoWriter b)
+        {
+            if (a.GetType() != typeof(global::com.teldefen.game.vo.GCRefreshDailyMissionResult)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCRefreshDailyMissionResult), a.GetType());
+            }
+            // Four codes, 1..4. Any other member throws before anything after the header is
+            // written.
+            global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult eResult2 = a.eResult;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            switch (eResult2)
+            {
+            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_Success:
+                ProtoWriter.WriteInt32(1, b);
+                break;
+            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_NotEnoughGem:
+                ProtoWriter.WriteInt32(2, b);
+                break;
+            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_MaxRefreshed:
+                ProtoWriter.WriteInt32(3, b);
+                break;
+            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_DingZhenChangNu:
+                ProtoWriter.WriteInt32(4, b);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(b, eResult2);
+                break;
+            }
+            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        }
+
+        /// <summary>
+        /// Only field 1 is known here. Every other field number is preserved as extension data.
+        /// </summary>
+        private static global::com.teldefen.game.vo.GCRefreshDailyMissionResult Read(global::com.teldefen.game.vo.GCRefreshDailyMissionResult a, ProtoReader b)
+        {
+            global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult value = default(global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult);
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                case 1:
+                    if (a == null)
+                    {
+                        global::com.teldefen.game.vo.GCRefreshDailyMissionResult value2 = (global::com.teldefen.game.vo.GCRefreshDailyMissionResult) (a = new global::com.teldefen.game.vo.GCRefreshDailyMissionResult());
+                        ProtoReader.NoteObject(value2, b);
+                    }
+                    global::com.teldefen.game.vo.GCRefreshDailyMissionResult gCRefreshDailyMissionResult = a;
+                    int num2 = b.ReadInt32();
+                    switch (num2)
+                    {
+                    case 1:
+                        value = global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_Success;
+                        break;
+                    case 2:
+                        value = global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_NotEnoughGem;
+                        break;
+                    case 3:
+                        value = global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_MaxRefreshed;
+                        break;
+                    case 4:
+                        value = global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_DingZhenChangNu;
+                        break;
+                    default:
+                        b.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult), num2);
+                        break;
+                    }
+                    gCRefreshDailyMissionResult.eResult = value;
+                    continue;
+                }
+                if (a == null)
+                {
+                    global::com.teldefen.game.vo.GCRefreshDailyMissionResult value3 = (global::com.teldefen.game.vo.GCRefreshDailyMissionResult) (a = new global::com.teldefen.game.vo.GCRefreshDailyMissionResult());
+                    ProtoReader.NoteObject(value3, b);
+                }
+                b.AppendExtensionData((IExtensible)a);
+            }
+            if (a == null)
+            {
+                global::com.teldefen.game.vo.GCRefreshDailyMissionResult value4 = (global::com.teldefen.game.vo.GCRefreshDailyMissionResult) (a = new global::com.teldefen.game.vo.GCRefreshDailyMissionResult());
+                ProtoReader.NoteObject(value4, b);
+            }
+            return a;
+        }
+
+        /// <summary>
+        /// Same mapping as the message writer above. The two must be changed together or peers will
+        /// disagree on codes.
+        /// </summary>
+        private static void Write(global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult a, ProtoWriter b)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            switch (a)
+            {
+            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_Success:
+                ProtoWriter.WriteInt32(1, b);
+                break;
+            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_NotEnoughGem:
+                ProtoWriter.WriteInt32(2, b);
+                break;
+            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_MaxRefreshed:
+                ProtoWriter.WriteInt32(3, b);
+                break;
+            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_DingZhenChangNu:
+                ProtoWriter.WriteInt32(4, b);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(b, a);
+                break;
+            }
+        }
+
+        /// <summary>
+        /// Same mapping as the message reader above. Code 4 is the highest accepted.
+        /// </summary>
+        private static global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult Read(global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult a, ProtoReader b)
+        {
+            int num = b.ReadInt32();
+            switch (num)
+            {
+            case 1:
+                return global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_Success;
+            case 2:
+                return global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_NotEnoughGem;
+            case 3:
+                return global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_MaxRefreshed;
+            case 4:
+                return global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_DingZhenChangNu;
+            default:
+                b.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult), num);
+                return default(global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult);
+            }
+        }
+
+        /// <summary>
+        /// The result code is always written. quality (field 2) is written only when non-zero.
+        /// </summary>
+        private static void Write(global::com.teldefen.game.vo.GCRefreshMinerQualityResult a, ProtoWriter b)
+        {
+            if (a.GetType() != typeof(global::com.teldefen.game.vo.GCRefreshMinerQualityResult)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCRefreshMinerQualityResult), a.GetType());
+            }
+            global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult eResult2 = a.eResult;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            switch (eResult2)
+            {
+            case global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_Success:
+                ProtoWriter.WriteInt32(1, b);
+                break;
+            case global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_NoEnoughGem:
+                ProtoWriter.WriteInt32(2, b);
+                break;
+            case global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_NotEnoughGold:
+                ProtoWriter.WriteInt32(3, b);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(b, eResult2);
+                break;
+            }
+            // A quality of 0 is not sent. The reader leaves quality at its default in that case.
+            int num = a.quality;
+            if (num != 0)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+                ProtoWriter.WriteInt32(num, b);
+            }
+            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        }
+
+        /// <summary>
+        /// Accepts result codes 1..3 only. Field 2 fills quality, and other fields are preserved.
+        /// </summary>
+        private static global::com.teldefen.game.vo.GCRefreshMinerQualityResult Read(global::com.teldefen.game.vo.GCRefreshMinerQualityResult a, ProtoReader b)
+        {
+            global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult value = default(global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult);
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                case 1:
+                    if (a == null)
+                    {
+                        global::com.teldefen.game.vo.GCRefreshMinerQualityResult value2 = (global::com.teldefen.game.vo.GCRefreshMinerQualityResult) (a = new global::com.teldefen.game.vo.GCRefreshMinerQualityResult());
+                        ProtoReader.NoteObject(value2, b);
+                    }
+                    global::com.teldefen.game.vo.GCRefreshMinerQualityResult gCRefreshMinerQualityResult = a;
+                    int num2 = b.ReadInt32();
+                    switch (num2)
+                    {
+                    case 1:
+                        value = global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_Success;
+                        break;
+                    case 2:
+                        value = global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_NoEnoughGem;
+                        break;
+                    case 3:
+                        value = global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_NotEnoughGold;
+                        break;
+                    default:
+                        b.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult), num2);
+                        break;
+                    }
+                    gCRefreshMinerQualityResult.eResult = value;
+                    continue;
+                case 2:
+                    if (a == null)
+                    {
+                        global::com.teldefen.game.vo.GCRefreshMinerQualityResult value3 = (global::com.teldefen.game.vo.GCRefreshMinerQualityResult) (a = new global::com.teldefen.game.vo.GCRefreshMinerQualityResult());
+                        ProtoReader.NoteObject(value3, b);
+                    }
+                    a.quality = b.ReadInt32();
+                    continue;
+                }
+                if (a == null)
+                {
+                    global::com.teldefen.game.vo.GCRefreshMinerQualityResult value4 = (global::com.teldefen.game.vo.GCRefreshMinerQualityResult) (a = new global::com.teldefen.game.vo.GCRefreshMinerQualityResult());
+                    ProtoReader.NoteObject(value4, b);
+                }
+                b.AppendExtensionData((IExtensible)a);
+            }
+            if (a == null)
+            {
+                global::com.teldefen.game.vo.GCRefreshMinerQualityResult value5 = (global::com.teldefen.game.vo.GCRefreshMinerQualityResult) (a = new global::com.teldefen.game.vo.GCRefreshMinerQualityResult());
+                ProtoReader.NoteObject(value5, b);
+            }
+            return a;
+        }
+
+        /// <summary>
+        /// Kept in step with the three-code mapping used by the message writer and reader.
+        /// </summary>
+        private static void Write(global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult a, ProtoWriter b)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            switch (a)
+            {
+            case global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_Success:
+                ProtoWriter.WriteInt32(1, b);
+                break;
+            case global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_NoEnoughGem:
+                ProtoWriter.WriteInt32(2, b);
+                break;
+            case global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_NotEnoughGold:
+                ProtoWriter.WriteInt32(3, b);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(b, a);
+                break;
+            }
+        }
+
+        /// <summary>
+        /// Any value other than 1..3 throws. The default return after it is never reached.
+        /// </summary>
+        private static global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult Read(global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult a, ProtoReader b)
+        {
+            int num = b.ReadInt32();
+            switch (num)
+            {
+            case 1:
+                return global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_Success;
+            case 2:
+                return global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_NoEnoughGem;
+            case 3:
+                return global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_NotEnoughGold;
+            default:
+                b.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult), num);
+                return default(global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult);
+            }
+        }
+
+        /// <summary>
+        /// Like the other writers, this rejects subtypes and always writes the result code first.
+        /// </summary>
+        private static void Write(global::com.teldefen.game.vo.GCResetTowerResult a, ProtoWriter b)
+        {
+            if (a.GetType() != typeof(global::com.teldefen.game.vo.GCResetTowerResult)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCResetTowerResult), a.GetType());
+            }
+            // Five codes are defined for this message, 1..5. An unlisted member throws.
+            global::com.teldefen.game.vo.GCResetTowerResult.EResult eResult2 = a.eResult;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            switch (eResult2)
+            {
+            case global::com.teldefen.game.vo.GCResetTowerResult.EResult.EResult_Success:
+                ProtoWriter.WriteInt32(1, b);
+                break;
+            case global::com.teldefen.game.vo.GCResetTowerResult.EResult.EResult_UnFinished:
+                ProtoWriter.WriteInt32(2, b);
+                break;
+            case global::com.teldefen.game.vo.GCResetTowerResult.EResult.EResult_NotEnoughtGem:
+                ProtoWriter.WriteInt32(3, b);
+                break;
+            case global::com.teldefen.game.vo.GCResetTowerResult.EResult.EResult_NotEnoughTimes:
+                ProtoWriter.WriteInt32(4, b);
+                break;
+            case global::com.teldefen.game.vo.GCResetTowerResult.EResult.EResult_DingZhenChangnu:
+                ProtoWriter.WriteInt32(5, b);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(b, eResult2);
+                break;
+            }
+            // Extension data is appended last here as well, after field 1.
+            ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        }
+}
