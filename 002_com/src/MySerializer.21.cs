@@ -66,7 +66,7 @@ public sealed partial class MySerializer : TypeModel
 		// The value is written even when zero, unlike the fields of CommonDataRequest, so the
 		// receiver always sees field 1.
 		int tmpValue8 = instance.suitContentID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpValue8, dest);
 		// Stored unknown fields are appended after the known ones. Field order on the wire is not
 		// significant to the reader.
@@ -104,7 +104,7 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.CGValidWingCardRequest), ((object)instance).GetType());
 		}
 		int tmpValue7 = instance.wingCardID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpValue7, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);}
 
@@ -305,7 +305,7 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.CNRegistAvatarNodeRequest), ((object)instance).GetType());
 		}
 		long tmpValue6 = instance.avatarID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// The value is written as a plain varint with no zigzag. A negative avatarID therefore
 		// takes the full ten bytes.
 		ProtoWriter.WriteInt64(tmpValue6, dest);
@@ -346,23 +346,23 @@ public sealed partial class MySerializer : TypeModel
 		// Zero is left off the wire. On read, an absent field leaves iType as it was in the new or
 		// passed-in object.
 		if(tmpValue8 != default(int)) { 
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// int32 also uses a plain varint. A negative value such as -1 is sign-extended and takes
 		// ten bytes, while 1 takes one byte.
 		ProtoWriter.WriteInt32(tmpValue8, dest); }
 		int tmpValue9 = instance.iResult;
 		if(tmpValue9 != default(int)) { 
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpValue9, dest); }
 		System.Collections.Generic.List<long> tmpValue10 = instance.int64args;
 		// Each list item gets its own header, so the list is unpacked. A null list writes nothing,
 		// which is the same as an empty list.
 		if(tmpValue10 != null) { foreach(long item10_10 in tmpValue10) { 
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(item10_10, dest); }}
 		System.Collections.Generic.List<int> tmpValue11 = instance.int32args;
 		if(tmpValue11 != null) { foreach(int item11_11 in tmpValue11) { 
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(item11_11, dest); }}
 		System.Collections.Generic.List<string> tmpValue12 = instance.stringArgs;
 		// Strings are length-delimited and cannot be packed, so each item has its own header. For
@@ -417,7 +417,7 @@ public sealed partial class MySerializer : TypeModel
 				// StartSubItem limits reading to the block's length and EndSubItem moves past it.
 				// HasSubValue stops once those bytes are used up, so an empty block adds no items.
 				SubItemToken token27 = ProtoReader.StartSubItem(source);
-				while (ProtoReader.HasSubValue(WireType.Varint, source))
+				while (ProtoReader.HasSubValue(WireType.Variant, source))
 				{
 					tmpList20.Add(source.ReadInt64());
 				}
@@ -446,7 +446,7 @@ public sealed partial class MySerializer : TypeModel
 			else
 			{
 				SubItemToken token25 = ProtoReader.StartSubItem(source);
-				while (ProtoReader.HasSubValue(WireType.Varint, source))
+				while (ProtoReader.HasSubValue(WireType.Variant, source))
 				{
 					tmpList22.Add(source.ReadInt32());
 				}
@@ -496,11 +496,11 @@ public sealed partial class MySerializer : TypeModel
 		long tmpValue8 = instance.iAvatarID;
 		// Zero is omitted, so an avatar ID of 0 and a missing field read back the same way.
 		if(tmpValue8 != default(long)) { 
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(tmpValue8, dest); }
 		int tmpValue9 = instance.iCount;
 		if(tmpValue9 != default(int)) { 
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmpValue9, dest); }
 		ProtoWriter.AppendExtensionData(instance, dest);}
 
@@ -573,7 +573,7 @@ public sealed partial class MySerializer : TypeModel
 	/// </summary>
 	private static void Write(global::com.teldefen.game.vo.CsGInviterAddCountResult.EResult instance, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(instance)
 		{
 			case global::com.teldefen.game.vo.CsGInviterAddCountResult.EResult.FAILED:
@@ -620,7 +620,7 @@ public sealed partial class MySerializer : TypeModel
 		}
 		 // eResult has no default check, so field 1 is present in every written message.
 		 global::com.teldefen.game.vo.CsGInviterUpdateResult.EResult tmpResult1 = instance.eResult; 
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(tmpResult1)
 		{
 			case global::com.teldefen.game.vo.CsGInviterUpdateResult.EResult.FAILED:
@@ -685,7 +685,7 @@ public sealed partial class MySerializer : TypeModel
 
 	private static void Write(global::com.teldefen.game.vo.CsGInviterUpdateResult.EResult instance, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(instance)
 		{
 			case global::com.teldefen.game.vo.CsGInviterUpdateResult.EResult.FAILED:

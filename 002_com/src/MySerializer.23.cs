@@ -8,7 +8,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // The wire numbers are fixed here as 1 to 4, one per named member, independent of the
         // enum's own numeric values. Any other value throws. This table must stay identical to the
         // one in the Read below, or values will decode as a different result.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); if (value == com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.Result_ErrCanNotReward) ProtoBuf.ProtoWriter.WriteInt32(1, writer); else if (value == com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.Result_ErrActiveNotOpen) ProtoBuf.ProtoWriter.WriteInt32(2, writer); else if (value == com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.Result_ErrRewardNotExist) ProtoBuf.ProtoWriter.WriteInt32(3, writer); else if (value == com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.EAPRewardResult_FailBagFullForItem) ProtoBuf.ProtoWriter.WriteInt32(4, writer); else ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); if (value == com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.Result_ErrCanNotReward) ProtoBuf.ProtoWriter.WriteInt32(1, writer); else if (value == com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.Result_ErrActiveNotOpen) ProtoBuf.ProtoWriter.WriteInt32(2, writer); else if (value == com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.Result_ErrRewardNotExist) ProtoBuf.ProtoWriter.WriteInt32(3, writer); else if (value == com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.EAPRewardResult_FailBagFullForItem) ProtoBuf.ProtoWriter.WriteInt32(4, writer); else ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
     }
     /// <summary>
     /// Decodes a bare EAPRewardResult from the current field, using the same 1 to 4 table as the
@@ -47,11 +47,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(com.teldefen.game.vo.GCActivityInform)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCActivityInform), obj.GetType());
         // iActivityID and iState are always written, even when zero, so a reader always receives
         // fields 1 and 2.
-        System.Int32 activityId = obj.iActivityID; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(activityId, writer);
-        System.Int32 state = obj.iState; ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(state, writer);
+        System.Int32 activityId = obj.iActivityID; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(activityId, writer);
+        System.Int32 state = obj.iState; ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(state, writer);
         // iArg is written only when it is non-zero. For example, iArg = 0 sends no field 3, and
         // the reader keeps its prior value for iArg.
-        System.Int32 arg = obj.iArg; if (arg != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(arg, writer); } else { }
+        System.Int32 arg = obj.iArg; if (arg != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(arg, writer); } else { }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static com.teldefen.game.vo.GCActivityInform Read(com.teldefen.game.vo.GCActivityInform obj, ProtoBuf.ProtoReader reader)
@@ -66,7 +66,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     {
         // This enum's wire values start at 0, with OPEN written as 0, while the other enums here
         // start at 1. Any change must keep the same table in the matching Read below.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); if (value == com.teldefen.game.vo.GCActivityInform.EGCActivityInform.ACTIVITY_INFORM_OPEN) ProtoBuf.ProtoWriter.WriteInt32(0, writer); else if (value == com.teldefen.game.vo.GCActivityInform.EGCActivityInform.ACTIVITY_INFORM_BEGIN) ProtoBuf.ProtoWriter.WriteInt32(1, writer); else if (value == com.teldefen.game.vo.GCActivityInform.EGCActivityInform.ACTIVITY_INFORM_END) ProtoBuf.ProtoWriter.WriteInt32(2, writer); else if (value == com.teldefen.game.vo.GCActivityInform.EGCActivityInform.ACTIVITY_INFORM_CLOSE) ProtoBuf.ProtoWriter.WriteInt32(3, writer); else ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); if (value == com.teldefen.game.vo.GCActivityInform.EGCActivityInform.ACTIVITY_INFORM_OPEN) ProtoBuf.ProtoWriter.WriteInt32(0, writer); else if (value == com.teldefen.game.vo.GCActivityInform.EGCActivityInform.ACTIVITY_INFORM_BEGIN) ProtoBuf.ProtoWriter.WriteInt32(1, writer); else if (value == com.teldefen.game.vo.GCActivityInform.EGCActivityInform.ACTIVITY_INFORM_END) ProtoBuf.ProtoWriter.WriteInt32(2, writer); else if (value == com.teldefen.game.vo.GCActivityInform.EGCActivityInform.ACTIVITY_INFORM_CLOSE) ProtoBuf.ProtoWriter.WriteInt32(3, writer); else ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
     }
     private static com.teldefen.game.vo.GCActivityInform.EGCActivityInform Read(com.teldefen.game.vo.GCActivityInform.EGCActivityInform value, ProtoBuf.ProtoReader reader)
     {
@@ -76,8 +76,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(com.teldefen.game.vo.GCAdaptMissionResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCAdaptMissionResult), obj.GetType());
         // bOK and missionID are both always written, so false and 0 still appear on the wire.
-        System.Boolean ok = obj.bOK; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteBoolean(ok, writer);
-        System.Int32 missionId = obj.missionID; ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(missionId, writer);
+        System.Boolean ok = obj.bOK; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteBoolean(ok, writer);
+        System.Int32 missionId = obj.missionID; ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(missionId, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static com.teldefen.game.vo.GCAdaptMissionResult Read(com.teldefen.game.vo.GCAdaptMissionResult obj, ProtoBuf.ProtoReader reader)
@@ -91,10 +91,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(com.teldefen.game.vo.GCAdaptSuitRandomResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCAdaptSuitRandomResult), obj.GetType());
         // eResult is always written. Any value other than Result_Suit_OK (wire 1) or
         // Result_Suit_Err (wire 2) makes the whole write throw.
-        com.teldefen.game.vo.GCAdaptSuitRandomResult.EResult resultValue = obj.eResult; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); com.teldefen.game.vo.GCAdaptSuitRandomResult.EResult result = resultValue; if (result == com.teldefen.game.vo.GCAdaptSuitRandomResult.EResult.Result_Suit_OK) ProtoBuf.ProtoWriter.WriteInt32(1, writer); else if (result == com.teldefen.game.vo.GCAdaptSuitRandomResult.EResult.Result_Suit_Err) ProtoBuf.ProtoWriter.WriteInt32(2, writer); else ProtoBuf.ProtoWriter.ThrowEnumException(writer, result);
+        com.teldefen.game.vo.GCAdaptSuitRandomResult.EResult resultValue = obj.eResult; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); com.teldefen.game.vo.GCAdaptSuitRandomResult.EResult result = resultValue; if (result == com.teldefen.game.vo.GCAdaptSuitRandomResult.EResult.Result_Suit_OK) ProtoBuf.ProtoWriter.WriteInt32(1, writer); else if (result == com.teldefen.game.vo.GCAdaptSuitRandomResult.EResult.Result_Suit_Err) ProtoBuf.ProtoWriter.WriteInt32(2, writer); else ProtoBuf.ProtoWriter.ThrowEnumException(writer, result);
         // A suitID of 0 is omitted, so on read it is indistinguishable from the field being
         // absent.
-        int suitId = obj.suitID; if (suitId != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(suitId, writer); } else { }
+        int suitId = obj.suitID; if (suitId != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(suitId, writer); } else { }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static com.teldefen.game.vo.GCAdaptSuitRandomResult Read(com.teldefen.game.vo.GCAdaptSuitRandomResult obj, ProtoBuf.ProtoReader reader)
@@ -109,7 +109,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     {
         // This standalone writer and the inline one in the GCAdaptSuitRandomResult writer share
         // the same 1 and 2 table.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); if (value == com.teldefen.game.vo.GCAdaptSuitRandomResult.EResult.Result_Suit_OK) ProtoBuf.ProtoWriter.WriteInt32(1, writer); else if (value == com.teldefen.game.vo.GCAdaptSuitRandomResult.EResult.Result_Suit_Err) ProtoBuf.ProtoWriter.WriteInt32(2, writer); else ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); if (value == com.teldefen.game.vo.GCAdaptSuitRandomResult.EResult.Result_Suit_OK) ProtoBuf.ProtoWriter.WriteInt32(1, writer); else if (value == com.teldefen.game.vo.GCAdaptSuitRandomResult.EResult.Result_Suit_Err) ProtoBuf.ProtoWriter.WriteInt32(2, writer); else ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
     }
     private static com.teldefen.game.vo.GCAdaptSuitRandomResult.EResult Read(com.teldefen.game.vo.GCAdaptSuitRandomResult.EResult value, ProtoBuf.ProtoReader reader)
     {
@@ -121,7 +121,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // Result codes map to wire values 1 to 8 in declaration order here. This table is repeated
         // in the Read below and in the standalone EResult writer and reader, and all four copies
         // must change together.
-        com.teldefen.game.vo.GCAddFriendResult.EResult resultValue = obj.eResult; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); com.teldefen.game.vo.GCAddFriendResult.EResult result = resultValue; if (result == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_OK) ProtoBuf.ProtoWriter.WriteInt32(1, writer); else if (result == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_ListFull) ProtoBuf.ProtoWriter.WriteInt32(2, writer); else if (result == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_NameNotExist) ProtoBuf.ProtoWriter.WriteInt32(3, writer); else if (result == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_AlreadyExist) ProtoBuf.ProtoWriter.WriteInt32(4, writer); else if (result == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_EnemyListFull) ProtoBuf.ProtoWriter.WriteInt32(5, writer); else if (result == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_InEnemyList) ProtoBuf.ProtoWriter.WriteInt32(6, writer); else if (result == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_NotEnoughFriendShip) ProtoBuf.ProtoWriter.WriteInt32(7, writer); else if (result == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_LevelNotEnough) ProtoBuf.ProtoWriter.WriteInt32(8, writer); else ProtoBuf.ProtoWriter.ThrowEnumException(writer, result);
+        com.teldefen.game.vo.GCAddFriendResult.EResult resultValue = obj.eResult; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); com.teldefen.game.vo.GCAddFriendResult.EResult result = resultValue; if (result == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_OK) ProtoBuf.ProtoWriter.WriteInt32(1, writer); else if (result == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_ListFull) ProtoBuf.ProtoWriter.WriteInt32(2, writer); else if (result == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_NameNotExist) ProtoBuf.ProtoWriter.WriteInt32(3, writer); else if (result == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_AlreadyExist) ProtoBuf.ProtoWriter.WriteInt32(4, writer); else if (result == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_EnemyListFull) ProtoBuf.ProtoWriter.WriteInt32(5, writer); else if (result == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_InEnemyList) ProtoBuf.ProtoWriter.WriteInt32(6, writer); else if (result == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_NotEnoughFriendShip) ProtoBuf.ProtoWriter.WriteInt32(7, writer); else if (result == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_LevelNotEnough) ProtoBuf.ProtoWriter.WriteInt32(8, writer); else ProtoBuf.ProtoWriter.ThrowEnumException(writer, result);
         // The nested FriendCell is written as a length-delimited sub-message. StartSubItem must
         // come before Write and EndSubItem after it so the length prefix matches the bytes between
         // them. A null newFriend writes nothing.
@@ -140,7 +140,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(com.teldefen.game.vo.GCAddFriendResult.EResult value, ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); if (value == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_OK) ProtoBuf.ProtoWriter.WriteInt32(1, writer); else if (value == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_ListFull) ProtoBuf.ProtoWriter.WriteInt32(2, writer); else if (value == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_NameNotExist) ProtoBuf.ProtoWriter.WriteInt32(3, writer); else if (value == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_AlreadyExist) ProtoBuf.ProtoWriter.WriteInt32(4, writer); else if (value == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_EnemyListFull) ProtoBuf.ProtoWriter.WriteInt32(5, writer); else if (value == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_InEnemyList) ProtoBuf.ProtoWriter.WriteInt32(6, writer); else if (value == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_NotEnoughFriendShip) ProtoBuf.ProtoWriter.WriteInt32(7, writer); else if (value == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_LevelNotEnough) ProtoBuf.ProtoWriter.WriteInt32(8, writer); else ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); if (value == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_OK) ProtoBuf.ProtoWriter.WriteInt32(1, writer); else if (value == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_ListFull) ProtoBuf.ProtoWriter.WriteInt32(2, writer); else if (value == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_NameNotExist) ProtoBuf.ProtoWriter.WriteInt32(3, writer); else if (value == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_AlreadyExist) ProtoBuf.ProtoWriter.WriteInt32(4, writer); else if (value == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_EnemyListFull) ProtoBuf.ProtoWriter.WriteInt32(5, writer); else if (value == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_InEnemyList) ProtoBuf.ProtoWriter.WriteInt32(6, writer); else if (value == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_NotEnoughFriendShip) ProtoBuf.ProtoWriter.WriteInt32(7, writer); else if (value == com.teldefen.game.vo.GCAddFriendResult.EResult.Result_Err_LevelNotEnough) ProtoBuf.ProtoWriter.WriteInt32(8, writer); else ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
     }
     private static com.teldefen.game.vo.GCAddFriendResult.EResult Read(com.teldefen.game.vo.GCAddFriendResult.EResult value, ProtoBuf.ProtoReader reader)
     {
@@ -151,7 +151,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(com.teldefen.game.vo.GCAnnouncementNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCAnnouncementNotify), obj.GetType());
         // Announcement_Multi is the only accepted type, written as 1. Any other eType throws
         // before content or args are written.
-        com.teldefen.game.vo.GCAnnouncementNotify.EType typeValue = obj.eType; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); com.teldefen.game.vo.GCAnnouncementNotify.EType type = typeValue; if (type == com.teldefen.game.vo.GCAnnouncementNotify.EType.Announcement_Multi) ProtoBuf.ProtoWriter.WriteInt32(1, writer); else ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
+        com.teldefen.game.vo.GCAnnouncementNotify.EType typeValue = obj.eType; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); com.teldefen.game.vo.GCAnnouncementNotify.EType type = typeValue; if (type == com.teldefen.game.vo.GCAnnouncementNotify.EType.Announcement_Multi) ProtoBuf.ProtoWriter.WriteInt32(1, writer); else ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
         // Unlike sStatus, only null is skipped here. An empty content string is still written as
         // field 2, so it survives a round trip.
         System.String content = obj.content; if ((System.Object)content == null) { } else { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(content, writer); }
@@ -174,7 +174,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     {
         // This uses the same single-entry table as the inline eType writer, so only
         // Announcement_Multi is accepted.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); if (value == com.teldefen.game.vo.GCAnnouncementNotify.EType.Announcement_Multi) ProtoBuf.ProtoWriter.WriteInt32(1, writer); else ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); if (value == com.teldefen.game.vo.GCAnnouncementNotify.EType.Announcement_Multi) ProtoBuf.ProtoWriter.WriteInt32(1, writer); else ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
     }
     private static com.teldefen.game.vo.GCAnnouncementNotify.EType Read(com.teldefen.game.vo.GCAnnouncementNotify.EType value, ProtoBuf.ProtoReader reader)
     {

@@ -21,7 +21,7 @@ public sealed partial class MySerializer : TypeModel
 		// as constructed. A negative value is written as a ten-byte varint.
 		if (_iPointValue != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(_iPointValue, writer);
 		}
 		// Unknown fields kept while reading are written back after the known ones, so a
@@ -89,7 +89,7 @@ public sealed partial class MySerializer : TypeModel
 		// out as header byte 0x08 and then its code, so DiamondNotEnough becomes 08 02.
 		if (_eResult != com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.Success)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (_eResult)
 			{
 			case com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.Success:
@@ -116,7 +116,7 @@ public sealed partial class MySerializer : TypeModel
 		// A zero point value is not written.
 		if (_iPointValue != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(_iPointValue, writer);
 		}
 		List<com.teldefen.game.vo.AstralItemInfo> astrals = instance.astrals;
@@ -186,7 +186,7 @@ public sealed partial class MySerializer : TypeModel
 							// Each list entry is read into a new object (null is passed), unlike
 							// the single astral of the gold result, which is merged into the
 							// existing one.
-							com.teldefen.game.vo.AstralItemInfo item = Read(null, reader);
+							com.teldefen.game.vo.AstralItemInfo item = Read((com.teldefen.game.vo.AstralItemInfo)null, reader);
 							ProtoReader.EndSubItem(token, reader);
 							obj3.Add(item);
 						}
@@ -251,7 +251,7 @@ public sealed partial class MySerializer : TypeModel
 	private static void Write(com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult value, ProtoWriter writer)
 	{
 		// Unlike the message writer, this one always writes field 1, Success included, as 08 01.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.Success:
@@ -309,7 +309,7 @@ public sealed partial class MySerializer : TypeModel
 		com.teldefen.game.vo.GCAstralQuickGoldResult.EResult _eResult = instance.eResult;
 		if (_eResult != com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.Success)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (_eResult)
 			{
 			case com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.Success:
@@ -335,7 +335,7 @@ public sealed partial class MySerializer : TypeModel
 		int _iPointValue = instance.iPointValue;
 		if (_iPointValue != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(_iPointValue, writer);
 		}
 		// A null astral writes no field 3, and the reader then leaves astral as constructed.
@@ -449,7 +449,7 @@ public sealed partial class MySerializer : TypeModel
 	/// </summary>
 	private static void Write(com.teldefen.game.vo.GCAstralQuickGoldResult.EResult value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.Success:
@@ -509,7 +509,7 @@ public sealed partial class MySerializer : TypeModel
 		// InvalidAstral at 2.
 		if (_eResult != com.teldefen.game.vo.GCAstralSplitResult.EResult.Success)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (_eResult)
 			{
 			case com.teldefen.game.vo.GCAstralSplitResult.EResult.Success:
@@ -537,7 +537,7 @@ public sealed partial class MySerializer : TypeModel
 		int _iSplitValue = instance.iSplitValue;
 		if (_iSplitValue != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(_iSplitValue, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);
@@ -635,7 +635,7 @@ public sealed partial class MySerializer : TypeModel
 	/// </summary>
 	private static void Write(com.teldefen.game.vo.GCAstralSplitResult.EResult value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case com.teldefen.game.vo.GCAstralSplitResult.EResult.Success:
@@ -682,7 +682,7 @@ public sealed partial class MySerializer : TypeModel
 		com.teldefen.game.vo.GCAstralUnequipResult.EResult _eResult = instance.eResult;
 		if (_eResult != com.teldefen.game.vo.GCAstralUnequipResult.EResult.Success)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (_eResult)
 			{
 			case com.teldefen.game.vo.GCAstralUnequipResult.EResult.Success:
@@ -753,7 +753,7 @@ public sealed partial class MySerializer : TypeModel
 						List<com.teldefen.game.vo.AstralItemInfo> obj3 = list;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						// Each updated astral becomes a new object and is appended in wire order.
-						com.teldefen.game.vo.AstralItemInfo item = Read(null, reader);
+						com.teldefen.game.vo.AstralItemInfo item = Read((com.teldefen.game.vo.AstralItemInfo)null, reader);
 						ProtoReader.EndSubItem(token, reader);
 						obj3.Add(item);
 					}

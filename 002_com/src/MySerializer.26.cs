@@ -2,7 +2,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::com.teldefen.game.vo.GCAstralUnequipResult.EResult value, global::ProtoBuf.ProtoWriter writer) {
         // The standalone enum writer emits its own field 1 header, so callers must not write a
         // header before calling it.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(value)
         {
             case global::com.teldefen.game.vo.GCAstralUnequipResult.EResult.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
@@ -34,21 +34,21 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         // the old value in place, so a sender cannot reset a nonzero field to 0 by sending it. The
         // same rule applies to every other `!= 0` guard here.
         if(equipCellNum != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(equipCellNum, writer);}
         int currentLevel = obj.iCurrentLevel;
         if(currentLevel != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         // A negative Int32 in a Varint field is sign-extended to 64 bits, so -1 costs ten bytes
         // where 1 costs one.
         global::ProtoBuf.ProtoWriter.WriteInt32(currentLevel, writer);}
         int pointValue = obj.iPointValue;
         if(pointValue != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(pointValue, writer);}
         int splitValue = obj.iSplitValue;
         if(splitValue != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(splitValue, writer);}
         System.Collections.Generic.List<global::com.teldefen.game.vo.AstralItemInfo> astrals = obj.vAstrals;
         if(astrals != null) {
@@ -137,7 +137,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         // leaves eResult as the object was constructed, so both ends must agree on what a missing
         // field means. Inside this block the SUCCESS case cannot be reached.
         if(result != global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.SUCCESS) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(result)
         {
             case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
@@ -205,7 +205,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult value, global::ProtoBuf.ProtoWriter writer) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(value)
         {
             case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
@@ -284,7 +284,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         // receiver always sees field 1 explicitly. An all-default message still encodes to two
         // bytes, 0x08 0x00.
         int reviveDelaySec = obj.reviveDelaySec;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(reviveDelaySec, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
@@ -362,7 +362,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         long avatarId = obj.iAvatarID;
         // iAvatarID and iContentID, at field 3, are always written, zero included. The other
         // integers of Avatar are dropped when they are 0.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Int64 is written as a plain varint with no zigzag step. 300 takes two bytes (0xAC 0x02),
         // while any negative ID takes the full ten.
         global::ProtoBuf.ProtoWriter.WriteInt64(avatarId, writer);
@@ -374,27 +374,27 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.ProtoWriter.WriteString(nickName, writer);
         }
         int contentId = obj.iContentID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(contentId, writer);
         int avatarLevel = obj.avatarLevel;
         if(avatarLevel != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(avatarLevel, writer);}
         int suitId1 = obj.avatarSuitID1;
         if(suitId1 != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(suitId1, writer);}
         int suitId2 = obj.avatarSuitID2;
         if(suitId2 != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(suitId2, writer);}
         int suitId3 = obj.avatarSuitID3;
         if(suitId3 != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(suitId3, writer);}
         int suitLevel1 = obj.avatarSuitLevel1;
         if(suitLevel1 != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(suitLevel1, writer);}
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
@@ -469,19 +469,19 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         if (object.ReferenceEquals(((object)obj).GetType(), typeof(global::com.teldefen.game.vo.GCAvatarPickDropInform)) == false) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCAvatarPickDropInform), ((object)obj).GetType());
         long dropId = obj.dropID;
         if(dropId != 0L) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(dropId, writer);}
         long avatarId = obj.avatarID;
         if(avatarId != 0L) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(avatarId, writer);}
         int currentHp = obj.avatarCurHp;
         if(currentHp != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(currentHp, writer);}
         int currentMp = obj.avatarCurMp;
         if(currentMp != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(currentMp, writer);}
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }

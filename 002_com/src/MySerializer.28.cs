@@ -329,25 +329,4 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         }
         return value;
     }
-
-    private static void Write(GCBuySubLevelCountResult.EResult value, ProtoWriter writer)
-    {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        int number = (int)value;
-        if (number >= 1 && number <= 3)
-            ProtoWriter.WriteInt32(number, writer);
-        else
-            ProtoWriter.ThrowEnumException(writer, value);
-    }
-
-    private static GCBuySubLevelCountResult.EResult Read(GCBuySubLevelCountResult.EResult value, ProtoReader reader)
-    {
-        GCBuySubLevelCountResult.EResult result = default(GCBuySubLevelCountResult.EResult);
-        int number = reader.ReadInt32();
-        if (number >= 1 && number <= 3)
-            result = (GCBuySubLevelCountResult.EResult)number;
-        else
-            reader.ThrowEnumException(typeof(GCBuySubLevelCountResult.EResult), number);
-        return result;
-    }
 }

@@ -12,7 +12,7 @@ using System.Xml.Schema;
 /// except for the avatar result codes. Changing any mapping breaks compatibility with peers that
 /// already use the current numbers.
 /// </summary>
-public sealed class MySerializer : TypeModel
+public sealed partial class MySerializer : TypeModel
 {
 	private static GCCommonInviteNotify Read(GCCommonInviteNotify obj, ProtoReader reader)
 	{

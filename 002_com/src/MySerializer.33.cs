@@ -72,7 +72,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
             case global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
@@ -117,7 +117,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         // sides must agree on that starting value.
         if (__vstar__eResult != global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.CREATE_ORDER_SUCCESS)
         {
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (__vstar__eResult)
             {
                 case global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.CREATE_ORDER_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
@@ -139,14 +139,14 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         // keeps the prior value.
         if (__vstar__iProductID != default(int))
         {
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__vstar__iProductID, dest);
         }
         int __vstar__iProductNum = obj.iProductNum;
         // A count of 0 is omitted in the same way as the product ID.
         if (__vstar__iProductNum != default(int))
         {
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__vstar__iProductNum, dest);
         }
         var __vstar__sCustomList = obj.sCustomList;
@@ -225,7 +225,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
             // Order result codes start at 1, not 0, and must match the values the reader accepts.
@@ -254,7 +254,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         global::com.teldefen.game.vo.GCCreateTeamResult.EResult __vstar__eResult = obj.eResult;
         // Unlike the order and reward results, the team result is always written, SUCCESS
         // included, so every encoded team result carries field 1.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (__vstar__eResult)
         {
             case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
@@ -270,14 +270,14 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         int __vstar__iTeamID = obj.iTeamID;
         if (__vstar__iTeamID != default(int))
         {
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__vstar__iTeamID, dest);
         }
         // A level ID of 0 is omitted in the same way.
         int __vstar__levelID = obj.levelID;
         if (__vstar__levelID != default(int))
         {
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__vstar__levelID, dest);
         }
         // A leader ID of 0 is omitted. Other values go out as an int64 varint, so a negative ID
@@ -285,7 +285,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         long __vstar__iTeamleaderID = obj.iTeamleaderID;
         if (__vstar__iTeamleaderID != default(long))
         {
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(__vstar__iTeamleaderID, dest);
         }
     	global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
@@ -337,7 +337,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::com.teldefen.game.vo.GCCreateTeamResult.EResult obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
             // Team result codes run from 1 to 7 and must stay in step with both team Read methods.
@@ -374,7 +374,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         long __vstar__robberID = obj.robberID;
         // robberID is always written, even when 0, so every notify carries field 1. As an example,
         // ID 5 encodes as 08 05.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt64(__vstar__robberID, dest);
     	global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
@@ -405,7 +405,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         bool __vstar__bSuccess = obj.bSuccess;
         // bSuccess is always written, false included, as a one-byte varint: 08 00 for false and 08
         // 01 for true.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteBoolean(__vstar__bSuccess, dest);
     	global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
@@ -439,7 +439,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         // no field 1 keeps the object's existing eResult.
         if (__vstar__eResult != global::com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult.ERR_DTRESULT_SUCCESS)
         {
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (__vstar__eResult)
             {
                 case global::com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult.ERR_DTRESULT_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
@@ -452,7 +452,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         // A reward ID of 0 is omitted, and the reader keeps the prior value.
         if (__vstar__iRewardID != default(int))
         {
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__vstar__iRewardID, dest);
         }
     	global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);

@@ -73,7 +73,7 @@ public sealed partial class MySerializer : TypeModel
 		GCEnterTowerResult.EResult eResult = value.eResult;
 		// The field-1 header is written before the switch, so an unmapped result throws after that
 		// header is already in the output. Treat the writer as unusable after the throw.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (eResult)
 		{
 		// Wire codes start at 1, not 0. Member-to-number pairs must match the reader below, or
@@ -102,7 +102,7 @@ public sealed partial class MySerializer : TypeModel
 		// absent, so zero still round-trips.
 		if (levelID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(levelID, writer);
 		}
 		// Unknown fields kept from an earlier read are appended last, after the known fields, so a
@@ -188,7 +188,7 @@ public sealed partial class MySerializer : TypeModel
 	/// </summary>
 	private static void Write(GCEnterTowerResult.EResult value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case GCEnterTowerResult.EResult.SUCC:
@@ -255,10 +255,10 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GCEquipParamUpdateNotify), value.GetType());
 		}
 		long itemID = value.itemID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(itemID, writer);
 		bool isMine = value.isMine;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(isMine, writer);
 		List<ParamUpdate> paramUpdates = value.paramUpdates;
 		// A null list writes no field 3. An empty list writes nothing either, so both read back
@@ -357,7 +357,7 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GCEquipResult), value.GetType());
 		}
 		GCEquipResult.EResult eResult = value.eResult;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (eResult)
 		{
 		case GCEquipResult.EResult.OK:
@@ -393,7 +393,7 @@ public sealed partial class MySerializer : TypeModel
 		// Zero equip ID is skipped. The reader defaults it to 0L when the field is absent.
 		if (equipID != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(equipID, writer);
 		}
 		ProtoWriter.AppendExtensionData(value, writer);
@@ -476,7 +476,7 @@ public sealed partial class MySerializer : TypeModel
 	/// </summary>
 	private static void Write(GCEquipResult.EResult value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case GCEquipResult.EResult.OK:
@@ -567,7 +567,7 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GCEquipSpiritResult), value.GetType());
 		}
 		bool bSuccess = value.bSuccess;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(bSuccess, writer);
 		ProtoWriter.AppendExtensionData(value, writer);
 	}
@@ -618,16 +618,16 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GCEquitSuitResult), value.GetType());
 		}
 		bool bOK = value.bOK;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(bOK, writer);
 		int curSuitContentID = value.curSuitContentID1;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(curSuitContentID, writer);
 		int curSuitContentID2 = value.curSuitContentID2;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(curSuitContentID2, writer);
 		int curSuitContentID3 = value.curSuitContentID3;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(curSuitContentID3, writer);
 		ProtoWriter.AppendExtensionData(value, writer);
 	}
@@ -715,7 +715,7 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GCExchangeGoldResult), value.GetType());
 		}
 		GCExchangeGoldResult.EResult eResult = value.eResult;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (eResult)
 		{
 		case GCExchangeGoldResult.EResult.OK:
@@ -750,7 +750,7 @@ public sealed partial class MySerializer : TypeModel
 		int iGold = value.iGold;
 		if (iGold != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(iGold, writer);
 		}
 		ProtoWriter.AppendExtensionData(value, writer);
@@ -833,7 +833,7 @@ public sealed partial class MySerializer : TypeModel
 	/// </summary>
 	private static void Write(GCExchangeGoldResult.EResult value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		case GCExchangeGoldResult.EResult.OK:
@@ -923,7 +923,7 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GCExternalActivationResult), value.GetType());
 		}
 		GCExternalActivationResult.EResult eResult = value.eResult;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (eResult)
 		{
 		case GCExternalActivationResult.EResult.OK:

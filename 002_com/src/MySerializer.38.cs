@@ -16,7 +16,7 @@ public sealed partial class MySerializer : TypeModel
     GCFriendChatResult.EResult eResult = GCFriendChatResult_Param.eResult;
     // Unlike the fields after it, eResult is always written, even when it holds the enum's default
     // value. So every serialized GCFriendChatResult carries field 1.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     // The five members map to wire numbers 1 to 5. Any other enum value makes the writer throw
     // instead of sending a number the reader would reject.
     switch (eResult)
@@ -45,13 +45,13 @@ public sealed partial class MySerializer : TypeModel
     // then leaves the field at the object's initial value, so zero and absent look the same.
     if (receiveTime != 0L)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt64(receiveTime, dest);
     }
     long senderId = GCFriendChatResult_Param.senderID;
     if (senderId != 0L)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt64(senderId, dest);
     }
     string senderName = GCFriendChatResult_Param.senderName;
@@ -73,7 +73,7 @@ public sealed partial class MySerializer : TypeModel
     long receiverId = GCFriendChatResult_Param.receiverID;
     if (receiverId != 0L)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       ProtoWriter.WriteInt64(receiverId, dest);
     }
     // Fields the reader did not recognise are appended after the known ones, so a read-then-write
@@ -203,7 +203,7 @@ public sealed partial class MySerializer : TypeModel
   {
     // This helper writes its own field 1 header, so it only fits where the enum sits in field 1.
     // Its mapping must match the one inside the message writer above.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (EResult_Param)
     {
       case GCFriendChatResult.EResult.EResCode_Success:
@@ -563,7 +563,7 @@ public sealed partial class MySerializer : TypeModel
     // freshly constructed object already holds Success in eResult.
     if (eResult != GCGetTransactionIdResult.EResCode.Success)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (eResult)
       {
         case GCGetTransactionIdResult.EResCode.Success:
@@ -620,7 +620,7 @@ public sealed partial class MySerializer : TypeModel
     int iAmount = GCGetTransactionIdResult_Param.iAmount;
     if (iAmount != 0)
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
       ProtoWriter.WriteInt32(iAmount, dest);
     }
     string sCurrencyUnit = GCGetTransactionIdResult_Param.sCurrencyUnit;
@@ -775,7 +775,7 @@ public sealed partial class MySerializer : TypeModel
   {
     // Unlike the message writer, this helper writes Success too, as the single varint byte 0 after
     // the header.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (EResCode_Param)
     {
       case GCGetTransactionIdResult.EResCode.Success:

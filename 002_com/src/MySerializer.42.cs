@@ -292,7 +292,7 @@ public sealed partial class MySerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     // Each entry is read with a null instance, so every history item is a new
                     // object even when merging into an existing list.
-                    global::com.teldefen.game.vo.GildOpHistory item = Read(null, reader);
+                    global::com.teldefen.game.vo.GildOpHistory item = Read((global::com.teldefen.game.vo.GildOpHistory)null, reader);
                     // EndSubItem must pair with StartSubItem before the next header is read, or
                     // the reader's position for the following entry would be wrong.
                     ProtoReader.EndSubItem(token, reader);

@@ -16,7 +16,7 @@ public sealed partial class MySerializer : TypeModel
             var val = obj.bSuccess;
             // bSuccess is always written, including false, so the field is present on every
             // message.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val, writer);
             // Writes back any unknown fields collected by AppendExtensionData during an earlier
             // Read. This lets a message pass through this code without losing fields it does not
@@ -67,10 +67,10 @@ public sealed partial class MySerializer : TypeModel
             // reordering or renumbering enum members leaves the format unchanged. Any value
             // outside the four cases throws. For example, eResult_wrong_server is sent as the
             // bytes 0x08 0x04 (tag for field 1, varint 4).
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);switch(val){case GCKingGamePrepareResult.EResult.eResult_ok:ProtoWriter.WriteInt32((int)1, writer); break;case GCKingGamePrepareResult.EResult.eResult_TimesLack:ProtoWriter.WriteInt32((int)2, writer); break;case GCKingGamePrepareResult.EResult.eResult_LevelLack:ProtoWriter.WriteInt32((int)3, writer); break;case GCKingGamePrepareResult.EResult.eResult_wrong_server:ProtoWriter.WriteInt32((int)4, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);switch(val){case GCKingGamePrepareResult.EResult.eResult_ok:ProtoWriter.WriteInt32((int)1, writer); break;case GCKingGamePrepareResult.EResult.eResult_TimesLack:ProtoWriter.WriteInt32((int)2, writer); break;case GCKingGamePrepareResult.EResult.eResult_LevelLack:ProtoWriter.WriteInt32((int)3, writer); break;case GCKingGamePrepareResult.EResult.eResult_wrong_server:ProtoWriter.WriteInt32((int)4, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
             // A zero preparedCount is left off the wire. The reader then keeps whatever
             // preparedCount the new object starts with.
-            var bPrepared = obj.preparedCount;if(bPrepared != (int)default) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(bPrepared, writer);}
+            var bPrepared = obj.preparedCount;if(bPrepared != (int)default) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(bPrepared, writer);}
             ProtoWriter.AppendExtensionData(obj, writer);
         }
         
@@ -111,7 +111,7 @@ public sealed partial class MySerializer : TypeModel
             var val = obj;
             // Writes the enum on its own as field 1, using the same 1 to 4 mapping as the eResult
             // field above.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);switch(val){case GCKingGamePrepareResult.EResult.eResult_ok:ProtoWriter.WriteInt32((int)1, writer); break;case GCKingGamePrepareResult.EResult.eResult_TimesLack:ProtoWriter.WriteInt32((int)2, writer); break;case GCKingGamePrepareResult.EResult.eResult_LevelLack:ProtoWriter.WriteInt32((int)3, writer); break;case GCKingGamePrepareResult.EResult.eResult_wrong_server:ProtoWriter.WriteInt32((int)4, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);switch(val){case GCKingGamePrepareResult.EResult.eResult_ok:ProtoWriter.WriteInt32((int)1, writer); break;case GCKingGamePrepareResult.EResult.eResult_TimesLack:ProtoWriter.WriteInt32((int)2, writer); break;case GCKingGamePrepareResult.EResult.eResult_LevelLack:ProtoWriter.WriteInt32((int)3, writer); break;case GCKingGamePrepareResult.EResult.eResult_wrong_server:ProtoWriter.WriteInt32((int)4, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
         }
         
         private static GCKingGamePrepareResult.EResult Read(GCKingGamePrepareResult.EResult obj, ProtoReader reader)
@@ -129,7 +129,7 @@ public sealed partial class MySerializer : TypeModel
             var val = obj.eSection;
             // eSection uses wire values 1 to 5; any other value throws before the rest of the
             // message is written.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);switch(val){case GCKingGameResult.ESection.eSection_Start:ProtoWriter.WriteInt32((int)1, writer); break;case GCKingGameResult.ESection.eSection_Collect:ProtoWriter.WriteInt32((int)2, writer); break;case GCKingGameResult.ESection.eSection_Kill:ProtoWriter.WriteInt32((int)3, writer); break;case GCKingGameResult.ESection.eSection_Die:ProtoWriter.WriteInt32((int)4, writer); break;case GCKingGameResult.ESection.eSection_Success:ProtoWriter.WriteInt32((int)5, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);switch(val){case GCKingGameResult.ESection.eSection_Start:ProtoWriter.WriteInt32((int)1, writer); break;case GCKingGameResult.ESection.eSection_Collect:ProtoWriter.WriteInt32((int)2, writer); break;case GCKingGameResult.ESection.eSection_Kill:ProtoWriter.WriteInt32((int)3, writer); break;case GCKingGameResult.ESection.eSection_Die:ProtoWriter.WriteInt32((int)4, writer); break;case GCKingGameResult.ESection.eSection_Success:ProtoWriter.WriteInt32((int)5, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
             var lData = obj.lData;if(lData!=null) {
                 var __siblings0 = lData;
                 foreach(var __item0 in __siblings0) {
@@ -145,28 +145,28 @@ public sealed partial class MySerializer : TypeModel
             // bPrepared, myRank and bHasReward are always written, even when false or zero, unlike
             // the neighbouring fields, which are skipped at their default. A negative myRank costs
             // ten bytes, because int32 varints sign-extend to 64 bits.
-            var bPrepared = obj.bPrepared;ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteBoolean(bPrepared, writer);
-            var myRank = obj.myRank;ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer); ProtoWriter.WriteInt32(myRank, writer);
-            var flowerNum = obj.flowerNum;if(flowerNum != (int)default) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer); ProtoWriter.WriteInt32(flowerNum, writer);}
-            var eggNum = obj.eggNum;if(eggNum != (int)default) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer); ProtoWriter.WriteInt32(eggNum, writer);}
+            var bPrepared = obj.bPrepared;ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteBoolean(bPrepared, writer);
+            var myRank = obj.myRank;ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer); ProtoWriter.WriteInt32(myRank, writer);
+            var flowerNum = obj.flowerNum;if(flowerNum != (int)default) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer); ProtoWriter.WriteInt32(flowerNum, writer);}
+            var eggNum = obj.eggNum;if(eggNum != (int)default) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer); ProtoWriter.WriteInt32(eggNum, writer);}
             // kingID is a 64-bit varint, so IDs beyond the int range round-trip; field 7 is read
             // back with ReadInt64 to match.
-            var kingID = obj.kingID;if(kingID != (long)default) { ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer); ProtoWriter.WriteInt64(kingID, writer);}
-            var kingContentID = obj.kingContentID;if(kingContentID != (int)default) { ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer); ProtoWriter.WriteInt32(kingContentID, writer);}
+            var kingID = obj.kingID;if(kingID != (long)default) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer); ProtoWriter.WriteInt64(kingID, writer);}
+            var kingContentID = obj.kingContentID;if(kingContentID != (int)default) { ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer); ProtoWriter.WriteInt32(kingContentID, writer);}
             // Both null and empty names are skipped, so the reader cannot tell them apart and
             // keeps whatever kingName the new object already holds.
             var kingName = obj.kingName;if(kingName != null && kingName != ""){ProtoWriter.WriteFieldHeader(9, WireType.String, writer);ProtoWriter.WriteString(kingName, writer);}
-            var kingSuit1 = obj.kingSuit1;if(kingSuit1 != (int)default) { ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer); ProtoWriter.WriteInt32(kingSuit1, writer);}
-            var kingSuit2 = obj.kingSuit2;if(kingSuit2 != (int)default) { ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer); ProtoWriter.WriteInt32(kingSuit2, writer);}
-            var kingWing = obj.kingWing;if(kingWing != (int)default) { ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer); ProtoWriter.WriteInt32(kingWing, writer);}
-            var kingDefensed = obj.kingDefensed;if(kingDefensed != (int)default) { ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer); ProtoWriter.WriteInt32(kingDefensed, writer);}
+            var kingSuit1 = obj.kingSuit1;if(kingSuit1 != (int)default) { ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer); ProtoWriter.WriteInt32(kingSuit1, writer);}
+            var kingSuit2 = obj.kingSuit2;if(kingSuit2 != (int)default) { ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer); ProtoWriter.WriteInt32(kingSuit2, writer);}
+            var kingWing = obj.kingWing;if(kingWing != (int)default) { ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer); ProtoWriter.WriteInt32(kingWing, writer);}
+            var kingDefensed = obj.kingDefensed;if(kingDefensed != (int)default) { ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer); ProtoWriter.WriteInt32(kingDefensed, writer);}
             // Only true is written; false is left off the wire.
-            var isBetrayedKing = obj.isBetrayedKing;if(isBetrayedKing != (bool)default) { ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer); ProtoWriter.WriteBoolean(isBetrayedKing, writer);}
-            var kingGeneration = obj.kingGeneration;if(kingGeneration != (int)default) { ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer); ProtoWriter.WriteInt32(kingGeneration, writer);}
+            var isBetrayedKing = obj.isBetrayedKing;if(isBetrayedKing != (bool)default) { ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer); ProtoWriter.WriteBoolean(isBetrayedKing, writer);}
+            var kingGeneration = obj.kingGeneration;if(kingGeneration != (int)default) { ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer); ProtoWriter.WriteInt32(kingGeneration, writer);}
             // Field numbers above 15 need a two-byte tag. For example, field 16 as a varint is tag
             // 128, encoded as 0x80 0x01, and field 17 is 136, encoded as 0x88 0x01.
-            var bHasReward = obj.bHasReward;ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer); ProtoWriter.WriteBoolean(bHasReward, writer);
-            var kingCurSuitLevel1 = obj.kingCurSuitLevel1;if(kingCurSuitLevel1 != (int)default) { ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer); ProtoWriter.WriteInt32(kingCurSuitLevel1, writer);}
+            var bHasReward = obj.bHasReward;ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer); ProtoWriter.WriteBoolean(bHasReward, writer);
+            var kingCurSuitLevel1 = obj.kingCurSuitLevel1;if(kingCurSuitLevel1 != (int)default) { ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer); ProtoWriter.WriteInt32(kingCurSuitLevel1, writer);}
             ProtoWriter.AppendExtensionData(obj, writer);
         }
         
@@ -255,7 +255,7 @@ public sealed partial class MySerializer : TypeModel
         {
             var val = obj;
             // Same 1 to 5 mapping as the eSection field in the message writer.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);switch(val){case GCKingGameResult.ESection.eSection_Start:ProtoWriter.WriteInt32((int)1, writer); break;case GCKingGameResult.ESection.eSection_Collect:ProtoWriter.WriteInt32((int)2, writer); break;case GCKingGameResult.ESection.eSection_Kill:ProtoWriter.WriteInt32((int)3, writer); break;case GCKingGameResult.ESection.eSection_Die:ProtoWriter.WriteInt32((int)4, writer); break;case GCKingGameResult.ESection.eSection_Success:ProtoWriter.WriteInt32((int)5, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);switch(val){case GCKingGameResult.ESection.eSection_Start:ProtoWriter.WriteInt32((int)1, writer); break;case GCKingGameResult.ESection.eSection_Collect:ProtoWriter.WriteInt32((int)2, writer); break;case GCKingGameResult.ESection.eSection_Kill:ProtoWriter.WriteInt32((int)3, writer); break;case GCKingGameResult.ESection.eSection_Die:ProtoWriter.WriteInt32((int)4, writer); break;case GCKingGameResult.ESection.eSection_Success:ProtoWriter.WriteInt32((int)5, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
         }
         
         private static GCKingGameResult.ESection Read(GCKingGameResult.ESection obj, ProtoReader reader)
@@ -281,7 +281,7 @@ public sealed partial class MySerializer : TypeModel
                 }
             }
             // A zero starNum is omitted.
-            var starNum = obj.starNum;if(starNum != (int)default) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(starNum, writer);}
+            var starNum = obj.starNum;if(starNum != (int)default) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(starNum, writer);}
             ProtoWriter.AppendExtensionData(obj, writer);
         }
         
@@ -324,7 +324,7 @@ public sealed partial class MySerializer : TypeModel
             var val = obj.eResult;
             // eResult is always written; only the three mapped values 1 to 3 are allowed, and
             // anything else throws.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);switch(val){case GCLifeDiamondResult.EResult.eResult_ok:ProtoWriter.WriteInt32((int)1, writer); break;case GCLifeDiamondResult.EResult.eResult_null:ProtoWriter.WriteInt32((int)2, writer); break;case GCLifeDiamondResult.EResult.eResult_alreadyGet:ProtoWriter.WriteInt32((int)3, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);switch(val){case GCLifeDiamondResult.EResult.eResult_ok:ProtoWriter.WriteInt32((int)1, writer); break;case GCLifeDiamondResult.EResult.eResult_null:ProtoWriter.WriteInt32((int)2, writer); break;case GCLifeDiamondResult.EResult.eResult_alreadyGet:ProtoWriter.WriteInt32((int)3, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
             ProtoWriter.AppendExtensionData(obj, writer);
         }
         

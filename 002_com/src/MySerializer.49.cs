@@ -74,7 +74,7 @@ public sealed partial class MySerializer: TypeModel
             if ((object) instance.GetType() != typeof(com.teldefen.game.vo.GCMonthlyCheckResult))
                 TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCMonthlyCheckResult), instance.GetType());
             bool x1 = (instance.bSuccess);
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(x1, dest);
             // Extension data kept by Read is written after the known fields, so unknown fields
             // reach the output again.
@@ -121,7 +121,7 @@ public sealed partial class MySerializer: TypeModel
             // Each named member maps to a fixed wire number from 1 to 3. Reordering or renumbering
             // the enum members in C# therefore does not change the encoding.
             com.teldefen.game.vo.GCMonthlyCheckRetrospectResult.EType x1 = (instance.eResult);
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(x1)
             {
             case com.teldefen.game.vo.GCMonthlyCheckRetrospectResult.EType.NORMAL:
@@ -144,7 +144,7 @@ public sealed partial class MySerializer: TypeModel
             // costs 10 bytes as a varint; for example, -1 becomes nine 0xFF bytes followed by
             // 0x01.
             int x2 = (instance.checkCount);
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x2, dest);
             ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
         }
@@ -220,7 +220,7 @@ public sealed partial class MySerializer: TypeModel
         /// </summary>
         private static void Write(com.teldefen.game.vo.GCMonthlyCheckRetrospectResult.EType instance,ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(instance)
             {
             case com.teldefen.game.vo.GCMonthlyCheckRetrospectResult.EType.NORMAL:
@@ -276,19 +276,19 @@ public sealed partial class MySerializer: TypeModel
             bool x1 = (instance.bIn);
             if (x1)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(x1, dest);
             }
             bool x2 = (instance.bOut);
             if (x2)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(x2, dest);
             }
             int x3 = (instance.mapID);
             if (x3 != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(x3, dest);
             }
             List<com.teldefen.game.vo.GCMoveResultData.GCSyncAvatarInfo> x4 = (instance.lAvatars);
@@ -464,15 +464,15 @@ public sealed partial class MySerializer: TypeModel
             if ((object) instance.GetType() != typeof(com.teldefen.game.vo.GCMoveResultData.GCSyncAvatarInfo))
                 TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCMoveResultData.GCSyncAvatarInfo), instance.GetType());
             long x1 = (instance.avatarID);
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // avatarID travels as a 64-bit varint and is read back with ReadInt64; both sides must
             // keep the same width.
             ProtoWriter.WriteInt64(x1, dest);
             int x2 = (instance.avatarLevel);
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x2, dest);
             int x3 = (instance.avatarContent);
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x3, dest);
             // A null name is left out, but an empty name is still written: field 4 with length 0,
             // 2 bytes. gildName below treats empty differently.
@@ -496,25 +496,25 @@ public sealed partial class MySerializer: TypeModel
             int x8 = (instance.avatarVipLevel);
             if (x8 != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(x8, dest);
             }
             int x9 = (instance.avatarSuitID1);
             if (x9 != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(x9, dest);
             }
             int x10 = (instance.avatarSuitID2);
             if (x10 != 0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(x10, dest);
             }
             int x11 = (instance.avatarSuitID3);
             if (x11 != 0)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(x11, dest);
             }
             float x12 = (instance.rotationX);
@@ -540,7 +540,7 @@ public sealed partial class MySerializer: TypeModel
             bool x15 = (instance.bMoving);
             if (x15)
             {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(x15, dest);
             }
             // From field 16 on, each header takes two bytes, since 16 << 3 = 128 no longer fits in
@@ -548,19 +548,19 @@ public sealed partial class MySerializer: TypeModel
             int x16 = (instance.curTitleID);
             if (x16 != 0)
             {
-                ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(x16, dest);
             }
             int x17 = (instance.avatarHonor);
             if (x17 != 0)
             {
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(x17, dest);
             }
             int x18 = (instance.avatarSuitLevel1);
             if (x18 != 0)
             {
-                ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(x18, dest);
             }
             string x19 = (instance.gildName);

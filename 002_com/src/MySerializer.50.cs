@@ -19,7 +19,7 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GCMultiPkResultNotify), obj.GetType());
 		}
 		bool bSuccess = obj.bSuccess;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteBoolean(bSuccess, writer);
 		List<ItemInfo> lRewards = obj.lRewards;
 		if (lRewards != null)
@@ -123,10 +123,10 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GCMoveResultData.GCSyncNpcInfo), obj.GetType());
 		}
 		int npcID = obj.npcID;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(npcID, writer);
 		int contentID = obj.contentID;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(contentID, writer);
 		string sPosition = obj.sPosition;
 		if (sPosition != null)
@@ -135,7 +135,7 @@ public sealed partial class MySerializer : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteString(sPosition, writer);
 		}
 		int npcFunctionID = obj.npcFunctionID;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(npcFunctionID, writer);
 		string sNpcName = obj.sNpcName;
 		if (sNpcName != null)
@@ -340,16 +340,16 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GCMultiPkMonster), obj.GetType());
 		}
 		int monsterID = obj.monsterID;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(monsterID, writer);
 		int contentID = obj.contentID;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(contentID, writer);
 		int paramUpdate = obj.paramUpdate;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(paramUpdate, writer);
 		int camp = obj.camp;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(camp, writer);
 		string pos = obj.pos;
 		if (pos != null)
@@ -358,7 +358,7 @@ public sealed partial class MySerializer : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteString(pos, writer);
 		}
 		int priority = obj.priority;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(priority, writer);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -505,7 +505,7 @@ public sealed partial class MySerializer : TypeModel
 			}
 		}
 		// Operation codes: Enter 1, Leave 2. Any other value throws.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		GCMultiPkInform.EOperation eOperation = obj.eOperation;
 		if (eOperation != GCMultiPkInform.EOperation.Enter)
 		{
@@ -636,7 +636,7 @@ public sealed partial class MySerializer : TypeModel
 	/// </summary>
 	private static void Write(GCMultiPkInform.EOperation obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		if (obj != GCMultiPkInform.EOperation.Enter)
 		{
 			if (obj != GCMultiPkInform.EOperation.Leave)
@@ -695,7 +695,7 @@ public sealed partial class MySerializer : TypeModel
 		// The result is always written, even for the first enum member, because the switch writes
 		// a code for every accepted value.
 		GCMultiPKResult.EResult eResult = obj.eResult;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (eResult)
 		{
 		case GCMultiPKResult.EResult.Win:
@@ -721,19 +721,19 @@ public sealed partial class MySerializer : TypeModel
 		// 0x10 and varint 0xAC 0x02.
 		if (winTime != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(winTime, writer);
 		}
 		int loseTime = obj.loseTime;
 		if (loseTime != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(loseTime, writer);
 		}
 		int honorTime = obj.honorTime;
 		if (honorTime != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(honorTime, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -853,7 +853,7 @@ public sealed partial class MySerializer : TypeModel
 	/// </summary>
 	private static void Write(GCMultiPKResult.EResult obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (obj)
 		{
 		case GCMultiPKResult.EResult.Win:

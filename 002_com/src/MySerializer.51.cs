@@ -34,7 +34,7 @@ public sealed partial class MySerializer : TypeModel
                 GCFenretoInviterResult.EResult val;
                 // Field 1 is written every time, even for a default value, so the receiver always
                 // gets an explicit result.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // The wire codes start at 1 and no value is sent as 0. Any enum value other than
                 // the two listed throws, and nothing is written for it, so the values stored on an
                 // object must stay within this set.
@@ -105,7 +105,7 @@ public sealed partial class MySerializer : TypeModel
         /// </summary>
         private static void Write(GCFenretoInviterResult.EResult val, ProtoBuf.ProtoWriter dest)
         {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch(val)
                 {
                 case global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.EResult_Success:
@@ -175,7 +175,7 @@ public sealed partial class MySerializer : TypeModel
                 // Type is written as a plain varint int32, so a negative value takes ten bytes on
                 // the wire.
                 int val = obj.iType;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 long __long = obj.iMailID;
                 // Fixed64 always takes eight bytes, whatever the magnitude: a mail ID of 5 costs 8
@@ -251,7 +251,7 @@ public sealed partial class MySerializer : TypeModel
                 Type __type = obj.GetType();
                 if(__type != typeof(global::com.teldefen.game.vo.GCNormalShopBuyResult)) ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCNormalShopBuyResult), __type);
                 GCNormalShopBuyResult.EResult val;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch(val = obj.eResult)
                 {
                 case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_Success:
@@ -337,7 +337,7 @@ public sealed partial class MySerializer : TypeModel
         /// </summary>
         private static void Write(GCNormalShopBuyResult.EResult val, ProtoBuf.ProtoWriter dest)
         {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch(val)
                 {
                 case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_Success:
@@ -412,7 +412,7 @@ public sealed partial class MySerializer : TypeModel
                 Type __type = obj.GetType();
                 if(__type != typeof(global::com.teldefen.game.vo.GCNpcInteractionResult)) ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCNpcInteractionResult), __type);
                 bool val = obj.bSuccess;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
                 ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -449,7 +449,7 @@ public sealed partial class MySerializer : TypeModel
                 Type __type = obj.GetType();
                 if(__type != typeof(global::com.teldefen.game.vo.GCOpenGildTreatResult)) ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCOpenGildTreatResult), __type);
                 GCOpenGildTreatResult.EResult val;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch(val = obj.eResult)
                 {
                 case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_Success:
@@ -543,7 +543,7 @@ public sealed partial class MySerializer : TypeModel
         /// </summary>
         private static void Write(GCOpenGildTreatResult.EResult val, ProtoBuf.ProtoWriter dest)
         {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch(val)
                 {
                 case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_Success:
@@ -624,7 +624,7 @@ public sealed partial class MySerializer : TypeModel
                 Type __type = obj.GetType();
                 if(__type != typeof(global::com.teldefen.game.vo.GCOpenMinerResult)) ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCOpenMinerResult), __type);
                 GCOpenMinerResult.EResult val;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // There are only three codes here, 1 to 3. Any other enum value throws before
                 // quality is written.
                 switch(val = obj.eResult)
@@ -647,7 +647,7 @@ public sealed partial class MySerializer : TypeModel
                 int __int32 = obj.qulity;
                 if(__int32 != default(int))
                 {
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                         ProtoBuf.ProtoWriter.WriteInt32(__int32, dest);
                 }
                 ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

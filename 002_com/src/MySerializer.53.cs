@@ -80,7 +80,7 @@ public sealed partial class MySerializer : TypeModel
     private static void Write(GCPickPropResult.EResult obj, ProtoWriter writer)
     {
         // Field 1 with wire type Varint gives the single tag byte (1 << 3) | 0 = 0x08.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj)
         {
             default:
@@ -131,7 +131,7 @@ public sealed partial class MySerializer : TypeModel
         bool bOk = obj.bOk;
         // bOk is written even when false, so the field is always on the wire as two bytes: 0x08
         // 0x00 or 0x08 0x01.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(bOk, writer);
         // Re-emits unknown fields captured on read, after the known ones.
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -192,13 +192,13 @@ public sealed partial class MySerializer : TypeModel
         // already holds.
         if (iAvatarID != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(iAvatarID, writer);
         }
         int iContentID = obj.iContentID;
         if (iContentID != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // A negative int32 is sign-extended to 64 bits as a varint, so a value such as -1
             // takes ten bytes.
             ProtoWriter.WriteInt32(iContentID, writer);
@@ -215,43 +215,43 @@ public sealed partial class MySerializer : TypeModel
         int iLevel = obj.iLevel;
         if (iLevel != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iLevel, writer);
         }
         int iTotalTimes = obj.iTotalTimes;
         if (iTotalTimes != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iTotalTimes, writer);
         }
         int iWinTimes = obj.iWinTimes;
         if (iWinTimes != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iWinTimes, writer);
         }
         int iContinueWinTimes = obj.iContinueWinTimes;
         if (iContinueWinTimes != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iContinueWinTimes, writer);
         }
         int iEscapeTimes = obj.iEscapeTimes;
         if (iEscapeTimes != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iEscapeTimes, writer);
         }
         int iHonorValue = obj.iHonorValue;
         if (iHonorValue != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iHonorValue, writer);
         }
         int iFightPower = obj.iFightPower;
         if (iFightPower != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iFightPower, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -394,7 +394,7 @@ public sealed partial class MySerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(GCPvpAvatarResult), ((object)obj).GetType());
         }
         bool bSuccess = obj.bSuccess;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(bSuccess, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -446,7 +446,7 @@ public sealed partial class MySerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(GCPvpBehaviorSessionNotify), ((object)obj).GetType());
         }
         int mapID = obj.mapID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(mapID, writer);
         // Repeated messages are not packed. Each element gets its own field header followed by a
         // length-prefixed sub-message. A null list writes no entries, exactly like an empty one.
@@ -478,13 +478,13 @@ public sealed partial class MySerializer : TypeModel
         }
         // Written as a 64-bit varint.
         long winnerID = obj.winnerID;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt64(winnerID, writer);
         int pvpType = obj.pvpType;
         // A pvpType of 0 is omitted. The reader then keeps the object's current value.
         if (pvpType != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(pvpType, writer);
         }
         List<GCPVPRewardInform.PVPRewardItem> rewards = obj.rewards;
@@ -657,7 +657,7 @@ public sealed partial class MySerializer : TypeModel
         // value.
         if (eResult != (GCPVPBuyHonorFightTimesResult.EResult)1)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Accepted values are 1 to 4. Anything else, including 0, throws after the header has
             // been written.
             switch (eResult)
@@ -749,7 +749,7 @@ public sealed partial class MySerializer : TypeModel
     /// </summary>
     private static void Write(GCPVPBuyHonorFightTimesResult.EResult obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj)
         {
             default:

@@ -9,7 +9,7 @@ using ProtoBuf.Meta;
 /// are the contract with the peer. Renaming or reordering an enum member is harmless, but changing
 /// a case number breaks compatibility.
 /// </summary>
-public sealed class MySerializer : TypeModel
+public sealed partial class MySerializer : TypeModel
 {
         /// <summary>
         /// Merges fields into `a`, or into a new instance when `a` is null. The instance is only

@@ -3,7 +3,7 @@
 /// field-number order, then the kept unknown fields. Readers accept fields in any order, tolerate
 /// missing fields, and create the target on demand when null is passed in.
 /// </summary>
-public sealed class MySerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Wire number 1 is GOLD and 2 is DIAMOND. Any other number throws.

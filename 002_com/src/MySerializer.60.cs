@@ -10,7 +10,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		// only this class's fields.
 		if (obj.GetType() != typeof(com.teldefen.game.vo.GCRobberRewardInform.RankCell)) ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCRobberRewardInform.RankCell), obj.GetType());
 		int val = obj.rank;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// A negative int32 is written as a 64-bit varint, so a rank of -1 costs ten bytes, while 1
 		// to 127 cost one byte.
 		ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -19,16 +19,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		// already had it.
 		if (val2 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(val2, dest); }
 		int val3 = obj.contentID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
 		int val4 = obj.killNum;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
 		int val5 = obj.continuousKillNum;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
 		int val6 = obj.loseNum;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
 		// Fields captured as extension data on read are written back after the known fields, so a
 		// message passed through keeps fields this class does not define.
@@ -90,11 +90,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		// Zero is not sent for any of the three counts. For example, winNum 0, loseNum 3, honorNum
 		// 0 writes only field 2, and a Read merging into an existing instance keeps its old winNum
 		// and honorNum.
-		if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
+		if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
 		int val2 = obj.loseNum;
-		if (val2 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val2, dest); }
+		if (val2 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val2, dest); }
 		int val3 = obj.honorNum;
-		if (val3 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val3, dest); }
+		if (val3 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val3, dest); }
 		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)), dest);
 	}
 	private static com.teldefen.game.vo.GCRobberWinLose Read(com.teldefen.game.vo.GCRobberWinLose obj, ProtoBuf.ProtoReader source)
@@ -129,7 +129,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		com.teldefen.game.vo.GCRobMinerResult.EResult val = obj.eResult;
 		// The header is written before the value is checked. If an unknown value throws, dest
 		// already holds a partial field, and the output cannot be used.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// Wire codes come from this switch, not from the enum's numeric values. Renumbering
 		// EResult members leaves the wire unchanged, but a new member needs a case here and in
 		// both Reads, or it throws.
@@ -188,7 +188,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(com.teldefen.game.vo.GCRobMinerResult.EResult obj, ProtoBuf.ProtoWriter dest)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		switch (obj)
 		{
 			case com.teldefen.game.vo.GCRobMinerResult.EResult.robSuccess: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
@@ -226,7 +226,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (obj.GetType() != typeof(com.teldefen.game.vo.GCRushLevelResult)) ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCRushLevelResult), obj.GetType());
 		com.teldefen.game.vo.GCRushLevelResult.EResult val = obj.eResult;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		switch (val)
 		{
 			case com.teldefen.game.vo.GCRushLevelResult.EResult.success: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
@@ -246,27 +246,27 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		int val2 = obj.expNum;
 		// expNum, goldNum, skillPointNum and rushedNum are sent only when they are nonzero. A
 		// reward of 0 is indistinguishable from an absent field.
-		if (val2 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val2, dest); }
+		if (val2 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val2, dest); }
 		int val3 = obj.goldNum;
-		if (val3 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val3, dest); }
+		if (val3 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val3, dest); }
 		int val4 = obj.skillPointNum;
-		if (val4 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val4, dest); }
+		if (val4 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val4, dest); }
 		if (obj.lItemID != null)
 		{
 			System.Collections.Generic.List<int> list = obj.lItemID;
 			// Every item ID gets its own field-5 header and is never packed. For example, [101,
 			// 102] becomes header 5, 101, header 5, 102, and a null list writes nothing.
-			foreach (int val5 in list) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val5, dest); }
+			foreach (int val5 in list) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val5, dest); }
 		}
 		if (obj.lItemNum != null)
 		{
 			System.Collections.Generic.List<int> list = obj.lItemNum;
 			// Field 6 is written the same way as field 5, each list in its own order. Readers
 			// recover both sequences independently.
-			foreach (int val6 in list) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val6, dest); }
+			foreach (int val6 in list) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val6, dest); }
 		}
 		int val7 = obj.rushedNum;
-		if (val7 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val7, dest); }
+		if (val7 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val7, dest); }
 		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)), dest);
 	}
 	private static com.teldefen.game.vo.GCRushLevelResult Read(com.teldefen.game.vo.GCRushLevelResult obj, ProtoBuf.ProtoReader source)
@@ -329,7 +329,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 						}
 						while (source.TryReadFieldHeader(lenFieldNumber));
 					}
-					else { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) newLst.Add(source.ReadInt32()); ProtoBuf.ProtoReader.EndSubItem(token, source); }
+					else { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) newLst.Add(source.ReadInt32()); ProtoBuf.ProtoReader.EndSubItem(token, source); }
 					break;
 				case 6:
 					if (obj == null) { com.teldefen.game.vo.GCRushLevelResult __newinst0 = new com.teldefen.game.vo.GCRushLevelResult(); ProtoBuf.ProtoReader.NoteObject(__newinst0, source); obj = __newinst0; }
@@ -345,7 +345,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 						}
 						while (source.TryReadFieldHeader(lenFieldNumber));
 					}
-					else { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) newLst2.Add(source.ReadInt32()); ProtoBuf.ProtoReader.EndSubItem(token, source); }
+					else { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) newLst2.Add(source.ReadInt32()); ProtoBuf.ProtoReader.EndSubItem(token, source); }
 					break;
 				case 7:
 					if (obj == null) { com.teldefen.game.vo.GCRushLevelResult __newinst3 = new com.teldefen.game.vo.GCRushLevelResult(); ProtoBuf.ProtoReader.NoteObject(__newinst3, source); obj = __newinst3; }
@@ -363,7 +363,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static void Write(com.teldefen.game.vo.GCRushLevelResult.EResult obj, ProtoBuf.ProtoWriter dest)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		switch (obj)
 		{
 			case com.teldefen.game.vo.GCRushLevelResult.EResult.success: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
@@ -409,7 +409,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		// losing its extra members.
 		if (obj.GetType() != typeof(com.teldefen.game.vo.GCSaveSuitRandomParamResult)) ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCSaveSuitRandomParamResult), obj.GetType());
 		com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult val = obj.eResult;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// Only codes 1–3 exist for this result. Any other enum value throws after the field-1
 		// header is already in dest.
 		switch (val)
@@ -423,13 +423,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		}
 		int val2 = obj.suitID;
 		// A suitID of 0 is not sent, so a reader cannot tell suit 0 from a missing suit.
-		if (val2 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val2, dest); }
+		if (val2 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val2, dest); }
 		if (obj.lLockedParamIndex != null)
 		{
 			System.Collections.Generic.List<int> list = obj.lLockedParamIndex;
 			// Each locked index is written unpacked under field 3, one header per value. An empty
 			// or null list writes no field 3 at all.
-			foreach (int val3 in list) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(val3, dest); }
+			foreach (int val3 in list) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(val3, dest); }
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)), dest);
 	}

@@ -15,7 +15,7 @@ public sealed partial class MySerializer : TypeModel {
 		GCStartDungeonResult.EResult result = obj.eResult;
 		// Field 1 is always written, even for the first enum member, so the result never falls
 		// back to a reader default. The header byte is (1 << 3) | 0 = 0x08.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (result)
 		{
 			case GCStartDungeonResult.EResult.OK:
@@ -61,13 +61,13 @@ public sealed partial class MySerializer : TypeModel {
 		// bytes as a varint.
 		if (nodePort != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(nodePort, writer);
 		}
 		int levelID = obj.levelID;
 		if (levelID != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(levelID, writer);
 		}
 		System.Collections.Generic.List<GCCheckAvatarParamNotify> lTeammates = obj.lTeammates;
@@ -204,7 +204,7 @@ public sealed partial class MySerializer : TypeModel {
 	/// </summary>
 	private static void Write(GCStartDungeonResult.EResult value, ProtoBuf.ProtoWriter writer)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
 			case GCStartDungeonResult.EResult.OK:
@@ -273,7 +273,7 @@ public sealed partial class MySerializer : TypeModel {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GCStartWorldBossResult), obj.GetType());
 		}
 		GCStartWorldBossResult.EResult result = obj.eResult;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (result)
 		{
 			case GCStartWorldBossResult.EResult.OK:
@@ -307,7 +307,7 @@ public sealed partial class MySerializer : TypeModel {
 		int levelID = obj.levelID;
 		if (levelID != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(levelID, writer);
 		}
 		int bossCurHp = obj.bossCurHp;
@@ -315,37 +315,37 @@ public sealed partial class MySerializer : TypeModel {
 		// missing value.
 		if (bossCurHp != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(bossCurHp, writer);
 		}
 		int bossMaxHp = obj.bossMaxHp;
 		if (bossMaxHp != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(bossMaxHp, writer);
 		}
 		int deadColdTime = obj.deadColdTime;
 		if (deadColdTime != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(deadColdTime, writer);
 		}
 		int buffBuyTime = obj.buffBuyTime;
 		if (buffBuyTime != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(buffBuyTime, writer);
 		}
 		int randomSeedCursor = obj.randomSeedCursor;
 		if (randomSeedCursor != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(randomSeedCursor, writer);
 		}
 		int bossLevel = obj.bossLevel;
 		if (bossLevel != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(bossLevel, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -442,7 +442,7 @@ public sealed partial class MySerializer : TypeModel {
 
 	private static void Write(GCStartWorldBossResult.EResult value, ProtoBuf.ProtoWriter writer)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
 			case GCStartWorldBossResult.EResult.OK:
@@ -513,7 +513,7 @@ public sealed partial class MySerializer : TypeModel {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GCStrenghthenResult), obj.GetType());
 		}
 		GCStrenghthenResult.EResult result = obj.eResult;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (result)
 		{
 			case GCStrenghthenResult.EResult.OK:
@@ -595,7 +595,7 @@ public sealed partial class MySerializer : TypeModel {
 
 	private static void Write(GCStrenghthenResult.EResult value, ProtoBuf.ProtoWriter writer)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
 			case GCStrenghthenResult.EResult.OK:
@@ -660,7 +660,7 @@ public sealed partial class MySerializer : TypeModel {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GCSubmitMissionResult), obj.GetType());
 		}
 		bool ok = obj.bOK;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// bOK is always written, including false, so the reader never has to rely on a default for
 		// it.
 		ProtoBuf.ProtoWriter.WriteBoolean(ok, writer);
@@ -668,7 +668,7 @@ public sealed partial class MySerializer : TypeModel {
 		// A missionID of 0 is omitted and reads back as the fresh object's value.
 		if (missionID != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(missionID, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

@@ -144,7 +144,7 @@ public sealed partial class MySerializer : TypeModel
         // value. A negative int32 is sign-extended and takes a ten-byte varint.
         if (balance != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(balance, writer);
         }
 
@@ -152,7 +152,7 @@ public sealed partial class MySerializer : TypeModel
 
         if (genBalance != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(genBalance, writer);
         }
 
@@ -160,7 +160,7 @@ public sealed partial class MySerializer : TypeModel
 
         // iAvatarID is written even when zero, unlike the balances above, so field 3 is always
         // present. A zero avatar costs two bytes: header 24, value 0.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(avatarId, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -251,7 +251,7 @@ public sealed partial class MySerializer : TypeModel
     {
         // The status goes out as field 1 with fixed wire codes that do not depend on the enum's
         // numeric values. Success is 0, auth failure 1001, user-info error 1018.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 
         switch (value)
         {
@@ -344,7 +344,7 @@ public sealed partial class MySerializer : TypeModel
 
         if (balance != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(balance, writer);
         }
 
@@ -352,7 +352,7 @@ public sealed partial class MySerializer : TypeModel
 
         // Same as the balance result: the avatar id is always written, so field 3 is present even
         // for 0.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(avatarId, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -450,7 +450,7 @@ public sealed partial class MySerializer : TypeModel
     {
         // These codes overlap the balance codes only in part. 1018 is the user-info error in both,
         // but auth failure is 1004 here and 1001 there, so the two enums cannot share one mapping.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 
         switch (value)
         {
@@ -538,7 +538,7 @@ public sealed partial class MySerializer : TypeModel
         var titleId = value.titleID;
 
         // titleID is always written. Title 0 becomes the two bytes 8, 0.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(titleId, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -612,7 +612,7 @@ public sealed partial class MySerializer : TypeModel
         // by the enum's numeric values. Any other member throws.
         if (topType != com.teldefen.game.vo.ETopType.eQiangHua)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 
             switch (topType)
             {
@@ -652,7 +652,7 @@ public sealed partial class MySerializer : TypeModel
 
         if (rank != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(rank, writer);
         }
 
@@ -782,7 +782,7 @@ public sealed partial class MySerializer : TypeModel
         // written as 2, 3 or 4.
         if (topType != com.teldefen.game.vo.ETopType.eQiangHua)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 
             switch (topType)
             {
@@ -986,7 +986,7 @@ public sealed partial class MySerializer : TypeModel
 
         if (avatarId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // The avatar id and iParam are int64 on the wire, while the other numbers are int32.
             ProtoBuf.ProtoWriter.WriteInt64(avatarId, writer);
         }
@@ -995,7 +995,7 @@ public sealed partial class MySerializer : TypeModel
 
         if (contentId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(contentId, writer);
         }
 
@@ -1014,7 +1014,7 @@ public sealed partial class MySerializer : TypeModel
 
         if (rank != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(rank, writer);
         }
 
@@ -1022,7 +1022,7 @@ public sealed partial class MySerializer : TypeModel
 
         if (extraParam != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(extraParam, writer);
         }
 
@@ -1036,7 +1036,7 @@ public sealed partial class MySerializer : TypeModel
 
             foreach (var suit in suits)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(suit, writer);
             }
         }
@@ -1045,7 +1045,7 @@ public sealed partial class MySerializer : TypeModel
 
         if (suitLevel != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(suitLevel, writer);
         }
 
@@ -1184,7 +1184,7 @@ public sealed partial class MySerializer : TypeModel
                     var token = ProtoBuf.ProtoReader.StartSubItem(reader);
 
                         // Reads varints until the length-delimited block is used up.
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                         {
                             curSuits.Add(reader.ReadInt32());
                         }

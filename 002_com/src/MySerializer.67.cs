@@ -22,7 +22,7 @@ public sealed partial class MySerializer : TypeModel
 		GCTowerAccResult.EResult eResult = value.eResult;
 		// The result is always written, even at its default. The zero-valued int fields elsewhere
 		// are skipped.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// The wire number is chosen by named member, not cast from the enum, so the bytes stay
 		// fixed whatever the C# values are. For example, NOT_ENOUGH goes out as 08 02 (field 1
 		// varint, value 2). Any other member throws.
@@ -62,7 +62,7 @@ public sealed partial class MySerializer : TypeModel
 					int current = enumerator.Current;
 					// Each element gets its own header (not packed). For example, [5, 7] is
 					// written as 10 05 10 07.
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(current, writer);
 				}
 			}
@@ -82,7 +82,7 @@ public sealed partial class MySerializer : TypeModel
 					int current2 = enumerator2.Current;
 					// Header byte 0x18 (field 3, varint) precedes every element. For example, [4]
 					// gives 18 04.
-					ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(current2, writer);
 				}
 			}
@@ -153,7 +153,7 @@ public sealed partial class MySerializer : TypeModel
 						else
 						{
 							SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-							while (ProtoReader.HasSubValue(WireType.Varint, reader))
+							while (ProtoReader.HasSubValue(WireType.Variant, reader))
 							{
 								list.Add(reader.ReadInt32());
 							}
@@ -187,7 +187,7 @@ public sealed partial class MySerializer : TypeModel
 					else
 					{
 						SubItemToken subItemToken2 = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							list3.Add(reader.ReadInt32());
 						}
@@ -248,7 +248,7 @@ public sealed partial class MySerializer : TypeModel
 	/// </summary>
 	private static void Write(GCTowerAccResult.EResult value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		if (value != GCTowerAccResult.EResult.OK)
 		{
 			if (value != GCTowerAccResult.EResult.NOT_ENOUGH)
@@ -321,7 +321,7 @@ public sealed partial class MySerializer : TypeModel
 				{
 					int current = enumerator.Current;
 					// Written one header per element. For example, itemContentID [9] gives 08 09.
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(current, writer);
 				}
 			}
@@ -339,7 +339,7 @@ public sealed partial class MySerializer : TypeModel
 				while (enumerator2.MoveNext())
 				{
 					int current2 = enumerator2.Current;
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(current2, writer);
 				}
 			}
@@ -353,7 +353,7 @@ public sealed partial class MySerializer : TypeModel
 		// For example, 30 gives 18 1E.
 		if (secondsPerCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(secondsPerCount, writer);
 		}
 		ProtoWriter.AppendExtensionData(value, writer);
@@ -415,7 +415,7 @@ public sealed partial class MySerializer : TypeModel
 					else
 					{
 						SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							list.Add(reader.ReadInt32());
 						}
@@ -449,7 +449,7 @@ public sealed partial class MySerializer : TypeModel
 				else
 				{
 					SubItemToken subItemToken2 = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						list3.Add(reader.ReadInt32());
 					}
@@ -474,7 +474,7 @@ public sealed partial class MySerializer : TypeModel
 			MySerializer.ThrowUnexpectedSubtype(typeof(GCTowerRushResult), ((object)value).GetType());
 		}
 		GCTowerRushResult.EResult eResult = value.eResult;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		GCTowerRushResult.EResult eResult2 = eResult;
 		// Only OK and NOT_ENOUGH have wire numbers here, 1 and 2. Any other member throws.
 		if (eResult2 != GCTowerRushResult.EResult.OK)
@@ -497,7 +497,7 @@ public sealed partial class MySerializer : TypeModel
 		// GCTowerRushNotify.
 		if (secondsPerCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(secondsPerCount, writer);
 		}
 		ProtoWriter.AppendExtensionData(value, writer);
@@ -575,7 +575,7 @@ public sealed partial class MySerializer : TypeModel
 	/// </summary>
 	private static void Write(GCTowerRushResult.EResult value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		if (value != GCTowerRushResult.EResult.OK)
 		{
 			if (value != GCTowerRushResult.EResult.NOT_ENOUGH)
@@ -658,11 +658,11 @@ public sealed partial class MySerializer : TypeModel
 		// itemID is always written, even when 0, as a 64-bit varint. A negative id takes ten
 		// bytes.
 		long itemID = value.itemID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(itemID, writer);
 		// The result follows itemID as field 2 and is also always written.
 		GCUnequipResult.EResult eResult = value.eResult;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		GCUnequipResult.EResult eResult2 = eResult;
 		// NOT_EQUIP maps to 2 and NOT_ENOUGH_ITEM_SPACE maps to 3. For example, a full bag gives
 		// 10 03.
@@ -770,7 +770,7 @@ public sealed partial class MySerializer : TypeModel
 	/// </summary>
 	private static void Write(GCUnequipResult.EResult value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		if (value != GCUnequipResult.EResult.OK)
 		{
 			if (value != GCUnequipResult.EResult.NOT_EQUIP)
@@ -835,39 +835,39 @@ public sealed partial class MySerializer : TypeModel
 		int level = value.level;
 		if (level != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(level, writer);
 		}
 		int contentID = value.contentID;
 		if (contentID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(contentID, writer);
 		}
 		// suitID1, suitID2 and suitID3 are fields 3, 4 and 5.
 		int suitID = value.suitID1;
 		if (suitID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(suitID, writer);
 		}
 		int suitID2 = value.suitID2;
 		if (suitID2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(suitID2, writer);
 		}
 		int suitID3 = value.suitID3;
 		if (suitID3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(suitID3, writer);
 		}
 		// avatarID is the only 64-bit member and uses the Int64 writer.
 		long avatarID = value.avatarID;
 		if (avatarID != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(avatarID, writer);
 		}
 		// suitID1Level is field 7, after avatarID, not next to suitID1. Its header byte is 0x38,
@@ -875,7 +875,7 @@ public sealed partial class MySerializer : TypeModel
 		int suitID1Level = value.suitID1Level;
 		if (suitID1Level != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(suitID1Level, writer);
 		}
 		ProtoWriter.AppendExtensionData(value, writer);
@@ -1005,7 +1005,7 @@ public sealed partial class MySerializer : TypeModel
 		bool flag = value.bOK;
 		if (flag)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(flag, writer);
 		}
 		ProtoWriter.AppendExtensionData(value, writer);

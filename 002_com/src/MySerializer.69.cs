@@ -69,7 +69,7 @@ public sealed partial class MySerializer : TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCVerifyCertValueResult), instance.GetType());
 		}
 		global::com.teldefen.game.vo.GCVerifyCertValueResult.EResult result = instance.result;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		// Wire values are Success = 1 and Fail = 2. Any other value throws after the field header
 		// has gone out, so the output of a failed write is a partial message and should not be
 		// sent.
@@ -151,7 +151,7 @@ public sealed partial class MySerializer : TypeModel
 	/// </summary>
 	private static void Write(global::com.teldefen.game.vo.GCVerifyCertValueResult.EResult value, global::ProtoBuf.ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
 		case global::com.teldefen.game.vo.GCVerifyCertValueResult.EResult.Success:
@@ -284,7 +284,7 @@ public sealed partial class MySerializer : TypeModel
 		global::com.teldefen.game.vo.GCVerifyResult.EResCode eResult = instance.eResult;
 		if (eResult != global::com.teldefen.game.vo.GCVerifyResult.EResCode.Ok)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// This enum is numbered the other way round from the others here: Ok = 1 and Fail = 0.
 			// Fail is written explicitly as 0, even though 0 is the usual protobuf default.
 			switch (eResult)
@@ -359,7 +359,7 @@ public sealed partial class MySerializer : TypeModel
 
 	private static void Write(global::com.teldefen.game.vo.GCVerifyResult.EResCode value, global::ProtoBuf.ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
 		case global::com.teldefen.game.vo.GCVerifyResult.EResCode.Ok:
@@ -400,7 +400,7 @@ public sealed partial class MySerializer : TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCWorldBossBuyBuffResult), instance.GetType());
 		}
 		global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult eResult = instance.eResult;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		// Wire values are OK = 1, Fail = 2 and FullBuff = 3. A new EResult member needs a case
 		// here and in both Read methods for this enum, or it throws.
 		switch (eResult)
@@ -421,7 +421,7 @@ public sealed partial class MySerializer : TypeModel
 		int num = instance.iBuyBuffTime;
 		if (num != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -495,7 +495,7 @@ public sealed partial class MySerializer : TypeModel
 
 	private static void Write(global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult value, global::ProtoBuf.ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
 		case global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.OK:
@@ -540,7 +540,7 @@ public sealed partial class MySerializer : TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCWorldBossDeadColdNotify), instance.GetType());
 		}
 		int iSecond = instance.iSecond;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(iSecond, dest);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -589,7 +589,7 @@ public sealed partial class MySerializer : TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCWorldBossDirectInResult), instance.GetType());
 		}
 		global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult eResult = instance.eResult;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		// Wire values are OK = 1, Fail = 2 and NotEnoughDia = 3. They must match both Read methods
 		// for this enum.
 		switch (eResult)
@@ -667,7 +667,7 @@ public sealed partial class MySerializer : TypeModel
 
 	private static void Write(global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult value, global::ProtoBuf.ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
 		case global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.OK:
@@ -742,7 +742,7 @@ public sealed partial class MySerializer : TypeModel
 		// Always written, including 0. As an int32 varint, a negative value takes ten bytes on the
 		// wire.
 		int iBossCurHp = instance.iBossCurHp;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(iBossCurHp, dest);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}

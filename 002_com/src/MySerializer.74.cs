@@ -17,10 +17,10 @@ using ProtoBuf; using ProtoBuf.Meta; using System; using System.Collections.Gene
 			// These three int fields are written even when zero, so the reader always sees them.
 			// Header for field 1 is (1 << 3) | 0 = 0x08, so teamID = 5 encodes as 08 05. A
 			// negative value takes ten varint bytes.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			num = (@object.levelID);
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			string text;
 			text = (@object.teamName);
@@ -39,7 +39,7 @@ using ProtoBuf; using ProtoBuf.Meta; using System; using System.Collections.Gene
 				ProtoWriter.WriteString(text2, dest);
 			}
 			num = (@object.teamMateCount);
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			// Preserved unknown fields go out after the known ones. Field order on the wire is not
 			// significant to a protobuf reader.
@@ -158,7 +158,7 @@ using ProtoBuf; using ProtoBuf.Meta; using System; using System.Collections.Gene
 			}
 			int num;
 			num = (@object.iRank);
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			float value;
 			value = (@object.fHurtPercent);
@@ -171,19 +171,19 @@ using ProtoBuf; using ProtoBuf.Meta; using System; using System.Collections.Gene
 			// keeps its own defaults.
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			num = (@object.maxHurt);
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			num = (@object.contentID);
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			ProtoWriter.AppendExtensionData(@object, dest);
@@ -505,7 +505,7 @@ using ProtoBuf; using ProtoBuf.Meta; using System; using System.Collections.Gene
 			// encodes as AC 02 after header 0x08.
 			if (value != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(value, dest);
 			}
 			string text;
@@ -728,7 +728,7 @@ using ProtoBuf; using ProtoBuf.Meta; using System; using System.Collections.Gene
 			int num;
 			// The server id is written even when 0, so the field is always present in the request.
 			num = (@object.iGameServerID);
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			ProtoWriter.AppendExtensionData(@object, dest);
 		}

@@ -13,7 +13,7 @@ public sealed partial class MySerializer : TypeModel
 		// Field 1 is written even for the enum's default value, because the switch maps every kind
 		// to an explicit wire value from 1 to 5. With header byte 0x08, Attack goes out as the
 		// bytes 08 01. Any other enum value throws, and nothing is written for it.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (eType)
 		{
 			case com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionAttack:
@@ -39,12 +39,12 @@ public sealed partial class MySerializer : TypeModel
 		// curHp, skillCD and skillConsume are left out when zero. On read an absent field keeps
 		// its default, so a zero still round-trips.
 		int skillID = obj.skillID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(skillID, writer);
 		long targetID = obj.targetID;
 		if (targetID != default(long))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(targetID, writer);
 		}
 		List<int> iargs = obj.iargs;
@@ -54,7 +54,7 @@ public sealed partial class MySerializer : TypeModel
 		{
 			for (int i = 0; i < iargs.Count; i++)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(iargs[i], writer);
 			}
 		}
@@ -70,14 +70,14 @@ public sealed partial class MySerializer : TypeModel
 			}
 		}
 		long attackerID = obj.attackerID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt64(attackerID, writer);
 		// WriteInt32 sign-extends negatives, so hurt = -1 takes ten bytes after the header rather
 		// than one.
 		int hurt = obj.hurt;
 		if (hurt != default(int))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(hurt, writer);
 		}
 		List<long> i64args = obj.i64args;
@@ -85,18 +85,18 @@ public sealed partial class MySerializer : TypeModel
 		{
 			for (int i = 0; i < i64args.Count; i++)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(i64args[i], writer);
 			}
 		}
 		int curHp = obj.curHp;
 		if (curHp != default(int))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(curHp, writer);
 		}
 		long globalID = obj.globalID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt64(globalID, writer);
 		float skillCD = obj.skillCD;
 		// The comparison treats -0.0f as equal to zero, so negative zero is dropped and reads back
@@ -109,7 +109,7 @@ public sealed partial class MySerializer : TypeModel
 		int skillConsume = obj.skillConsume;
 		if (skillConsume != default(int))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(skillConsume, writer);
 		}
 		// Unknown fields kept from an earlier read are emitted after all known fields, so their
@@ -191,7 +191,7 @@ public sealed partial class MySerializer : TypeModel
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Packed values are read until the sub-item's length is used up; EndSubItem
 					// then checks that the reader stopped exactly at the block's end.
-					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 					{
 						list.Add(reader.ReadInt32());
 					}
@@ -243,7 +243,7 @@ public sealed partial class MySerializer : TypeModel
 				else
 				{
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 					{
 						list.Add(reader.ReadInt64());
 					}
@@ -288,7 +288,7 @@ public sealed partial class MySerializer : TypeModel
 	/// </summary>
 	private static void Write(com.teldefen.game.vo.CGCombatActionRequest.EType value, ProtoBuf.ProtoWriter writer)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
 		case com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionAttack:
@@ -342,20 +342,20 @@ public sealed partial class MySerializer : TypeModel
 		// attackerID, targetID and skillID are always written, even when zero.
 		if (obj.GetType() != typeof(com.teldefen.game.vo.CGCombatWithMonsterRequest)) ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.CGCombatWithMonsterRequest), obj.GetType());
 		long attackerID = obj.attackerID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt64(attackerID, writer);
 		long targetID = obj.targetID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt64(targetID, writer);
 		int skillID = obj.skillID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(skillID, writer);
 		List<int> intArgs = obj.intArgs;
 		if (intArgs != null)
 		{
 			for (int i = 0; i < intArgs.Count; i++)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(intArgs[i], writer);
 			}
 		}
@@ -371,20 +371,20 @@ public sealed partial class MySerializer : TypeModel
 		int hurt = obj.hurt;
 		if (hurt != default(int))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(hurt, writer);
 		}
 		bool bCrit = obj.bCrit;
 		// False is omitted, and an absent field reads back as false, so only true is ever sent.
 		if (bCrit)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteBoolean(bCrit, writer);
 		}
 		int curHp = obj.curHp;
 		if (curHp != default(int))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(curHp, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -427,7 +427,7 @@ public sealed partial class MySerializer : TypeModel
 				else
 				{
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 					{
 						list.Add(reader.ReadInt32());
 					}
@@ -491,19 +491,19 @@ public sealed partial class MySerializer : TypeModel
 		int skillID = obj.skillID;
 		if (skillID != default(int))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(skillID, writer);
 		}
 		int skillArg = obj.skillArg;
 		if (skillArg != default(int))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(skillArg, writer);
 		}
 		bool bAvatarCombatBoss = obj.bAvatarCombatBoss;
 		if (bAvatarCombatBoss)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteBoolean(bAvatarCombatBoss, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -550,7 +550,7 @@ public sealed partial class MySerializer : TypeModel
 		com.teldefen.game.vo.CGCommonInviteRequest.EType eType = obj.eType;
 		// eType is always written, and only the two listed kinds (wire values 1 and 2) are
 		// accepted; any other value throws.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (eType)
 		{
 		case com.teldefen.game.vo.CGCommonInviteRequest.EType.ECommonInviteSendToGuildMember:
@@ -565,7 +565,7 @@ public sealed partial class MySerializer : TypeModel
 		}
 		// targetID is written even when zero.
 		long targetID = obj.targetID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt64(targetID, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
 	}
@@ -618,7 +618,7 @@ public sealed partial class MySerializer : TypeModel
 	/// </summary>
 	private static void Write(com.teldefen.game.vo.CGCommonInviteRequest.EType value, ProtoBuf.ProtoWriter writer)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
 		case com.teldefen.game.vo.CGCommonInviteRequest.EType.ECommonInviteSendToGuildMember:
@@ -653,7 +653,7 @@ public sealed partial class MySerializer : TypeModel
 		if (obj.GetType() != typeof(com.teldefen.game.vo.CGCompleteMissionDirectlyRequest)) ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.CGCompleteMissionDirectlyRequest), obj.GetType());
 		// missionID is written even when zero, so a zero ID is still sent explicitly.
 		int missionID = obj.missionID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(missionID, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
 	}

@@ -303,7 +303,7 @@ public sealed partial class MySerializer: ProtoBuf.Meta.TypeModel
     {
         if (data.GetType() != typeof(com.teldefen.login.vo.LGRegistGameServerResultData)) MySerializer.ThrowUnexpectedSubtype(typeof(com.teldefen.login.vo.LGRegistGameServerResultData), data.GetType());
         int value = data.iResult;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // A negative iResult is written as a ten-byte varint, because protobuf encodes int32
         // values with sign extension to 64 bits.
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
@@ -390,7 +390,7 @@ public sealed partial class MySerializer: ProtoBuf.Meta.TypeModel
             // own default for iAvatarID, which may not be 0.
             if (value != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(value, dest);
             }
         }
@@ -400,7 +400,7 @@ public sealed partial class MySerializer: ProtoBuf.Meta.TypeModel
             // 0x64. Price 0 writes nothing. A negative price takes ten bytes as a varint.
             if (value != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(value, dest);
             }
         }
@@ -651,7 +651,7 @@ public sealed partial class MySerializer: ProtoBuf.Meta.TypeModel
             long value = data.iAvatarID;
             if (value != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(value, dest);
             }
         }
@@ -739,7 +739,7 @@ public sealed partial class MySerializer: ProtoBuf.Meta.TypeModel
             long value = data.iAvatarID;
             if (value != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(value, dest);
             }
         }
@@ -749,7 +749,7 @@ public sealed partial class MySerializer: ProtoBuf.Meta.TypeModel
             // 0x64.
             if (value != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(value, dest);
             }
         }
@@ -938,7 +938,7 @@ public sealed partial class MySerializer: ProtoBuf.Meta.TypeModel
             // Written with no zero check, so an iAvatarID of 0 still produces header 0x20 followed
             // by 0x00.
             long value = data.iAvatarID;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value, dest);
         }
         // Unknown fields kept from an earlier read go last, after the four declared fields.

@@ -43,19 +43,19 @@ public sealed partial class MySerializer : TypeModel
         int iBalance = value.iBalance;
         if (iBalance != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, destination);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, destination);
             ProtoWriter.WriteInt32(iBalance, destination);
         }
         int iGen_Balance = value.iGen_Balance;
         if (iGen_Balance != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, destination);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, destination);
             ProtoWriter.WriteInt32(iGen_Balance, destination);
         }
         // Unlike the other numbers, the avatar ID is always written, even when 0; a zero ID still
         // costs two bytes, 0x18 0x00.
         long iAvatarID = value.iAvatarID;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, destination);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, destination);
         ProtoWriter.WriteInt64(iAvatarID, destination);
         string sOrderID = value.sOrderID;
         // Null and empty are both left out, so a reader cannot tell them apart.
@@ -73,7 +73,7 @@ public sealed partial class MySerializer : TypeModel
         int iAmt = value.iAmt;
         if (iAmt != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, destination);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, destination);
             ProtoWriter.WriteInt32(iAmt, destination);
         }
         // EType_ok is left out as the default. The other values go out as fixed wire numbers
@@ -81,7 +81,7 @@ public sealed partial class MySerializer : TypeModel
         global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType eType = value.eType;
         if (eType != global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.EType_ok)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, destination);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, destination);
             if (eType != global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.EType_ok)
             {
                 // Any value outside the three mapped ones throws, so a new member needs a wire
@@ -192,7 +192,7 @@ public sealed partial class MySerializer : TypeModel
     /// </summary>
     private static void Write(global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         if (value != global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.EType_ok)
         {
             if (value != global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.EType_cannot_connect_to_protol_server)
@@ -253,13 +253,13 @@ public sealed partial class MySerializer : TypeModel
         int iBalance = value.iBalance;
         if (iBalance != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, destination);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, destination);
             ProtoWriter.WriteInt32(iBalance, destination);
         }
         // As in the balance result, the avatar ID goes out even when it is 0, unlike the
         // zero-skipped fields around it.
         long iAvatarID = value.iAvatarID;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, destination);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, destination);
         ProtoWriter.WriteInt64(iAvatarID, destination);
         // Unknown fields kept from an earlier read follow the known ones.
         ProtoWriter.AppendExtensionData(value, destination);
@@ -309,7 +309,7 @@ public sealed partial class MySerializer : TypeModel
     /// </summary>
     private static void Write(global::com.teldefen.master.vo.LGTencentPayMResult.EType value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         if (value != global::com.teldefen.master.vo.LGTencentPayMResult.EType.EType_ok)
         {
             if (value != global::com.teldefen.master.vo.LGTencentPayMResult.EType.EType_TIMEOUTdataunavailable)
@@ -395,7 +395,7 @@ public sealed partial class MySerializer : TypeModel
         int iProductNum = value.iProductNum;
         if (iProductNum != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, destination);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, destination);
             ProtoWriter.WriteInt32(iProductNum, destination);
         }
         ProtoWriter.AppendExtensionData(value, destination);
@@ -455,7 +455,7 @@ public sealed partial class MySerializer : TypeModel
         // The result is always written, because no member maps to 0. OK goes out as 1, ALREADY as
         // 2 and INVALID as 3.
         global::com.teldefen.master.vo.MGExternalActivationResult.EResult eResult = value.eResult;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, destination);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, destination);
         if (eResult != global::com.teldefen.master.vo.MGExternalActivationResult.EResult.OK)
         {
             if (eResult != global::com.teldefen.master.vo.MGExternalActivationResult.EResult.ALREADY)
@@ -475,7 +475,7 @@ public sealed partial class MySerializer : TypeModel
         int iType = value.iType;
         if (iType != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, destination);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, destination);
             ProtoWriter.WriteInt32(iType, destination);
         }
         string sKey = value.sKey;
@@ -487,7 +487,7 @@ public sealed partial class MySerializer : TypeModel
         int iItemID = value.iItemID;
         if (iItemID != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, destination);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, destination);
             ProtoWriter.WriteInt32(iItemID, destination);
         }
         ProtoWriter.AppendExtensionData(value, destination);
@@ -561,7 +561,7 @@ public sealed partial class MySerializer : TypeModel
     /// </summary>
     private static void Write(global::com.teldefen.master.vo.MGExternalActivationResult.EResult value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         if (value != global::com.teldefen.master.vo.MGExternalActivationResult.EResult.OK)
         {
             if (value != global::com.teldefen.master.vo.MGExternalActivationResult.EResult.ALREADY)
@@ -616,7 +616,7 @@ public sealed partial class MySerializer : TypeModel
         int iType = value.iType;
         if (iType != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, destination);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, destination);
             ProtoWriter.WriteInt32(iType, destination);
         }
         string sName = value.sName;
@@ -636,7 +636,7 @@ public sealed partial class MySerializer : TypeModel
         long avatarID = value.avatarID;
         if (avatarID != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, destination);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, destination);
             ProtoWriter.WriteInt64(avatarID, destination);
         }
         // Unknown fields kept from an earlier read follow the known ones.

@@ -15,7 +15,7 @@ public sealed partial class MySerializer : TypeModel
     /// written and no error is raised. A caller can therefore not tell an unknown key from a value
     /// that writes no fields.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
 		// Keys run from 0 to 860 with no gaps, one type per key. They are ordered by full type
 		// name, namespace first, compared without regard to case. For example,

@@ -11,7 +11,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 	/// Reads one message body, choosing the reader by the type key a. Any key outside 0 to 860
 	/// returns null without touching the reader.
 	/// </summary>
-	protected internal  override object Deserialize(int a,  object b, ProtoBuf.ProtoReader r)
+	protected override object Deserialize(int a,  object b, ProtoBuf.ProtoReader r)
 	{
 		// Each key stands for exactly one type, and the same key must mean the same type on both
 		// ends of the connection. Changing a key moves every message that uses it.

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Serializers
-{
 
   public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
   {
@@ -18,7 +16,7 @@ namespace ProtoBuf.Serializers
       // eResult is always emitted, with no default-value check, so the peer always receives an
       // explicit code. The header is written before the switch, so a throw from the default branch
       // leaves a partial field in the writer.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Varint, writer);        switch(result)
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Variant, writer);        switch(result)
         {
           // The wire numbers start at 1 and run to 23 in declaration order. For example, NOT_OWNER
           // goes out as 9. Renumbering or inserting a case breaks every peer still using the old
@@ -135,15 +133,15 @@ namespace ProtoBuf.Serializers
       // contentID and num are written even when zero, so each costs at least two bytes on the
       // wire. A negative int32 is sign-extended and takes ten bytes as a varint.
       int contentId = obj.contentID;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader( 2, global::ProtoBuf.WireType.Varint, writer);      global::ProtoBuf.ProtoWriter.WriteInt32(contentId, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader( 2, global::ProtoBuf.WireType.Variant, writer);      global::ProtoBuf.ProtoWriter.WriteInt32(contentId, writer);
 
       int num = obj.num;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader( 3, global::ProtoBuf.WireType.Varint, writer);      global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader( 3, global::ProtoBuf.WireType.Variant, writer);      global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 
       // gildTotalExp travels as a 64-bit varint, so values beyond the int32 range survive the
       // round trip.
       long totalExp = obj.gildTotalExp;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader( 4, global::ProtoBuf.WireType.Varint, writer);      global::ProtoBuf.ProtoWriter.WriteInt64(totalExp, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader( 4, global::ProtoBuf.WireType.Variant, writer);      global::ProtoBuf.ProtoWriter.WriteInt64(totalExp, writer);
 
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
@@ -199,7 +197,7 @@ namespace ProtoBuf.Serializers
       // Uses the same 1..23 code table as the create-result writer. Both tables must change
       // together.
       global::com.teldefen.game.vo.GildResult.EResult result = obj.eResult;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Varint, writer);        switch(result)
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Variant, writer);        switch(result)
         {
           case global::com.teldefen.game.vo.GildResult.EResult.OK: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
           case global::com.teldefen.game.vo.GildResult.EResult.NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
@@ -231,7 +229,7 @@ namespace ProtoBuf.Serializers
       // A zero devote is omitted, so the reader cannot tell zero from absent. On read it stays at
       // whatever the instance held, which is 0 for a new object created here.
       int devote = obj.devote;
-      if (devote != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt32(devote, writer); }
+      if (devote != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(devote, writer); }
 
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
@@ -308,7 +306,7 @@ namespace ProtoBuf.Serializers
       // Uses the same 1..23 wire numbering as the other result messages, so all the tables must be
       // kept in step.
       global::com.teldefen.game.vo.GildResult.EResult result = obj.eResult;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Varint, writer);        switch(result)
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Variant, writer);        switch(result)
         {
           case global::com.teldefen.game.vo.GildResult.EResult.OK: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
           case global::com.teldefen.game.vo.GildResult.EResult.NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
@@ -341,10 +339,9 @@ namespace ProtoBuf.Serializers
       // An avatarID of 0 is not sent, so a reader sees it as absent. Any non-zero id, including a
       // negative one, is written as a 64-bit varint.
       long avatarId = obj.avatarID;
-      if (avatarId != default(long)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer); global::ProtoBuf.ProtoWriter.WriteInt64(avatarId, writer); }
+      if (avatarId != default(long)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt64(avatarId, writer); }
 
       // Kept unknown fields are appended last, after the known fields, matching the other writers.
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
   }
-}

@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace com.teldefen.game.vo
-{
+using com.teldefen.game.vo;
 	public sealed partial class MySerializer : TypeModel
 	{
 		private static void Write(GCWorldBossRewardNotify instance, ProtoWriter dest)
@@ -80,7 +79,7 @@ namespace com.teldefen.game.vo
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						// Passing null makes every element a newly built ItemInfo rather than a
 						// reused one.
-						ItemInfo item = Read(null, source);
+						ItemInfo item = Read((ItemInfo)null, source);
 						ProtoReader.EndSubItem(token, source);
 						list2.Add(item);
 					}
@@ -108,7 +107,7 @@ namespace com.teldefen.game.vo
 			// Every scalar here is written even when it is zero, so a reader always overwrites
 			// these fields. Only a null avatarName is left out.
 			long num = instance.avatarID;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num, dest);
 			string value = instance.avatarName;
 			if (value != null)
@@ -117,25 +116,25 @@ namespace com.teldefen.game.vo
 				ProtoWriter.WriteString(value, dest);
 			}
 			long num2 = instance.gildPoint;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num2, dest);
 			int num3 = instance.level;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 			int num4 = instance.auth;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num4, dest);
 			int num5 = instance.fightPower;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num5, dest);
 			int num6 = instance.contentID;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num6, dest);
 			bool flag = instance.bOnline;
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(flag, dest);
 			long num7 = instance.gildPointTotal;
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num7, dest);
 			ProtoWriter.AppendExtensionData(instance, dest);
 		}
@@ -281,7 +280,7 @@ namespace com.teldefen.game.vo
 			// a newly built object is its initial value.
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			List<ItemInfo> value2 = instance.lItems;
@@ -302,7 +301,7 @@ namespace com.teldefen.game.vo
 				// because the protobuf varint form sign-extends int32 to 64 bits.
 				foreach (int item2 in value3)
 				{
-					ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(item2, dest);
 				}
 			}
@@ -318,7 +317,7 @@ namespace com.teldefen.game.vo
 			long num2 = instance.opTime;
 			if (num2 != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num2, dest);
 			}
 			ProtoWriter.AppendExtensionData(instance, dest);
@@ -382,7 +381,7 @@ namespace com.teldefen.game.vo
 					{
 						List<ItemInfo> list2 = list;
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						ItemInfo item = Read(null, source);
+						ItemInfo item = Read((ItemInfo)null, source);
 						ProtoReader.EndSubItem(token, source);
 						list2.Add(item);
 					}
@@ -418,7 +417,7 @@ namespace com.teldefen.game.vo
 						// In packed form the block's length bounds the loop: HasSubValue turns
 						// false at the block's end, so an empty block adds nothing.
 						SubItemToken token2 = ProtoReader.StartSubItem(source);
-						while (ProtoReader.HasSubValue(WireType.Varint, source))
+						while (ProtoReader.HasSubValue(WireType.Variant, source))
 						{
 							list3.Add(source.ReadInt32());
 						}
@@ -512,7 +511,7 @@ namespace com.teldefen.game.vo
 		{
 			// The header is written before the value is checked. An unmapped value therefore
 			// raises its error after field 1's header is already in the output.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// The mapping from member to wire number is explicit and runs from 1 to 23. No member
 			// maps to 0, and any other value raises an error. Example: Gild_NameRepeat goes out as
 			// 9.
@@ -782,7 +781,7 @@ namespace com.teldefen.game.vo
 			// The scalars in fields 1, 3, 5, 6, 7 and 9 are always written, even at zero. Field 8
 			// and fields 14 to 17 are left out when they are empty or zero.
 			long num = instance.gildID;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num, dest);
 			string value = instance.gildName;
 			if (value != null)
@@ -791,7 +790,7 @@ namespace com.teldefen.game.vo
 				ProtoWriter.WriteString(value, dest);
 			}
 			long num2 = instance.masterID;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num2, dest);
 			string value2 = instance.masterName;
 			if (value2 != null)
@@ -800,13 +799,13 @@ namespace com.teldefen.game.vo
 				ProtoWriter.WriteString(value2, dest);
 			}
 			int num3 = instance.mateCount;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 			int num4 = instance.gildLevel;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num4, dest);
 			long num5 = instance.gildExp;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num5, dest);
 			string value3 = instance.gildAnnounce;
 			if (value3 != null && !(value3 == ""))
@@ -815,7 +814,7 @@ namespace com.teldefen.game.vo
 				ProtoWriter.WriteString(value3, dest);
 			}
 			long num6 = instance.gildFund;
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num6, dest);
 			// Lists are written with one header per element and are never packed. A null list and
 			// an empty list both produce no bytes.
@@ -824,7 +823,7 @@ namespace com.teldefen.game.vo
 			{
 				foreach (int item in value4)
 				{
-					ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(item, dest);
 				}
 			}
@@ -833,7 +832,7 @@ namespace com.teldefen.game.vo
 			{
 				foreach (long item2 in value5)
 				{
-					ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 					ProtoWriter.WriteInt64(item2, dest);
 				}
 			}
@@ -842,7 +841,7 @@ namespace com.teldefen.game.vo
 			{
 				foreach (int item3 in value6)
 				{
-					ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(item3, dest);
 				}
 			}
@@ -858,7 +857,7 @@ namespace com.teldefen.game.vo
 			long num7 = instance.changeMasterStartTime;
 			if (num7 != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num7, dest);
 			}
 			string value8 = instance.changeMasterTargetName;
@@ -870,16 +869,15 @@ namespace com.teldefen.game.vo
 			int num8 = instance.gildOrder;
 			if (num8 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num8, dest);
 			}
 			int num9 = instance.gildFightPower;
 			if (num9 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num9, dest);
 			}
 			ProtoWriter.AppendExtensionData(instance, dest);
 		}
 	}
-}

@@ -3,8 +3,7 @@ using System;
 using ProtoBuf.Meta;
 using ProtoBuf;
 
-namespace com.teldefen.game.vo
-{
+using com.teldefen.game.vo;
     public sealed partial class MySerializer : TypeModel
     {
         static com.teldefen.game.vo.GCResetTowerResult Read(com.teldefen.game.vo.GCResetTowerResult obj, ProtoReader reader)
@@ -563,4 +562,3 @@ namespace com.teldefen.game.vo
         }
 
     }
-}
