@@ -516,20 +516,20 @@ public sealed partial class MySerializer : TypeModel
     // ET_BY_SILVER_COIN_AMOUNT is treated as the default and is not written. When field 1 is
     // absent, Read leaves eType at whatever value the instance already holds.
     com.teldefen.game.vo.CGExchangeGoldRequest.EType eType = instance.eType;
-    if (eType != com.teldefen.game.vo.CGExchangeGoldRequest.EType.ET_BY_SILVER_COIN_AMOUNT)
+    if (eType != com.teldefen.game.vo.CGExchangeGoldRequest.EType.Gold)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       // The members map to fixed wire numbers 1, 2 and 3, whatever their numeric values in C#. Any
       // other value throws instead of being sent.
       switch (eType)
       {
-        case com.teldefen.game.vo.CGExchangeGoldRequest.EType.ET_BY_SILVER_COIN_AMOUNT:
+        case com.teldefen.game.vo.CGExchangeGoldRequest.EType.Gold:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case com.teldefen.game.vo.CGExchangeGoldRequest.EType.ET_BY_GOLD_AMOUNT:
+        case com.teldefen.game.vo.CGExchangeGoldRequest.EType.Gold2:
           ProtoWriter.WriteInt32(2, dest);
           break;
-        case com.teldefen.game.vo.CGExchangeGoldRequest.EType.ET_BY_DIAMOND_AMOUNT:
+        case com.teldefen.game.vo.CGExchangeGoldRequest.EType.Prestige:
           ProtoWriter.WriteInt32(3, dest);
           break;
         default:
@@ -570,13 +570,13 @@ public sealed partial class MySerializer : TypeModel
         switch (value)
         {
           case 1:
-            eType = com.teldefen.game.vo.CGExchangeGoldRequest.EType.ET_BY_SILVER_COIN_AMOUNT;
+            eType = com.teldefen.game.vo.CGExchangeGoldRequest.EType.Gold;
             break;
           case 2:
-            eType = com.teldefen.game.vo.CGExchangeGoldRequest.EType.ET_BY_GOLD_AMOUNT;
+            eType = com.teldefen.game.vo.CGExchangeGoldRequest.EType.Gold2;
             break;
           case 3:
-            eType = com.teldefen.game.vo.CGExchangeGoldRequest.EType.ET_BY_DIAMOND_AMOUNT;
+            eType = com.teldefen.game.vo.CGExchangeGoldRequest.EType.Prestige;
             break;
           default:
             source.ThrowEnumException(typeof (com.teldefen.game.vo.CGExchangeGoldRequest.EType), value);
@@ -623,13 +623,13 @@ public sealed partial class MySerializer : TypeModel
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (value)
     {
-      case com.teldefen.game.vo.CGExchangeGoldRequest.EType.ET_BY_SILVER_COIN_AMOUNT:
+      case com.teldefen.game.vo.CGExchangeGoldRequest.EType.Gold:
         ProtoWriter.WriteInt32(1, dest);
         break;
-      case com.teldefen.game.vo.CGExchangeGoldRequest.EType.ET_BY_GOLD_AMOUNT:
+      case com.teldefen.game.vo.CGExchangeGoldRequest.EType.Gold2:
         ProtoWriter.WriteInt32(2, dest);
         break;
-      case com.teldefen.game.vo.CGExchangeGoldRequest.EType.ET_BY_DIAMOND_AMOUNT:
+      case com.teldefen.game.vo.CGExchangeGoldRequest.EType.Prestige:
         ProtoWriter.WriteInt32(3, dest);
         break;
       default:
@@ -650,13 +650,13 @@ public sealed partial class MySerializer : TypeModel
     switch (raw)
     {
       case 1:
-        eType2 = com.teldefen.game.vo.CGExchangeGoldRequest.EType.ET_BY_SILVER_COIN_AMOUNT;
+        eType2 = com.teldefen.game.vo.CGExchangeGoldRequest.EType.Gold;
         break;
       case 2:
-        eType2 = com.teldefen.game.vo.CGExchangeGoldRequest.EType.ET_BY_GOLD_AMOUNT;
+        eType2 = com.teldefen.game.vo.CGExchangeGoldRequest.EType.Gold2;
         break;
       case 3:
-        eType2 = com.teldefen.game.vo.CGExchangeGoldRequest.EType.ET_BY_DIAMOND_AMOUNT;
+        eType2 = com.teldefen.game.vo.CGExchangeGoldRequest.EType.Prestige;
         break;
       default:
         source.ThrowEnumException(typeof (com.teldefen.game.vo.CGExchangeGoldRequest.EType), raw);

@@ -359,10 +359,10 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     // unlike intArg.
     switch (eType)
     {
-      case global::com.teldefen.game.vo.CGGildOperatRequest.EType.EGOT_PtSalary:
+      case global::com.teldefen.game.vo.CGGildOperatRequest.EType.LevelUp:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-      case global::com.teldefen.game.vo.CGGildOperatRequest.EType.EGOT_TakeOut:
+      case global::com.teldefen.game.vo.CGGildOperatRequest.EType.SkillLevelUp:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
       // An undefined value such as (EType)7 throws here, after the field 1 header has gone out.
@@ -429,10 +429,10 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         switch (num)
         {
           case 1:
-                eType = global::com.teldefen.game.vo.CGGildOperatRequest.EType.EGOT_PtSalary;
+                eType = global::com.teldefen.game.vo.CGGildOperatRequest.EType.LevelUp;
                 break;
           case 2:
-                eType = global::com.teldefen.game.vo.CGGildOperatRequest.EType.EGOT_TakeOut;
+                eType = global::com.teldefen.game.vo.CGGildOperatRequest.EType.SkillLevelUp;
                 break;
           default:
                 reader.ThrowEnumException(typeof (global::com.teldefen.game.vo.CGGildOperatRequest.EType), num);
@@ -463,10 +463,10 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch (instance)
     {
-      case global::com.teldefen.game.vo.CGGildOperatRequest.EType.EGOT_PtSalary:
+      case global::com.teldefen.game.vo.CGGildOperatRequest.EType.LevelUp:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-      case global::com.teldefen.game.vo.CGGildOperatRequest.EType.EGOT_TakeOut:
+      case global::com.teldefen.game.vo.CGGildOperatRequest.EType.SkillLevelUp:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
       default:
@@ -488,10 +488,10 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     switch (num)
     {
       case 1:
-            eType1 = global::com.teldefen.game.vo.CGGildOperatRequest.EType.EGOT_PtSalary;
+            eType1 = global::com.teldefen.game.vo.CGGildOperatRequest.EType.LevelUp;
             break;
       case 2:
-            eType1 = global::com.teldefen.game.vo.CGGildOperatRequest.EType.EGOT_TakeOut;
+            eType1 = global::com.teldefen.game.vo.CGGildOperatRequest.EType.SkillLevelUp;
             break;
       default:
         reader.ThrowEnumException(typeof (global::com.teldefen.game.vo.CGGildOperatRequest.EType), num);
@@ -792,7 +792,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     global::com.teldefen.game.vo.CGGildTechUpgradeRequest.EType eType = instance.eType;
     // Field 2 is written only when eType differs from E_GT_Normal, so E_GT_Normal leaves no bytes
     // for field 2. A message carrying it holds just field 1 and any extension data.
-    if (eType != global::com.teldefen.game.vo.CGGildTechUpgradeRequest.EType.E_GT_Normal)
+    if (eType != global::com.teldefen.game.vo.CGGildTechUpgradeRequest.EType.Money)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       // Wire values are fixed here, not taken from the enum's underlying numbers: E_GT_Cash goes
@@ -800,10 +800,10 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
       // been written.
       switch (eType)
       {
-        case global::com.teldefen.game.vo.CGGildTechUpgradeRequest.EType.E_GT_Normal:
+        case global::com.teldefen.game.vo.CGGildTechUpgradeRequest.EType.Money:
               global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
               break;
-        case global::com.teldefen.game.vo.CGGildTechUpgradeRequest.EType.E_GT_Cash:
+        case global::com.teldefen.game.vo.CGGildTechUpgradeRequest.EType.Gold:
               global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
               break;
         default:

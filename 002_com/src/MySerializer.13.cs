@@ -39,9 +39,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           // Wire numbers map to members here: 1 is Study and 2 is Upgrade. Changing this mapping
           // breaks messages already in use by the other side.
           if (num3 == 1)
-            num1 = com.teldefen.game.vo.CGGildTechUpgradeRequest.EType.Study;
+            num1 = com.teldefen.game.vo.CGGildTechUpgradeRequest.EType.Money;
           else if (num3 == 2)
-            num1 = com.teldefen.game.vo.CGGildTechUpgradeRequest.EType.Upgrade;
+            num1 = com.teldefen.game.vo.CGGildTechUpgradeRequest.EType.Gold;
           else
             source.ThrowEnumException(typeof (com.teldefen.game.vo.CGGildTechUpgradeRequest.EType), num3);
           guRequest1.eType = num1;
@@ -81,9 +81,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
   {
     // The header for field 1 with the varint wire type is one byte: (1 << 3) | 0 = 8.
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-    if (value == com.teldefen.game.vo.CGGildTechUpgradeRequest.EType.Study)
+    if (value == com.teldefen.game.vo.CGGildTechUpgradeRequest.EType.Money)
       ProtoBuf.ProtoWriter.WriteInt32(1, dest);
-    else if (value == com.teldefen.game.vo.CGGildTechUpgradeRequest.EType.Upgrade)
+    else if (value == com.teldefen.game.vo.CGGildTechUpgradeRequest.EType.Gold)
       ProtoBuf.ProtoWriter.WriteInt32(2, dest);
     else
       ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
@@ -104,10 +104,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     switch (num)
     {
       case 1:
-        eType = com.teldefen.game.vo.CGGildTechUpgradeRequest.EType.Study;
+        eType = com.teldefen.game.vo.CGGildTechUpgradeRequest.EType.Money;
         break;
       case 2:
-        eType = com.teldefen.game.vo.CGGildTechUpgradeRequest.EType.Upgrade;
+        eType = com.teldefen.game.vo.CGGildTechUpgradeRequest.EType.Gold;
         break;
       default:
         source.ThrowEnumException(typeof (com.teldefen.game.vo.CGGildTechUpgradeRequest.EType), num);
@@ -284,11 +284,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     // Collect is 1, Start is 2 and Status is 3 on the wire. Any other value throws before the
     // extension data is written, which leaves dest with a header and no value.
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-    if (num == com.teldefen.game.vo.CGGoldMineRequest.EType.Collect)
+    if (num == com.teldefen.game.vo.CGGoldMineRequest.EType.Open)
       ProtoBuf.ProtoWriter.WriteInt32(1, dest);
-    else if (num == com.teldefen.game.vo.CGGoldMineRequest.EType.Start)
+    else if (num == com.teldefen.game.vo.CGGoldMineRequest.EType.Join)
       ProtoBuf.ProtoWriter.WriteInt32(2, dest);
-    else if (num == com.teldefen.game.vo.CGGoldMineRequest.EType.Status)
+    else if (num == com.teldefen.game.vo.CGGoldMineRequest.EType.CompleteDirectely)
       ProtoBuf.ProtoWriter.WriteInt32(3, dest);
     else
       ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) num);
@@ -321,11 +321,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           com.teldefen.game.vo.CGGoldMineRequest gmRequest1 = value;
           int num3 = source.ReadInt32();
           if (num3 == 1)
-            num1 = com.teldefen.game.vo.CGGoldMineRequest.EType.Collect;
+            num1 = com.teldefen.game.vo.CGGoldMineRequest.EType.Open;
           else if (num3 == 2)
-            num1 = com.teldefen.game.vo.CGGoldMineRequest.EType.Start;
+            num1 = com.teldefen.game.vo.CGGoldMineRequest.EType.Join;
           else if (num3 == 3)
-            num1 = com.teldefen.game.vo.CGGoldMineRequest.EType.Status;
+            num1 = com.teldefen.game.vo.CGGoldMineRequest.EType.CompleteDirectely;
           else
             source.ThrowEnumException(typeof (com.teldefen.game.vo.CGGoldMineRequest.EType), num3);
           gmRequest1.eType = num1;
@@ -359,11 +359,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter dest)
   {
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-    if (value == com.teldefen.game.vo.CGGoldMineRequest.EType.Collect)
+    if (value == com.teldefen.game.vo.CGGoldMineRequest.EType.Open)
       ProtoBuf.ProtoWriter.WriteInt32(1, dest);
-    else if (value == com.teldefen.game.vo.CGGoldMineRequest.EType.Start)
+    else if (value == com.teldefen.game.vo.CGGoldMineRequest.EType.Join)
       ProtoBuf.ProtoWriter.WriteInt32(2, dest);
-    else if (value == com.teldefen.game.vo.CGGoldMineRequest.EType.Status)
+    else if (value == com.teldefen.game.vo.CGGoldMineRequest.EType.CompleteDirectely)
       ProtoBuf.ProtoWriter.WriteInt32(3, dest);
     else
       ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
@@ -381,13 +381,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     switch (num)
     {
       case 1:
-        eType = com.teldefen.game.vo.CGGoldMineRequest.EType.Collect;
+        eType = com.teldefen.game.vo.CGGoldMineRequest.EType.Open;
         break;
       case 2:
-        eType = com.teldefen.game.vo.CGGoldMineRequest.EType.Start;
+        eType = com.teldefen.game.vo.CGGoldMineRequest.EType.Join;
         break;
       case 3:
-        eType = com.teldefen.game.vo.CGGoldMineRequest.EType.Status;
+        eType = com.teldefen.game.vo.CGGoldMineRequest.EType.CompleteDirectely;
         break;
       default:
         source.ThrowEnumException(typeof (com.teldefen.game.vo.CGGoldMineRequest.EType), num);

@@ -587,7 +587,7 @@ return instance;
 		ENumPayLottery eType = instance.eType;
 		// Normal is left off the wire, so only Review produces field 1. A reader that sees no
 		// field 1 keeps the eType already on its instance.
-		if(eType != ENumPayLottery.Normal) 
+		if(eType != ENumPayLottery.Common) 
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// The number written comes from this switch, not from a cast of the enum: Normal is 1
@@ -595,10 +595,10 @@ return instance;
 			// that the reader would reject.
 			switch (eType)
 			{ 
-				case ENumPayLottery.Normal:
+				case ENumPayLottery.Common:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 					break; 
-				case ENumPayLottery.Review:
+				case ENumPayLottery.Gem:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 					break;
 				default:
@@ -635,10 +635,10 @@ return instance;
 						switch (n0)
 						{ 
 							case 1:
-							x0 = ENumPayLottery.Normal;
+							x0 = ENumPayLottery.Common;
 							break; 
 							case 2:
-							x0 = ENumPayLottery.Review;
+							x0 = ENumPayLottery.Gem;
 							break;
 							default:
 							source.ThrowEnumException(typeof(ENumPayLottery), n0);
@@ -672,15 +672,15 @@ return instance;
 	{
     if (instance.GetType() != typeof(CGPayLotteryListRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(CGPayLotteryListRequest), instance.GetType());
 		ENumPayLottery eType = instance.eType;
-		if(eType != ENumPayLottery.Normal) 
+		if(eType != ENumPayLottery.Common) 
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (eType)
 			{ 
-				case ENumPayLottery.Normal:
+				case ENumPayLottery.Common:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 					break; 
-				case ENumPayLottery.Review:
+				case ENumPayLottery.Gem:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 					break;
 				default:
@@ -713,10 +713,10 @@ return instance;
 						switch (n0)
 						{ 
 							case 1:
-							x0 = ENumPayLottery.Normal;
+							x0 = ENumPayLottery.Common;
 							break; 
 							case 2:
-							x0 = ENumPayLottery.Review;
+							x0 = ENumPayLottery.Gem;
 							break;
 							default:
 							source.ThrowEnumException(typeof(ENumPayLottery), n0);
@@ -750,15 +750,15 @@ return instance;
 	{
     if (instance.GetType() != typeof(CGPayLotteryLogRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(CGPayLotteryLogRequest), instance.GetType());
 		ENumPayLottery eType = instance.eType;
-		if(eType != ENumPayLottery.Normal) 
+		if(eType != ENumPayLottery.Common) 
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (eType)
 			{ 
-				case ENumPayLottery.Normal:
+				case ENumPayLottery.Common:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 					break; 
-				case ENumPayLottery.Review:
+				case ENumPayLottery.Gem:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 					break;
 				default:

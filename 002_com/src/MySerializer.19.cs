@@ -16,8 +16,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     // Wire numbers are spelled out case by case rather than cast from the enum. Reordering or
     // renumbering the C# members therefore does not change what is sent, but each new member needs
     // its own case here and in every reader.
-    case global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.SCULPTURE_NORMAL: ProtoWriter.WriteInt32((int) 1, dest); break;
-    case global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.SCULPTURE_NOT_OWNED: ProtoWriter.WriteInt32((int) 2, dest); break;
+    case global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.Rune: ProtoWriter.WriteInt32((int) 1, dest); break;
+    case global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.Money: ProtoWriter.WriteInt32((int) 2, dest); break;
     // An enum value outside the listed members throws before any value bytes follow the header
     // already written. No undefined number ever reaches the wire.
     default: ProtoWriter.ThrowEnumException(dest, enum1); break;
@@ -61,8 +61,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
           //am required enum eSculptureType = 1;
           int enum1 = val1;
           switch(enum1) {
-          case 1: eSculptureType = global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.SCULPTURE_NORMAL; break;
-          case 2: eSculptureType = global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.SCULPTURE_NOT_OWNED; break;
+          case 1: eSculptureType = global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.Rune; break;
+          case 2: eSculptureType = global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.Money; break;
           // An unknown wire number throws, so obj.eSculptureType is left as it was rather than set
           // to a value the enum does not define.
           default: source.ThrowEnumException(typeof(global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType), enum1); break;
@@ -103,8 +103,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType enum1 = val;
     switch(enum1) {
-    case global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.SCULPTURE_NORMAL: ProtoWriter.WriteInt32((int) 1, dest); break;
-    case global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.SCULPTURE_NOT_OWNED: ProtoWriter.WriteInt32((int) 2, dest); break;
+    case global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.Rune: ProtoWriter.WriteInt32((int) 1, dest); break;
+    case global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.Money: ProtoWriter.WriteInt32((int) 2, dest); break;
     default: ProtoWriter.ThrowEnumException(dest, enum1); break;
     }
     
@@ -119,8 +119,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     //am required enum eSculptureType = 1;
     int enum1 = val1;
     switch(enum1) {
-    case 1: eSculptureType = global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.SCULPTURE_NORMAL; break;
-    case 2: eSculptureType = global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.SCULPTURE_NOT_OWNED; break;
+    case 1: eSculptureType = global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.Rune; break;
+    case 2: eSculptureType = global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.Money; break;
     default: source.ThrowEnumException(typeof(global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType), enum1); break;
     }
     
@@ -434,8 +434,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType enum1 = val1;
     switch(enum1) {
     // TYPE_GOLD and TYPE_ITEM map to wire values 1 and 2. Any other value throws during writing.
-    case global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.TYPE_GOLD: ProtoWriter.WriteInt32((int) 1, dest); break;
-    case global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.TYPE_ITEM: ProtoWriter.WriteInt32((int) 2, dest); break;
+    case global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.Normal: ProtoWriter.WriteInt32((int) 1, dest); break;
+    case global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.Super: ProtoWriter.WriteInt32((int) 2, dest); break;
     default: ProtoWriter.ThrowEnumException(dest, enum1); break;
     }
     
@@ -454,8 +454,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
           //am required enum eType = 1;
           int enum1 = val1;
           switch(enum1) {
-          case 1: eType = global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.TYPE_GOLD; break;
-          case 2: eType = global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.TYPE_ITEM; break;
+          case 1: eType = global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.Normal; break;
+          case 2: eType = global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.Super; break;
           default: source.ThrowEnumException(typeof(global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType), enum1); break;
           }
           obj.eType = eType;
@@ -474,8 +474,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType enum1 = val;
     switch(enum1) {
-    case global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.TYPE_GOLD: ProtoWriter.WriteInt32((int) 1, dest); break;
-    case global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.TYPE_ITEM: ProtoWriter.WriteInt32((int) 2, dest); break;
+    case global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.Normal: ProtoWriter.WriteInt32((int) 1, dest); break;
+    case global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.Super: ProtoWriter.WriteInt32((int) 2, dest); break;
     default: ProtoWriter.ThrowEnumException(dest, enum1); break;
     }
     
@@ -490,8 +490,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     //am required enum eType = 1;
     int enum1 = val1;
     switch(enum1) {
-    case 1: eType = global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.TYPE_GOLD; break;
-    case 2: eType = global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.TYPE_ITEM; break;
+    case 1: eType = global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.Normal; break;
+    case 2: eType = global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.Super; break;
     default: source.ThrowEnumException(typeof(global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType), enum1); break;
     }
     

@@ -13,13 +13,13 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-        case GCGildAnnounceResult.EResult.R_GILD_ANNOUNCE_SUCCESS:
+        case GCGildAnnounceResult.EResult.Success:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case GCGildAnnounceResult.EResult.R_GILD_ANNOUNCE_FAIL:
+        case GCGildAnnounceResult.EResult.NoAuth:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-        case GCGildAnnounceResult.EResult.R_GILD_ANNOUNCE_NO_FOUND:
+        case GCGildAnnounceResult.EResult.InvalidAnnounce:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
         default:
@@ -39,13 +39,13 @@ public sealed partial class MySerializer : TypeModel
         switch (value)
         {
         case 1:
-            result = GCGildAnnounceResult.EResult.R_GILD_ANNOUNCE_SUCCESS;
+            result = GCGildAnnounceResult.EResult.Success;
             break;
         case 2:
-            result = GCGildAnnounceResult.EResult.R_GILD_ANNOUNCE_FAIL;
+            result = GCGildAnnounceResult.EResult.NoAuth;
             break;
         case 3:
-            result = GCGildAnnounceResult.EResult.R_GILD_ANNOUNCE_NO_FOUND;
+            result = GCGildAnnounceResult.EResult.InvalidAnnounce;
             break;
         default:
             // Numbers outside 1 to 3 throw; on a returning path the default value would be

@@ -130,28 +130,28 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj)
         {
-            case global::com.teldefen.dbcache.vo.EDBRequestType.PULL_ALL_USERS: ProtoWriter.WriteInt32((Int32) 1, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.START_PULL_ALL_USERS: ProtoWriter.WriteInt32((Int32) 2, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SELECT_USER: ProtoWriter.WriteInt32((Int32) 3, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.INERT_USER: ProtoWriter.WriteInt32((Int32) 4, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.UPDATE_USER: ProtoWriter.WriteInt32((Int32) 5, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.USER_BANK_RECORD_SAVE: ProtoWriter.WriteInt32((Int32) 6, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.USER_UPLOAD_ACCOUNT_DATA: ProtoWriter.WriteInt32((Int32) 7, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.EXCHANGE_DIAMOND: ProtoWriter.WriteInt32((Int32) 8, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.GET_LEADERBOARD_DATA: ProtoWriter.WriteInt32((Int32) 9, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.GET_TOP_NICKNAME: ProtoWriter.WriteInt32((Int32) 10, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.GET_ALL_NICKNAME: ProtoWriter.WriteInt32((Int32) 11, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.GET_PARTNER_OPEN_ID: ProtoWriter.WriteInt32((Int32) 12, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SELECT_AVATARLIST: ProtoWriter.WriteInt32((Int32) 13, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.QUERYDESKAMOUNT: ProtoWriter.WriteInt32((Int32) 14, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SELECT_USERID: ProtoWriter.WriteInt32((Int32) 15, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.DIAMONDCHASINGID: ProtoWriter.WriteInt32((Int32) 16, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.DIAMONDCHASE: ProtoWriter.WriteInt32((Int32) 17, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.RESIGNRECORD: ProtoWriter.WriteInt32((Int32) 18, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.TRIAL_OFF: ProtoWriter.WriteInt32((Int32) 19, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.BONUS_REWARD: ProtoWriter.WriteInt32((Int32) 20, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.QUIT_SAVE: ProtoWriter.WriteInt32((Int32) 21, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.PRIZERECORD: ProtoWriter.WriteInt32((Int32) 22, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateAvatar: ProtoWriter.WriteInt32((Int32) 1, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatar: ProtoWriter.WriteInt32((Int32) 2, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateAvatarInfo: ProtoWriter.WriteInt32((Int32) 3, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.InsertData: ProtoWriter.WriteInt32((Int32) 4, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateData: ProtoWriter.WriteInt32((Int32) 5, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectMultiData: ProtoWriter.WriteInt32((Int32) 6, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectMailList: ProtoWriter.WriteInt32((Int32) 7, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateMail: ProtoWriter.WriteInt32((Int32) 8, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateMail: ProtoWriter.WriteInt32((Int32) 9, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectMail: ProtoWriter.WriteInt32((Int32) 10, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.DeleteMail: ProtoWriter.WriteInt32((Int32) 11, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.OverdueMailClear: ProtoWriter.WriteInt32((Int32) 12, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectTopData: ProtoWriter.WriteInt32((Int32) 13, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateTopData: ProtoWriter.WriteInt32((Int32) 14, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateTopSuitData: ProtoWriter.WriteInt32((Int32) 15, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateTopData: ProtoWriter.WriteInt32((Int32) 16, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatarRank: ProtoWriter.WriteInt32((Int32) 17, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectOrderMaxID: ProtoWriter.WriteInt32((Int32) 18, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateOrderData: ProtoWriter.WriteInt32((Int32) 19, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateOrderData: ProtoWriter.WriteInt32((Int32) 20, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectInitOrderData: ProtoWriter.WriteInt32((Int32) 21, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatarOrderData: ProtoWriter.WriteInt32((Int32) 22, writer); break;
             // Any value outside the 22 listed members throws here, including
             // default(EDBRequestType) if it is not one of them.
             default: ProtoWriter.ThrowEnumException(writer, obj); break;
@@ -167,28 +167,28 @@ public sealed partial class MySerializer : TypeModel
         int value = reader.ReadInt32();
         switch(value)
         {
-            case 1: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.PULL_ALL_USERS; break;
-            case 2: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.START_PULL_ALL_USERS; break;
-            case 3: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.SELECT_USER; break;
-            case 4: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.INERT_USER; break;
-            case 5: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.UPDATE_USER; break;
-            case 6: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.USER_BANK_RECORD_SAVE; break;
-            case 7: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.USER_UPLOAD_ACCOUNT_DATA; break;
-            case 8: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.EXCHANGE_DIAMOND; break;
-            case 9: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.GET_LEADERBOARD_DATA; break;
-            case 10: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.GET_TOP_NICKNAME; break;
-            case 11: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.GET_ALL_NICKNAME; break;
-            case 12: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.GET_PARTNER_OPEN_ID; break;
-            case 13: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.SELECT_AVATARLIST; break;
-            case 14: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.QUERYDESKAMOUNT; break;
-            case 15: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.SELECT_USERID; break;
-            case 16: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.DIAMONDCHASINGID; break;
-            case 17: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.DIAMONDCHASE; break;
-            case 18: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.RESIGNRECORD; break;
-            case 19: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.TRIAL_OFF; break;
-            case 20: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.BONUS_REWARD; break;
-            case 21: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.QUIT_SAVE; break;
-            case 22: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.PRIZERECORD; break;
+            case 1: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.CreateAvatar; break;
+            case 2: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatar; break;
+            case 3: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.UpdateAvatarInfo; break;
+            case 4: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.InsertData; break;
+            case 5: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.UpdateData; break;
+            case 6: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.SelectMultiData; break;
+            case 7: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.SelectMailList; break;
+            case 8: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.CreateMail; break;
+            case 9: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.UpdateMail; break;
+            case 10: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.SelectMail; break;
+            case 11: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.DeleteMail; break;
+            case 12: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.OverdueMailClear; break;
+            case 13: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.SelectTopData; break;
+            case 14: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.UpdateTopData; break;
+            case 15: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.UpdateTopSuitData; break;
+            case 16: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.CreateTopData; break;
+            case 17: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatarRank; break;
+            case 18: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.SelectOrderMaxID; break;
+            case 19: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.CreateOrderData; break;
+            case 20: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.UpdateOrderData; break;
+            case 21: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.SelectInitOrderData; break;
+            case 22: tmp = global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatarOrderData; break;
             // ThrowEnumException throws. The assignment exists only to satisfy definite
             // assignment.
             default: reader.ThrowEnumException(typeof(global::com.teldefen.dbcache.vo.EDBRequestType), value); tmp = default(global::com.teldefen.dbcache.vo.EDBRequestType); break;
@@ -207,28 +207,28 @@ public sealed partial class MySerializer : TypeModel
         // This repeats the EDBRequestType table above. Any change must be made in all four places.
         switch(val)
         {
-            case global::com.teldefen.dbcache.vo.EDBRequestType.PULL_ALL_USERS: ProtoWriter.WriteInt32((Int32) 1, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.START_PULL_ALL_USERS: ProtoWriter.WriteInt32((Int32) 2, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SELECT_USER: ProtoWriter.WriteInt32((Int32) 3, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.INERT_USER: ProtoWriter.WriteInt32((Int32) 4, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.UPDATE_USER: ProtoWriter.WriteInt32((Int32) 5, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.USER_BANK_RECORD_SAVE: ProtoWriter.WriteInt32((Int32) 6, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.USER_UPLOAD_ACCOUNT_DATA: ProtoWriter.WriteInt32((Int32) 7, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.EXCHANGE_DIAMOND: ProtoWriter.WriteInt32((Int32) 8, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.GET_LEADERBOARD_DATA: ProtoWriter.WriteInt32((Int32) 9, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.GET_TOP_NICKNAME: ProtoWriter.WriteInt32((Int32) 10, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.GET_ALL_NICKNAME: ProtoWriter.WriteInt32((Int32) 11, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.GET_PARTNER_OPEN_ID: ProtoWriter.WriteInt32((Int32) 12, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SELECT_AVATARLIST: ProtoWriter.WriteInt32((Int32) 13, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.QUERYDESKAMOUNT: ProtoWriter.WriteInt32((Int32) 14, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SELECT_USERID: ProtoWriter.WriteInt32((Int32) 15, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.DIAMONDCHASINGID: ProtoWriter.WriteInt32((Int32) 16, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.DIAMONDCHASE: ProtoWriter.WriteInt32((Int32) 17, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.RESIGNRECORD: ProtoWriter.WriteInt32((Int32) 18, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.TRIAL_OFF: ProtoWriter.WriteInt32((Int32) 19, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.BONUS_REWARD: ProtoWriter.WriteInt32((Int32) 20, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.QUIT_SAVE: ProtoWriter.WriteInt32((Int32) 21, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.PRIZERECORD: ProtoWriter.WriteInt32((Int32) 22, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateAvatar: ProtoWriter.WriteInt32((Int32) 1, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatar: ProtoWriter.WriteInt32((Int32) 2, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateAvatarInfo: ProtoWriter.WriteInt32((Int32) 3, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.InsertData: ProtoWriter.WriteInt32((Int32) 4, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateData: ProtoWriter.WriteInt32((Int32) 5, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectMultiData: ProtoWriter.WriteInt32((Int32) 6, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectMailList: ProtoWriter.WriteInt32((Int32) 7, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateMail: ProtoWriter.WriteInt32((Int32) 8, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateMail: ProtoWriter.WriteInt32((Int32) 9, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectMail: ProtoWriter.WriteInt32((Int32) 10, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.DeleteMail: ProtoWriter.WriteInt32((Int32) 11, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.OverdueMailClear: ProtoWriter.WriteInt32((Int32) 12, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectTopData: ProtoWriter.WriteInt32((Int32) 13, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateTopData: ProtoWriter.WriteInt32((Int32) 14, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateTopSuitData: ProtoWriter.WriteInt32((Int32) 15, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateTopData: ProtoWriter.WriteInt32((Int32) 16, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatarRank: ProtoWriter.WriteInt32((Int32) 17, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectOrderMaxID: ProtoWriter.WriteInt32((Int32) 18, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateOrderData: ProtoWriter.WriteInt32((Int32) 19, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateOrderData: ProtoWriter.WriteInt32((Int32) 20, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectInitOrderData: ProtoWriter.WriteInt32((Int32) 21, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatarOrderData: ProtoWriter.WriteInt32((Int32) 22, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, val); break;
         }
         int num = obj.dbRequestID;
@@ -303,28 +303,28 @@ public sealed partial class MySerializer : TypeModel
                     int value = reader.ReadInt32();
                     switch(value)
                     {
-                        case 1: eType = global::com.teldefen.dbcache.vo.EDBRequestType.PULL_ALL_USERS; break;
-                        case 2: eType = global::com.teldefen.dbcache.vo.EDBRequestType.START_PULL_ALL_USERS; break;
-                        case 3: eType = global::com.teldefen.dbcache.vo.EDBRequestType.SELECT_USER; break;
-                        case 4: eType = global::com.teldefen.dbcache.vo.EDBRequestType.INERT_USER; break;
-                        case 5: eType = global::com.teldefen.dbcache.vo.EDBRequestType.UPDATE_USER; break;
-                        case 6: eType = global::com.teldefen.dbcache.vo.EDBRequestType.USER_BANK_RECORD_SAVE; break;
-                        case 7: eType = global::com.teldefen.dbcache.vo.EDBRequestType.USER_UPLOAD_ACCOUNT_DATA; break;
-                        case 8: eType = global::com.teldefen.dbcache.vo.EDBRequestType.EXCHANGE_DIAMOND; break;
-                        case 9: eType = global::com.teldefen.dbcache.vo.EDBRequestType.GET_LEADERBOARD_DATA; break;
-                        case 10: eType = global::com.teldefen.dbcache.vo.EDBRequestType.GET_TOP_NICKNAME; break;
-                        case 11: eType = global::com.teldefen.dbcache.vo.EDBRequestType.GET_ALL_NICKNAME; break;
-                        case 12: eType = global::com.teldefen.dbcache.vo.EDBRequestType.GET_PARTNER_OPEN_ID; break;
-                        case 13: eType = global::com.teldefen.dbcache.vo.EDBRequestType.SELECT_AVATARLIST; break;
-                        case 14: eType = global::com.teldefen.dbcache.vo.EDBRequestType.QUERYDESKAMOUNT; break;
-                        case 15: eType = global::com.teldefen.dbcache.vo.EDBRequestType.SELECT_USERID; break;
-                        case 16: eType = global::com.teldefen.dbcache.vo.EDBRequestType.DIAMONDCHASINGID; break;
-                        case 17: eType = global::com.teldefen.dbcache.vo.EDBRequestType.DIAMONDCHASE; break;
-                        case 18: eType = global::com.teldefen.dbcache.vo.EDBRequestType.RESIGNRECORD; break;
-                        case 19: eType = global::com.teldefen.dbcache.vo.EDBRequestType.TRIAL_OFF; break;
-                        case 20: eType = global::com.teldefen.dbcache.vo.EDBRequestType.BONUS_REWARD; break;
-                        case 21: eType = global::com.teldefen.dbcache.vo.EDBRequestType.QUIT_SAVE; break;
-                        case 22: eType = global::com.teldefen.dbcache.vo.EDBRequestType.PRIZERECORD; break;
+                        case 1: eType = global::com.teldefen.dbcache.vo.EDBRequestType.CreateAvatar; break;
+                        case 2: eType = global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatar; break;
+                        case 3: eType = global::com.teldefen.dbcache.vo.EDBRequestType.UpdateAvatarInfo; break;
+                        case 4: eType = global::com.teldefen.dbcache.vo.EDBRequestType.InsertData; break;
+                        case 5: eType = global::com.teldefen.dbcache.vo.EDBRequestType.UpdateData; break;
+                        case 6: eType = global::com.teldefen.dbcache.vo.EDBRequestType.SelectMultiData; break;
+                        case 7: eType = global::com.teldefen.dbcache.vo.EDBRequestType.SelectMailList; break;
+                        case 8: eType = global::com.teldefen.dbcache.vo.EDBRequestType.CreateMail; break;
+                        case 9: eType = global::com.teldefen.dbcache.vo.EDBRequestType.UpdateMail; break;
+                        case 10: eType = global::com.teldefen.dbcache.vo.EDBRequestType.SelectMail; break;
+                        case 11: eType = global::com.teldefen.dbcache.vo.EDBRequestType.DeleteMail; break;
+                        case 12: eType = global::com.teldefen.dbcache.vo.EDBRequestType.OverdueMailClear; break;
+                        case 13: eType = global::com.teldefen.dbcache.vo.EDBRequestType.SelectTopData; break;
+                        case 14: eType = global::com.teldefen.dbcache.vo.EDBRequestType.UpdateTopData; break;
+                        case 15: eType = global::com.teldefen.dbcache.vo.EDBRequestType.UpdateTopSuitData; break;
+                        case 16: eType = global::com.teldefen.dbcache.vo.EDBRequestType.CreateTopData; break;
+                        case 17: eType = global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatarRank; break;
+                        case 18: eType = global::com.teldefen.dbcache.vo.EDBRequestType.SelectOrderMaxID; break;
+                        case 19: eType = global::com.teldefen.dbcache.vo.EDBRequestType.CreateOrderData; break;
+                        case 20: eType = global::com.teldefen.dbcache.vo.EDBRequestType.UpdateOrderData; break;
+                        case 21: eType = global::com.teldefen.dbcache.vo.EDBRequestType.SelectInitOrderData; break;
+                        case 22: eType = global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatarOrderData; break;
                         // ThrowEnumException throws, so the assignment below is never reached with
                         // an unmapped number.
                         default: reader.ThrowEnumException(typeof(global::com.teldefen.dbcache.vo.EDBRequestType), value); break;

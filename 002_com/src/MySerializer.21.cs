@@ -576,11 +576,11 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(instance)
 		{
-			case global::com.teldefen.game.vo.CsGInviterAddCountResult.EResult.FAILED:
+			case global::com.teldefen.game.vo.CsGInviterAddCountResult.EResult.Success:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
 
-			case global::com.teldefen.game.vo.CsGInviterAddCountResult.EResult.SUCCESSED:
+			case global::com.teldefen.game.vo.CsGInviterAddCountResult.EResult.Failed:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
 			default:
@@ -601,10 +601,10 @@ public sealed partial class MySerializer : TypeModel
 		switch(raw)
 		{
 			case 1:
-				result = global::com.teldefen.game.vo.CsGInviterAddCountResult.EResult.FAILED;
+				result = global::com.teldefen.game.vo.CsGInviterAddCountResult.EResult.Success;
 				break;
 			case 2:
-				result = global::com.teldefen.game.vo.CsGInviterAddCountResult.EResult.SUCCESSED;
+				result = global::com.teldefen.game.vo.CsGInviterAddCountResult.EResult.Failed;
 				break;
 
 			default:
@@ -623,11 +623,11 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(tmpResult1)
 		{
-			case global::com.teldefen.game.vo.CsGInviterUpdateResult.EResult.FAILED:
+			case global::com.teldefen.game.vo.CsGInviterUpdateResult.EResult.Success:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
 
-			case global::com.teldefen.game.vo.CsGInviterUpdateResult.EResult.SUCCESSED:
+			case global::com.teldefen.game.vo.CsGInviterUpdateResult.EResult.Failed:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
 			default:
@@ -659,10 +659,10 @@ public sealed partial class MySerializer : TypeModel
 		switch(raw3)
 		{
 			case 1:
-				tmpResult2 = global::com.teldefen.game.vo.CsGInviterUpdateResult.EResult.FAILED;
+				tmpResult2 = global::com.teldefen.game.vo.CsGInviterUpdateResult.EResult.Success;
 				break;
 			case 2:
-				tmpResult2 = global::com.teldefen.game.vo.CsGInviterUpdateResult.EResult.SUCCESSED;
+				tmpResult2 = global::com.teldefen.game.vo.CsGInviterUpdateResult.EResult.Failed;
 				break;
 
 			default:
@@ -688,11 +688,11 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(instance)
 		{
-			case global::com.teldefen.game.vo.CsGInviterUpdateResult.EResult.FAILED:
+			case global::com.teldefen.game.vo.CsGInviterUpdateResult.EResult.Success:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
 
-			case global::com.teldefen.game.vo.CsGInviterUpdateResult.EResult.SUCCESSED:
+			case global::com.teldefen.game.vo.CsGInviterUpdateResult.EResult.Failed:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
 			default:
@@ -708,10 +708,10 @@ public sealed partial class MySerializer : TypeModel
 		switch(raw)
 		{
 			case 1:
-				result = global::com.teldefen.game.vo.CsGInviterUpdateResult.EResult.FAILED;
+				result = global::com.teldefen.game.vo.CsGInviterUpdateResult.EResult.Success;
 				break;
 			case 2:
-				result = global::com.teldefen.game.vo.CsGInviterUpdateResult.EResult.SUCCESSED;
+				result = global::com.teldefen.game.vo.CsGInviterUpdateResult.EResult.Failed;
 				break;
 
 			default:

@@ -93,14 +93,14 @@ public sealed partial class MySerializer : TypeModel {
 	private static void Write(global::com.teldefen.game.vo.ENumPayLottery obj, ProtoWriter dest) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(obj) {
-			case global::com.teldefen.game.vo.ENumPayLottery.Ten: {
+			case global::com.teldefen.game.vo.ENumPayLottery.Common: {
 				// The wire numbers are fixed here. Read instead compares the wire number against
 				// each member's own numeric value. A round trip only works while the two sets of
 				// numbers agree, so renumbering a member means changing both places.
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x1, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.ENumPayLottery.Thirty: {
+			case global::com.teldefen.game.vo.ENumPayLottery.Gem: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x2, dest);
 				break;
 			}
@@ -118,12 +118,12 @@ public sealed partial class MySerializer : TypeModel {
 		// default branch then rejects it.
 		global::com.teldefen.game.vo.ENumPayLottery actual = (global::com.teldefen.game.vo.ENumPayLottery)source.ReadInt32();
 		switch((int)actual) {
-			case (int)(global::com.teldefen.game.vo.ENumPayLottery.Ten): {
-				loc = global::com.teldefen.game.vo.ENumPayLottery.Ten;
+			case (int)(global::com.teldefen.game.vo.ENumPayLottery.Common): {
+				loc = global::com.teldefen.game.vo.ENumPayLottery.Common;
 				break;
 			}
-			case (int)(global::com.teldefen.game.vo.ENumPayLottery.Thirty): {
-				loc = global::com.teldefen.game.vo.ENumPayLottery.Thirty;
+			case (int)(global::com.teldefen.game.vo.ENumPayLottery.Gem): {
+				loc = global::com.teldefen.game.vo.ENumPayLottery.Gem;
 				break;
 			}
 			default: {
@@ -137,35 +137,35 @@ public sealed partial class MySerializer : TypeModel {
 	private static void Write(global::com.teldefen.game.vo.EOrderStatus obj, ProtoWriter dest) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(obj) {
-			case global::com.teldefen.game.vo.EOrderStatus.Pending: {
+			case global::com.teldefen.game.vo.EOrderStatus.Init: {
 				// Pending is the only member in these enums that is sent as 0. Every other enum
 				// shown starts at 1.
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x0, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.EOrderStatus.OutOfStock: {
+			case global::com.teldefen.game.vo.EOrderStatus.Success: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x1, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.EOrderStatus.ReadyToSend: {
+			case global::com.teldefen.game.vo.EOrderStatus.Fail: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x2, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.EOrderStatus.WaitReceive: {
+			case global::com.teldefen.game.vo.EOrderStatus.Cancel: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x3, dest);
 				break;
 			}
 			// Done is sent as 4. Deliy0 and Expire0 follow as 5 and 6 and keep their names as they
 			// stand.
-			case global::com.teldefen.game.vo.EOrderStatus.Done: {
+			case global::com.teldefen.game.vo.EOrderStatus.Timeout: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x4, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.EOrderStatus.Deliy0: {
+			case global::com.teldefen.game.vo.EOrderStatus.DifferentRMB: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x5, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.EOrderStatus.Expire0: {
+			case global::com.teldefen.game.vo.EOrderStatus.NotSyncToAvatar: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x6, dest);
 				break;
 			}
@@ -179,32 +179,32 @@ public sealed partial class MySerializer : TypeModel {
 		global::com.teldefen.game.vo.EOrderStatus loc = default(global::com.teldefen.game.vo.EOrderStatus);
 		global::com.teldefen.game.vo.EOrderStatus actual = (global::com.teldefen.game.vo.EOrderStatus)source.ReadInt32();
 		switch((int)actual) {
-			case (int)(global::com.teldefen.game.vo.EOrderStatus.Pending): {
-				loc = global::com.teldefen.game.vo.EOrderStatus.Pending;
+			case (int)(global::com.teldefen.game.vo.EOrderStatus.Init): {
+				loc = global::com.teldefen.game.vo.EOrderStatus.Init;
 				break;
 			}
-			case (int)(global::com.teldefen.game.vo.EOrderStatus.OutOfStock): {
-				loc = global::com.teldefen.game.vo.EOrderStatus.OutOfStock;
+			case (int)(global::com.teldefen.game.vo.EOrderStatus.Success): {
+				loc = global::com.teldefen.game.vo.EOrderStatus.Success;
 				break;
 			}
-			case (int)(global::com.teldefen.game.vo.EOrderStatus.ReadyToSend): {
-				loc = global::com.teldefen.game.vo.EOrderStatus.ReadyToSend;
+			case (int)(global::com.teldefen.game.vo.EOrderStatus.Fail): {
+				loc = global::com.teldefen.game.vo.EOrderStatus.Fail;
 				break;
 			}
-			case (int)(global::com.teldefen.game.vo.EOrderStatus.WaitReceive): {
-				loc = global::com.teldefen.game.vo.EOrderStatus.WaitReceive;
+			case (int)(global::com.teldefen.game.vo.EOrderStatus.Cancel): {
+				loc = global::com.teldefen.game.vo.EOrderStatus.Cancel;
 				break;
 			}
-			case (int)(global::com.teldefen.game.vo.EOrderStatus.Done): {
-				loc = global::com.teldefen.game.vo.EOrderStatus.Done;
+			case (int)(global::com.teldefen.game.vo.EOrderStatus.Timeout): {
+				loc = global::com.teldefen.game.vo.EOrderStatus.Timeout;
 				break;
 			}
-			case (int)(global::com.teldefen.game.vo.EOrderStatus.Deliy0): {
-				loc = global::com.teldefen.game.vo.EOrderStatus.Deliy0;
+			case (int)(global::com.teldefen.game.vo.EOrderStatus.DifferentRMB): {
+				loc = global::com.teldefen.game.vo.EOrderStatus.DifferentRMB;
 				break;
 			}
-			case (int)(global::com.teldefen.game.vo.EOrderStatus.Expire0): {
-				loc = global::com.teldefen.game.vo.EOrderStatus.Expire0;
+			case (int)(global::com.teldefen.game.vo.EOrderStatus.NotSyncToAvatar): {
+				loc = global::com.teldefen.game.vo.EOrderStatus.NotSyncToAvatar;
 				break;
 			}
 			default: {
@@ -217,11 +217,11 @@ public sealed partial class MySerializer : TypeModel {
 	private static void Write(global::com.teldefen.game.vo.EOTUpgradeType obj, ProtoWriter dest) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(obj) {
-			case global::com.teldefen.game.vo.EOTUpgradeType.OTUT_FORGE: {
+			case global::com.teldefen.game.vo.EOTUpgradeType.TempBag: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x1, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.EOTUpgradeType.OTUT_ALB_ASB: {
+			case global::com.teldefen.game.vo.EOTUpgradeType.Bag: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x2, dest);
 				break;
 			}
@@ -235,12 +235,12 @@ public sealed partial class MySerializer : TypeModel {
 		global::com.teldefen.game.vo.EOTUpgradeType loc = default(global::com.teldefen.game.vo.EOTUpgradeType);
 		global::com.teldefen.game.vo.EOTUpgradeType actual = (global::com.teldefen.game.vo.EOTUpgradeType)source.ReadInt32();
 		switch((int)actual) {
-			case (int)(global::com.teldefen.game.vo.EOTUpgradeType.OTUT_FORGE): {
-				loc = global::com.teldefen.game.vo.EOTUpgradeType.OTUT_FORGE;
+			case (int)(global::com.teldefen.game.vo.EOTUpgradeType.TempBag): {
+				loc = global::com.teldefen.game.vo.EOTUpgradeType.TempBag;
 				break;
 			}
-			case (int)(global::com.teldefen.game.vo.EOTUpgradeType.OTUT_ALB_ASB): {
-				loc = global::com.teldefen.game.vo.EOTUpgradeType.OTUT_ALB_ASB;
+			case (int)(global::com.teldefen.game.vo.EOTUpgradeType.Bag): {
+				loc = global::com.teldefen.game.vo.EOTUpgradeType.Bag;
 				break;
 			}
 			default: {
@@ -253,19 +253,19 @@ public sealed partial class MySerializer : TypeModel {
 	private static void Write(global::com.teldefen.game.vo.ETopType obj, ProtoWriter dest) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(obj) {
-			case global::com.teldefen.game.vo.ETopType.RedPeach: {
+			case global::com.teldefen.game.vo.ETopType.TopOfLevel: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x1, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.ETopType.PrisonDdata: {
+			case global::com.teldefen.game.vo.ETopType.TopOfFightPower: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x2, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.ETopType.Crusade: {
+			case global::com.teldefen.game.vo.ETopType.TopOfArena: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x3, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.ETopType.PKUp: {
+			case global::com.teldefen.game.vo.ETopType.TopOfDevilCity: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x4, dest);
 				break;
 			}
@@ -279,20 +279,20 @@ public sealed partial class MySerializer : TypeModel {
 		global::com.teldefen.game.vo.ETopType loc = default(global::com.teldefen.game.vo.ETopType);
 		global::com.teldefen.game.vo.ETopType actual = (global::com.teldefen.game.vo.ETopType)source.ReadInt32();
 		switch((int)actual) {
-			case (int)(global::com.teldefen.game.vo.ETopType.RedPeach): {
-				loc = global::com.teldefen.game.vo.ETopType.RedPeach;
+			case (int)(global::com.teldefen.game.vo.ETopType.TopOfLevel): {
+				loc = global::com.teldefen.game.vo.ETopType.TopOfLevel;
 				break;
 			}
-			case (int)(global::com.teldefen.game.vo.ETopType.PrisonDdata): {
-				loc = global::com.teldefen.game.vo.ETopType.PrisonDdata;
+			case (int)(global::com.teldefen.game.vo.ETopType.TopOfFightPower): {
+				loc = global::com.teldefen.game.vo.ETopType.TopOfFightPower;
 				break;
 			}
-			case (int)(global::com.teldefen.game.vo.ETopType.Crusade): {
-				loc = global::com.teldefen.game.vo.ETopType.Crusade;
+			case (int)(global::com.teldefen.game.vo.ETopType.TopOfArena): {
+				loc = global::com.teldefen.game.vo.ETopType.TopOfArena;
 				break;
 			}
-			case (int)(global::com.teldefen.game.vo.ETopType.PKUp): {
-				loc = global::com.teldefen.game.vo.ETopType.PKUp;
+			case (int)(global::com.teldefen.game.vo.ETopType.TopOfDevilCity): {
+				loc = global::com.teldefen.game.vo.ETopType.TopOfDevilCity;
 				break;
 			}
 			default: {
@@ -335,22 +335,22 @@ public sealed partial class MySerializer : TypeModel {
 		// Tribe is the default here, so a Tribe entry sends no field 5. Reading it back leaves
 		// eType at whatever the target already holds, so the round trip only yields Tribe if that
 		// is also the instance's own default.
-		if(eType != (global::com.teldefen.game.vo.FriendCell.EType)(global::com.teldefen.game.vo.FriendCell.EType.Tribe)) {
+		if(eType != (global::com.teldefen.game.vo.FriendCell.EType)(global::com.teldefen.game.vo.FriendCell.EType.Friend)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			switch((global::com.teldefen.game.vo.FriendCell.EType)(eType)) {
-				case global::com.teldefen.game.vo.FriendCell.EType.Tribe: {
+				case global::com.teldefen.game.vo.FriendCell.EType.Friend: {
 					ProtoBuf.ProtoWriter.WriteInt32((int)0x1, dest);
 					break;
 				}
-				case global::com.teldefen.game.vo.FriendCell.EType.NearBy: {
+				case global::com.teldefen.game.vo.FriendCell.EType.Black: {
 					ProtoBuf.ProtoWriter.WriteInt32((int)0x2, dest);
 					break;
 				}
-				case global::com.teldefen.game.vo.FriendCell.EType.Friend: {
+				case global::com.teldefen.game.vo.FriendCell.EType.Temp: {
 					ProtoBuf.ProtoWriter.WriteInt32((int)0x3, dest);
 					break;
 				}
-				case global::com.teldefen.game.vo.FriendCell.EType.Server: {
+				case global::com.teldefen.game.vo.FriendCell.EType.Num: {
 					ProtoBuf.ProtoWriter.WriteInt32((int)0x4, dest);
 					break;
 				}
@@ -403,20 +403,20 @@ public sealed partial class MySerializer : TypeModel {
 					// It is not stored as extension data the way an unknown field number is.
 					global::com.teldefen.game.vo.FriendCell.EType actual = (global::com.teldefen.game.vo.FriendCell.EType)source.ReadInt32();
 					switch((int)actual) {
-						case (int)(global::com.teldefen.game.vo.FriendCell.EType.Tribe): {
-							eType = global::com.teldefen.game.vo.FriendCell.EType.Tribe;
-							break;
-						}
-						case (int)(global::com.teldefen.game.vo.FriendCell.EType.NearBy): {
-							eType = global::com.teldefen.game.vo.FriendCell.EType.NearBy;
-							break;
-						}
 						case (int)(global::com.teldefen.game.vo.FriendCell.EType.Friend): {
 							eType = global::com.teldefen.game.vo.FriendCell.EType.Friend;
 							break;
 						}
-						case (int)(global::com.teldefen.game.vo.FriendCell.EType.Server): {
-							eType = global::com.teldefen.game.vo.FriendCell.EType.Server;
+						case (int)(global::com.teldefen.game.vo.FriendCell.EType.Black): {
+							eType = global::com.teldefen.game.vo.FriendCell.EType.Black;
+							break;
+						}
+						case (int)(global::com.teldefen.game.vo.FriendCell.EType.Temp): {
+							eType = global::com.teldefen.game.vo.FriendCell.EType.Temp;
+							break;
+						}
+						case (int)(global::com.teldefen.game.vo.FriendCell.EType.Num): {
+							eType = global::com.teldefen.game.vo.FriendCell.EType.Num;
 							break;
 						}
 						default: {
@@ -448,19 +448,19 @@ public sealed partial class MySerializer : TypeModel {
 	private static void Write(global::com.teldefen.game.vo.FriendCell.EType obj, ProtoWriter dest) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(obj) {
-			case global::com.teldefen.game.vo.FriendCell.EType.Tribe: {
+			case global::com.teldefen.game.vo.FriendCell.EType.Friend: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x1, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.FriendCell.EType.NearBy: {
+			case global::com.teldefen.game.vo.FriendCell.EType.Black: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x2, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.FriendCell.EType.Friend: {
+			case global::com.teldefen.game.vo.FriendCell.EType.Temp: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x3, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.FriendCell.EType.Server: {
+			case global::com.teldefen.game.vo.FriendCell.EType.Num: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x4, dest);
 				break;
 			}
@@ -474,20 +474,20 @@ public sealed partial class MySerializer : TypeModel {
 		global::com.teldefen.game.vo.FriendCell.EType loc = default(global::com.teldefen.game.vo.FriendCell.EType);
 		global::com.teldefen.game.vo.FriendCell.EType actual = (global::com.teldefen.game.vo.FriendCell.EType)source.ReadInt32();
 		switch((int)actual) {
-			case (int)(global::com.teldefen.game.vo.FriendCell.EType.Tribe): {
-				loc = global::com.teldefen.game.vo.FriendCell.EType.Tribe;
-				break;
-			}
-			case (int)(global::com.teldefen.game.vo.FriendCell.EType.NearBy): {
-				loc = global::com.teldefen.game.vo.FriendCell.EType.NearBy;
-				break;
-			}
 			case (int)(global::com.teldefen.game.vo.FriendCell.EType.Friend): {
 				loc = global::com.teldefen.game.vo.FriendCell.EType.Friend;
 				break;
 			}
-			case (int)(global::com.teldefen.game.vo.FriendCell.EType.Server): {
-				loc = global::com.teldefen.game.vo.FriendCell.EType.Server;
+			case (int)(global::com.teldefen.game.vo.FriendCell.EType.Black): {
+				loc = global::com.teldefen.game.vo.FriendCell.EType.Black;
+				break;
+			}
+			case (int)(global::com.teldefen.game.vo.FriendCell.EType.Temp): {
+				loc = global::com.teldefen.game.vo.FriendCell.EType.Temp;
+				break;
+			}
+			case (int)(global::com.teldefen.game.vo.FriendCell.EType.Num): {
+				loc = global::com.teldefen.game.vo.FriendCell.EType.Num;
 				break;
 			}
 			default: {
@@ -509,19 +509,19 @@ public sealed partial class MySerializer : TypeModel {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x1, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Playing: {
+			case global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.NoSuchMission: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x2, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Type_Error: {
+			case global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.AlreadyCompleted: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x3, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Claimed: {
+			case global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.CannotAdapt: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x4, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Time_Error: {
+			case global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.LastMissionCompleteNoSubmit: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x5, dest);
 				break;
 			}
@@ -554,20 +554,20 @@ public sealed partial class MySerializer : TypeModel {
 							eResult = global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Success;
 							break;
 						}
-						case (int)(global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Playing): {
-							eResult = global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Playing;
+						case (int)(global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.NoSuchMission): {
+							eResult = global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.NoSuchMission;
 							break;
 						}
-						case (int)(global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Type_Error): {
-							eResult = global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Type_Error;
+						case (int)(global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.AlreadyCompleted): {
+							eResult = global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.AlreadyCompleted;
 							break;
 						}
-						case (int)(global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Claimed): {
-							eResult = global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Claimed;
+						case (int)(global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.CannotAdapt): {
+							eResult = global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.CannotAdapt;
 							break;
 						}
-						case (int)(global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Time_Error): {
-							eResult = global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Time_Error;
+						case (int)(global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.LastMissionCompleteNoSubmit): {
+							eResult = global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.LastMissionCompleteNoSubmit;
 							break;
 						}
 						default: {
@@ -603,19 +603,19 @@ public sealed partial class MySerializer : TypeModel {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x1, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Playing: {
+			case global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.NoSuchMission: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x2, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Type_Error: {
+			case global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.AlreadyCompleted: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x3, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Claimed: {
+			case global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.CannotAdapt: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x4, dest);
 				break;
 			}
-			case global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Time_Error: {
+			case global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.LastMissionCompleteNoSubmit: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x5, dest);
 				break;
 			}
@@ -633,20 +633,20 @@ public sealed partial class MySerializer : TypeModel {
 				loc = global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Success;
 				break;
 			}
-			case (int)(global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Playing): {
-				loc = global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Playing;
+			case (int)(global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.NoSuchMission): {
+				loc = global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.NoSuchMission;
 				break;
 			}
-			case (int)(global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Type_Error): {
-				loc = global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Type_Error;
+			case (int)(global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.AlreadyCompleted): {
+				loc = global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.AlreadyCompleted;
 				break;
 			}
-			case (int)(global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Claimed): {
-				loc = global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Claimed;
+			case (int)(global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.CannotAdapt): {
+				loc = global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.CannotAdapt;
 				break;
 			}
-			case (int)(global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Time_Error): {
-				loc = global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.Time_Error;
+			case (int)(global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.LastMissionCompleteNoSubmit): {
+				loc = global::com.teldefen.game.vo.GCAccepteMissionResult.EResult.LastMissionCompleteNoSubmit;
 				break;
 			}
 			default: {
@@ -665,22 +665,22 @@ public sealed partial class MySerializer : TypeModel {
 		global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult eResult = (global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult)(obj.eResult);
 		// Leaving out Success means the reader must treat a missing field 1 as success. Read never
 		// sets eResult in that case, so the value comes from the instance's own default.
-		if(eResult != (global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult)(global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.EAPRR_Success)) {
+		if(eResult != (global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult)(global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.Success)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch((global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult)(eResult)) {
-				case global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.EAPRR_Success: {
+				case global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.Success: {
 					ProtoBuf.ProtoWriter.WriteInt32((int)0x1, dest);
 					break;
 				}
-				case global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.EAPRR_Time: {
+				case global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.NotEnoughBag: {
 					ProtoBuf.ProtoWriter.WriteInt32((int)0x2, dest);
 					break;
 				}
-				case global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.EAPRR_UnProcess: {
+				case global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.NotEnoughAP: {
 					ProtoBuf.ProtoWriter.WriteInt32((int)0x3, dest);
 					break;
 				}
-				case global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.EAPRR_Reward: {
+				case global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.Failed: {
 					ProtoBuf.ProtoWriter.WriteInt32((int)0x4, dest);
 					break;
 				}
@@ -709,20 +709,20 @@ public sealed partial class MySerializer : TypeModel {
 					global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult eResult = default(global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult);
 					global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult actual = (global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult)source.ReadInt32();
 					switch((int)actual) {
-						case (int)(global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.EAPRR_Success): {
-							eResult = global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.EAPRR_Success;
+						case (int)(global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.Success): {
+							eResult = global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.Success;
 							break;
 						}
-						case (int)(global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.EAPRR_Time): {
-							eResult = global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.EAPRR_Time;
+						case (int)(global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.NotEnoughBag): {
+							eResult = global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.NotEnoughBag;
 							break;
 						}
-						case (int)(global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.EAPRR_UnProcess): {
-							eResult = global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.EAPRR_UnProcess;
+						case (int)(global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.NotEnoughAP): {
+							eResult = global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.NotEnoughAP;
 							break;
 						}
-						case (int)(global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.EAPRR_Reward): {
-							eResult = global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.EAPRR_Reward;
+						case (int)(global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.Failed): {
+							eResult = global::com.teldefen.game.vo.GCActivePointRewardResult.EAPRewardResult.Failed;
 							break;
 						}
 						default: {

@@ -7,6 +7,622 @@ using System.Collections.Generic;
 public sealed partial class MySerializer : TypeModel
 {
     /// <summary>
+    /// Writes a diamond creation reply: field 1 result, field 2 points, field 3 reward,
+    /// each left out at its default.
+    /// </summary>
+    private static void Write(com.teldefen.game.vo.GCAstralCreateDiamondResult value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if (value.GetType() != typeof(com.teldefen.game.vo.GCAstralCreateDiamondResult))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCAstralCreateDiamondResult), value.GetType());
+        }
+        if (value.eResult != com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.Success)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            switch (value.eResult)
+            {
+                case com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.Success:
+                    ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.Fail:
+                    ProtoWriter.WriteInt32(2, dest);
+                    break;
+                case com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.NotEnoughDiamond:
+                    ProtoWriter.WriteInt32(3, dest);
+                    break;
+                case com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.TempBagFull:
+                    ProtoWriter.WriteInt32(4, dest);
+                    break;
+                case com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.NoVipPrivilege:
+                    ProtoWriter.WriteInt32(5, dest);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(dest, (object)value.eResult);
+                    break;
+            }
+        }
+        if (value.iPointValue != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(value.iPointValue, dest);
+        }
+        if (value.rewardAstral != null)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(value.rewardAstral, dest);
+            Write(value.rewardAstral, dest);
+            ProtoWriter.EndSubItem(token, dest);
+        }
+        ProtoWriter.AppendExtensionData(value, dest);
+    }
+
+    /// <summary>
+    /// Reads a diamond creation reply into instance, or into a new object; unknown fields are kept.
+    /// </summary>
+    private static com.teldefen.game.vo.GCAstralCreateDiamondResult Read(com.teldefen.game.vo.GCAstralCreateDiamondResult instance, global::ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                ProtoReader.NoteObject(instance = new com.teldefen.game.vo.GCAstralCreateDiamondResult(), source);
+            }
+            switch (field)
+            {
+                case 1:
+                    {
+                        var result = instance.eResult;
+                        int num = source.ReadInt32();
+                        switch (num)
+                        {
+                            case 1:
+                                result = com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.Success;
+                                break;
+                            case 2:
+                                result = com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.Fail;
+                                break;
+                            case 3:
+                                result = com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.NotEnoughDiamond;
+                                break;
+                            case 4:
+                                result = com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.TempBagFull;
+                                break;
+                            case 5:
+                                result = com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.NoVipPrivilege;
+                                break;
+                            default:
+                                source.ThrowEnumException(typeof(com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult), num);
+                                break;
+                        }
+                        instance.eResult = result;
+                        break;
+                    }
+                case 2:
+                    {
+                        instance.iPointValue = source.ReadInt32();
+                        break;
+                    }
+                case 3:
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        com.teldefen.game.vo.AstralItemInfo item = Read(instance.rewardAstral, source);
+                        ProtoReader.EndSubItem(token, source);
+                        if (item != null)
+                        {
+                            instance.rewardAstral = item;
+                        }
+                        break;
+                    }
+                default:
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            ProtoReader.NoteObject(instance = new com.teldefen.game.vo.GCAstralCreateDiamondResult(), source);
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes a bare GCAstralCreateDiamondResult.EResult as field 1.
+    /// </summary>
+    private static void Write(com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult value, global::ProtoBuf.ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch (value)
+        {
+            case com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.Success:
+                ProtoWriter.WriteInt32(1, dest);
+                break;
+            case com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.Fail:
+                ProtoWriter.WriteInt32(2, dest);
+                break;
+            case com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.NotEnoughDiamond:
+                ProtoWriter.WriteInt32(3, dest);
+                break;
+            case com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.TempBagFull:
+                ProtoWriter.WriteInt32(4, dest);
+                break;
+            case com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.NoVipPrivilege:
+                ProtoWriter.WriteInt32(5, dest);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(dest, (object)value);
+                break;
+        }
+    }
+
+    /// <summary>
+    /// Reads a bare GCAstralCreateDiamondResult.EResult; a number outside the contract throws.
+    /// </summary>
+    private static com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult Read(com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult value, global::ProtoBuf.ProtoReader source)
+    {
+        int num = source.ReadInt32();
+        switch (num)
+        {
+            case 1:
+                value = com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.Success;
+                break;
+            case 2:
+                value = com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.Fail;
+                break;
+            case 3:
+                value = com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.NotEnoughDiamond;
+                break;
+            case 4:
+                value = com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.TempBagFull;
+                break;
+            case 5:
+                value = com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.NoVipPrivilege;
+                break;
+            default:
+                source.ThrowEnumException(typeof(com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult), num);
+                break;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a gold creation reply: field 1 result, field 2 level, field 3 points, field 4
+    /// reward, each left out at its default.
+    /// </summary>
+    private static void Write(com.teldefen.game.vo.GCAstralCreateGoldResult value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if (value.GetType() != typeof(com.teldefen.game.vo.GCAstralCreateGoldResult))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCAstralCreateGoldResult), value.GetType());
+        }
+        if (value.eResult != com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.Success)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            switch (value.eResult)
+            {
+                case com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.Success:
+                    ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.Fail:
+                    ProtoWriter.WriteInt32(2, dest);
+                    break;
+                case com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.NotEnoughGold:
+                    ProtoWriter.WriteInt32(3, dest);
+                    break;
+                case com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.TempBagFull:
+                    ProtoWriter.WriteInt32(4, dest);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(dest, (object)value.eResult);
+                    break;
+            }
+        }
+        if (value.iCurrentLevel != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(value.iCurrentLevel, dest);
+        }
+        if (value.iPointValue != 0)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(value.iPointValue, dest);
+        }
+        if (value.rewardAstral != null)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(value.rewardAstral, dest);
+            Write(value.rewardAstral, dest);
+            ProtoWriter.EndSubItem(token, dest);
+        }
+        ProtoWriter.AppendExtensionData(value, dest);
+    }
+
+    /// <summary>
+    /// Reads a gold creation reply into instance, or into a new object; unknown fields are kept.
+    /// </summary>
+    private static com.teldefen.game.vo.GCAstralCreateGoldResult Read(com.teldefen.game.vo.GCAstralCreateGoldResult instance, global::ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                ProtoReader.NoteObject(instance = new com.teldefen.game.vo.GCAstralCreateGoldResult(), source);
+            }
+            switch (field)
+            {
+                case 1:
+                    {
+                        var result = instance.eResult;
+                        int num = source.ReadInt32();
+                        switch (num)
+                        {
+                            case 1:
+                                result = com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.Success;
+                                break;
+                            case 2:
+                                result = com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.Fail;
+                                break;
+                            case 3:
+                                result = com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.NotEnoughGold;
+                                break;
+                            case 4:
+                                result = com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.TempBagFull;
+                                break;
+                            default:
+                                source.ThrowEnumException(typeof(com.teldefen.game.vo.GCAstralCreateGoldResult.EResult), num);
+                                break;
+                        }
+                        instance.eResult = result;
+                        break;
+                    }
+                case 2:
+                    {
+                        instance.iCurrentLevel = source.ReadInt32();
+                        break;
+                    }
+                case 3:
+                    {
+                        instance.iPointValue = source.ReadInt32();
+                        break;
+                    }
+                case 4:
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        com.teldefen.game.vo.AstralItemInfo item = Read(instance.rewardAstral, source);
+                        ProtoReader.EndSubItem(token, source);
+                        if (item != null)
+                        {
+                            instance.rewardAstral = item;
+                        }
+                        break;
+                    }
+                default:
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            ProtoReader.NoteObject(instance = new com.teldefen.game.vo.GCAstralCreateGoldResult(), source);
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes a bare GCAstralCreateGoldResult.EResult as field 1.
+    /// </summary>
+    private static void Write(com.teldefen.game.vo.GCAstralCreateGoldResult.EResult value, global::ProtoBuf.ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch (value)
+        {
+            case com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.Success:
+                ProtoWriter.WriteInt32(1, dest);
+                break;
+            case com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.Fail:
+                ProtoWriter.WriteInt32(2, dest);
+                break;
+            case com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.NotEnoughGold:
+                ProtoWriter.WriteInt32(3, dest);
+                break;
+            case com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.TempBagFull:
+                ProtoWriter.WriteInt32(4, dest);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(dest, (object)value);
+                break;
+        }
+    }
+
+    /// <summary>
+    /// Reads a bare GCAstralCreateGoldResult.EResult; a number outside the contract throws.
+    /// </summary>
+    private static com.teldefen.game.vo.GCAstralCreateGoldResult.EResult Read(com.teldefen.game.vo.GCAstralCreateGoldResult.EResult value, global::ProtoBuf.ProtoReader source)
+    {
+        int num = source.ReadInt32();
+        switch (num)
+        {
+            case 1:
+                value = com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.Success;
+                break;
+            case 2:
+                value = com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.Fail;
+                break;
+            case 3:
+                value = com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.NotEnoughGold;
+                break;
+            case 4:
+                value = com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.TempBagFull;
+                break;
+            default:
+                source.ThrowEnumException(typeof(com.teldefen.game.vo.GCAstralCreateGoldResult.EResult), num);
+                break;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes the equip cell count as field 1, left out when 0.
+    /// </summary>
+    private static void Write(com.teldefen.game.vo.GCAstralEquipCellNumUpdate value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if (value.GetType() != typeof(com.teldefen.game.vo.GCAstralEquipCellNumUpdate))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCAstralEquipCellNumUpdate), value.GetType());
+        }
+        if (value.iCellNum != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(value.iCellNum, dest);
+        }
+        ProtoWriter.AppendExtensionData(value, dest);
+    }
+
+    /// <summary>
+    /// Reads the equip cell count; unknown fields are kept.
+    /// </summary>
+    private static com.teldefen.game.vo.GCAstralEquipCellNumUpdate Read(com.teldefen.game.vo.GCAstralEquipCellNumUpdate instance, global::ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                ProtoReader.NoteObject(instance = new com.teldefen.game.vo.GCAstralEquipCellNumUpdate(), source);
+            }
+            switch (field)
+            {
+                case 1:
+                    {
+                        instance.iCellNum = source.ReadInt32();
+                        break;
+                    }
+                default:
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            ProtoReader.NoteObject(instance = new com.teldefen.game.vo.GCAstralEquipCellNumUpdate(), source);
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes an equip reply: field 1 result, left out at Success, then one field 2 per
+    /// updated astral.
+    /// </summary>
+    private static void Write(com.teldefen.game.vo.GCAstralEquipResult value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if (value.GetType() != typeof(com.teldefen.game.vo.GCAstralEquipResult))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCAstralEquipResult), value.GetType());
+        }
+        if (value.eResult != com.teldefen.game.vo.GCAstralEquipResult.EResult.Success)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            switch (value.eResult)
+            {
+                case com.teldefen.game.vo.GCAstralEquipResult.EResult.Success:
+                    ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case com.teldefen.game.vo.GCAstralEquipResult.EResult.Fail:
+                    ProtoWriter.WriteInt32(2, dest);
+                    break;
+                case com.teldefen.game.vo.GCAstralEquipResult.EResult.CanNotEquip:
+                    ProtoWriter.WriteInt32(3, dest);
+                    break;
+                case com.teldefen.game.vo.GCAstralEquipResult.EResult.RepeatAstralProp:
+                    ProtoWriter.WriteInt32(4, dest);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(dest, (object)value.eResult);
+                    break;
+            }
+        }
+        if (value.updateAstrals != null)
+        {
+            foreach (com.teldefen.game.vo.AstralItemInfo item in value.updateAstrals)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        ProtoWriter.AppendExtensionData(value, dest);
+    }
+
+    /// <summary>
+    /// Reads an equip reply; each field 2 adds one astral to updateAstrals.
+    /// </summary>
+    private static com.teldefen.game.vo.GCAstralEquipResult Read(com.teldefen.game.vo.GCAstralEquipResult instance, global::ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                ProtoReader.NoteObject(instance = new com.teldefen.game.vo.GCAstralEquipResult(), source);
+            }
+            switch (field)
+            {
+                case 1:
+                    {
+                        var result = instance.eResult;
+                        int num = source.ReadInt32();
+                        switch (num)
+                        {
+                            case 1:
+                                result = com.teldefen.game.vo.GCAstralEquipResult.EResult.Success;
+                                break;
+                            case 2:
+                                result = com.teldefen.game.vo.GCAstralEquipResult.EResult.Fail;
+                                break;
+                            case 3:
+                                result = com.teldefen.game.vo.GCAstralEquipResult.EResult.CanNotEquip;
+                                break;
+                            case 4:
+                                result = com.teldefen.game.vo.GCAstralEquipResult.EResult.RepeatAstralProp;
+                                break;
+                            default:
+                                source.ThrowEnumException(typeof(com.teldefen.game.vo.GCAstralEquipResult.EResult), num);
+                                break;
+                        }
+                        instance.eResult = result;
+                        break;
+                    }
+                case 2:
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        com.teldefen.game.vo.AstralItemInfo item = Read((com.teldefen.game.vo.AstralItemInfo)null, source);
+                        ProtoReader.EndSubItem(token, source);
+                        instance.updateAstrals.Add(item);
+                        break;
+                    }
+                default:
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance == null)
+        {
+            ProtoReader.NoteObject(instance = new com.teldefen.game.vo.GCAstralEquipResult(), source);
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes a bare GCAstralEquipResult.EResult as field 1.
+    /// </summary>
+    private static void Write(com.teldefen.game.vo.GCAstralEquipResult.EResult value, global::ProtoBuf.ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch (value)
+        {
+            case com.teldefen.game.vo.GCAstralEquipResult.EResult.Success:
+                ProtoWriter.WriteInt32(1, dest);
+                break;
+            case com.teldefen.game.vo.GCAstralEquipResult.EResult.Fail:
+                ProtoWriter.WriteInt32(2, dest);
+                break;
+            case com.teldefen.game.vo.GCAstralEquipResult.EResult.CanNotEquip:
+                ProtoWriter.WriteInt32(3, dest);
+                break;
+            case com.teldefen.game.vo.GCAstralEquipResult.EResult.RepeatAstralProp:
+                ProtoWriter.WriteInt32(4, dest);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(dest, (object)value);
+                break;
+        }
+    }
+
+    /// <summary>
+    /// Reads a bare GCAstralEquipResult.EResult; a number outside the contract throws.
+    /// </summary>
+    private static com.teldefen.game.vo.GCAstralEquipResult.EResult Read(com.teldefen.game.vo.GCAstralEquipResult.EResult value, global::ProtoBuf.ProtoReader source)
+    {
+        int num = source.ReadInt32();
+        switch (num)
+        {
+            case 1:
+                value = com.teldefen.game.vo.GCAstralEquipResult.EResult.Success;
+                break;
+            case 2:
+                value = com.teldefen.game.vo.GCAstralEquipResult.EResult.Fail;
+                break;
+            case 3:
+                value = com.teldefen.game.vo.GCAstralEquipResult.EResult.CanNotEquip;
+                break;
+            case 4:
+                value = com.teldefen.game.vo.GCAstralEquipResult.EResult.RepeatAstralProp;
+                break;
+            default:
+                source.ThrowEnumException(typeof(com.teldefen.game.vo.GCAstralEquipResult.EResult), num);
+                break;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes an exchange reply: field 1 result, fields 2 and 3 the values (left out at
+    /// -1), field 4 the reward.
+    /// </summary>
+    private static void Write(com.teldefen.game.vo.GCAstralExchangeResult value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if (value.GetType() != typeof(com.teldefen.game.vo.GCAstralExchangeResult))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCAstralExchangeResult), value.GetType());
+        }
+        if (value.eResult != com.teldefen.game.vo.GCAstralExchangeResult.EResult.Success)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            switch (value.eResult)
+            {
+                case com.teldefen.game.vo.GCAstralExchangeResult.EResult.Success:
+                    ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case com.teldefen.game.vo.GCAstralExchangeResult.EResult.Fail:
+                    ProtoWriter.WriteInt32(2, dest);
+                    break;
+                case com.teldefen.game.vo.GCAstralExchangeResult.EResult.NotEnoughPoint:
+                    ProtoWriter.WriteInt32(3, dest);
+                    break;
+                case com.teldefen.game.vo.GCAstralExchangeResult.EResult.NotEnoughSplit:
+                    ProtoWriter.WriteInt32(4, dest);
+                    break;
+                case com.teldefen.game.vo.GCAstralExchangeResult.EResult.BagFull:
+                    ProtoWriter.WriteInt32(5, dest);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(dest, (object)value.eResult);
+                    break;
+            }
+        }
+        if (value.iPointValue != -1)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(value.iPointValue, dest);
+        }
+        if (value.iSplitValue != -1)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(value.iSplitValue, dest);
+        }
+        if (value.rewardAstral != null)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(value.rewardAstral, dest);
+            Write(value.rewardAstral, dest);
+            ProtoWriter.EndSubItem(token, dest);
+        }
+        ProtoWriter.AppendExtensionData(value, dest);
+    }
+
+    /// <summary>
     /// Merges an exchange reply into instance, or into a new object when instance is null. Fields 1
     /// to 4 are known; any other field is kept as extension data rather than dropped.
     /// </summary>
@@ -48,27 +664,27 @@ public sealed partial class MySerializer : TypeModel
                                 }
                                 else
                                 {
-                                    val = com.teldefen.game.vo.GCAstralExchangeResult.EResult.ASTRAL_EXCHANGE_INDEX_ERROR;
+                                    val = com.teldefen.game.vo.GCAstralExchangeResult.EResult.BagFull;
                                 }
                             }
                             else
                             {
-                                val = com.teldefen.game.vo.GCAstralExchangeResult.EResult.MONEY_NOT_ENOUGH;
+                                val = com.teldefen.game.vo.GCAstralExchangeResult.EResult.NotEnoughSplit;
                             }
                         }
                         else
                         {
-                            val = com.teldefen.game.vo.GCAstralExchangeResult.EResult.POINT_NOT_ENOUGH;
+                            val = com.teldefen.game.vo.GCAstralExchangeResult.EResult.NotEnoughPoint;
                         }
                     }
                     else
                     {
-                        val = com.teldefen.game.vo.GCAstralExchangeResult.EResult.UNKNOW_ERROR;
+                        val = com.teldefen.game.vo.GCAstralExchangeResult.EResult.Fail;
                     }
                 }
                 else
                 {
-                    val = com.teldefen.game.vo.GCAstralExchangeResult.EResult.ASTRAL_EXCHANGE_SUCC;
+                    val = com.teldefen.game.vo.GCAstralExchangeResult.EResult.Success;
                 }
                 obj.eResult = val;
                 continue;
@@ -139,15 +755,15 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // This uses the same explicit map as the reader. A value outside the five members throws
         // here instead of writing a number the reader would reject.
-        if (value != com.teldefen.game.vo.GCAstralExchangeResult.EResult.ASTRAL_EXCHANGE_SUCC)
+        if (value != com.teldefen.game.vo.GCAstralExchangeResult.EResult.Success)
         {
-            if (value != com.teldefen.game.vo.GCAstralExchangeResult.EResult.UNKNOW_ERROR)
+            if (value != com.teldefen.game.vo.GCAstralExchangeResult.EResult.Fail)
             {
-                if (value != com.teldefen.game.vo.GCAstralExchangeResult.EResult.POINT_NOT_ENOUGH)
+                if (value != com.teldefen.game.vo.GCAstralExchangeResult.EResult.NotEnoughPoint)
                 {
-                    if (value != com.teldefen.game.vo.GCAstralExchangeResult.EResult.MONEY_NOT_ENOUGH)
+                    if (value != com.teldefen.game.vo.GCAstralExchangeResult.EResult.NotEnoughSplit)
                     {
-                        if (value != com.teldefen.game.vo.GCAstralExchangeResult.EResult.ASTRAL_EXCHANGE_INDEX_ERROR)
+                        if (value != com.teldefen.game.vo.GCAstralExchangeResult.EResult.BagFull)
                         {
                             ProtoWriter.ThrowEnumException(dest, (object)value);
                         }
@@ -198,27 +814,27 @@ public sealed partial class MySerializer : TypeModel
                         }
                         else
                         {
-                            value = com.teldefen.game.vo.GCAstralExchangeResult.EResult.ASTRAL_EXCHANGE_INDEX_ERROR;
+                            value = com.teldefen.game.vo.GCAstralExchangeResult.EResult.BagFull;
                         }
                     }
                     else
                     {
-                        value = com.teldefen.game.vo.GCAstralExchangeResult.EResult.MONEY_NOT_ENOUGH;
+                        value = com.teldefen.game.vo.GCAstralExchangeResult.EResult.NotEnoughSplit;
                     }
                 }
                 else
                 {
-                    value = com.teldefen.game.vo.GCAstralExchangeResult.EResult.POINT_NOT_ENOUGH;
+                    value = com.teldefen.game.vo.GCAstralExchangeResult.EResult.NotEnoughPoint;
                 }
             }
             else
             {
-                value = com.teldefen.game.vo.GCAstralExchangeResult.EResult.UNKNOW_ERROR;
+                value = com.teldefen.game.vo.GCAstralExchangeResult.EResult.Fail;
             }
         }
         else
         {
-            value = com.teldefen.game.vo.GCAstralExchangeResult.EResult.ASTRAL_EXCHANGE_SUCC;
+            value = com.teldefen.game.vo.GCAstralExchangeResult.EResult.Success;
         }
         return value;
     }
@@ -235,12 +851,12 @@ public sealed partial class MySerializer : TypeModel
         // MOVE_SUCC counts as the default and is not written. On read, a missing field 1 leaves
         // eResult as the constructor set it, so a success only round-trips while that initial
         // value is MOVE_SUCC.
-        if (eResult != com.teldefen.game.vo.GCAstralMoveResult.EResult.MOVE_SUCC)
+        if (eResult != com.teldefen.game.vo.GCAstralMoveResult.EResult.Success)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            if (eResult != com.teldefen.game.vo.GCAstralMoveResult.EResult.MOVE_SUCC)
+            if (eResult != com.teldefen.game.vo.GCAstralMoveResult.EResult.Success)
             {
-                if (eResult != com.teldefen.game.vo.GCAstralMoveResult.EResult.SYS_ERROR)
+                if (eResult != com.teldefen.game.vo.GCAstralMoveResult.EResult.Fail)
                 {
                     ProtoWriter.ThrowEnumException(dest, (object)eResult);
                 }
@@ -302,12 +918,12 @@ public sealed partial class MySerializer : TypeModel
                     }
                     else
                     {
-                        val = com.teldefen.game.vo.GCAstralMoveResult.EResult.SYS_ERROR;
+                        val = com.teldefen.game.vo.GCAstralMoveResult.EResult.Fail;
                     }
                 }
                 else
                 {
-                    val = com.teldefen.game.vo.GCAstralMoveResult.EResult.MOVE_SUCC;
+                    val = com.teldefen.game.vo.GCAstralMoveResult.EResult.Success;
                 }
                 obj.eResult = val;
                 continue;
@@ -363,9 +979,9 @@ public sealed partial class MySerializer : TypeModel
     private static void Write(com.teldefen.game.vo.GCAstralMoveResult.EResult value, global::ProtoBuf.ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        if (value != com.teldefen.game.vo.GCAstralMoveResult.EResult.MOVE_SUCC)
+        if (value != com.teldefen.game.vo.GCAstralMoveResult.EResult.Success)
         {
-            if (value != com.teldefen.game.vo.GCAstralMoveResult.EResult.SYS_ERROR)
+            if (value != com.teldefen.game.vo.GCAstralMoveResult.EResult.Fail)
             {
                 ProtoWriter.ThrowEnumException(dest, (object)value);
             }
@@ -394,12 +1010,12 @@ public sealed partial class MySerializer : TypeModel
             }
             else
             {
-                value = com.teldefen.game.vo.GCAstralMoveResult.EResult.SYS_ERROR;
+                value = com.teldefen.game.vo.GCAstralMoveResult.EResult.Fail;
             }
         }
         else
         {
-            value = com.teldefen.game.vo.GCAstralMoveResult.EResult.MOVE_SUCC;
+            value = com.teldefen.game.vo.GCAstralMoveResult.EResult.Success;
         }
         return value;
     }
@@ -416,14 +1032,14 @@ public sealed partial class MySerializer : TypeModel
         }
         com.teldefen.game.vo.GCAstralOTCreateResult.EResult eResult = value.eResult;
         // OT_CREATE_SUCC is the default and is omitted, as in the other member writers.
-        if (eResult != com.teldefen.game.vo.GCAstralOTCreateResult.EResult.OT_CREATE_SUCC)
+        if (eResult != com.teldefen.game.vo.GCAstralOTCreateResult.EResult.Fail)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            if (eResult != com.teldefen.game.vo.GCAstralOTCreateResult.EResult.OT_CREATE_SUCC)
+            if (eResult != com.teldefen.game.vo.GCAstralOTCreateResult.EResult.Fail)
             {
-                if (eResult != com.teldefen.game.vo.GCAstralOTCreateResult.EResult.OT_SYS_ERROR)
+                if (eResult != com.teldefen.game.vo.GCAstralOTCreateResult.EResult.TempBagFull)
                 {
-                    if (eResult != com.teldefen.game.vo.GCAstralOTCreateResult.EResult.OT_CREATE_FULL)
+                    if (eResult != com.teldefen.game.vo.GCAstralOTCreateResult.EResult.NotEnoughGold)
                     {
                         ProtoWriter.ThrowEnumException(dest, (object)eResult);
                     }
@@ -478,7 +1094,7 @@ public sealed partial class MySerializer : TypeModel
     {
         // The local starts at OT_CREATE_SUCC but reaches the instance only when field 1 is
         // present.
-        com.teldefen.game.vo.GCAstralOTCreateResult.EResult eResult = com.teldefen.game.vo.GCAstralOTCreateResult.EResult.OT_CREATE_SUCC;
+        com.teldefen.game.vo.GCAstralOTCreateResult.EResult eResult = com.teldefen.game.vo.GCAstralOTCreateResult.EResult.Fail;
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
@@ -501,19 +1117,19 @@ public sealed partial class MySerializer : TypeModel
                         }
                         else
                         {
-                            eResult = com.teldefen.game.vo.GCAstralOTCreateResult.EResult.OT_CREATE_FULL;
+                            eResult = com.teldefen.game.vo.GCAstralOTCreateResult.EResult.NotEnoughGold;
                         }
                     }
                     else
                     {
-                        eResult = com.teldefen.game.vo.GCAstralOTCreateResult.EResult.OT_SYS_ERROR;
+                        eResult = com.teldefen.game.vo.GCAstralOTCreateResult.EResult.TempBagFull;
                     }
 
 
                 }
                 else
                 {
-                    eResult = com.teldefen.game.vo.GCAstralOTCreateResult.EResult.OT_CREATE_SUCC;
+                    eResult = com.teldefen.game.vo.GCAstralOTCreateResult.EResult.Fail;
                 }
                 instance.eResult = eResult;
                 continue;
@@ -583,11 +1199,11 @@ public sealed partial class MySerializer : TypeModel
     private static void Write(com.teldefen.game.vo.GCAstralOTCreateResult.EResult value, global::ProtoBuf.ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        if (value != com.teldefen.game.vo.GCAstralOTCreateResult.EResult.OT_CREATE_SUCC)
+        if (value != com.teldefen.game.vo.GCAstralOTCreateResult.EResult.Fail)
         {
-            if (value != com.teldefen.game.vo.GCAstralOTCreateResult.EResult.OT_SYS_ERROR)
+            if (value != com.teldefen.game.vo.GCAstralOTCreateResult.EResult.TempBagFull)
             {
-                if (value != com.teldefen.game.vo.GCAstralOTCreateResult.EResult.OT_CREATE_FULL)
+                if (value != com.teldefen.game.vo.GCAstralOTCreateResult.EResult.NotEnoughGold)
                 {
                     ProtoWriter.ThrowEnumException(dest, (object)value);
                 }
@@ -623,17 +1239,17 @@ public sealed partial class MySerializer : TypeModel
                 }
                 else
                 {
-                    value = com.teldefen.game.vo.GCAstralOTCreateResult.EResult.OT_CREATE_FULL;
+                    value = com.teldefen.game.vo.GCAstralOTCreateResult.EResult.NotEnoughGold;
                 }
             }
             else
             {
-                value = com.teldefen.game.vo.GCAstralOTCreateResult.EResult.OT_SYS_ERROR;
+                value = com.teldefen.game.vo.GCAstralOTCreateResult.EResult.TempBagFull;
             }
         }
         else
         {
-            value = com.teldefen.game.vo.GCAstralOTCreateResult.EResult.OT_CREATE_SUCC;
+            value = com.teldefen.game.vo.GCAstralOTCreateResult.EResult.Fail;
         }
         return value;
     }
@@ -649,12 +1265,12 @@ public sealed partial class MySerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCAstralOTUpgradeResult), value.GetType());
         }
         com.teldefen.game.vo.EOTUpgradeType eOTUpgradeType = value.eOTUpgradeType;
-        if (eOTUpgradeType != com.teldefen.game.vo.EOTUpgradeType.OT_UPGRADE_SUC)
+        if (eOTUpgradeType != com.teldefen.game.vo.EOTUpgradeType.TempBag)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            if (eOTUpgradeType != com.teldefen.game.vo.EOTUpgradeType.OT_UPGRADE_SUC)
+            if (eOTUpgradeType != com.teldefen.game.vo.EOTUpgradeType.TempBag)
             {
-                if (eOTUpgradeType != com.teldefen.game.vo.EOTUpgradeType.OT_UPGRADE_FAILED)
+                if (eOTUpgradeType != com.teldefen.game.vo.EOTUpgradeType.Bag)
                 {
                     ProtoWriter.ThrowEnumException(dest, (object)eOTUpgradeType);
                 }
@@ -684,7 +1300,7 @@ public sealed partial class MySerializer : TypeModel
     private static com.teldefen.game.vo.GCAstralOTUpgradeResult Read(com.teldefen.game.vo.GCAstralOTUpgradeResult instance, global::ProtoBuf.ProtoReader source)
     {
         // The local is copied to the instance only when field 1 is present.
-        com.teldefen.game.vo.EOTUpgradeType eOTUpgradeType = com.teldefen.game.vo.EOTUpgradeType.OT_UPGRADE_SUC;
+        com.teldefen.game.vo.EOTUpgradeType eOTUpgradeType = com.teldefen.game.vo.EOTUpgradeType.TempBag;
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
@@ -705,12 +1321,12 @@ public sealed partial class MySerializer : TypeModel
                     }
                     else
                     {
-                        eOTUpgradeType = com.teldefen.game.vo.EOTUpgradeType.OT_UPGRADE_FAILED;
+                        eOTUpgradeType = com.teldefen.game.vo.EOTUpgradeType.Bag;
                     }
                 }
                 else
                 {
-                    eOTUpgradeType = com.teldefen.game.vo.EOTUpgradeType.OT_UPGRADE_SUC;
+                    eOTUpgradeType = com.teldefen.game.vo.EOTUpgradeType.TempBag;
                 }
                 obj.eOTUpgradeType = eOTUpgradeType;
                 continue;
@@ -758,14 +1374,14 @@ public sealed partial class MySerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCAstralPickupResult), value.GetType());
         }
         com.teldefen.game.vo.GCAstralPickupResult.EResult eResult = value.eResult;
-        if (eResult != com.teldefen.game.vo.GCAstralPickupResult.EResult.ASTRAL_PICKUP_SUCC)
+        if (eResult != com.teldefen.game.vo.GCAstralPickupResult.EResult.Success)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            if (eResult != com.teldefen.game.vo.GCAstralPickupResult.EResult.ASTRAL_PICKUP_SUCC)
+            if (eResult != com.teldefen.game.vo.GCAstralPickupResult.EResult.Success)
             {
-                if (eResult != com.teldefen.game.vo.GCAstralPickupResult.EResult.ASTRAL_PICKUP_FAILED)
+                if (eResult != com.teldefen.game.vo.GCAstralPickupResult.EResult.Fail)
                 {
-                    if (eResult != com.teldefen.game.vo.GCAstralPickupResult.EResult.ASTRAL_PICKUP_FULL)
+                    if (eResult != com.teldefen.game.vo.GCAstralPickupResult.EResult.BagFull)
                     {
                         ProtoWriter.ThrowEnumException(dest, (object)eResult);
                     }
@@ -807,7 +1423,7 @@ public sealed partial class MySerializer : TypeModel
     /// </summary>
     private static com.teldefen.game.vo.GCAstralPickupResult Read(com.teldefen.game.vo.GCAstralPickupResult instance, global::ProtoBuf.ProtoReader source)
     {
-        com.teldefen.game.vo.GCAstralPickupResult.EResult eResult = com.teldefen.game.vo.GCAstralPickupResult.EResult.ASTRAL_PICKUP_SUCC;
+        com.teldefen.game.vo.GCAstralPickupResult.EResult eResult = com.teldefen.game.vo.GCAstralPickupResult.EResult.Success;
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
@@ -830,17 +1446,17 @@ public sealed partial class MySerializer : TypeModel
                         }
                         else
                         {
-                            eResult = com.teldefen.game.vo.GCAstralPickupResult.EResult.ASTRAL_PICKUP_FULL;
+                            eResult = com.teldefen.game.vo.GCAstralPickupResult.EResult.BagFull;
                         }
                     }
                     else
                     {
-                        eResult = com.teldefen.game.vo.GCAstralPickupResult.EResult.ASTRAL_PICKUP_FAILED;
+                        eResult = com.teldefen.game.vo.GCAstralPickupResult.EResult.Fail;
                     }
                 }
                 else
                 {
-                    eResult = com.teldefen.game.vo.GCAstralPickupResult.EResult.ASTRAL_PICKUP_SUCC;
+                    eResult = com.teldefen.game.vo.GCAstralPickupResult.EResult.Success;
                 }
                 instance.eResult = eResult;
                 continue;
@@ -891,11 +1507,11 @@ public sealed partial class MySerializer : TypeModel
     private static void Write(com.teldefen.game.vo.GCAstralPickupResult.EResult value, global::ProtoBuf.ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        if (value != com.teldefen.game.vo.GCAstralPickupResult.EResult.ASTRAL_PICKUP_SUCC)
+        if (value != com.teldefen.game.vo.GCAstralPickupResult.EResult.Success)
         {
-            if (value != com.teldefen.game.vo.GCAstralPickupResult.EResult.ASTRAL_PICKUP_FAILED)
+            if (value != com.teldefen.game.vo.GCAstralPickupResult.EResult.Fail)
             {
-                if (value != com.teldefen.game.vo.GCAstralPickupResult.EResult.ASTRAL_PICKUP_FULL)
+                if (value != com.teldefen.game.vo.GCAstralPickupResult.EResult.BagFull)
                 {
                     ProtoWriter.ThrowEnumException(dest, (object)value);
                 }
@@ -931,17 +1547,17 @@ public sealed partial class MySerializer : TypeModel
                 }
                 else
                 {
-                    value = com.teldefen.game.vo.GCAstralPickupResult.EResult.ASTRAL_PICKUP_FULL;
+                    value = com.teldefen.game.vo.GCAstralPickupResult.EResult.BagFull;
                 }
             }
             else
             {
-                value = com.teldefen.game.vo.GCAstralPickupResult.EResult.ASTRAL_PICKUP_FAILED;
+                value = com.teldefen.game.vo.GCAstralPickupResult.EResult.Fail;
             }
         }
         else
         {
-            value = com.teldefen.game.vo.GCAstralPickupResult.EResult.ASTRAL_PICKUP_SUCC;
+            value = com.teldefen.game.vo.GCAstralPickupResult.EResult.Success;
         }
         return value;
     }

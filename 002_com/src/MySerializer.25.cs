@@ -95,16 +95,16 @@ public sealed partial class MySerializer : TypeModel
 			case com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.Success:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.DiamondNotEnough:
+			case com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.Fail:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.InvalidAstral:
+			case com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.NotEnoughDiamond:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.InvalidTarget:
+			case com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.TempBagMustClear:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.InvalidSkill:
+			case com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.NoVipPrivilege:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
 			default:
@@ -221,16 +221,16 @@ public sealed partial class MySerializer : TypeModel
 				eResult = com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.Success;
 				break;
 			case 2:
-				eResult = com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.DiamondNotEnough;
+				eResult = com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.Fail;
 				break;
 			case 3:
-				eResult = com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.InvalidAstral;
+				eResult = com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.NotEnoughDiamond;
 				break;
 			case 4:
-				eResult = com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.InvalidTarget;
+				eResult = com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.TempBagMustClear;
 				break;
 			case 5:
-				eResult = com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.InvalidSkill;
+				eResult = com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.NoVipPrivilege;
 				break;
 			default:
 				reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult), num2);
@@ -257,16 +257,16 @@ public sealed partial class MySerializer : TypeModel
 		case com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.Success:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.DiamondNotEnough:
+		case com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.Fail:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.InvalidAstral:
+		case com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.NotEnoughDiamond:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.InvalidTarget:
+		case com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.TempBagMustClear:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.InvalidSkill:
+		case com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.NoVipPrivilege:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
 		default:
@@ -283,13 +283,13 @@ public sealed partial class MySerializer : TypeModel
 		case 1:
 			return com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.Success;
 		case 2:
-			return com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.DiamondNotEnough;
+			return com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.Fail;
 		case 3:
-			return com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.InvalidAstral;
+			return com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.NotEnoughDiamond;
 		case 4:
-			return com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.InvalidTarget;
+			return com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.TempBagMustClear;
 		case 5:
-			return com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.InvalidSkill;
+			return com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.NoVipPrivilege;
 		default:
 			reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult), num);
 			// ThrowEnumException throws, so this return only gives the path a value.
@@ -315,16 +315,16 @@ public sealed partial class MySerializer : TypeModel
 			case com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.Success:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.DiamondNotEnough:
+			case com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.Fail:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.InvalidAstral:
+			case com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.NotEnoughGold:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.InvalidTarget:
+			case com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.TempBagFull:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.InvalidSkill:
+			case com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.NoVipPrivilege:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
 			default:
@@ -418,16 +418,16 @@ public sealed partial class MySerializer : TypeModel
 				eResult = com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.Success;
 				break;
 			case 2:
-				eResult = com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.DiamondNotEnough;
+				eResult = com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.Fail;
 				break;
 			case 3:
-				eResult = com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.InvalidAstral;
+				eResult = com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.NotEnoughGold;
 				break;
 			case 4:
-				eResult = com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.InvalidTarget;
+				eResult = com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.TempBagFull;
 				break;
 			case 5:
-				eResult = com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.InvalidSkill;
+				eResult = com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.NoVipPrivilege;
 				break;
 			default:
 				reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCAstralQuickGoldResult.EResult), num);
@@ -455,16 +455,16 @@ public sealed partial class MySerializer : TypeModel
 		case com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.Success:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.DiamondNotEnough:
+		case com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.Fail:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.InvalidAstral:
+		case com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.NotEnoughGold:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.InvalidTarget:
+		case com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.TempBagFull:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.InvalidSkill:
+		case com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.NoVipPrivilege:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
 		default:
@@ -481,13 +481,13 @@ public sealed partial class MySerializer : TypeModel
 		case 1:
 			return com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.Success;
 		case 2:
-			return com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.DiamondNotEnough;
+			return com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.Fail;
 		case 3:
-			return com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.InvalidAstral;
+			return com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.NotEnoughGold;
 		case 4:
-			return com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.InvalidTarget;
+			return com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.TempBagFull;
 		case 5:
-			return com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.InvalidSkill;
+			return com.teldefen.game.vo.GCAstralQuickGoldResult.EResult.NoVipPrivilege;
 		default:
 			reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCAstralQuickGoldResult.EResult), num);
 			return default(com.teldefen.game.vo.GCAstralQuickGoldResult.EResult);
@@ -515,10 +515,10 @@ public sealed partial class MySerializer : TypeModel
 			case com.teldefen.game.vo.GCAstralSplitResult.EResult.Success:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case com.teldefen.game.vo.GCAstralSplitResult.EResult.InvalidAstral:
+			case com.teldefen.game.vo.GCAstralSplitResult.EResult.Fail:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case com.teldefen.game.vo.GCAstralSplitResult.EResult.InvalidItem:
+			case com.teldefen.game.vo.GCAstralSplitResult.EResult.CanNotSplit:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -610,10 +610,10 @@ public sealed partial class MySerializer : TypeModel
 				eResult = com.teldefen.game.vo.GCAstralSplitResult.EResult.Success;
 				break;
 			case 2:
-				eResult = com.teldefen.game.vo.GCAstralSplitResult.EResult.InvalidAstral;
+				eResult = com.teldefen.game.vo.GCAstralSplitResult.EResult.Fail;
 				break;
 			case 3:
-				eResult = com.teldefen.game.vo.GCAstralSplitResult.EResult.InvalidItem;
+				eResult = com.teldefen.game.vo.GCAstralSplitResult.EResult.CanNotSplit;
 				break;
 			default:
 				reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCAstralSplitResult.EResult), num);
@@ -641,10 +641,10 @@ public sealed partial class MySerializer : TypeModel
 		case com.teldefen.game.vo.GCAstralSplitResult.EResult.Success:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case com.teldefen.game.vo.GCAstralSplitResult.EResult.InvalidAstral:
+		case com.teldefen.game.vo.GCAstralSplitResult.EResult.Fail:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case com.teldefen.game.vo.GCAstralSplitResult.EResult.InvalidItem:
+		case com.teldefen.game.vo.GCAstralSplitResult.EResult.CanNotSplit:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
 		default:
@@ -661,9 +661,9 @@ public sealed partial class MySerializer : TypeModel
 		case 1:
 			return com.teldefen.game.vo.GCAstralSplitResult.EResult.Success;
 		case 2:
-			return com.teldefen.game.vo.GCAstralSplitResult.EResult.InvalidAstral;
+			return com.teldefen.game.vo.GCAstralSplitResult.EResult.Fail;
 		case 3:
-			return com.teldefen.game.vo.GCAstralSplitResult.EResult.InvalidItem;
+			return com.teldefen.game.vo.GCAstralSplitResult.EResult.CanNotSplit;
 		default:
 			reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCAstralSplitResult.EResult), num);
 			return default(com.teldefen.game.vo.GCAstralSplitResult.EResult);
@@ -690,7 +690,7 @@ public sealed partial class MySerializer : TypeModel
 				break;
 			// Here InvalidTarget is 2, while in the quick results it is 4. Each result type has
 			// its own code table, and the tables are not interchangeable.
-			case com.teldefen.game.vo.GCAstralUnequipResult.EResult.InvalidTarget:
+			case com.teldefen.game.vo.GCAstralUnequipResult.EResult.Fail:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -775,7 +775,7 @@ public sealed partial class MySerializer : TypeModel
 				eResult = com.teldefen.game.vo.GCAstralUnequipResult.EResult.Success;
 				break;
 			case 2:
-				eResult = com.teldefen.game.vo.GCAstralUnequipResult.EResult.InvalidTarget;
+				eResult = com.teldefen.game.vo.GCAstralUnequipResult.EResult.Fail;
 				break;
 			default:
 				reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCAstralUnequipResult.EResult), num2);

@@ -5,8 +5,8 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(value)
         {
-            case global::com.teldefen.game.vo.GCAstralUnequipResult.EResult.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-            case global::com.teldefen.game.vo.GCAstralUnequipResult.EResult.FAIL: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+            case global::com.teldefen.game.vo.GCAstralUnequipResult.EResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+            case global::com.teldefen.game.vo.GCAstralUnequipResult.EResult.Fail: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
             // This is reached for any value outside the named members, for example an integer cast
             // to the enum. It throws instead of writing an undefined number.
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
@@ -16,8 +16,8 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         int raw = reader.ReadInt32();
         switch(raw)
         {
-            case 1: return global::com.teldefen.game.vo.GCAstralUnequipResult.EResult.SUCCESS;
-            case 2: return global::com.teldefen.game.vo.GCAstralUnequipResult.EResult.FAIL;
+            case 1: return global::com.teldefen.game.vo.GCAstralUnequipResult.EResult.Success;
+            case 2: return global::com.teldefen.game.vo.GCAstralUnequipResult.EResult.Fail;
             default: reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCAstralUnequipResult.EResult), raw); break;
         }
         // This keeps every path returning a value. The default branch above is expected to throw,
@@ -136,13 +136,13 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         // would be SUCCESS encodes to nothing but extension data. A reader that finds no field 1
         // leaves eResult as the object was constructed, so both ends must agree on what a missing
         // field means. Inside this block the SUCCESS case cannot be reached.
-        if(result != global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.SUCCESS) {
+        if(result != global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.Success) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(result)
         {
-            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.FAIL: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.FORBID: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.Fail: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.InitiativeAstralCanNotUpgrade: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, result); break;
         }
         }
@@ -172,9 +172,9 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
                     int raw = reader.ReadInt32();
                     switch(raw)
                     {
-                        case 1: obj.eResult = global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.SUCCESS; break;
-                        case 2: obj.eResult = global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.FAIL; break;
-                        case 3: obj.eResult = global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.FORBID; break;
+                        case 1: obj.eResult = global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.Success; break;
+                        case 2: obj.eResult = global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.Fail; break;
+                        case 3: obj.eResult = global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.InitiativeAstralCanNotUpgrade; break;
                         // This break leaves only the inner enum switch. The break that follows
                         // ends the field case.
                         default: reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult), raw); break;
@@ -208,9 +208,9 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(value)
         {
-            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.FAIL: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.FORBID: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.Fail: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.InitiativeAstralCanNotUpgrade: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
         }
     }
@@ -221,9 +221,9 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         int raw = reader.ReadInt32();
         switch(raw)
         {
-            case 1: result = global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.SUCCESS; break;
-            case 2: result = global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.FAIL; break;
-            case 3: result = global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.FORBID; break;
+            case 1: result = global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.Success; break;
+            case 2: result = global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.Fail; break;
+            case 3: result = global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.InitiativeAstralCanNotUpgrade; break;
             default: reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult), raw); break;
         }
         return result;

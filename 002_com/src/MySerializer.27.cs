@@ -88,13 +88,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		switch (obj)
 		{
-		case global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.OK:
+		case global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.Success:
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.UNIT_NOT_EXIST:
+		case global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.NotEnoughMoney:
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.AVATAR_NOT_DEAD:
+		case global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.NotEnoughTime:
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
 		default:
@@ -128,13 +128,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 				switch (num2)
 				{
 				case 1:
-					eResult = global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.OK;
+					eResult = global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.Success;
 					break;
 				case 2:
-					eResult = global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.UNIT_NOT_EXIST;
+					eResult = global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.NotEnoughMoney;
 					break;
 				case 3:
-					eResult = global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.AVATAR_NOT_DEAD;
+					eResult = global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.NotEnoughTime;
 					break;
 				default:
 					// An unknown number from the peer throws here. A result added on one side
@@ -173,13 +173,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
-		case global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.OK:
+		case global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.Success:
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.UNIT_NOT_EXIST:
+		case global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.NotEnoughMoney:
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.AVATAR_NOT_DEAD:
+		case global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.NotEnoughTime:
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
 		default:
@@ -199,13 +199,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		switch (num)
 		{
 		case 1:
-			result = global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.OK;
+			result = global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.Success;
 			break;
 		case 2:
-			result = global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.UNIT_NOT_EXIST;
+			result = global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.NotEnoughMoney;
 			break;
 		case 3:
-			result = global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.AVATAR_NOT_DEAD;
+			result = global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.NotEnoughTime;
 			break;
 		default:
 			source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult), num);
@@ -676,34 +676,34 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		// peer, while reordering the enum's members does not change them.
 		switch (eResult)
 		{
-		case global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.OK:
+		case global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.Success:
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.ERR_UNKNOWN:
+		case global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.NotEnoughMoney:
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.ERR_PARAM:
+		case global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.NotEnoughGold:
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.ERR_BUY_NUM:
+		case global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.NotEnoughPrestige:
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.ERR_COST_TYPE:
+		case global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.SoldOut:
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.ERR_RIES:
+		case global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.LowVipLevel:
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.ERR_GOLD:
+		case global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.LowLevel:
 			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			break;
-		case global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.ERR_EHTER:
+		case global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.OutOfTime:
 			ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 			break;
-		case global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.ERR_TIME:
+		case global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.HeadOfTime:
 			ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 			break;
-		case global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.ERR_ITEM:
+		case global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.NotEnoughGildPoint:
 			ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 			break;
 		default:
@@ -748,34 +748,34 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 				switch (num2)
 				{
 				case 1:
-					eResult = global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.OK;
+					eResult = global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.Success;
 					break;
 				case 2:
-					eResult = global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.ERR_UNKNOWN;
+					eResult = global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.NotEnoughMoney;
 					break;
 				case 3:
-					eResult = global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.ERR_PARAM;
+					eResult = global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.NotEnoughGold;
 					break;
 				case 4:
-					eResult = global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.ERR_BUY_NUM;
+					eResult = global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.NotEnoughPrestige;
 					break;
 				case 5:
-					eResult = global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.ERR_COST_TYPE;
+					eResult = global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.SoldOut;
 					break;
 				case 6:
-					eResult = global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.ERR_RIES;
+					eResult = global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.LowVipLevel;
 					break;
 				case 7:
-					eResult = global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.ERR_GOLD;
+					eResult = global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.LowLevel;
 					break;
 				case 8:
-					eResult = global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.ERR_EHTER;
+					eResult = global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.OutOfTime;
 					break;
 				case 9:
-					eResult = global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.ERR_TIME;
+					eResult = global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.HeadOfTime;
 					break;
 				case 10:
-					eResult = global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.ERR_ITEM;
+					eResult = global::com.teldefen.game.vo.GCBuyDiscountResult.EResult.NotEnoughGildPoint;
 					break;
 				default:
 					source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCBuyDiscountResult.EResult), num2);

@@ -9,13 +9,13 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case GCBuySubLevelCountResult.EResult.SUCCESS:
+            case GCBuySubLevelCountResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case GCBuySubLevelCountResult.EResult.NOT_ENOUGH_MONEY:
+            case GCBuySubLevelCountResult.EResult.NotEnoughMoney:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case GCBuySubLevelCountResult.EResult.MAX_COUNT:
+            case GCBuySubLevelCountResult.EResult.LowVip:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
@@ -31,13 +31,13 @@ public sealed partial class MySerializer : TypeModel
         switch (number)
         {
             case 1:
-                result = GCBuySubLevelCountResult.EResult.SUCCESS;
+                result = GCBuySubLevelCountResult.EResult.Success;
                 break;
             case 2:
-                result = GCBuySubLevelCountResult.EResult.NOT_ENOUGH_MONEY;
+                result = GCBuySubLevelCountResult.EResult.NotEnoughMoney;
                 break;
             case 3:
-                result = GCBuySubLevelCountResult.EResult.MAX_COUNT;
+                result = GCBuySubLevelCountResult.EResult.LowVip;
                 break;
             default:
                 reader.ThrowEnumException(typeof(GCBuySubLevelCountResult.EResult), number);
@@ -153,7 +153,7 @@ public sealed partial class MySerializer : TypeModel
         // SUCCESS is treated as the default and not written. A reader that finds no field 1 keeps
         // whatever eResult already holds. It becomes SUCCESS only if that is the property's
         // initial value.
-        if (changeResult != GCChangeNickNameResult.EChangeResult.SUCCESS)
+        if (changeResult != GCChangeNickNameResult.EChangeResult.Success)
         {
             Write(changeResult, writer);
         }
@@ -243,22 +243,22 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case GCChangeNickNameResult.EChangeResult.SUCCESS:
+            case GCChangeNickNameResult.EChangeResult.Success:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case GCChangeNickNameResult.EChangeResult.NAME_EXIST:
+            case GCChangeNickNameResult.EChangeResult.Fail:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case GCChangeNickNameResult.EChangeResult.NAME_INVALID:
+            case GCChangeNickNameResult.EChangeResult.NotEnoughProp:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case GCChangeNickNameResult.EChangeResult.NAME_TOO_LONG:
+            case GCChangeNickNameResult.EChangeResult.NotValid:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case GCChangeNickNameResult.EChangeResult.NOT_ENOUGH_MONEY:
+            case GCChangeNickNameResult.EChangeResult.RepeatName:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case GCChangeNickNameResult.EChangeResult.IN_COOLDOWN:
+            case GCChangeNickNameResult.EChangeResult.TooOften:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
             default:
@@ -279,22 +279,22 @@ public sealed partial class MySerializer : TypeModel
         switch (number)
         {
             case 1:
-                result = GCChangeNickNameResult.EChangeResult.SUCCESS;
+                result = GCChangeNickNameResult.EChangeResult.Success;
                 break;
             case 2:
-                result = GCChangeNickNameResult.EChangeResult.NAME_EXIST;
+                result = GCChangeNickNameResult.EChangeResult.Fail;
                 break;
             case 3:
-                result = GCChangeNickNameResult.EChangeResult.NAME_INVALID;
+                result = GCChangeNickNameResult.EChangeResult.NotEnoughProp;
                 break;
             case 4:
-                result = GCChangeNickNameResult.EChangeResult.NAME_TOO_LONG;
+                result = GCChangeNickNameResult.EChangeResult.NotValid;
                 break;
             case 5:
-                result = GCChangeNickNameResult.EChangeResult.NOT_ENOUGH_MONEY;
+                result = GCChangeNickNameResult.EChangeResult.RepeatName;
                 break;
             case 6:
-                result = GCChangeNickNameResult.EChangeResult.IN_COOLDOWN;
+                result = GCChangeNickNameResult.EChangeResult.TooOften;
                 break;
             default:
                 reader.ThrowEnumException(typeof(GCChangeNickNameResult.EChangeResult), number);
@@ -397,10 +397,10 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case GCChangeWingResult.EResult.SUCCESS:
+            case GCChangeWingResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case GCChangeWingResult.EResult.FAILED:
+            case GCChangeWingResult.EResult.NotValided:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -416,10 +416,10 @@ public sealed partial class MySerializer : TypeModel
         switch (number)
         {
             case 1:
-                result = GCChangeWingResult.EResult.SUCCESS;
+                result = GCChangeWingResult.EResult.Success;
                 break;
             case 2:
-                result = GCChangeWingResult.EResult.FAILED;
+                result = GCChangeWingResult.EResult.NotValided;
                 break;
             default:
                 reader.ThrowEnumException(typeof(GCChangeWingResult.EResult), number);
@@ -469,10 +469,10 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case GCChannelGiftResult.EType.SUCCESS:
+            case GCChannelGiftResult.EType.Success:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case GCChannelGiftResult.EType.FAILED:
+            case GCChannelGiftResult.EType.Failed:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -488,10 +488,10 @@ public sealed partial class MySerializer : TypeModel
         switch (number)
         {
             case 1:
-                result = GCChannelGiftResult.EType.SUCCESS;
+                result = GCChannelGiftResult.EType.Success;
                 break;
             case 2:
-                result = GCChannelGiftResult.EType.FAILED;
+                result = GCChannelGiftResult.EType.Failed;
                 break;
             default:
                 reader.ThrowEnumException(typeof(GCChannelGiftResult.EType), number);
@@ -515,25 +515,25 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (chatResult)
         {
-            case GCChatResultData.EResult.SUCCESS:
+            case GCChatResultData.EResult.Success:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case GCChatResultData.EResult.FORBIDDEN:
+            case GCChatResultData.EResult.TooLong:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case GCChatResultData.EResult.TOO_FAST:
+            case GCChatResultData.EResult.Offline:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case GCChatResultData.EResult.NOT_ONLINE:
+            case GCChatResultData.EResult.Forbidden:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case GCChatResultData.EResult.NOT_EXIST:
+            case GCChatResultData.EResult.NotInTeam:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case GCChatResultData.EResult.LEVEL_LIMIT:
+            case GCChatResultData.EResult.InCold:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case GCChatResultData.EResult.CONTENT_INVALID:
+            case GCChatResultData.EResult.NotInGild:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
             default:
@@ -543,24 +543,24 @@ public sealed partial class MySerializer : TypeModel
         CGChatRequestData.EChannel channel = value.eChannle;
         // WORLD is the default channel and is never written. That makes the WORLD case inside the
         // switch unreachable from here. The other channels map to wire numbers 1 to 4.
-        if (channel != CGChatRequestData.EChannel.WORLD)
+        if (channel != CGChatRequestData.EChannel.system)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (channel)
             {
-                case CGChatRequestData.EChannel.WORLD:
+                case CGChatRequestData.EChannel.system:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case CGChatRequestData.EChannel.GUILD:
+                case CGChatRequestData.EChannel.world:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case CGChatRequestData.EChannel.PRIVATE:
+                case CGChatRequestData.EChannel.team:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case CGChatRequestData.EChannel.TEAM:
+                case CGChatRequestData.EChannel.personal:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case CGChatRequestData.EChannel.SYSTEM:
+                case CGChatRequestData.EChannel.gild:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:

@@ -24,73 +24,73 @@ public sealed partial class MySerializer : TypeModel
         // and R_GILD_SUCCESS is 2, so zero is never sent.
         switch (result)
         {
-        case GildResult.EResult.R_GILD_UNKOWN:
+        case GildResult.EResult.Success:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case GildResult.EResult.R_GILD_SUCCESS:
+        case GildResult.EResult.NotEnoughGold:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-        case GildResult.EResult.R_GILD_FAILED:
+        case GildResult.EResult.AlreadyInGild:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-        case GildResult.EResult.R_GILD_NOMONEY:
+        case GildResult.EResult.NotInGild:
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-        case GildResult.EResult.R_GILD_FILENAME:
+        case GildResult.EResult.GildFull:
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-        case GildResult.EResult.R_GILD_NOFOUND_NAME:
+        case GildResult.EResult.NoSuchGild:
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-        case GildResult.EResult.R_GILD_DULPLICATION_NAME:
+        case GildResult.EResult.NoRight:
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-        case GildResult.EResult.R_GILD_DULPLICATION_COMMANDER:
+        case GildResult.EResult.Offline:
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-        case GildResult.EResult.R_GILD_DONT_LOGIN:
+        case GildResult.EResult.NotInQueue:
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-        case GildResult.EResult.R_GILD_DONT_CREATE_GILD:
+        case GildResult.EResult.CreateSucc:
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
-        case GildResult.EResult.R_GILD_LEVEL_MAX:
+        case GildResult.EResult.AuthFull:
             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
-        case GildResult.EResult.R_GILD_LEVEL_LEAK:
+        case GildResult.EResult.TargetNotInGild:
             ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
-        case GildResult.EResult.R_GILD_GUILD_TYPE:
+        case GildResult.EResult.NotEoughItem:
             ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
-        case GildResult.EResult.R_GILD_GILDID_NOT_FOUND:
+        case GildResult.EResult.NotEoughMoney:
             ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
-        case GildResult.EResult.R_GILD_APPLICANT_CNT_MAX:
+        case GildResult.EResult.GildNotEoughMoney:
             ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
-        case GildResult.EResult.R_GILD_ALREADY_JOINGUILD:
+        case GildResult.EResult.QuitCold:
             ProtoBuf.ProtoWriter.WriteInt32(16, writer);
             break;
-        case GildResult.EResult.R_GILD_ALREADY_APPLYGUILD:
+        case GildResult.EResult.MasterCannotQuit:
             ProtoBuf.ProtoWriter.WriteInt32(17, writer);
             break;
-        case GildResult.EResult.R_GILD_MEMBER_CNT_MAX:
+        case GildResult.EResult.InvalidGildName:
             ProtoBuf.ProtoWriter.WriteInt32(18, writer);
             break;
-        case GildResult.EResult.R_GILD_NOT_IS_APPLICANTUSER:
+        case GildResult.EResult.TargetAlreadyInGild:
             ProtoBuf.ProtoWriter.WriteInt32(19, writer);
             break;
-        case GildResult.EResult.R_GILD_TAX_RATE:
+        case GildResult.EResult.MaxJoinGildCount:
             ProtoBuf.ProtoWriter.WriteInt32(20, writer);
             break;
-        case GildResult.EResult.R_GILD_MASTERCHANGING:
+        case GildResult.EResult.GildCreateLowLevel:
             ProtoBuf.ProtoWriter.WriteInt32(21, writer);
             break;
-        case GildResult.EResult.R_GILD_MASTERCHANGE_BLOCKED:
+        case GildResult.EResult.GildJoinLowLevel:
             ProtoBuf.ProtoWriter.WriteInt32(22, writer);
             break;
-        case GildResult.EResult.R_GILD_NOT_MEMBER:
+        case GildResult.EResult.FundFull:
             ProtoBuf.ProtoWriter.WriteInt32(23, writer);
             break;
         default:
@@ -140,73 +140,73 @@ public sealed partial class MySerializer : TypeModel
                     switch (x)
                     {
                     case 1:
-                        eResult = GildResult.EResult.R_GILD_UNKOWN;
+                        eResult = GildResult.EResult.Success;
                         break;
                     case 2:
-                        eResult = GildResult.EResult.R_GILD_SUCCESS;
+                        eResult = GildResult.EResult.NotEnoughGold;
                         break;
                     case 3:
-                        eResult = GildResult.EResult.R_GILD_FAILED;
+                        eResult = GildResult.EResult.AlreadyInGild;
                         break;
                     case 4:
-                        eResult = GildResult.EResult.R_GILD_NOMONEY;
+                        eResult = GildResult.EResult.NotInGild;
                         break;
                     case 5:
-                        eResult = GildResult.EResult.R_GILD_FILENAME;
+                        eResult = GildResult.EResult.GildFull;
                         break;
                     case 6:
-                        eResult = GildResult.EResult.R_GILD_NOFOUND_NAME;
+                        eResult = GildResult.EResult.NoSuchGild;
                         break;
                     case 7:
-                        eResult = GildResult.EResult.R_GILD_DULPLICATION_NAME;
+                        eResult = GildResult.EResult.NoRight;
                         break;
                     case 8:
-                        eResult = GildResult.EResult.R_GILD_DULPLICATION_COMMANDER;
+                        eResult = GildResult.EResult.Offline;
                         break;
                     case 9:
-                        eResult = GildResult.EResult.R_GILD_DONT_LOGIN;
+                        eResult = GildResult.EResult.NotInQueue;
                         break;
                     case 10:
-                        eResult = GildResult.EResult.R_GILD_DONT_CREATE_GILD;
+                        eResult = GildResult.EResult.CreateSucc;
                         break;
                     case 11:
-                        eResult = GildResult.EResult.R_GILD_LEVEL_MAX;
+                        eResult = GildResult.EResult.AuthFull;
                         break;
                     case 12:
-                        eResult = GildResult.EResult.R_GILD_LEVEL_LEAK;
+                        eResult = GildResult.EResult.TargetNotInGild;
                         break;
                     case 13:
-                        eResult = GildResult.EResult.R_GILD_GUILD_TYPE;
+                        eResult = GildResult.EResult.NotEoughItem;
                         break;
                     case 14:
-                        eResult = GildResult.EResult.R_GILD_GILDID_NOT_FOUND;
+                        eResult = GildResult.EResult.NotEoughMoney;
                         break;
                     case 15:
-                        eResult = GildResult.EResult.R_GILD_APPLICANT_CNT_MAX;
+                        eResult = GildResult.EResult.GildNotEoughMoney;
                         break;
                     case 16:
-                        eResult = GildResult.EResult.R_GILD_ALREADY_JOINGUILD;
+                        eResult = GildResult.EResult.QuitCold;
                         break;
                     case 17:
-                        eResult = GildResult.EResult.R_GILD_ALREADY_APPLYGUILD;
+                        eResult = GildResult.EResult.MasterCannotQuit;
                         break;
                     case 18:
-                        eResult = GildResult.EResult.R_GILD_MEMBER_CNT_MAX;
+                        eResult = GildResult.EResult.InvalidGildName;
                         break;
                     case 19:
-                        eResult = GildResult.EResult.R_GILD_NOT_IS_APPLICANTUSER;
+                        eResult = GildResult.EResult.TargetAlreadyInGild;
                         break;
                     case 20:
-                        eResult = GildResult.EResult.R_GILD_TAX_RATE;
+                        eResult = GildResult.EResult.MaxJoinGildCount;
                         break;
                     case 21:
-                        eResult = GildResult.EResult.R_GILD_MASTERCHANGING;
+                        eResult = GildResult.EResult.GildCreateLowLevel;
                         break;
                     case 22:
-                        eResult = GildResult.EResult.R_GILD_MASTERCHANGE_BLOCKED;
+                        eResult = GildResult.EResult.GildJoinLowLevel;
                         break;
                     case 23:
-                        eResult = GildResult.EResult.R_GILD_NOT_MEMBER;
+                        eResult = GildResult.EResult.FundFull;
                         break;
                     default:
                         // Numbers outside 1 to 23 throw rather than produce an undeclared enum

@@ -342,10 +342,10 @@ public sealed partial class MySerializer : TypeModel
 		case com.teldefen.game.vo.ArenaChallengeNotify.ECombatResult.Win:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case com.teldefen.game.vo.ArenaChallengeNotify.ECombatResult.Lose:
+		case com.teldefen.game.vo.ArenaChallengeNotify.ECombatResult.Fail:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case com.teldefen.game.vo.ArenaChallengeNotify.ECombatResult.BeginBattle:
+		case com.teldefen.game.vo.ArenaChallengeNotify.ECombatResult.SystemError:
 			// 2048 goes out as the two-byte varint 0x80 0x10, following the header byte 0x08.
 			ProtoWriter.WriteInt32(2048, dest);
 			break;
@@ -373,10 +373,10 @@ public sealed partial class MySerializer : TypeModel
 			eCombatResult = com.teldefen.game.vo.ArenaChallengeNotify.ECombatResult.Win;
 			break;
 		case 1:
-			eCombatResult = com.teldefen.game.vo.ArenaChallengeNotify.ECombatResult.Lose;
+			eCombatResult = com.teldefen.game.vo.ArenaChallengeNotify.ECombatResult.Fail;
 			break;
 		case 2048:
-			eCombatResult = com.teldefen.game.vo.ArenaChallengeNotify.ECombatResult.BeginBattle;
+			eCombatResult = com.teldefen.game.vo.ArenaChallengeNotify.ECombatResult.SystemError;
 			break;
 		}
 		return eCombatResult;
@@ -441,25 +441,25 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (eResult)
 		{
-		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.Win:
+		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.Succ:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.Lose:
+		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.InvalidRank:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.InvalidTarget:
+		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.HasnotChallengeNum:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.TimeOut:
+		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.InCombat:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.ExceedBuyTimes:
+		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.InCoolDown:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.OutOfOrder:
+		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.ForbidChallenge:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.BeginBattle:
+		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.SystemError:
 			ProtoWriter.WriteInt32(2048, dest);
 			break;
 		default:
@@ -490,25 +490,25 @@ public sealed partial class MySerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.Win;
+					eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.Succ;
 					break;
 				case 1:
-					eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.Lose;
+					eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.InvalidRank;
 					break;
 				case 2:
-					eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.InvalidTarget;
+					eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.HasnotChallengeNum;
 					break;
 				case 4:
-					eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.TimeOut;
+					eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.InCombat;
 					break;
 				case 8:
-					eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.ExceedBuyTimes;
+					eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.InCoolDown;
 					break;
 				case 16:
-					eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.OutOfOrder;
+					eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.ForbidChallenge;
 					break;
 				case 2048:
-					eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.BeginBattle;
+					eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.SystemError;
 					break;
 				default:
 					// An unknown number throws before eResult is assigned, so the target is not
@@ -547,25 +547,25 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value)
 		{
-		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.Win:
+		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.Succ:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.Lose:
+		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.InvalidRank:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.InvalidTarget:
+		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.HasnotChallengeNum:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.TimeOut:
+		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.InCombat:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.ExceedBuyTimes:
+		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.InCoolDown:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
-		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.OutOfOrder:
+		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.ForbidChallenge:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
-		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.BeginBattle:
+		case com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.SystemError:
 			ProtoWriter.WriteInt32(2048, dest);
 			break;
 		default:
@@ -583,25 +583,25 @@ public sealed partial class MySerializer : TypeModel
 			source.ThrowEnumException(typeof(com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult), num);
 			break;
 		case 0:
-			eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.Win;
+			eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.Succ;
 			break;
 		case 1:
-			eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.Lose;
+			eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.InvalidRank;
 			break;
 		case 2:
-			eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.InvalidTarget;
+			eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.HasnotChallengeNum;
 			break;
 		case 4:
-			eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.TimeOut;
+			eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.InCombat;
 			break;
 		case 8:
-			eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.ExceedBuyTimes;
+			eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.InCoolDown;
 			break;
 		case 16:
-			eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.OutOfOrder;
+			eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.ForbidChallenge;
 			break;
 		case 2048:
-			eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.BeginBattle;
+			eChallengeResult = com.teldefen.game.vo.ArenaChallengeResult.EChallengeResult.SystemError;
 			break;
 		}
 		return eChallengeResult;

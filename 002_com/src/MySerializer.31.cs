@@ -14,9 +14,9 @@ public sealed partial class MySerializer : TypeModel
 		// This form writes its own field-1 header, as a top-level enum value needs. Messages that
 		// hold the enum write the same mapping inline.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp.UC)
+		if (value == global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp.Teammate)
 			ProtoWriter.WriteInt32(0, writer);
-		else if (value == global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp.NPC)
+		else if (value == global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp.Monster)
 			ProtoWriter.WriteInt32(1, writer);
 		else if (value == global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp.Enemy)
 			ProtoWriter.WriteInt32(2, writer);
@@ -34,10 +34,10 @@ public sealed partial class MySerializer : TypeModel
 		switch (num)
 		{
 			case 0:
-				result = global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp.UC;
+				result = global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp.Teammate;
 				break;
 			case 1:
-				result = global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp.NPC;
+				result = global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp.Monster;
 				break;
 			case 2:
 				result = global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp.Enemy;
@@ -114,9 +114,9 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Only 1 and 2 are valid wire values for EResult, and 0 is never written. Any other value
 		// throws rather than sending a number the peer cannot map.
-		if (eResult == global::com.teldefen.game.vo.GCCheckEquipResult.EResult.Not_Enough_Mineral)
+		if (eResult == global::com.teldefen.game.vo.GCCheckEquipResult.EResult.Success)
 			ProtoWriter.WriteInt32(1, writer);
-		else if (eResult == global::com.teldefen.game.vo.GCCheckEquipResult.EResult.Num_Exceed_Limit)
+		else if (eResult == global::com.teldefen.game.vo.GCCheckEquipResult.EResult.Failed)
 			ProtoWriter.WriteInt32(2, writer);
 		else
 			ProtoWriter.ThrowEnumException(writer, eResult);
@@ -183,10 +183,10 @@ public sealed partial class MySerializer : TypeModel
 						reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCCheckEquipResult.EResult), num2);
 					}
 					else
-						eResult = global::com.teldefen.game.vo.GCCheckEquipResult.EResult.Num_Exceed_Limit;
+						eResult = global::com.teldefen.game.vo.GCCheckEquipResult.EResult.Failed;
 				}
 				else
-					eResult = global::com.teldefen.game.vo.GCCheckEquipResult.EResult.Not_Enough_Mineral;
+					eResult = global::com.teldefen.game.vo.GCCheckEquipResult.EResult.Success;
 				gCCheckEquipResult.eResult = eResult;
 			}
 			else if (num == 2)
@@ -247,9 +247,9 @@ public sealed partial class MySerializer : TypeModel
 		// Same mapping as the inline copy in GCCheckEquipResult. Both must change together or
 		// written and read values drift apart.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == global::com.teldefen.game.vo.GCCheckEquipResult.EResult.Not_Enough_Mineral)
+		if (value == global::com.teldefen.game.vo.GCCheckEquipResult.EResult.Success)
 			ProtoWriter.WriteInt32(1, writer);
-		else if (value == global::com.teldefen.game.vo.GCCheckEquipResult.EResult.Num_Exceed_Limit)
+		else if (value == global::com.teldefen.game.vo.GCCheckEquipResult.EResult.Failed)
 			ProtoWriter.WriteInt32(2, writer);
 		else
 			ProtoWriter.ThrowEnumException(writer, value);
@@ -261,10 +261,10 @@ public sealed partial class MySerializer : TypeModel
 		switch (num)
 		{
 			case 1:
-				result = global::com.teldefen.game.vo.GCCheckEquipResult.EResult.Not_Enough_Mineral;
+				result = global::com.teldefen.game.vo.GCCheckEquipResult.EResult.Success;
 				break;
 			case 2:
-				result = global::com.teldefen.game.vo.GCCheckEquipResult.EResult.Num_Exceed_Limit;
+				result = global::com.teldefen.game.vo.GCCheckEquipResult.EResult.Failed;
 				break;
 			default:
 				reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCCheckEquipResult.EResult), num);
@@ -508,11 +508,11 @@ public sealed partial class MySerializer : TypeModel
 		// takes up a field on the wire.
 		global::com.teldefen.game.vo.GCCheckUCMemberResult.EType eType = value.eType;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (eType == global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.BCheckTrue)
+		if (eType == global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.No)
 			ProtoWriter.WriteInt32(0, writer);
-		else if (eType == global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.BCheckFalse)
+		else if (eType == global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.Yes)
 			ProtoWriter.WriteInt32(1, writer);
-		else if (eType == global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.UCPartnerLimit)
+		else if (eType == global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.Overdue)
 			ProtoWriter.WriteInt32(2, writer);
 		else
 			ProtoWriter.ThrowEnumException(writer, eType);
@@ -535,11 +535,11 @@ public sealed partial class MySerializer : TypeModel
 				int num2 = (int)reader.ReadInt32();
 				global::com.teldefen.game.vo.GCCheckUCMemberResult gCCheckUCMemberResult = value;
 				if (num2 == 0)
-					eType = global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.BCheckTrue;
+					eType = global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.No;
 				else if (num2 == 1)
-					eType = global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.BCheckFalse;
+					eType = global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.Yes;
 				else if (num2 == 2)
-					eType = global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.UCPartnerLimit;
+					eType = global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.Overdue;
 				else
 				{
 					reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCCheckUCMemberResult.EType), num2);
@@ -568,11 +568,11 @@ public sealed partial class MySerializer : TypeModel
 	private static void Write(global::com.teldefen.game.vo.GCCheckUCMemberResult.EType value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.BCheckTrue)
+		if (value == global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.No)
 			ProtoWriter.WriteInt32(0, writer);
-		else if (value == global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.BCheckFalse)
+		else if (value == global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.Yes)
 			ProtoWriter.WriteInt32(1, writer);
-		else if (value == global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.UCPartnerLimit)
+		else if (value == global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.Overdue)
 			ProtoWriter.WriteInt32(2, writer);
 		else
 			ProtoWriter.ThrowEnumException(writer, value);
@@ -588,13 +588,13 @@ public sealed partial class MySerializer : TypeModel
 		switch (num)
 		{
 			case 0:
-				result = global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.BCheckTrue;
+				result = global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.No;
 				break;
 			case 1:
-				result = global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.BCheckFalse;
+				result = global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.Yes;
 				break;
 			case 2:
-				result = global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.UCPartnerLimit;
+				result = global::com.teldefen.game.vo.GCCheckUCMemberResult.EType.Overdue;
 				break;
 			default:
 				reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCCheckUCMemberResult.EType), num);
@@ -736,9 +736,9 @@ public sealed partial class MySerializer : TypeModel
 		// value throws.
 		global::com.teldefen.game.vo.CGCommonInviteRequest.EType eType = value.eType;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (eType == global::com.teldefen.game.vo.CGCommonInviteRequest.EType.BeInvite)
+		if (eType == global::com.teldefen.game.vo.CGCommonInviteRequest.EType.pvp)
 			ProtoWriter.WriteInt32(1, writer);
-		else if (eType == global::com.teldefen.game.vo.CGCommonInviteRequest.EType.BeInviteSuccess)
+		else if (eType == global::com.teldefen.game.vo.CGCommonInviteRequest.EType.team)
 			ProtoWriter.WriteInt32(2, writer);
 		else
 			ProtoWriter.ThrowEnumException(writer, eType);

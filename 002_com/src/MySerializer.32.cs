@@ -19,7 +19,7 @@ public sealed partial class MySerializer : TypeModel
 		// This local only holds the value decoded from field 1. If field 1 never arrives,
 		// target.eType is not assigned here and the object keeps whatever it already had. Wire 1
 		// means eNormal, wire 2 means eFromEnemy, and any other number throws.
-		CGCommonInviteRequest.EType eType = CGCommonInviteRequest.EType.eNormal;
+		CGCommonInviteRequest.EType eType = CGCommonInviteRequest.EType.pvp;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
@@ -46,12 +46,12 @@ public sealed partial class MySerializer : TypeModel
 					}
 					else
 					{
-						eType = CGCommonInviteRequest.EType.eFromEnemy;
+						eType = CGCommonInviteRequest.EType.team;
 					}
 				}
 				else
 				{
-					eType = CGCommonInviteRequest.EType.eNormal;
+					eType = CGCommonInviteRequest.EType.pvp;
 				}
 				target.eType = eType;
 				break;
@@ -148,36 +148,36 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (eResult)
 		{
-		case GCCommonInviteResult.EResult.eNull:
+		case GCCommonInviteResult.EResult.Success:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case GCCommonInviteResult.EResult.eOK:
+		case GCCommonInviteResult.EResult.Offline:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case GCCommonInviteResult.EResult.ePlayerSend:
+		case GCCommonInviteResult.EResult.OutOfTime:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
 		// Example: eToPlayerNotExist goes on the wire as 4. The Read methods below must map 4 back
 		// to the same member.
-		case GCCommonInviteResult.EResult.eToPlayerNotExist:
+		case GCCommonInviteResult.EResult.TeamFull:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case GCCommonInviteResult.EResult.eInviteAlready:
+		case GCCommonInviteResult.EResult.InvalidPassword:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
-		case GCCommonInviteResult.EResult.eAlreadyInviter:
+		case GCCommonInviteResult.EResult.AlreadyInTeam:
 			ProtoWriter.WriteInt32(6, writer);
 			break;
-		case GCCommonInviteResult.EResult.eSelfLimetNotEnough:
+		case GCCommonInviteResult.EResult.lowLevel:
 			ProtoWriter.WriteInt32(7, writer);
 			break;
-		case GCCommonInviteResult.EResult.eTargetLimetNotEnough:
+		case GCCommonInviteResult.EResult.notEnoughEnergy:
 			ProtoWriter.WriteInt32(8, writer);
 			break;
-		case GCCommonInviteResult.EResult.ePKFailTime:
+		case GCCommonInviteResult.EResult.NotUnlockLevel:
 			ProtoWriter.WriteInt32(9, writer);
 			break;
-		case GCCommonInviteResult.EResult.ePKFailReply:
+		case GCCommonInviteResult.EResult.notEnoughLevelValidTime:
 			ProtoWriter.WriteInt32(10, writer);
 			break;
 		// Any enum value without a wire number throws, so an unmapped code is never sent.
@@ -194,7 +194,7 @@ public sealed partial class MySerializer : TypeModel
 	{
 		// eNull is only the starting value of the local. The target is assigned only when field 1
 		// is read.
-		GCCommonInviteResult.EResult eResult = GCCommonInviteResult.EResult.eNull;
+		GCCommonInviteResult.EResult eResult = GCCommonInviteResult.EResult.Success;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
@@ -213,34 +213,34 @@ public sealed partial class MySerializer : TypeModel
 				switch (num)
 				{
 				case 1:
-					eResult = GCCommonInviteResult.EResult.eNull;
+					eResult = GCCommonInviteResult.EResult.Success;
 					break;
 				case 2:
-					eResult = GCCommonInviteResult.EResult.eOK;
+					eResult = GCCommonInviteResult.EResult.Offline;
 					break;
 				case 3:
-					eResult = GCCommonInviteResult.EResult.ePlayerSend;
+					eResult = GCCommonInviteResult.EResult.OutOfTime;
 					break;
 				case 4:
-					eResult = GCCommonInviteResult.EResult.eToPlayerNotExist;
+					eResult = GCCommonInviteResult.EResult.TeamFull;
 					break;
 				case 5:
-					eResult = GCCommonInviteResult.EResult.eInviteAlready;
+					eResult = GCCommonInviteResult.EResult.InvalidPassword;
 					break;
 				case 6:
-					eResult = GCCommonInviteResult.EResult.eAlreadyInviter;
+					eResult = GCCommonInviteResult.EResult.AlreadyInTeam;
 					break;
 				case 7:
-					eResult = GCCommonInviteResult.EResult.eSelfLimetNotEnough;
+					eResult = GCCommonInviteResult.EResult.lowLevel;
 					break;
 				case 8:
-					eResult = GCCommonInviteResult.EResult.eTargetLimetNotEnough;
+					eResult = GCCommonInviteResult.EResult.notEnoughEnergy;
 					break;
 				case 9:
-					eResult = GCCommonInviteResult.EResult.ePKFailTime;
+					eResult = GCCommonInviteResult.EResult.NotUnlockLevel;
 					break;
 				case 10:
-					eResult = GCCommonInviteResult.EResult.ePKFailReply;
+					eResult = GCCommonInviteResult.EResult.notEnoughLevelValidTime;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(GCCommonInviteResult.EResult), num);
@@ -279,34 +279,34 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj)
 		{
-		case GCCommonInviteResult.EResult.eNull:
+		case GCCommonInviteResult.EResult.Success:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case GCCommonInviteResult.EResult.eOK:
+		case GCCommonInviteResult.EResult.Offline:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case GCCommonInviteResult.EResult.ePlayerSend:
+		case GCCommonInviteResult.EResult.OutOfTime:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case GCCommonInviteResult.EResult.eToPlayerNotExist:
+		case GCCommonInviteResult.EResult.TeamFull:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case GCCommonInviteResult.EResult.eInviteAlready:
+		case GCCommonInviteResult.EResult.InvalidPassword:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
-		case GCCommonInviteResult.EResult.eAlreadyInviter:
+		case GCCommonInviteResult.EResult.AlreadyInTeam:
 			ProtoWriter.WriteInt32(6, writer);
 			break;
-		case GCCommonInviteResult.EResult.eSelfLimetNotEnough:
+		case GCCommonInviteResult.EResult.lowLevel:
 			ProtoWriter.WriteInt32(7, writer);
 			break;
-		case GCCommonInviteResult.EResult.eTargetLimetNotEnough:
+		case GCCommonInviteResult.EResult.notEnoughEnergy:
 			ProtoWriter.WriteInt32(8, writer);
 			break;
-		case GCCommonInviteResult.EResult.ePKFailTime:
+		case GCCommonInviteResult.EResult.NotUnlockLevel:
 			ProtoWriter.WriteInt32(9, writer);
 			break;
-		case GCCommonInviteResult.EResult.ePKFailReply:
+		case GCCommonInviteResult.EResult.notEnoughLevelValidTime:
 			ProtoWriter.WriteInt32(10, writer);
 			break;
 		default:
@@ -325,29 +325,29 @@ public sealed partial class MySerializer : TypeModel
 		switch (num)
 		{
 		case 1:
-			return GCCommonInviteResult.EResult.eNull;
+			return GCCommonInviteResult.EResult.Success;
 		case 2:
-			return GCCommonInviteResult.EResult.eOK;
+			return GCCommonInviteResult.EResult.Offline;
 		case 3:
-			return GCCommonInviteResult.EResult.ePlayerSend;
+			return GCCommonInviteResult.EResult.OutOfTime;
 		case 4:
-			return GCCommonInviteResult.EResult.eToPlayerNotExist;
+			return GCCommonInviteResult.EResult.TeamFull;
 		case 5:
-			return GCCommonInviteResult.EResult.eInviteAlready;
+			return GCCommonInviteResult.EResult.InvalidPassword;
 		case 6:
-			return GCCommonInviteResult.EResult.eAlreadyInviter;
+			return GCCommonInviteResult.EResult.AlreadyInTeam;
 		case 7:
-			return GCCommonInviteResult.EResult.eSelfLimetNotEnough;
+			return GCCommonInviteResult.EResult.lowLevel;
 		case 8:
-			return GCCommonInviteResult.EResult.eTargetLimetNotEnough;
+			return GCCommonInviteResult.EResult.notEnoughEnergy;
 		case 9:
-			return GCCommonInviteResult.EResult.ePKFailTime;
+			return GCCommonInviteResult.EResult.NotUnlockLevel;
 		case 10:
-			return GCCommonInviteResult.EResult.ePKFailReply;
+			return GCCommonInviteResult.EResult.notEnoughLevelValidTime;
 		default:
 			reader.ThrowEnumException(typeof(GCCommonInviteResult.EResult), num);
 			// ThrowEnumException throws, so this return only satisfies the method signature.
-			return GCCommonInviteResult.EResult.eNull;
+			return GCCommonInviteResult.EResult.Success;
 		}
 	}
 
@@ -361,16 +361,16 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (eResult)
 		{
-		case GCCompleteMissionDirectlyResult.EResult.eNull:
+		case GCCompleteMissionDirectlyResult.EResult.Success:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case GCCompleteMissionDirectlyResult.EResult.eOK:
+		case GCCompleteMissionDirectlyResult.EResult.NoNeed:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case GCCompleteMissionDirectlyResult.EResult.eMissionInfoNotMatch:
+		case GCCompleteMissionDirectlyResult.EResult.NotEnoughMoney:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case GCCompleteMissionDirectlyResult.EResult.eNotCanDirectlyComplete:
+		case GCCompleteMissionDirectlyResult.EResult.LowVipLevel:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
 		default:
@@ -384,7 +384,7 @@ public sealed partial class MySerializer : TypeModel
 	{
 		// Wire values 1 to 4 map to eNull, eOK, eMissionInfoNotMatch and eNotCanDirectlyComplete.
 		// Anything else throws.
-		GCCompleteMissionDirectlyResult.EResult eResult = GCCompleteMissionDirectlyResult.EResult.eNull;
+		GCCompleteMissionDirectlyResult.EResult eResult = GCCompleteMissionDirectlyResult.EResult.Success;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
@@ -403,16 +403,16 @@ public sealed partial class MySerializer : TypeModel
 				switch (num)
 				{
 				case 1:
-					eResult = GCCompleteMissionDirectlyResult.EResult.eNull;
+					eResult = GCCompleteMissionDirectlyResult.EResult.Success;
 					break;
 				case 2:
-					eResult = GCCompleteMissionDirectlyResult.EResult.eOK;
+					eResult = GCCompleteMissionDirectlyResult.EResult.NoNeed;
 					break;
 				case 3:
-					eResult = GCCompleteMissionDirectlyResult.EResult.eMissionInfoNotMatch;
+					eResult = GCCompleteMissionDirectlyResult.EResult.NotEnoughMoney;
 					break;
 				case 4:
-					eResult = GCCompleteMissionDirectlyResult.EResult.eNotCanDirectlyComplete;
+					eResult = GCCompleteMissionDirectlyResult.EResult.LowVipLevel;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(GCCompleteMissionDirectlyResult.EResult), num);
@@ -448,16 +448,16 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj)
 		{
-		case GCCompleteMissionDirectlyResult.EResult.eNull:
+		case GCCompleteMissionDirectlyResult.EResult.Success:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case GCCompleteMissionDirectlyResult.EResult.eOK:
+		case GCCompleteMissionDirectlyResult.EResult.NoNeed:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case GCCompleteMissionDirectlyResult.EResult.eMissionInfoNotMatch:
+		case GCCompleteMissionDirectlyResult.EResult.NotEnoughMoney:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case GCCompleteMissionDirectlyResult.EResult.eNotCanDirectlyComplete:
+		case GCCompleteMissionDirectlyResult.EResult.LowVipLevel:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
 		default:
@@ -471,22 +471,22 @@ public sealed partial class MySerializer : TypeModel
 		int num = reader.ReadInt32();
 		if (num == 1)
 		{
-			return GCCompleteMissionDirectlyResult.EResult.eNull;
+			return GCCompleteMissionDirectlyResult.EResult.Success;
 		}
 		if (num == 2)
 		{
-			return GCCompleteMissionDirectlyResult.EResult.eOK;
+			return GCCompleteMissionDirectlyResult.EResult.NoNeed;
 		}
 		if (num == 3)
 		{
-			return GCCompleteMissionDirectlyResult.EResult.eMissionInfoNotMatch;
+			return GCCompleteMissionDirectlyResult.EResult.NotEnoughMoney;
 		}
 		if (num == 4)
 		{
-			return GCCompleteMissionDirectlyResult.EResult.eNotCanDirectlyComplete;
+			return GCCompleteMissionDirectlyResult.EResult.LowVipLevel;
 		}
 		reader.ThrowEnumException(typeof(GCCompleteMissionDirectlyResult.EResult), num);
-		return GCCompleteMissionDirectlyResult.EResult.eNull;
+		return GCCompleteMissionDirectlyResult.EResult.Success;
 	}
 
 	private static void Write(GCCompositeResult obj, ProtoWriter writer)
@@ -499,19 +499,19 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (eResult)
 		{
-		case GCCompositeResult.EResult.eNull:
+		case GCCompositeResult.EResult.Success:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case GCCompositeResult.EResult.eOK:
+		case GCCompositeResult.EResult.NotEnoughItem:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case GCCompositeResult.EResult.eFullBag:
+		case GCCompositeResult.EResult.NotEnoughGold:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case GCCompositeResult.EResult.eCompositeError:
+		case GCCompositeResult.EResult.BagFull:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case GCCompositeResult.EResult.eMoneyNotEnough:
+		case GCCompositeResult.EResult.SystemError:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
 		default:
@@ -525,7 +525,7 @@ public sealed partial class MySerializer : TypeModel
 	{
 		// Wire values 1 to 5 map to eNull, eOK, eFullBag, eCompositeError and eMoneyNotEnough.
 		// Anything else throws.
-		GCCompositeResult.EResult eResult = GCCompositeResult.EResult.eNull;
+		GCCompositeResult.EResult eResult = GCCompositeResult.EResult.Success;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
@@ -544,19 +544,19 @@ public sealed partial class MySerializer : TypeModel
 				switch (num)
 				{
 				case 1:
-					eResult = GCCompositeResult.EResult.eNull;
+					eResult = GCCompositeResult.EResult.Success;
 					break;
 				case 2:
-					eResult = GCCompositeResult.EResult.eOK;
+					eResult = GCCompositeResult.EResult.NotEnoughItem;
 					break;
 				case 3:
-					eResult = GCCompositeResult.EResult.eFullBag;
+					eResult = GCCompositeResult.EResult.NotEnoughGold;
 					break;
 				case 4:
-					eResult = GCCompositeResult.EResult.eCompositeError;
+					eResult = GCCompositeResult.EResult.BagFull;
 					break;
 				case 5:
-					eResult = GCCompositeResult.EResult.eMoneyNotEnough;
+					eResult = GCCompositeResult.EResult.SystemError;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(GCCompositeResult.EResult), num);
@@ -592,19 +592,19 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj)
 		{
-		case GCCompositeResult.EResult.eNull:
+		case GCCompositeResult.EResult.Success:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case GCCompositeResult.EResult.eOK:
+		case GCCompositeResult.EResult.NotEnoughItem:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case GCCompositeResult.EResult.eFullBag:
+		case GCCompositeResult.EResult.NotEnoughGold:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case GCCompositeResult.EResult.eCompositeError:
+		case GCCompositeResult.EResult.BagFull:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case GCCompositeResult.EResult.eMoneyNotEnough:
+		case GCCompositeResult.EResult.SystemError:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
 		default:
@@ -618,26 +618,26 @@ public sealed partial class MySerializer : TypeModel
 		int num = reader.ReadInt32();
 		if (num == 1)
 		{
-			return GCCompositeResult.EResult.eNull;
+			return GCCompositeResult.EResult.Success;
 		}
 		if (num == 2)
 		{
-			return GCCompositeResult.EResult.eOK;
+			return GCCompositeResult.EResult.NotEnoughItem;
 		}
 		if (num == 3)
 		{
-			return GCCompositeResult.EResult.eFullBag;
+			return GCCompositeResult.EResult.NotEnoughGold;
 		}
 		if (num == 4)
 		{
-			return GCCompositeResult.EResult.eCompositeError;
+			return GCCompositeResult.EResult.BagFull;
 		}
 		if (num == 5)
 		{
-			return GCCompositeResult.EResult.eMoneyNotEnough;
+			return GCCompositeResult.EResult.SystemError;
 		}
 		reader.ThrowEnumException(typeof(GCCompositeResult.EResult), num);
-		return GCCompositeResult.EResult.eNull;
+		return GCCompositeResult.EResult.Success;
 	}
 
 	/// <summary>
@@ -656,25 +656,25 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (iResult)
 		{
-		case GCCreateAvatarResultData.EGCCreateAvatarResult.eArgsError:
+		case GCCreateAvatarResultData.EGCCreateAvatarResult.CreateSucc:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case GCCreateAvatarResultData.EGCCreateAvatarResult.eSucceed:
+		case GCCreateAvatarResultData.EGCCreateAvatarResult.InvalidNickName:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case GCCreateAvatarResultData.EGCCreateAvatarResult.eAvatarExist:
+		case GCCreateAvatarResultData.EGCCreateAvatarResult.InvalidContentID:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case GCCreateAvatarResultData.EGCCreateAvatarResult.eAlready:
+		case GCCreateAvatarResultData.EGCCreateAvatarResult.MaxAvatarNum:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case GCCreateAvatarResultData.EGCCreateAvatarResult.ePayUp:
+		case GCCreateAvatarResultData.EGCCreateAvatarResult.SameNickName:
 			ProtoWriter.WriteInt32(8, writer);
 			break;
-		case GCCreateAvatarResultData.EGCCreateAvatarResult.eNotEnough:
+		case GCCreateAvatarResultData.EGCCreateAvatarResult.ServerPreCreateFull:
 			ProtoWriter.WriteInt32(16, writer);
 			break;
-		case GCCreateAvatarResultData.EGCCreateAvatarResult.eOut:
+		case GCCreateAvatarResultData.EGCCreateAvatarResult.SystemError:
 			ProtoWriter.WriteInt32(256, writer);
 			break;
 		default:

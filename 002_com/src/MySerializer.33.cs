@@ -25,15 +25,15 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                     // in the standalone enum Read, or it throws.
                     switch (resultValue)
                     {
-                        case 0: r_result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_SUCCESS; break; 
-                        case 1: r_result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_NAME_HAS_EXISTED; break; 
-                        case 2: r_result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_NICKNAME_TOO_LONG; break; 
-                        case 4: r_result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_AVATAR_EXIST; break; 
-                        case 8: r_result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_NO_NICKNAME; break; 
-                        case 16: r_result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_DATA_ERROR; break; 
+                        case 0: r_result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.CreateSucc; break; 
+                        case 1: r_result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.InvalidNickName; break; 
+                        case 2: r_result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.InvalidContentID; break; 
+                        case 4: r_result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.MaxAvatarNum; break; 
+                        case 8: r_result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.SameNickName; break; 
+                        case 16: r_result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ServerPreCreateFull; break; 
                         // 256 is the only code that does not fit in one varint byte. It encodes as
                         // 0x80 0x02, while 0 through 16 each take a single byte.
-                        case 256: r_result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_ERROR; break; 
+                        case 256: r_result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.SystemError; break; 
                         default: source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult), resultValue); break;
                     }
                     obj.iResult = r_result;
@@ -75,13 +75,13 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-            case global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-            case global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_NAME_HAS_EXISTED: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-            case global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_NICKNAME_TOO_LONG: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-            case global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_AVATAR_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-            case global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_NO_NICKNAME: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-            case global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_DATA_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(16, dest); break;
-            case global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(256, dest); break;
+            case global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.CreateSucc: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+            case global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.InvalidNickName: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.InvalidContentID: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.MaxAvatarNum: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+            case global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.SameNickName: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+            case global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ServerPreCreateFull: global::ProtoBuf.ProtoWriter.WriteInt32(16, dest); break;
+            case global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.SystemError: global::ProtoBuf.ProtoWriter.WriteInt32(256, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
         }
     }
@@ -95,13 +95,13 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         int value = source.ReadInt32();
         switch (value)
         {
-            case 0: result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_SUCCESS; break;
-            case 1: result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_NAME_HAS_EXISTED; break;
-            case 2: result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_NICKNAME_TOO_LONG; break;
-            case 4: result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_AVATAR_EXIST; break;
-            case 8: result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_NO_NICKNAME; break;
-            case 16: result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_DATA_ERROR; break;
-            case 256: result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ECAR_ERROR; break;
+            case 0: result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.CreateSucc; break;
+            case 1: result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.InvalidNickName; break;
+            case 2: result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.InvalidContentID; break;
+            case 4: result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.MaxAvatarNum; break;
+            case 8: result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.SameNickName; break;
+            case 16: result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.ServerPreCreateFull; break;
+            case 256: result = global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult.SystemError; break;
             default: source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCCreateAvatarResultData.EGCCreateAvatarResult), value); break;
         }
         return result;
@@ -115,14 +115,14 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         // CREATE_ORDER_SUCCESS is never put on the wire, so a success result carries no field 1. A
         // reader that sees no field 1 leaves eResult at whatever the object already held, so both
         // sides must agree on that starting value.
-        if (__vstar__eResult != global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.CREATE_ORDER_SUCCESS)
+        if (__vstar__eResult != global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.Success)
         {
         	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (__vstar__eResult)
             {
-                case global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.CREATE_ORDER_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.CREATE_ORDER_FAILURE: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                case global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.CREATE_ORDER_ROBOT: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.Fail: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.RepeatBuy: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __vstar__eResult); break;
             }
         }
@@ -182,9 +182,9 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                     int resultValue = source.ReadInt32();
                     switch (resultValue)
                     {
-                        case 1: __vstar__local_eResult = global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.CREATE_ORDER_SUCCESS; break; 
-                        case 2: __vstar__local_eResult = global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.CREATE_ORDER_FAILURE; break; 
-                        case 3: __vstar__local_eResult = global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.CREATE_ORDER_ROBOT; break; 
+                        case 1: __vstar__local_eResult = global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.Success; break; 
+                        case 2: __vstar__local_eResult = global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.Fail; break; 
+                        case 3: __vstar__local_eResult = global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.RepeatBuy; break; 
                         default: source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult), resultValue); break;
                     }
                     obj.eResult = __vstar__local_eResult;
@@ -229,9 +229,9 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         switch (obj)
         {
             // Order result codes start at 1, not 0, and must match the values the reader accepts.
-            case global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.CREATE_ORDER_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-            case global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.CREATE_ORDER_FAILURE: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-            case global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.CREATE_ORDER_ROBOT: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.Fail: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.RepeatBuy: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
         }
     }
@@ -241,9 +241,9 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         int value = source.ReadInt32();
         switch (value)
         {
-            case 1: result = global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.CREATE_ORDER_SUCCESS; break;
-            case 2: result = global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.CREATE_ORDER_FAILURE; break;
-            case 3: result = global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.CREATE_ORDER_ROBOT; break;
+            case 1: result = global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.Success; break;
+            case 2: result = global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.Fail; break;
+            case 3: result = global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.RepeatBuy; break;
             default: source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult), value); break;
         }
         return result;
@@ -257,13 +257,13 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (__vstar__eResult)
         {
-            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_TEAM_ID_NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_TEAM_LEVEL_NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_PLAYER_ID_NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_ROBOT_ACTION_NOT_REJECT: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_ROBOT_NUM_LIMIT_REJECT: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_OTHER: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.AlreadyIn: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.lowLevel: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.notEnoughEnergy: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.NotUnlockLevel: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.TooManyTeams: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.notEnoughLevelValidTime: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __vstar__eResult); break;
         }
         // A team ID of 0 is omitted, and the reader then keeps the prior value.
@@ -303,13 +303,13 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                     int resultValue = source.ReadInt32();
                     switch (resultValue)
                     {
-                        case 1: __vstar__local_eResult = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.SUCCESS; break; 
-                        case 2: __vstar__local_eResult = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_TEAM_ID_NOT_EXIST; break; 
-                        case 3: __vstar__local_eResult = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_TEAM_LEVEL_NOT_EXIST; break; 
-                        case 4: __vstar__local_eResult = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_PLAYER_ID_NOT_EXIST; break; 
-                        case 5: __vstar__local_eResult = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_ROBOT_ACTION_NOT_REJECT; break; 
-                        case 6: __vstar__local_eResult = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_ROBOT_NUM_LIMIT_REJECT; break; 
-                        case 7: __vstar__local_eResult = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_OTHER; break; 
+                        case 1: __vstar__local_eResult = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.Success; break; 
+                        case 2: __vstar__local_eResult = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.AlreadyIn; break; 
+                        case 3: __vstar__local_eResult = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.lowLevel; break; 
+                        case 4: __vstar__local_eResult = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.notEnoughEnergy; break; 
+                        case 5: __vstar__local_eResult = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.NotUnlockLevel; break; 
+                        case 6: __vstar__local_eResult = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.TooManyTeams; break; 
+                        case 7: __vstar__local_eResult = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.notEnoughLevelValidTime; break; 
                         default: source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCCreateTeamResult.EResult), resultValue); break;
                     }
                     obj.eResult = __vstar__local_eResult;
@@ -341,13 +341,13 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         switch (obj)
         {
             // Team result codes run from 1 to 7 and must stay in step with both team Read methods.
-            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_TEAM_ID_NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_TEAM_LEVEL_NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_PLAYER_ID_NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_ROBOT_ACTION_NOT_REJECT: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_ROBOT_NUM_LIMIT_REJECT: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_OTHER: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.AlreadyIn: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.lowLevel: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.notEnoughEnergy: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.NotUnlockLevel: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.TooManyTeams: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+            case global::com.teldefen.game.vo.GCCreateTeamResult.EResult.notEnoughLevelValidTime: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
         }
     }
@@ -357,13 +357,13 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         int value = source.ReadInt32();
         switch (value)
         {
-            case 1: result = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.SUCCESS; break;
-            case 2: result = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_TEAM_ID_NOT_EXIST; break;
-            case 3: result = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_TEAM_LEVEL_NOT_EXIST; break;
-            case 4: result = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_PLAYER_ID_NOT_EXIST; break;
-            case 5: result = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_ROBOT_ACTION_NOT_REJECT; break;
-            case 6: result = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_ROBOT_NUM_LIMIT_REJECT; break;
-            case 7: result = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.ERR_OTHER; break;
+            case 1: result = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.Success; break;
+            case 2: result = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.AlreadyIn; break;
+            case 3: result = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.lowLevel; break;
+            case 4: result = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.notEnoughEnergy; break;
+            case 5: result = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.NotUnlockLevel; break;
+            case 6: result = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.TooManyTeams; break;
+            case 7: result = global::com.teldefen.game.vo.GCCreateTeamResult.EResult.notEnoughLevelValidTime; break;
             default: source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCCreateTeamResult.EResult), value); break;
         }
         return result;
@@ -437,14 +437,14 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         global::com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult __vstar__eResult = obj.eResult;
         // As with the order result, ERR_DTRESULT_SUCCESS is left off the wire. A reader that sees
         // no field 1 keeps the object's existing eResult.
-        if (__vstar__eResult != global::com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult.ERR_DTRESULT_SUCCESS)
+        if (__vstar__eResult != global::com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult.Success)
         {
         	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (__vstar__eResult)
             {
-                case global::com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult.ERR_DTRESULT_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case global::com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult.ERR_DTRESULT_HAVE_GOT_REWARD: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                case global::com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult.ERR_DTRESULT_ERROR_TASK_ID: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case global::com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case global::com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult.NotEnoughBag: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case global::com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult.Failed: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __vstar__eResult); break;
             }
         }

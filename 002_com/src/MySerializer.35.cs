@@ -62,16 +62,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             case GCDoubleTowerRewardResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case GCDoubleTowerRewardResult.EResult.FailTodayRewardTimesLimit:
+            case GCDoubleTowerRewardResult.EResult.NotEnoughMoney:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case GCDoubleTowerRewardResult.EResult.FailTotalRewardTimesLimit:
+            case GCDoubleTowerRewardResult.EResult.AlreadyDoubled:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case GCDoubleTowerRewardResult.EResult.FailBagFull:
+            case GCDoubleTowerRewardResult.EResult.InRush:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case GCDoubleTowerRewardResult.EResult.FailInner:
+            case GCDoubleTowerRewardResult.EResult.Fail:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
             default:
@@ -96,16 +96,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 result = GCDoubleTowerRewardResult.EResult.Success;
                 break;
             case 2:
-                result = GCDoubleTowerRewardResult.EResult.FailTodayRewardTimesLimit;
+                result = GCDoubleTowerRewardResult.EResult.NotEnoughMoney;
                 break;
             case 3:
-                result = GCDoubleTowerRewardResult.EResult.FailTotalRewardTimesLimit;
+                result = GCDoubleTowerRewardResult.EResult.AlreadyDoubled;
                 break;
             case 4:
-                result = GCDoubleTowerRewardResult.EResult.FailBagFull;
+                result = GCDoubleTowerRewardResult.EResult.InRush;
                 break;
             case 5:
-                result = GCDoubleTowerRewardResult.EResult.FailInner;
+                result = GCDoubleTowerRewardResult.EResult.Fail;
                 break;
             default:
                 reader.ThrowEnumException(typeof(GCDoubleTowerRewardResult.EResult), number);
@@ -344,25 +344,25 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             case GCEmbedDiamondResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case GCEmbedDiamondResult.EResult.FailUnknownItem:
+            case GCEmbedDiamondResult.EResult.NotEnoughGold:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case GCEmbedDiamondResult.EResult.FailNoCardType:
+            case GCEmbedDiamondResult.EResult.NotEnoughMoney:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case GCEmbedDiamondResult.EResult.FailFullInlay:
+            case GCEmbedDiamondResult.EResult.InvalidSlotIndex:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case GCEmbedDiamondResult.EResult.FailAlreadyHasTheCard:
+            case GCEmbedDiamondResult.EResult.InvalidDiamond:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case GCEmbedDiamondResult.EResult.FailLackCurrency:
+            case GCEmbedDiamondResult.EResult.LowLevel:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case GCEmbedDiamondResult.EResult.FailNotUnlockPos:
+            case GCEmbedDiamondResult.EResult.SystemError:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
-            case GCEmbedDiamondResult.EResult.FailLv:
+            case GCEmbedDiamondResult.EResult.LowVIPLevel:
                 ProtoWriter.WriteInt32(8, writer);
                 break;
             default:
@@ -384,25 +384,25 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 result = GCEmbedDiamondResult.EResult.Success;
                 break;
             case 2:
-                result = GCEmbedDiamondResult.EResult.FailUnknownItem;
+                result = GCEmbedDiamondResult.EResult.NotEnoughGold;
                 break;
             case 3:
-                result = GCEmbedDiamondResult.EResult.FailNoCardType;
+                result = GCEmbedDiamondResult.EResult.NotEnoughMoney;
                 break;
             case 4:
-                result = GCEmbedDiamondResult.EResult.FailFullInlay;
+                result = GCEmbedDiamondResult.EResult.InvalidSlotIndex;
                 break;
             case 5:
-                result = GCEmbedDiamondResult.EResult.FailAlreadyHasTheCard;
+                result = GCEmbedDiamondResult.EResult.InvalidDiamond;
                 break;
             case 6:
-                result = GCEmbedDiamondResult.EResult.FailLackCurrency;
+                result = GCEmbedDiamondResult.EResult.LowLevel;
                 break;
             case 7:
-                result = GCEmbedDiamondResult.EResult.FailNotUnlockPos;
+                result = GCEmbedDiamondResult.EResult.SystemError;
                 break;
             case 8:
-                result = GCEmbedDiamondResult.EResult.FailLv;
+                result = GCEmbedDiamondResult.EResult.LowVIPLevel;
                 break;
             default:
                 reader.ThrowEnumException(typeof(GCEmbedDiamondResult.EResult), number);
@@ -515,19 +515,19 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                             result = GCEnterLevelResult.EResult.Success;
                             break;
                         case 2:
-                            result = GCEnterLevelResult.EResult.Fail;
+                            result = GCEnterLevelResult.EResult.NoSuchLevel;
                             break;
                         case 3:
-                            result = GCEnterLevelResult.EResult.FailHighLevel;
+                            result = GCEnterLevelResult.EResult.LowLevel;
                             break;
                         case 4:
-                            result = GCEnterLevelResult.EResult.FailCondition;
+                            result = GCEnterLevelResult.EResult.NotEnoughEnergy;
                             break;
                         case 5:
-                            result = GCEnterLevelResult.EResult.FailLimitTimes;
+                            result = GCEnterLevelResult.EResult.NotEnoughTimes;
                             break;
                         case 6:
-                            result = GCEnterLevelResult.EResult.FailTowerFightLimit;
+                            result = GCEnterLevelResult.EResult.InCold;
                             break;
                         default:
                             // Codes outside 1 to 6 throw, which fails the whole message.
@@ -574,19 +574,19 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             case GCEnterLevelResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case GCEnterLevelResult.EResult.Fail:
+            case GCEnterLevelResult.EResult.NoSuchLevel:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case GCEnterLevelResult.EResult.FailHighLevel:
+            case GCEnterLevelResult.EResult.LowLevel:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case GCEnterLevelResult.EResult.FailCondition:
+            case GCEnterLevelResult.EResult.NotEnoughEnergy:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case GCEnterLevelResult.EResult.FailLimitTimes:
+            case GCEnterLevelResult.EResult.NotEnoughTimes:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case GCEnterLevelResult.EResult.FailTowerFightLimit:
+            case GCEnterLevelResult.EResult.InCold:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
             default:

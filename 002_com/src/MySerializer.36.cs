@@ -19,42 +19,42 @@ public sealed partial class MySerializer : TypeModel
 		}
 		else
 		{
-			return GCEnterLevelResult.EResult.SUCC;
+			return GCEnterLevelResult.EResult.Success;
 		}
 		if (number != 2)
 		{
 		}
 		else
 		{
-			return GCEnterLevelResult.EResult.INVALID_COND;
+			return GCEnterLevelResult.EResult.NoSuchLevel;
 		}
 		if (number != 3)
 		{
 		}
 		else
 		{
-			return GCEnterLevelResult.EResult.TIMED_OUT_FAILED;
+			return GCEnterLevelResult.EResult.LowLevel;
 		}
 		if (number != 4)
 		{
 		}
 		else
 		{
-			return GCEnterLevelResult.EResult.MAX_TIME_FAILED;
+			return GCEnterLevelResult.EResult.NotEnoughEnergy;
 		}
 		if (number != 5)
 		{
 		}
 		else
 		{
-			return GCEnterLevelResult.EResult.TIMES_NOT_ENOUGH;
+			return GCEnterLevelResult.EResult.NotEnoughTimes;
 		}
 		if (number != 6)
 		{
 		}
 		else
 		{
-			return GCEnterLevelResult.EResult.NO_LEVEL;
+			return GCEnterLevelResult.EResult.InCold;
 		}
 		reader.ThrowEnumException(typeof(GCEnterLevelResult.EResult), number);
 		return result;
@@ -78,17 +78,17 @@ public sealed partial class MySerializer : TypeModel
 		{
 		// Wire codes start at 1, not 0. Member-to-number pairs must match the reader below, or
 		// results decode as a different member.
-		case GCEnterTowerResult.EResult.SUCC:
+		case GCEnterTowerResult.EResult.Success:
 		{
 			ProtoWriter.WriteInt32(1, writer);
 			break;
 		}
-		case GCEnterTowerResult.EResult.INVALID_COND:
+		case GCEnterTowerResult.EResult.ReachTop:
 		{
 			ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
-		case GCEnterTowerResult.EResult.FAILED:
+		case GCEnterTowerResult.EResult.InRush:
 		{
 			ProtoWriter.WriteInt32(3, writer);
 			break;
@@ -145,15 +145,15 @@ public sealed partial class MySerializer : TypeModel
 				int number = reader.ReadInt32();
 				if (number == 1)
 				{
-					eResult = GCEnterTowerResult.EResult.SUCC;
+					eResult = GCEnterTowerResult.EResult.Success;
 				}
 				else if (number == 2)
 				{
-					eResult = GCEnterTowerResult.EResult.INVALID_COND;
+					eResult = GCEnterTowerResult.EResult.ReachTop;
 				}
 				else if (number == 3)
 				{
-					eResult = GCEnterTowerResult.EResult.FAILED;
+					eResult = GCEnterTowerResult.EResult.InRush;
 				}
 				else
 				{
@@ -191,17 +191,17 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
-		case GCEnterTowerResult.EResult.SUCC:
+		case GCEnterTowerResult.EResult.Success:
 		{
 			ProtoWriter.WriteInt32(1, writer);
 			break;
 		}
-		case GCEnterTowerResult.EResult.INVALID_COND:
+		case GCEnterTowerResult.EResult.ReachTop:
 		{
 			ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
-		case GCEnterTowerResult.EResult.FAILED:
+		case GCEnterTowerResult.EResult.InRush:
 		{
 			ProtoWriter.WriteInt32(3, writer);
 			break;
@@ -224,21 +224,21 @@ public sealed partial class MySerializer : TypeModel
 		}
 		else
 		{
-			return GCEnterTowerResult.EResult.SUCC;
+			return GCEnterTowerResult.EResult.Success;
 		}
 		if (number != 2)
 		{
 		}
 		else
 		{
-			return GCEnterTowerResult.EResult.INVALID_COND;
+			return GCEnterTowerResult.EResult.ReachTop;
 		}
 		if (number != 3)
 		{
 		}
 		else
 		{
-			return GCEnterTowerResult.EResult.FAILED;
+			return GCEnterTowerResult.EResult.InRush;
 		}
 		reader.ThrowEnumException(typeof(GCEnterTowerResult.EResult), number);
 		return result;
@@ -360,27 +360,27 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (eResult)
 		{
-		case GCEquipResult.EResult.OK:
+		case GCEquipResult.EResult.Success:
 		{
 			ProtoWriter.WriteInt32(1, writer);
 			break;
 		}
-		case GCEquipResult.EResult.NO_ITEM:
+		case GCEquipResult.EResult.LowLevel:
 		{
 			ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
-		case GCEquipResult.EResult.NO_EMPTY_SLOT:
+		case GCEquipResult.EResult.AvatarContentIDNotMatch:
 		{
 			ProtoWriter.WriteInt32(3, writer);
 			break;
 		}
-		case GCEquipResult.EResult.NO_GOLD:
+		case GCEquipResult.EResult.NoSuchEquip:
 		{
 			ProtoWriter.WriteInt32(4, writer);
 			break;
 		}
-		case GCEquipResult.EResult.SLOT_IS_HIGH:
+		case GCEquipResult.EResult.TimeOut:
 		{
 			ProtoWriter.WriteInt32(5, writer);
 			break;
@@ -428,23 +428,23 @@ public sealed partial class MySerializer : TypeModel
 				int number = reader.ReadInt32();
 				if (number == 1)
 				{
-					eResult = GCEquipResult.EResult.OK;
+					eResult = GCEquipResult.EResult.Success;
 				}
 				else if (number == 2)
 				{
-					eResult = GCEquipResult.EResult.NO_ITEM;
+					eResult = GCEquipResult.EResult.LowLevel;
 				}
 				else if (number == 3)
 				{
-					eResult = GCEquipResult.EResult.NO_EMPTY_SLOT;
+					eResult = GCEquipResult.EResult.AvatarContentIDNotMatch;
 				}
 				else if (number == 4)
 				{
-					eResult = GCEquipResult.EResult.NO_GOLD;
+					eResult = GCEquipResult.EResult.NoSuchEquip;
 				}
 				else if (number == 5)
 				{
-					eResult = GCEquipResult.EResult.SLOT_IS_HIGH;
+					eResult = GCEquipResult.EResult.TimeOut;
 				}
 				else
 				{
@@ -479,27 +479,27 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
-		case GCEquipResult.EResult.OK:
+		case GCEquipResult.EResult.Success:
 		{
 			ProtoWriter.WriteInt32(1, writer);
 			break;
 		}
-		case GCEquipResult.EResult.NO_ITEM:
+		case GCEquipResult.EResult.LowLevel:
 		{
 			ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
-		case GCEquipResult.EResult.NO_EMPTY_SLOT:
+		case GCEquipResult.EResult.AvatarContentIDNotMatch:
 		{
 			ProtoWriter.WriteInt32(3, writer);
 			break;
 		}
-		case GCEquipResult.EResult.NO_GOLD:
+		case GCEquipResult.EResult.NoSuchEquip:
 		{
 			ProtoWriter.WriteInt32(4, writer);
 			break;
 		}
-		case GCEquipResult.EResult.SLOT_IS_HIGH:
+		case GCEquipResult.EResult.TimeOut:
 		{
 			ProtoWriter.WriteInt32(5, writer);
 			break;
@@ -523,35 +523,35 @@ public sealed partial class MySerializer : TypeModel
 		}
 		else
 		{
-			return GCEquipResult.EResult.OK;
+			return GCEquipResult.EResult.Success;
 		}
 		if (number != 2)
 		{
 		}
 		else
 		{
-			return GCEquipResult.EResult.NO_ITEM;
+			return GCEquipResult.EResult.LowLevel;
 		}
 		if (number != 3)
 		{
 		}
 		else
 		{
-			return GCEquipResult.EResult.NO_EMPTY_SLOT;
+			return GCEquipResult.EResult.AvatarContentIDNotMatch;
 		}
 		if (number != 4)
 		{
 		}
 		else
 		{
-			return GCEquipResult.EResult.NO_GOLD;
+			return GCEquipResult.EResult.NoSuchEquip;
 		}
 		if (number != 5)
 		{
 		}
 		else
 		{
-			return GCEquipResult.EResult.SLOT_IS_HIGH;
+			return GCEquipResult.EResult.TimeOut;
 		}
 		reader.ThrowEnumException(typeof(GCEquipResult.EResult), number);
 		return result;
@@ -718,27 +718,27 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (eResult)
 		{
-		case GCExchangeGoldResult.EResult.OK:
+		case GCExchangeGoldResult.EResult.Success:
 		{
 			ProtoWriter.WriteInt32(1, writer);
 			break;
 		}
-		case GCExchangeGoldResult.EResult.NO_ITEM:
+		case GCExchangeGoldResult.EResult.Failed:
 		{
 			ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
-		case GCExchangeGoldResult.EResult.EXCEPTION:
+		case GCExchangeGoldResult.EResult.NotEnoughMoney:
 		{
 			ProtoWriter.WriteInt32(3, writer);
 			break;
 		}
-		case GCExchangeGoldResult.EResult.NOT_TIME:
+		case GCExchangeGoldResult.EResult.LowVipLevel:
 		{
 			ProtoWriter.WriteInt32(4, writer);
 			break;
 		}
-		case GCExchangeGoldResult.EResult.NO_GOLD:
+		case GCExchangeGoldResult.EResult.NotEnoughGold:
 		{
 			ProtoWriter.WriteInt32(5, writer);
 			break;
@@ -785,23 +785,23 @@ public sealed partial class MySerializer : TypeModel
 				int number = reader.ReadInt32();
 				if (number == 1)
 				{
-					eResult = GCExchangeGoldResult.EResult.OK;
+					eResult = GCExchangeGoldResult.EResult.Success;
 				}
 				else if (number == 2)
 				{
-					eResult = GCExchangeGoldResult.EResult.NO_ITEM;
+					eResult = GCExchangeGoldResult.EResult.Failed;
 				}
 				else if (number == 3)
 				{
-					eResult = GCExchangeGoldResult.EResult.EXCEPTION;
+					eResult = GCExchangeGoldResult.EResult.NotEnoughMoney;
 				}
 				else if (number == 4)
 				{
-					eResult = GCExchangeGoldResult.EResult.NOT_TIME;
+					eResult = GCExchangeGoldResult.EResult.LowVipLevel;
 				}
 				else if (number == 5)
 				{
-					eResult = GCExchangeGoldResult.EResult.NO_GOLD;
+					eResult = GCExchangeGoldResult.EResult.NotEnoughGold;
 				}
 				else
 				{
@@ -836,27 +836,27 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
-		case GCExchangeGoldResult.EResult.OK:
+		case GCExchangeGoldResult.EResult.Success:
 		{
 			ProtoWriter.WriteInt32(1, writer);
 			break;
 		}
-		case GCExchangeGoldResult.EResult.NO_ITEM:
+		case GCExchangeGoldResult.EResult.Failed:
 		{
 			ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
-		case GCExchangeGoldResult.EResult.EXCEPTION:
+		case GCExchangeGoldResult.EResult.NotEnoughMoney:
 		{
 			ProtoWriter.WriteInt32(3, writer);
 			break;
 		}
-		case GCExchangeGoldResult.EResult.NOT_TIME:
+		case GCExchangeGoldResult.EResult.LowVipLevel:
 		{
 			ProtoWriter.WriteInt32(4, writer);
 			break;
 		}
-		case GCExchangeGoldResult.EResult.NO_GOLD:
+		case GCExchangeGoldResult.EResult.NotEnoughGold:
 		{
 			ProtoWriter.WriteInt32(5, writer);
 			break;
@@ -879,35 +879,35 @@ public sealed partial class MySerializer : TypeModel
 		}
 		else
 		{
-			return GCExchangeGoldResult.EResult.OK;
+			return GCExchangeGoldResult.EResult.Success;
 		}
 		if (number != 2)
 		{
 		}
 		else
 		{
-			return GCExchangeGoldResult.EResult.NO_ITEM;
+			return GCExchangeGoldResult.EResult.Failed;
 		}
 		if (number != 3)
 		{
 		}
 		else
 		{
-			return GCExchangeGoldResult.EResult.EXCEPTION;
+			return GCExchangeGoldResult.EResult.NotEnoughMoney;
 		}
 		if (number != 4)
 		{
 		}
 		else
 		{
-			return GCExchangeGoldResult.EResult.NOT_TIME;
+			return GCExchangeGoldResult.EResult.LowVipLevel;
 		}
 		if (number != 5)
 		{
 		}
 		else
 		{
-			return GCExchangeGoldResult.EResult.NO_GOLD;
+			return GCExchangeGoldResult.EResult.NotEnoughGold;
 		}
 		reader.ThrowEnumException(typeof(GCExchangeGoldResult.EResult), number);
 		return result;
@@ -926,22 +926,22 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (eResult)
 		{
-		case GCExternalActivationResult.EResult.OK:
+		case GCExternalActivationResult.EResult.Success:
 		{
 			ProtoWriter.WriteInt32(1, writer);
 			break;
 		}
-		case GCExternalActivationResult.EResult.NEW:
+		case GCExternalActivationResult.EResult.Invalid:
 		{
 			ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
-		case GCExternalActivationResult.EResult.OLD:
+		case GCExternalActivationResult.EResult.Validated:
 		{
 			ProtoWriter.WriteInt32(3, writer);
 			break;
 		}
-		case GCExternalActivationResult.EResult.FAIL:
+		case GCExternalActivationResult.EResult.OutOfTime:
 		{
 			ProtoWriter.WriteInt32(4, writer);
 			break;

@@ -52,16 +52,16 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case com.teldefen.game.vo.GCExternalActivationResult.EResult.R_Success:
+            case com.teldefen.game.vo.GCExternalActivationResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case com.teldefen.game.vo.GCExternalActivationResult.EResult.R_Repeated:
+            case com.teldefen.game.vo.GCExternalActivationResult.EResult.Invalid:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case com.teldefen.game.vo.GCExternalActivationResult.EResult.R_NoExistCode:
+            case com.teldefen.game.vo.GCExternalActivationResult.EResult.Validated:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case com.teldefen.game.vo.GCExternalActivationResult.EResult.R_AlreadyUsed:
+            case com.teldefen.game.vo.GCExternalActivationResult.EResult.OutOfTime:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
             default:
@@ -80,10 +80,10 @@ public sealed partial class MySerializer : TypeModel
         int val = source.ReadInt32();
         switch (val)
         {
-            case 1: value = com.teldefen.game.vo.GCExternalActivationResult.EResult.R_Success; break;
-            case 2: value = com.teldefen.game.vo.GCExternalActivationResult.EResult.R_Repeated; break;
-            case 3: value = com.teldefen.game.vo.GCExternalActivationResult.EResult.R_NoExistCode; break;
-            case 4: value = com.teldefen.game.vo.GCExternalActivationResult.EResult.R_AlreadyUsed; break;
+            case 1: value = com.teldefen.game.vo.GCExternalActivationResult.EResult.Success; break;
+            case 2: value = com.teldefen.game.vo.GCExternalActivationResult.EResult.Invalid; break;
+            case 3: value = com.teldefen.game.vo.GCExternalActivationResult.EResult.Validated; break;
+            case 4: value = com.teldefen.game.vo.GCExternalActivationResult.EResult.OutOfTime; break;
             default: source.ThrowEnumException(typeof(com.teldefen.game.vo.GCExternalActivationResult.EResult), val); break;
         }
         return value;
@@ -291,13 +291,13 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (tmp)
         {
-            case com.teldefen.game.vo.GCFetchMinerResult.EResult.R_Success:
+            case com.teldefen.game.vo.GCFetchMinerResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case com.teldefen.game.vo.GCFetchMinerResult.EResult.R_NoMoreTimes:
+            case com.teldefen.game.vo.GCFetchMinerResult.EResult.NoMiner:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case com.teldefen.game.vo.GCFetchMinerResult.EResult.R_NotCompeleted:
+            case com.teldefen.game.vo.GCFetchMinerResult.EResult.TimeIsNotOver:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
             default:
@@ -320,9 +320,9 @@ public sealed partial class MySerializer : TypeModel
                     int i = source.ReadInt32();
                     switch (i)
                     {
-                        case 1: value.eResult = com.teldefen.game.vo.GCFetchMinerResult.EResult.R_Success; break;
-                        case 2: value.eResult = com.teldefen.game.vo.GCFetchMinerResult.EResult.R_NoMoreTimes; break;
-                        case 3: value.eResult = com.teldefen.game.vo.GCFetchMinerResult.EResult.R_NotCompeleted; break;
+                        case 1: value.eResult = com.teldefen.game.vo.GCFetchMinerResult.EResult.Success; break;
+                        case 2: value.eResult = com.teldefen.game.vo.GCFetchMinerResult.EResult.NoMiner; break;
+                        case 3: value.eResult = com.teldefen.game.vo.GCFetchMinerResult.EResult.TimeIsNotOver; break;
                         default: source.ThrowEnumException(typeof(com.teldefen.game.vo.GCFetchMinerResult.EResult), i); break;
                     }
                     break;
@@ -344,13 +344,13 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case com.teldefen.game.vo.GCFetchMinerResult.EResult.R_Success:
+            case com.teldefen.game.vo.GCFetchMinerResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case com.teldefen.game.vo.GCFetchMinerResult.EResult.R_NoMoreTimes:
+            case com.teldefen.game.vo.GCFetchMinerResult.EResult.NoMiner:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case com.teldefen.game.vo.GCFetchMinerResult.EResult.R_NotCompeleted:
+            case com.teldefen.game.vo.GCFetchMinerResult.EResult.TimeIsNotOver:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
             default:
@@ -366,9 +366,9 @@ public sealed partial class MySerializer : TypeModel
         int val = source.ReadInt32();
         switch (val)
         {
-            case 1: value = com.teldefen.game.vo.GCFetchMinerResult.EResult.R_Success; break;
-            case 2: value = com.teldefen.game.vo.GCFetchMinerResult.EResult.R_NoMoreTimes; break;
-            case 3: value = com.teldefen.game.vo.GCFetchMinerResult.EResult.R_NotCompeleted; break;
+            case 1: value = com.teldefen.game.vo.GCFetchMinerResult.EResult.Success; break;
+            case 2: value = com.teldefen.game.vo.GCFetchMinerResult.EResult.NoMiner; break;
+            case 3: value = com.teldefen.game.vo.GCFetchMinerResult.EResult.TimeIsNotOver; break;
             default: source.ThrowEnumException(typeof(com.teldefen.game.vo.GCFetchMinerResult.EResult), val); break;
         }
         return value;
@@ -463,10 +463,10 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (tmp)
         {
-            case com.teldefen.game.vo.GCFetchVipRewardResult.EResult.R_Success:
+            case com.teldefen.game.vo.GCFetchVipRewardResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case com.teldefen.game.vo.GCFetchVipRewardResult.EResult.R_AlreadyFetch:
+            case com.teldefen.game.vo.GCFetchVipRewardResult.EResult.Fail:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
@@ -491,8 +491,8 @@ public sealed partial class MySerializer : TypeModel
                     int i = source.ReadInt32();
                     switch (i)
                     {
-                        case 1: value.eResult = com.teldefen.game.vo.GCFetchVipRewardResult.EResult.R_Success; break;
-                        case 2: value.eResult = com.teldefen.game.vo.GCFetchVipRewardResult.EResult.R_AlreadyFetch; break;
+                        case 1: value.eResult = com.teldefen.game.vo.GCFetchVipRewardResult.EResult.Success; break;
+                        case 2: value.eResult = com.teldefen.game.vo.GCFetchVipRewardResult.EResult.Fail; break;
                         default: source.ThrowEnumException(typeof(com.teldefen.game.vo.GCFetchVipRewardResult.EResult), i); break;
                     }
                     break;
@@ -517,10 +517,10 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case com.teldefen.game.vo.GCFetchVipRewardResult.EResult.R_Success:
+            case com.teldefen.game.vo.GCFetchVipRewardResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case com.teldefen.game.vo.GCFetchVipRewardResult.EResult.R_AlreadyFetch:
+            case com.teldefen.game.vo.GCFetchVipRewardResult.EResult.Fail:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
@@ -536,8 +536,8 @@ public sealed partial class MySerializer : TypeModel
         int val = source.ReadInt32();
         switch (val)
         {
-            case 1: value = com.teldefen.game.vo.GCFetchVipRewardResult.EResult.R_Success; break;
-            case 2: value = com.teldefen.game.vo.GCFetchVipRewardResult.EResult.R_AlreadyFetch; break;
+            case 1: value = com.teldefen.game.vo.GCFetchVipRewardResult.EResult.Success; break;
+            case 2: value = com.teldefen.game.vo.GCFetchVipRewardResult.EResult.Fail; break;
             default: source.ThrowEnumException(typeof(com.teldefen.game.vo.GCFetchVipRewardResult.EResult), val); break;
         }
         return value;

@@ -21,19 +21,19 @@ public sealed partial class MySerializer : TypeModel
     // instead of sending a number the reader would reject.
     switch (eResult)
     {
-      case GCFriendChatResult.EResult.EResCode_Success:
+      case GCFriendChatResult.EResult.Success:
         ProtoWriter.WriteInt32(1, dest);
         break;
-      case GCFriendChatResult.EResult.EResCode_NotFriend:
+      case GCFriendChatResult.EResult.Offline:
         ProtoWriter.WriteInt32(2, dest);
         break;
-      case GCFriendChatResult.EResult.EResCode_Offline:
+      case GCFriendChatResult.EResult.TooLong:
         ProtoWriter.WriteInt32(3, dest);
         break;
-      case GCFriendChatResult.EResult.EResCode_UnKnown:
+      case GCFriendChatResult.EResult.Invalid:
         ProtoWriter.WriteInt32(4, dest);
         break;
-      case GCFriendChatResult.EResult.EResCode_SensitiveMessage:
+      case GCFriendChatResult.EResult.YouAreInBlack:
         ProtoWriter.WriteInt32(5, dest);
         break;
       default:
@@ -106,19 +106,19 @@ public sealed partial class MySerializer : TypeModel
           switch (num1)
           {
             case 1:
-              eResult = GCFriendChatResult.EResult.EResCode_Success;
+              eResult = GCFriendChatResult.EResult.Success;
               break;
             case 2:
-              eResult = GCFriendChatResult.EResult.EResCode_NotFriend;
+              eResult = GCFriendChatResult.EResult.Offline;
               break;
             case 3:
-              eResult = GCFriendChatResult.EResult.EResCode_Offline;
+              eResult = GCFriendChatResult.EResult.TooLong;
               break;
             case 4:
-              eResult = GCFriendChatResult.EResult.EResCode_UnKnown;
+              eResult = GCFriendChatResult.EResult.Invalid;
               break;
             case 5:
-              eResult = GCFriendChatResult.EResult.EResCode_SensitiveMessage;
+              eResult = GCFriendChatResult.EResult.YouAreInBlack;
               break;
             default:
               source.ThrowEnumException(typeof (GCFriendChatResult.EResult), num1);
@@ -206,19 +206,19 @@ public sealed partial class MySerializer : TypeModel
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (EResult_Param)
     {
-      case GCFriendChatResult.EResult.EResCode_Success:
+      case GCFriendChatResult.EResult.Success:
         ProtoWriter.WriteInt32(1, dest);
         break;
-      case GCFriendChatResult.EResult.EResCode_NotFriend:
+      case GCFriendChatResult.EResult.Offline:
         ProtoWriter.WriteInt32(2, dest);
         break;
-      case GCFriendChatResult.EResult.EResCode_Offline:
+      case GCFriendChatResult.EResult.TooLong:
         ProtoWriter.WriteInt32(3, dest);
         break;
-      case GCFriendChatResult.EResult.EResCode_UnKnown:
+      case GCFriendChatResult.EResult.Invalid:
         ProtoWriter.WriteInt32(4, dest);
         break;
-      case GCFriendChatResult.EResult.EResCode_SensitiveMessage:
+      case GCFriendChatResult.EResult.YouAreInBlack:
         ProtoWriter.WriteInt32(5, dest);
         break;
       default:
@@ -237,19 +237,19 @@ public sealed partial class MySerializer : TypeModel
     switch (num)
     {
       case 1:
-        EResult_Param1 = GCFriendChatResult.EResult.EResCode_Success;
+        EResult_Param1 = GCFriendChatResult.EResult.Success;
         break;
       case 2:
-        EResult_Param1 = GCFriendChatResult.EResult.EResCode_NotFriend;
+        EResult_Param1 = GCFriendChatResult.EResult.Offline;
         break;
       case 3:
-        EResult_Param1 = GCFriendChatResult.EResult.EResCode_Offline;
+        EResult_Param1 = GCFriendChatResult.EResult.TooLong;
         break;
       case 4:
-        EResult_Param1 = GCFriendChatResult.EResult.EResCode_UnKnown;
+        EResult_Param1 = GCFriendChatResult.EResult.Invalid;
         break;
       case 5:
-        EResult_Param1 = GCFriendChatResult.EResult.EResCode_SensitiveMessage;
+        EResult_Param1 = GCFriendChatResult.EResult.YouAreInBlack;
         break;
       default:
         source.ThrowEnumException(typeof (GCFriendChatResult.EResult), num);
@@ -569,18 +569,18 @@ public sealed partial class MySerializer : TypeModel
         case GCGetTransactionIdResult.EResCode.Success:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case GCGetTransactionIdResult.EResCode.InvalidParam:
+        case GCGetTransactionIdResult.EResCode.DBError:
           // A negative int32 is sign-extended to 64 bits before varint encoding, so -1, -9 and -8
           // each take ten bytes on the wire, while 6 takes one.
           ProtoWriter.WriteInt32(-1, dest);
           break;
-        case GCGetTransactionIdResult.EResCode.TimeOut:
+        case GCGetTransactionIdResult.EResCode.InitError:
           ProtoWriter.WriteInt32(-9, dest);
           break;
-        case GCGetTransactionIdResult.EResCode.NetFailed:
+        case GCGetTransactionIdResult.EResCode.ParamError:
           ProtoWriter.WriteInt32(-8, dest);
           break;
-        case GCGetTransactionIdResult.EResCode.InvalidAccount:
+        case GCGetTransactionIdResult.EResCode.NoRegist:
           // The wire numbers 0, -1, -9, -8 and 6 must stay identical in this switch, the reader
           // switch below and the enum helpers at the end. If only one side changes, the other side
           // throws on data that was valid before.
@@ -655,16 +655,16 @@ public sealed partial class MySerializer : TypeModel
               eResCode = GCGetTransactionIdResult.EResCode.Success;
               break;
             case -1:
-              eResCode = GCGetTransactionIdResult.EResCode.InvalidParam;
+              eResCode = GCGetTransactionIdResult.EResCode.DBError;
               break;
             case -9:
-              eResCode = GCGetTransactionIdResult.EResCode.TimeOut;
+              eResCode = GCGetTransactionIdResult.EResCode.InitError;
               break;
             case -8:
-              eResCode = GCGetTransactionIdResult.EResCode.NetFailed;
+              eResCode = GCGetTransactionIdResult.EResCode.ParamError;
               break;
             case 6:
-              eResCode = GCGetTransactionIdResult.EResCode.InvalidAccount;
+              eResCode = GCGetTransactionIdResult.EResCode.NoRegist;
               break;
             default:
               source.ThrowEnumException(typeof (GCGetTransactionIdResult.EResCode), num1);
@@ -781,16 +781,16 @@ public sealed partial class MySerializer : TypeModel
       case GCGetTransactionIdResult.EResCode.Success:
         ProtoWriter.WriteInt32(0, dest);
         break;
-      case GCGetTransactionIdResult.EResCode.InvalidParam:
+      case GCGetTransactionIdResult.EResCode.DBError:
         ProtoWriter.WriteInt32(-1, dest);
         break;
-      case GCGetTransactionIdResult.EResCode.TimeOut:
+      case GCGetTransactionIdResult.EResCode.InitError:
         ProtoWriter.WriteInt32(-9, dest);
         break;
-      case GCGetTransactionIdResult.EResCode.NetFailed:
+      case GCGetTransactionIdResult.EResCode.ParamError:
         ProtoWriter.WriteInt32(-8, dest);
         break;
-      case GCGetTransactionIdResult.EResCode.InvalidAccount:
+      case GCGetTransactionIdResult.EResCode.NoRegist:
         ProtoWriter.WriteInt32(6, dest);
         break;
       default:
@@ -811,16 +811,16 @@ public sealed partial class MySerializer : TypeModel
         EResCode_Param1 = GCGetTransactionIdResult.EResCode.Success;
         break;
       case -1:
-        EResCode_Param1 = GCGetTransactionIdResult.EResCode.InvalidParam;
+        EResCode_Param1 = GCGetTransactionIdResult.EResCode.DBError;
         break;
       case -9:
-        EResCode_Param1 = GCGetTransactionIdResult.EResCode.TimeOut;
+        EResCode_Param1 = GCGetTransactionIdResult.EResCode.InitError;
         break;
       case -8:
-        EResCode_Param1 = GCGetTransactionIdResult.EResCode.NetFailed;
+        EResCode_Param1 = GCGetTransactionIdResult.EResCode.ParamError;
         break;
       case 6:
-        EResCode_Param1 = GCGetTransactionIdResult.EResCode.InvalidAccount;
+        EResCode_Param1 = GCGetTransactionIdResult.EResCode.NoRegist;
         break;
       default:
         source.ThrowEnumException(typeof (GCGetTransactionIdResult.EResCode), num);

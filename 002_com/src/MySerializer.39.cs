@@ -27,13 +27,13 @@ public sealed partial class MySerializer : TypeModel
         // compatibility with peers already using it.
         switch (result)
         {
-        case GCGildAnnounceResult.EResult.R_GILD_ANNOUNCE_SUCCESS:
+        case GCGildAnnounceResult.EResult.Success:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case GCGildAnnounceResult.EResult.R_GILD_ANNOUNCE_FAIL:
+        case GCGildAnnounceResult.EResult.NoAuth:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-        case GCGildAnnounceResult.EResult.R_GILD_ANNOUNCE_NO_FOUND:
+        case GCGildAnnounceResult.EResult.InvalidAnnounce:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
         default:
@@ -90,13 +90,13 @@ public sealed partial class MySerializer : TypeModel
                     switch (x)
                     {
                     case 1:
-                        eResult = GCGildAnnounceResult.EResult.R_GILD_ANNOUNCE_SUCCESS;
+                        eResult = GCGildAnnounceResult.EResult.Success;
                         break;
                     case 2:
-                        eResult = GCGildAnnounceResult.EResult.R_GILD_ANNOUNCE_FAIL;
+                        eResult = GCGildAnnounceResult.EResult.NoAuth;
                         break;
                     case 3:
-                        eResult = GCGildAnnounceResult.EResult.R_GILD_ANNOUNCE_NO_FOUND;
+                        eResult = GCGildAnnounceResult.EResult.InvalidAnnounce;
                         break;
                     default:
                         // An unmapped result number aborts the read instead of storing an unknown

@@ -24,10 +24,10 @@ public sealed partial class MySerializer : TypeModel
         {
         // This type's own EResult uses 1 for success and 2 for failure, unlike the shared
         // GildResult numbering where success is 2.
-        case GCGildCancelChangeMasterResult.EResult.R_GILD_SUCCESS:
+        case GCGildCancelChangeMasterResult.EResult.Success:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case GCGildCancelChangeMasterResult.EResult.R_GILD_FAILED:
+        case GCGildCancelChangeMasterResult.EResult.NoNeed:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
         default:
@@ -68,10 +68,10 @@ public sealed partial class MySerializer : TypeModel
                     switch (x)
                     {
                     case 1:
-                        eResult = GCGildCancelChangeMasterResult.EResult.R_GILD_SUCCESS;
+                        eResult = GCGildCancelChangeMasterResult.EResult.Success;
                         break;
                     case 2:
-                        eResult = GCGildCancelChangeMasterResult.EResult.R_GILD_FAILED;
+                        eResult = GCGildCancelChangeMasterResult.EResult.NoNeed;
                         break;
                     default:
                         // Only 1 and 2 are valid; anything else throws.

@@ -34,73 +34,73 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
           int rawValue = reader.ReadInt32();
           switch (rawValue) {
             case 1:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kZERO;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.Success;
               break;
             case 2:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kSUCCESS;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NotEnoughGold;
               break;
             case 3:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kACCESS_DENIED;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.AlreadyInGild;
               break;
             case 4:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kINVALID_OPERATION;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NotInGild;
               break;
             case 5:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kINVALID_PARAMETER;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.GildFull;
               break;
             case 6:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_GILD_NOT_FOUND;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NoSuchGild;
               break;
             case 7:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_MATE_NOT_FOUND;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NoRight;
               break;
             case 8:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_TEAM_NOT_FOUND;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.Offline;
               break;
             case 9:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALLY_NOT_FOUND;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NotInQueue;
               break;
             case 10:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_IN_GILD;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.CreateSucc;
               break;
             case 11:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_IN_TEAM;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.AuthFull;
               break;
             case 12:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_IN_ALLY;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.TargetNotInGild;
               break;
             case 13:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_APPLY_GILD;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NotEoughItem;
               break;
             case 14:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_TEAM_LEADER;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NotEoughMoney;
               break;
             case 15:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_TEAM_MATE;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.GildNotEoughMoney;
               break;
             case 16:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_NOT_TEAM_LEADER;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.QuitCold;
               break;
             case 17:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_NOT_TEAM_MATE;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.MasterCannotQuit;
               break;
             case 18:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_IS_TEAM_LEADER;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.InvalidGildName;
               break;
             case 19:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_IS_TEAM_MATE;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.TargetAlreadyInGild;
               break;
             case 20:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_NEED_LEAVE_TEAM;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.MaxJoinGildCount;
               break;
             case 21:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_TEAM_IN_MATCHING;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.GildCreateLowLevel;
               break;
             case 22:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_FULL_CLIENT_LIST;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.GildJoinLowLevel;
               break;
             case 23:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_FULL_SERVER_LIST;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.FundFull;
               break;
             // Any wire value outside 1 to 23, including 0 and negatives, makes the read fail with
             // an enum exception instead of storing an unknown code.
@@ -157,95 +157,95 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     // must mirror the Read table, so kSUCCESS is 2 and so on up to kFAIL_FULL_SERVER_LIST as 23.
     global::com.teldefen.game.vo.GildResult.EResult vEResult = obj.eResult;
     switch (vEResult) {
-      case global::com.teldefen.game.vo.GildResult.EResult.kZERO:
+      case global::com.teldefen.game.vo.GildResult.EResult.Success:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kSUCCESS:
+      case global::com.teldefen.game.vo.GildResult.EResult.NotEnoughGold:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kACCESS_DENIED:
+      case global::com.teldefen.game.vo.GildResult.EResult.AlreadyInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kINVALID_OPERATION:
+      case global::com.teldefen.game.vo.GildResult.EResult.NotInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kINVALID_PARAMETER:
+      case global::com.teldefen.game.vo.GildResult.EResult.GildFull:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_GILD_NOT_FOUND:
+      case global::com.teldefen.game.vo.GildResult.EResult.NoSuchGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_MATE_NOT_FOUND:
+      case global::com.teldefen.game.vo.GildResult.EResult.NoRight:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_TEAM_NOT_FOUND:
+      case global::com.teldefen.game.vo.GildResult.EResult.Offline:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALLY_NOT_FOUND:
+      case global::com.teldefen.game.vo.GildResult.EResult.NotInQueue:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_IN_GILD:
+      case global::com.teldefen.game.vo.GildResult.EResult.CreateSucc:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_IN_TEAM:
+      case global::com.teldefen.game.vo.GildResult.EResult.AuthFull:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_IN_ALLY:
+      case global::com.teldefen.game.vo.GildResult.EResult.TargetNotInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_APPLY_GILD:
+      case global::com.teldefen.game.vo.GildResult.EResult.NotEoughItem:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_TEAM_LEADER:
+      case global::com.teldefen.game.vo.GildResult.EResult.NotEoughMoney:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_TEAM_MATE:
+      case global::com.teldefen.game.vo.GildResult.EResult.GildNotEoughMoney:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_NOT_TEAM_LEADER:
+      case global::com.teldefen.game.vo.GildResult.EResult.QuitCold:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_NOT_TEAM_MATE:
+      case global::com.teldefen.game.vo.GildResult.EResult.MasterCannotQuit:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_IS_TEAM_LEADER:
+      case global::com.teldefen.game.vo.GildResult.EResult.InvalidGildName:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_IS_TEAM_MATE:
+      case global::com.teldefen.game.vo.GildResult.EResult.TargetAlreadyInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_NEED_LEAVE_TEAM:
+      case global::com.teldefen.game.vo.GildResult.EResult.MaxJoinGildCount:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_TEAM_IN_MATCHING:
+      case global::com.teldefen.game.vo.GildResult.EResult.GildCreateLowLevel:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_FULL_CLIENT_LIST:
+      case global::com.teldefen.game.vo.GildResult.EResult.GildJoinLowLevel:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_FULL_SERVER_LIST:
+      case global::com.teldefen.game.vo.GildResult.EResult.FundFull:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
         break;
@@ -292,73 +292,73 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
           int rawValue = reader.ReadInt32();
           switch (rawValue) {
             case 1:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kZERO;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.Success;
               break;
             case 2:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kSUCCESS;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NotEnoughGold;
               break;
             case 3:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kACCESS_DENIED;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.AlreadyInGild;
               break;
             case 4:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kINVALID_OPERATION;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NotInGild;
               break;
             case 5:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kINVALID_PARAMETER;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.GildFull;
               break;
             case 6:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_GILD_NOT_FOUND;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NoSuchGild;
               break;
             case 7:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_MATE_NOT_FOUND;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NoRight;
               break;
             case 8:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_TEAM_NOT_FOUND;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.Offline;
               break;
             case 9:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALLY_NOT_FOUND;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NotInQueue;
               break;
             case 10:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_IN_GILD;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.CreateSucc;
               break;
             case 11:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_IN_TEAM;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.AuthFull;
               break;
             case 12:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_IN_ALLY;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.TargetNotInGild;
               break;
             case 13:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_APPLY_GILD;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NotEoughItem;
               break;
             case 14:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_TEAM_LEADER;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NotEoughMoney;
               break;
             case 15:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_TEAM_MATE;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.GildNotEoughMoney;
               break;
             case 16:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_NOT_TEAM_LEADER;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.QuitCold;
               break;
             case 17:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_NOT_TEAM_MATE;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.MasterCannotQuit;
               break;
             case 18:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_IS_TEAM_LEADER;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.InvalidGildName;
               break;
             case 19:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_IS_TEAM_MATE;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.TargetAlreadyInGild;
               break;
             case 20:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_NEED_LEAVE_TEAM;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.MaxJoinGildCount;
               break;
             case 21:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_TEAM_IN_MATCHING;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.GildCreateLowLevel;
               break;
             case 22:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_FULL_CLIENT_LIST;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.GildJoinLowLevel;
               break;
             case 23:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_FULL_SERVER_LIST;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.FundFull;
               break;
             // Wire values outside 1 to 23 throw instead of being stored.
             default:
@@ -408,95 +408,95 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     // table.
     global::com.teldefen.game.vo.GildResult.EResult vEResult = obj.eResult;
     switch (vEResult) {
-      case global::com.teldefen.game.vo.GildResult.EResult.kZERO:
+      case global::com.teldefen.game.vo.GildResult.EResult.Success:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kSUCCESS:
+      case global::com.teldefen.game.vo.GildResult.EResult.NotEnoughGold:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kACCESS_DENIED:
+      case global::com.teldefen.game.vo.GildResult.EResult.AlreadyInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kINVALID_OPERATION:
+      case global::com.teldefen.game.vo.GildResult.EResult.NotInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kINVALID_PARAMETER:
+      case global::com.teldefen.game.vo.GildResult.EResult.GildFull:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_GILD_NOT_FOUND:
+      case global::com.teldefen.game.vo.GildResult.EResult.NoSuchGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_MATE_NOT_FOUND:
+      case global::com.teldefen.game.vo.GildResult.EResult.NoRight:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_TEAM_NOT_FOUND:
+      case global::com.teldefen.game.vo.GildResult.EResult.Offline:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALLY_NOT_FOUND:
+      case global::com.teldefen.game.vo.GildResult.EResult.NotInQueue:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_IN_GILD:
+      case global::com.teldefen.game.vo.GildResult.EResult.CreateSucc:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_IN_TEAM:
+      case global::com.teldefen.game.vo.GildResult.EResult.AuthFull:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_IN_ALLY:
+      case global::com.teldefen.game.vo.GildResult.EResult.TargetNotInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_APPLY_GILD:
+      case global::com.teldefen.game.vo.GildResult.EResult.NotEoughItem:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_TEAM_LEADER:
+      case global::com.teldefen.game.vo.GildResult.EResult.NotEoughMoney:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_TEAM_MATE:
+      case global::com.teldefen.game.vo.GildResult.EResult.GildNotEoughMoney:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_NOT_TEAM_LEADER:
+      case global::com.teldefen.game.vo.GildResult.EResult.QuitCold:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_NOT_TEAM_MATE:
+      case global::com.teldefen.game.vo.GildResult.EResult.MasterCannotQuit:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_IS_TEAM_LEADER:
+      case global::com.teldefen.game.vo.GildResult.EResult.InvalidGildName:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_IS_TEAM_MATE:
+      case global::com.teldefen.game.vo.GildResult.EResult.TargetAlreadyInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_NEED_LEAVE_TEAM:
+      case global::com.teldefen.game.vo.GildResult.EResult.MaxJoinGildCount:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_TEAM_IN_MATCHING:
+      case global::com.teldefen.game.vo.GildResult.EResult.GildCreateLowLevel:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_FULL_CLIENT_LIST:
+      case global::com.teldefen.game.vo.GildResult.EResult.GildJoinLowLevel:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_FULL_SERVER_LIST:
+      case global::com.teldefen.game.vo.GildResult.EResult.FundFull:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
         break;
@@ -544,73 +544,73 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
           int rawValue = reader.ReadInt32();
           switch (rawValue) {
             case 1:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kZERO;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.Success;
               break;
             case 2:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kSUCCESS;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NotEnoughGold;
               break;
             case 3:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kACCESS_DENIED;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.AlreadyInGild;
               break;
             case 4:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kINVALID_OPERATION;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NotInGild;
               break;
             case 5:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kINVALID_PARAMETER;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.GildFull;
               break;
             case 6:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_GILD_NOT_FOUND;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NoSuchGild;
               break;
             case 7:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_MATE_NOT_FOUND;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NoRight;
               break;
             case 8:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_TEAM_NOT_FOUND;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.Offline;
               break;
             case 9:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALLY_NOT_FOUND;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NotInQueue;
               break;
             case 10:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_IN_GILD;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.CreateSucc;
               break;
             case 11:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_IN_TEAM;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.AuthFull;
               break;
             case 12:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_IN_ALLY;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.TargetNotInGild;
               break;
             case 13:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_APPLY_GILD;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NotEoughItem;
               break;
             case 14:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_TEAM_LEADER;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.NotEoughMoney;
               break;
             case 15:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_TEAM_MATE;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.GildNotEoughMoney;
               break;
             case 16:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_NOT_TEAM_LEADER;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.QuitCold;
               break;
             case 17:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_NOT_TEAM_MATE;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.MasterCannotQuit;
               break;
             case 18:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_IS_TEAM_LEADER;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.InvalidGildName;
               break;
             case 19:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_IS_TEAM_MATE;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.TargetAlreadyInGild;
               break;
             case 20:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_NEED_LEAVE_TEAM;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.MaxJoinGildCount;
               break;
             case 21:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_TEAM_IN_MATCHING;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.GildCreateLowLevel;
               break;
             case 22:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_FULL_CLIENT_LIST;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.GildJoinLowLevel;
               break;
             case 23:
-              eResult = global::com.teldefen.game.vo.GildResult.EResult.kFAIL_FULL_SERVER_LIST;
+              eResult = global::com.teldefen.game.vo.GildResult.EResult.FundFull;
               break;
             // Any other wire value throws.
             default:
@@ -676,95 +676,95 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     // Read table.
     global::com.teldefen.game.vo.GildResult.EResult vEResult = obj.eResult;
     switch (vEResult) {
-      case global::com.teldefen.game.vo.GildResult.EResult.kZERO:
+      case global::com.teldefen.game.vo.GildResult.EResult.Success:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kSUCCESS:
+      case global::com.teldefen.game.vo.GildResult.EResult.NotEnoughGold:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kACCESS_DENIED:
+      case global::com.teldefen.game.vo.GildResult.EResult.AlreadyInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kINVALID_OPERATION:
+      case global::com.teldefen.game.vo.GildResult.EResult.NotInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kINVALID_PARAMETER:
+      case global::com.teldefen.game.vo.GildResult.EResult.GildFull:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_GILD_NOT_FOUND:
+      case global::com.teldefen.game.vo.GildResult.EResult.NoSuchGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_MATE_NOT_FOUND:
+      case global::com.teldefen.game.vo.GildResult.EResult.NoRight:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_TEAM_NOT_FOUND:
+      case global::com.teldefen.game.vo.GildResult.EResult.Offline:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALLY_NOT_FOUND:
+      case global::com.teldefen.game.vo.GildResult.EResult.NotInQueue:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_IN_GILD:
+      case global::com.teldefen.game.vo.GildResult.EResult.CreateSucc:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_IN_TEAM:
+      case global::com.teldefen.game.vo.GildResult.EResult.AuthFull:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_IN_ALLY:
+      case global::com.teldefen.game.vo.GildResult.EResult.TargetNotInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_APPLY_GILD:
+      case global::com.teldefen.game.vo.GildResult.EResult.NotEoughItem:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_TEAM_LEADER:
+      case global::com.teldefen.game.vo.GildResult.EResult.NotEoughMoney:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_ALREADY_TEAM_MATE:
+      case global::com.teldefen.game.vo.GildResult.EResult.GildNotEoughMoney:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_NOT_TEAM_LEADER:
+      case global::com.teldefen.game.vo.GildResult.EResult.QuitCold:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_NOT_TEAM_MATE:
+      case global::com.teldefen.game.vo.GildResult.EResult.MasterCannotQuit:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_IS_TEAM_LEADER:
+      case global::com.teldefen.game.vo.GildResult.EResult.InvalidGildName:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_IS_TEAM_MATE:
+      case global::com.teldefen.game.vo.GildResult.EResult.TargetAlreadyInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_NEED_LEAVE_TEAM:
+      case global::com.teldefen.game.vo.GildResult.EResult.MaxJoinGildCount:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_TEAM_IN_MATCHING:
+      case global::com.teldefen.game.vo.GildResult.EResult.GildCreateLowLevel:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_FULL_CLIENT_LIST:
+      case global::com.teldefen.game.vo.GildResult.EResult.GildJoinLowLevel:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
         break;
-      case global::com.teldefen.game.vo.GildResult.EResult.kFAIL_FULL_SERVER_LIST:
+      case global::com.teldefen.game.vo.GildResult.EResult.FundFull:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
         break;

@@ -80,13 +80,13 @@ public sealed partial class MySerializer : TypeModel
                 switch (enumValue)
                 {
                     case 1:
-                        propValue = global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.RESULT_SUCCESS;
+                        propValue = global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.Exp;
                         break;
                     case 2:
-                        propValue = global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.RESULT_ERROR;
+                        propValue = global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.Level;
                         break;
                     case 3:
-                        propValue = global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.RESULT_FAIL_InGild;
+                        propValue = global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.Fund;
                         break;
                     default:
                         // Any other number, including 0, throws instead of being stored. An
@@ -117,13 +117,13 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.RESULT_SUCCESS:
+            case global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.Exp:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.RESULT_ERROR:
+            case global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.Level:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.RESULT_FAIL_InGild:
+            case global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.Fund:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
             default:
@@ -141,11 +141,11 @@ public sealed partial class MySerializer : TypeModel
         switch (enumValue)
         {
             case 1:
-                return global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.RESULT_SUCCESS;
+                return global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.Exp;
             case 2:
-                return global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.RESULT_ERROR;
+                return global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.Level;
             case 3:
-                return global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.RESULT_FAIL_InGild;
+                return global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.Fund;
         }
         // This line is reached only for numbers outside 1 to 3. The return that follows exists
         // only because the compiler cannot tell that the call throws.
@@ -169,22 +169,22 @@ public sealed partial class MySerializer : TypeModel
         // example, RESULT_CDTIME goes out as 5. Any other enum value throws.
         switch (property)
         {
-            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_SUCCESS:
+            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_INVALID_FORMAT:
+            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.NotEnoughGildPoint:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_NOT_EXIST:
+            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.NotEnoughGold:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_INVALID:
+            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.MaxFocusLevelInThisGild:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
-            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_CDTIME:
+            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.LowAvatarLevel:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
-            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_ERROR:
+            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.NoSuchFocus:
                 ProtoWriter.WriteInt32(6, dest);
                 break;
             default:
@@ -252,22 +252,22 @@ public sealed partial class MySerializer : TypeModel
                 switch (enumValue)
                 {
                     case 1:
-                        propValue = global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_SUCCESS;
+                        propValue = global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.Success;
                         break;
                     case 2:
-                        propValue = global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_INVALID_FORMAT;
+                        propValue = global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.NotEnoughGildPoint;
                         break;
                     case 3:
-                        propValue = global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_NOT_EXIST;
+                        propValue = global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.NotEnoughGold;
                         break;
                     case 4:
-                        propValue = global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_INVALID;
+                        propValue = global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.MaxFocusLevelInThisGild;
                         break;
                     case 5:
-                        propValue = global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_CDTIME;
+                        propValue = global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.LowAvatarLevel;
                         break;
                     case 6:
-                        propValue = global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_ERROR;
+                        propValue = global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.NoSuchFocus;
                         break;
                     default:
                         source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult), enumValue);
@@ -294,22 +294,22 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_SUCCESS:
+            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_INVALID_FORMAT:
+            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.NotEnoughGildPoint:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_NOT_EXIST:
+            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.NotEnoughGold:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_INVALID:
+            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.MaxFocusLevelInThisGild:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
-            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_CDTIME:
+            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.LowAvatarLevel:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
-            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_ERROR:
+            case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.NoSuchFocus:
                 ProtoWriter.WriteInt32(6, dest);
                 break;
             default:
@@ -327,17 +327,17 @@ public sealed partial class MySerializer : TypeModel
         switch (enumValue)
         {
             case 1:
-                return global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_SUCCESS;
+                return global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.Success;
             case 2:
-                return global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_INVALID_FORMAT;
+                return global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.NotEnoughGildPoint;
             case 3:
-                return global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_NOT_EXIST;
+                return global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.NotEnoughGold;
             case 4:
-                return global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_INVALID;
+                return global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.MaxFocusLevelInThisGild;
             case 5:
-                return global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_CDTIME;
+                return global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.LowAvatarLevel;
             case 6:
-                return global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.RESULT_ERROR;
+                return global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.NoSuchFocus;
         }
         source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult), enumValue);
         return default(global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult);
@@ -555,27 +555,27 @@ public sealed partial class MySerializer : TypeModel
         // other results. A reader that sees no field 1 keeps whatever eResult the new instance
         // starts with. Any change to this condition changes what an omitted field means to every
         // reader of this message.
-        if (property != global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_SUCCESS)
+        if (property != global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.Success)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (property)
             {
-                case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_SUCCESS:
+                case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.Success:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_ERROR:
+                case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.NoEnoughMoney:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_NO_MONEY:
+                case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.NoEnoughGold:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_MAX_LEVEL:
+                case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.Failed:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_FULL:
+                case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.NoEnoughCount:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_ERR_CONFIG:
+                case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.GildLowLevel:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
                 default:
@@ -718,22 +718,22 @@ public sealed partial class MySerializer : TypeModel
                 switch (enumValue)
                 {
                     case 1:
-                        propValue = global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_SUCCESS;
+                        propValue = global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.Success;
                         break;
                     case 2:
-                        propValue = global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_ERROR;
+                        propValue = global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.NoEnoughMoney;
                         break;
                     case 3:
-                        propValue = global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_NO_MONEY;
+                        propValue = global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.NoEnoughGold;
                         break;
                     case 4:
-                        propValue = global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_MAX_LEVEL;
+                        propValue = global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.Failed;
                         break;
                     case 5:
-                        propValue = global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_FULL;
+                        propValue = global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.NoEnoughCount;
                         break;
                     case 6:
-                        propValue = global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_ERR_CONFIG;
+                        propValue = global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.GildLowLevel;
                         break;
                     default:
                         source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult), enumValue);
@@ -762,22 +762,22 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_SUCCESS:
+            case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_ERROR:
+            case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.NoEnoughMoney:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_NO_MONEY:
+            case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.NoEnoughGold:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_MAX_LEVEL:
+            case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.Failed:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
-            case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_FULL:
+            case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.NoEnoughCount:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
-            case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_ERR_CONFIG:
+            case global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.GildLowLevel:
                 ProtoWriter.WriteInt32(6, dest);
                 break;
             default:
@@ -795,17 +795,17 @@ public sealed partial class MySerializer : TypeModel
         switch (enumValue)
         {
             case 1:
-                return global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_SUCCESS;
+                return global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.Success;
             case 2:
-                return global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_ERROR;
+                return global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.NoEnoughMoney;
             case 3:
-                return global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_NO_MONEY;
+                return global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.NoEnoughGold;
             case 4:
-                return global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_MAX_LEVEL;
+                return global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.Failed;
             case 5:
-                return global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_FULL;
+                return global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.NoEnoughCount;
             case 6:
-                return global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.RESULT_ERR_CONFIG;
+                return global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult.GildLowLevel;
         }
         source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult), enumValue);
         return default(global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult);

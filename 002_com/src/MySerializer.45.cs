@@ -18,7 +18,7 @@ public sealed partial class MySerializer : TypeModel
       // E_SUCCEED is never written. A decoded message without field 1 keeps whatever eResult the
       // constructor set. The round trip gives back E_SUCCEED only if that initial value is
       // E_SUCCEED.
-      if(eResult != GCGroupShoppingTakeResult.EResult.E_SUCCEED)
+      if(eResult != GCGroupShoppingTakeResult.EResult.Success)
         {
         // The field header goes out before the value is checked, so an unknown enum throws with a
         // partial field already in the writer. The output of a failed call must be discarded.
@@ -27,17 +27,17 @@ public sealed partial class MySerializer : TypeModel
         // Wire numbers are fixed here and start at 1; they do not follow the enum's own numeric
         // values. Example: E_FAILED_IDOLASSIST goes out as header 0x08 (field 1 << 3, varint) and
         // then byte 0x06. Renumbering any branch breaks every peer that decodes this message.
-        if(resultValue == GCGroupShoppingTakeResult.EResult.E_SUCCEED)
+        if(resultValue == GCGroupShoppingTakeResult.EResult.Success)
           ProtoWriter.WriteInt32(1, writer);
-        else if(resultValue == GCGroupShoppingTakeResult.EResult.E_TIMEOUT)
+        else if(resultValue == GCGroupShoppingTakeResult.EResult.Fail)
           ProtoWriter.WriteInt32(2, writer);
-        else if(resultValue == GCGroupShoppingTakeResult.EResult.E_FAILED_INEXIST)
+        else if(resultValue == GCGroupShoppingTakeResult.EResult.NoPay)
           ProtoWriter.WriteInt32(3, writer);
-        else if(resultValue == GCGroupShoppingTakeResult.EResult.E_FAILED_REACHMAX)
+        else if(resultValue == GCGroupShoppingTakeResult.EResult.NotEnoughPayUser)
           ProtoWriter.WriteInt32(4, writer);
-        else if(resultValue == GCGroupShoppingTakeResult.EResult.E_FAILED_OVER)
+        else if(resultValue == GCGroupShoppingTakeResult.EResult.NotEnoughBag)
           ProtoWriter.WriteInt32(5, writer);
-        else if(resultValue == GCGroupShoppingTakeResult.EResult.E_FAILED_IDOLASSIST)
+        else if(resultValue == GCGroupShoppingTakeResult.EResult.RepeatRequest)
           ProtoWriter.WriteInt32(6, writer);
         else
           ProtoWriter.ThrowEnumException(writer, (object) resultValue);
@@ -80,17 +80,17 @@ public sealed partial class MySerializer : TypeModel
           // out-of-range number never reaches eResult.
           GCGroupShoppingTakeResult.EResult parsedResult = default(GCGroupShoppingTakeResult.EResult);
           if(rawValue == 1)
-            parsedResult = GCGroupShoppingTakeResult.EResult.E_SUCCEED;
+            parsedResult = GCGroupShoppingTakeResult.EResult.Success;
           else if(rawValue == 2)
-            parsedResult = GCGroupShoppingTakeResult.EResult.E_TIMEOUT;
+            parsedResult = GCGroupShoppingTakeResult.EResult.Fail;
           else if(rawValue == 3)
-            parsedResult = GCGroupShoppingTakeResult.EResult.E_FAILED_INEXIST;
+            parsedResult = GCGroupShoppingTakeResult.EResult.NoPay;
           else if(rawValue == 4)
-            parsedResult = GCGroupShoppingTakeResult.EResult.E_FAILED_REACHMAX;
+            parsedResult = GCGroupShoppingTakeResult.EResult.NotEnoughPayUser;
           else if(rawValue == 5)
-            parsedResult = GCGroupShoppingTakeResult.EResult.E_FAILED_OVER;
+            parsedResult = GCGroupShoppingTakeResult.EResult.NotEnoughBag;
           else if(rawValue == 6)
-            parsedResult = GCGroupShoppingTakeResult.EResult.E_FAILED_IDOLASSIST;
+            parsedResult = GCGroupShoppingTakeResult.EResult.RepeatRequest;
           else
             reader.ThrowEnumException(typeof (GCGroupShoppingTakeResult.EResult), rawValue);
           GCGroupShoppingTakeResult.EResult newResult = parsedResult;
@@ -137,17 +137,17 @@ public sealed partial class MySerializer : TypeModel
      {
      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
      GCGroupShoppingTakeResult.EResult resultValue = value;
-     if(resultValue == GCGroupShoppingTakeResult.EResult.E_SUCCEED)
+     if(resultValue == GCGroupShoppingTakeResult.EResult.Success)
        ProtoWriter.WriteInt32(1, writer);
-     else if(resultValue == GCGroupShoppingTakeResult.EResult.E_TIMEOUT)
+     else if(resultValue == GCGroupShoppingTakeResult.EResult.Fail)
        ProtoWriter.WriteInt32(2, writer);
-     else if(resultValue == GCGroupShoppingTakeResult.EResult.E_FAILED_INEXIST)
+     else if(resultValue == GCGroupShoppingTakeResult.EResult.NoPay)
        ProtoWriter.WriteInt32(3, writer);
-     else if(resultValue == GCGroupShoppingTakeResult.EResult.E_FAILED_REACHMAX)
+     else if(resultValue == GCGroupShoppingTakeResult.EResult.NotEnoughPayUser)
        ProtoWriter.WriteInt32(4, writer);
-     else if(resultValue == GCGroupShoppingTakeResult.EResult.E_FAILED_OVER)
+     else if(resultValue == GCGroupShoppingTakeResult.EResult.NotEnoughBag)
        ProtoWriter.WriteInt32(5, writer);
-     else if(resultValue == GCGroupShoppingTakeResult.EResult.E_FAILED_IDOLASSIST)
+     else if(resultValue == GCGroupShoppingTakeResult.EResult.RepeatRequest)
        ProtoWriter.WriteInt32(6, writer);
      else
        ProtoWriter.ThrowEnumException(writer, (object) resultValue);
@@ -162,17 +162,17 @@ public sealed partial class MySerializer : TypeModel
       GCGroupShoppingTakeResult.EResult eResult = default(GCGroupShoppingTakeResult.EResult);
       int rawValue = reader.ReadInt32();
       if(rawValue == 1)
-        eResult = GCGroupShoppingTakeResult.EResult.E_SUCCEED;
+        eResult = GCGroupShoppingTakeResult.EResult.Success;
       else if(rawValue == 2)
-        eResult = GCGroupShoppingTakeResult.EResult.E_TIMEOUT;
+        eResult = GCGroupShoppingTakeResult.EResult.Fail;
       else if(rawValue == 3)
-        eResult = GCGroupShoppingTakeResult.EResult.E_FAILED_INEXIST;
+        eResult = GCGroupShoppingTakeResult.EResult.NoPay;
       else if(rawValue == 4)
-        eResult = GCGroupShoppingTakeResult.EResult.E_FAILED_REACHMAX;
+        eResult = GCGroupShoppingTakeResult.EResult.NotEnoughPayUser;
       else if(rawValue == 5)
-        eResult = GCGroupShoppingTakeResult.EResult.E_FAILED_OVER;
+        eResult = GCGroupShoppingTakeResult.EResult.NotEnoughBag;
       else if(rawValue == 6)
-        eResult = GCGroupShoppingTakeResult.EResult.E_FAILED_IDOLASSIST;
+        eResult = GCGroupShoppingTakeResult.EResult.RepeatRequest;
       else
         reader.ThrowEnumException(typeof (GCGroupShoppingTakeResult.EResult), rawValue);
       return eResult;
@@ -190,28 +190,28 @@ public sealed partial class MySerializer : TypeModel
       // Every encoded message therefore carries field 1.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       GCGuessWhatAnswerResult.EGuessWhatAnswerResult answerValue = eResult;
-      if(answerValue == GCGuessWhatAnswerResult.EGuessWhatAnswerResult.E_SUCCESS)
+      if(answerValue == GCGuessWhatAnswerResult.EGuessWhatAnswerResult.Right)
         ProtoWriter.WriteInt32(1, writer);
-      else if(answerValue == GCGuessWhatAnswerResult.EGuessWhatAnswerResult.E_ANSWER_ILLEGAL)
+      else if(answerValue == GCGuessWhatAnswerResult.EGuessWhatAnswerResult.Wrong)
         ProtoWriter.WriteInt32(2, writer);
-      else if(answerValue == GCGuessWhatAnswerResult.EGuessWhatAnswerResult.E_UNEXPECTED)
+      else if(answerValue == GCGuessWhatAnswerResult.EGuessWhatAnswerResult.Failed)
         ProtoWriter.WriteInt32(3, writer);
-      else if(answerValue == GCGuessWhatAnswerResult.EGuessWhatAnswerResult.E_COLDTIME)
+      else if(answerValue == GCGuessWhatAnswerResult.EGuessWhatAnswerResult.InColdTime)
         ProtoWriter.WriteInt32(4, writer);
       else
         ProtoWriter.ThrowEnumException(writer, (object) answerValue);
       GCGuessWhatAnswerResult.EGuessWhatRewardType eRewardType = obj.eRewardType;
       // E_UNKOWN is treated as the unwritten default. A decoded message without field 2 relies on
       // the constructor for eRewardType.
-      if(eRewardType != GCGuessWhatAnswerResult.EGuessWhatRewardType.E_UNKOWN)
+      if(eRewardType != GCGuessWhatAnswerResult.EGuessWhatRewardType.Exp)
         {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         GCGuessWhatAnswerResult.EGuessWhatRewardType rewardTypeValue = eRewardType;
-        if(rewardTypeValue == GCGuessWhatAnswerResult.EGuessWhatRewardType.E_UNKOWN)
+        if(rewardTypeValue == GCGuessWhatAnswerResult.EGuessWhatRewardType.Exp)
           ProtoWriter.WriteInt32(1, writer);
-        else if(rewardTypeValue == GCGuessWhatAnswerResult.EGuessWhatRewardType.E_WUBI)
+        else if(rewardTypeValue == GCGuessWhatAnswerResult.EGuessWhatRewardType.Gold)
           ProtoWriter.WriteInt32(2, writer);
-        else if(rewardTypeValue == GCGuessWhatAnswerResult.EGuessWhatRewardType.E_ITEM)
+        else if(rewardTypeValue == GCGuessWhatAnswerResult.EGuessWhatRewardType.Energy)
           ProtoWriter.WriteInt32(3, writer);
         else
           ProtoWriter.ThrowEnumException(writer, (object) rewardTypeValue);
@@ -247,13 +247,13 @@ public sealed partial class MySerializer : TypeModel
           int rawValue = reader.ReadInt32();
           GCGuessWhatAnswerResult.EGuessWhatAnswerResult parsedAnswerResult = default(GCGuessWhatAnswerResult.EGuessWhatAnswerResult);
           if(rawValue == 1)
-            parsedAnswerResult = GCGuessWhatAnswerResult.EGuessWhatAnswerResult.E_SUCCESS;
+            parsedAnswerResult = GCGuessWhatAnswerResult.EGuessWhatAnswerResult.Right;
           else if(rawValue == 2)
-            parsedAnswerResult = GCGuessWhatAnswerResult.EGuessWhatAnswerResult.E_ANSWER_ILLEGAL;
+            parsedAnswerResult = GCGuessWhatAnswerResult.EGuessWhatAnswerResult.Wrong;
           else if(rawValue == 3)
-            parsedAnswerResult = GCGuessWhatAnswerResult.EGuessWhatAnswerResult.E_UNEXPECTED;
+            parsedAnswerResult = GCGuessWhatAnswerResult.EGuessWhatAnswerResult.Failed;
           else if(rawValue == 4)
-            parsedAnswerResult = GCGuessWhatAnswerResult.EGuessWhatAnswerResult.E_COLDTIME;
+            parsedAnswerResult = GCGuessWhatAnswerResult.EGuessWhatAnswerResult.InColdTime;
           else
             reader.ThrowEnumException(typeof (GCGuessWhatAnswerResult.EGuessWhatAnswerResult), rawValue);
           GCGuessWhatAnswerResult.EGuessWhatAnswerResult newAnswerResult = parsedAnswerResult;
@@ -273,11 +273,11 @@ public sealed partial class MySerializer : TypeModel
           // Wire 1 means E_UNKOWN, so an explicit field 2 with value 1 decodes to the same state
           // as an absent field.
           if(rawValue == 1)
-            parsedRewardType = GCGuessWhatAnswerResult.EGuessWhatRewardType.E_UNKOWN;
+            parsedRewardType = GCGuessWhatAnswerResult.EGuessWhatRewardType.Exp;
           else if(rawValue == 2)
-            parsedRewardType = GCGuessWhatAnswerResult.EGuessWhatRewardType.E_WUBI;
+            parsedRewardType = GCGuessWhatAnswerResult.EGuessWhatRewardType.Gold;
           else if(rawValue == 3)
-            parsedRewardType = GCGuessWhatAnswerResult.EGuessWhatRewardType.E_ITEM;
+            parsedRewardType = GCGuessWhatAnswerResult.EGuessWhatRewardType.Energy;
           else
             reader.ThrowEnumException(typeof (GCGuessWhatAnswerResult.EGuessWhatRewardType), rawValue);
           GCGuessWhatAnswerResult.EGuessWhatRewardType newRewardType = parsedRewardType;
@@ -320,13 +320,13 @@ public sealed partial class MySerializer : TypeModel
       {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       GCGuessWhatAnswerResult.EGuessWhatAnswerResult answerValue = value;
-      if(answerValue == GCGuessWhatAnswerResult.EGuessWhatAnswerResult.E_SUCCESS)
+      if(answerValue == GCGuessWhatAnswerResult.EGuessWhatAnswerResult.Right)
         ProtoWriter.WriteInt32(1, writer);
-      else if(answerValue == GCGuessWhatAnswerResult.EGuessWhatAnswerResult.E_ANSWER_ILLEGAL)
+      else if(answerValue == GCGuessWhatAnswerResult.EGuessWhatAnswerResult.Wrong)
         ProtoWriter.WriteInt32(2, writer);
-      else if(answerValue == GCGuessWhatAnswerResult.EGuessWhatAnswerResult.E_UNEXPECTED)
+      else if(answerValue == GCGuessWhatAnswerResult.EGuessWhatAnswerResult.Failed)
         ProtoWriter.WriteInt32(3, writer);
-      else if(answerValue == GCGuessWhatAnswerResult.EGuessWhatAnswerResult.E_COLDTIME)
+      else if(answerValue == GCGuessWhatAnswerResult.EGuessWhatAnswerResult.InColdTime)
         ProtoWriter.WriteInt32(4, writer);
       else
         ProtoWriter.ThrowEnumException(writer, (object) answerValue);
@@ -340,13 +340,13 @@ public sealed partial class MySerializer : TypeModel
       GCGuessWhatAnswerResult.EGuessWhatAnswerResult parsedAnswerResult = default(GCGuessWhatAnswerResult.EGuessWhatAnswerResult);
       int rawValue = reader.ReadInt32();
       if(rawValue == 1)
-        parsedAnswerResult = GCGuessWhatAnswerResult.EGuessWhatAnswerResult.E_SUCCESS;
+        parsedAnswerResult = GCGuessWhatAnswerResult.EGuessWhatAnswerResult.Right;
       else if(rawValue == 2)
-        parsedAnswerResult = GCGuessWhatAnswerResult.EGuessWhatAnswerResult.E_ANSWER_ILLEGAL;
+        parsedAnswerResult = GCGuessWhatAnswerResult.EGuessWhatAnswerResult.Wrong;
       else if(rawValue == 3)
-        parsedAnswerResult = GCGuessWhatAnswerResult.EGuessWhatAnswerResult.E_UNEXPECTED;
+        parsedAnswerResult = GCGuessWhatAnswerResult.EGuessWhatAnswerResult.Failed;
       else if(rawValue == 4)
-        parsedAnswerResult = GCGuessWhatAnswerResult.EGuessWhatAnswerResult.E_COLDTIME;
+        parsedAnswerResult = GCGuessWhatAnswerResult.EGuessWhatAnswerResult.InColdTime;
       else
         reader.ThrowEnumException(typeof (GCGuessWhatAnswerResult.EGuessWhatAnswerResult), rawValue);
       GCGuessWhatAnswerResult.EGuessWhatAnswerResult answerResult = parsedAnswerResult;
@@ -361,11 +361,11 @@ public sealed partial class MySerializer : TypeModel
       {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       GCGuessWhatAnswerResult.EGuessWhatRewardType rewardTypeValue = value;
-      if(rewardTypeValue == GCGuessWhatAnswerResult.EGuessWhatRewardType.E_UNKOWN)
+      if(rewardTypeValue == GCGuessWhatAnswerResult.EGuessWhatRewardType.Exp)
         ProtoWriter.WriteInt32(1, writer);
-      else if(rewardTypeValue == GCGuessWhatAnswerResult.EGuessWhatRewardType.E_WUBI)
+      else if(rewardTypeValue == GCGuessWhatAnswerResult.EGuessWhatRewardType.Gold)
         ProtoWriter.WriteInt32(2, writer);
-      else if(rewardTypeValue == GCGuessWhatAnswerResult.EGuessWhatRewardType.E_ITEM)
+      else if(rewardTypeValue == GCGuessWhatAnswerResult.EGuessWhatRewardType.Energy)
         ProtoWriter.WriteInt32(3, writer);
       else
         ProtoWriter.ThrowEnumException(writer, (object) rewardTypeValue);
@@ -379,11 +379,11 @@ public sealed partial class MySerializer : TypeModel
       GCGuessWhatAnswerResult.EGuessWhatRewardType parsedRewardType = default(GCGuessWhatAnswerResult.EGuessWhatRewardType);
       int rawValue = reader.ReadInt32();
       if(rawValue == 1)
-        parsedRewardType = GCGuessWhatAnswerResult.EGuessWhatRewardType.E_UNKOWN;
+        parsedRewardType = GCGuessWhatAnswerResult.EGuessWhatRewardType.Exp;
       else if(rawValue == 2)
-        parsedRewardType = GCGuessWhatAnswerResult.EGuessWhatRewardType.E_WUBI;
+        parsedRewardType = GCGuessWhatAnswerResult.EGuessWhatRewardType.Gold;
       else if(rawValue == 3)
-        parsedRewardType = GCGuessWhatAnswerResult.EGuessWhatRewardType.E_ITEM;
+        parsedRewardType = GCGuessWhatAnswerResult.EGuessWhatRewardType.Energy;
       else
         reader.ThrowEnumException(typeof (GCGuessWhatAnswerResult.EGuessWhatRewardType), rawValue);
       GCGuessWhatAnswerResult.EGuessWhatRewardType rewardType = parsedRewardType;
@@ -589,9 +589,9 @@ public sealed partial class MySerializer : TypeModel
       // non-zero on the wire: 1 and 2.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       GCinviteeRewardResult.EResult resultValue = eResult;
-      if(resultValue == GCinviteeRewardResult.EResult.E_NOT_YOUR_INVITEE)
+      if(resultValue == GCinviteeRewardResult.EResult.Success)
         ProtoWriter.WriteInt32(1, writer);
-      else if(resultValue == GCinviteeRewardResult.EResult.E_ON_INVITEEREWARD)
+      else if(resultValue == GCinviteeRewardResult.EResult.Failed)
         ProtoWriter.WriteInt32(2, writer);
       else
         ProtoWriter.ThrowEnumException(writer, (object) resultValue);
@@ -617,9 +617,9 @@ public sealed partial class MySerializer : TypeModel
           int rawValue = reader.ReadInt32();
           GCinviteeRewardResult.EResult parsedResult = default(GCinviteeRewardResult.EResult);
           if(rawValue == 1)
-            parsedResult = GCinviteeRewardResult.EResult.E_NOT_YOUR_INVITEE;
+            parsedResult = GCinviteeRewardResult.EResult.Success;
           else if(rawValue == 2)
-            parsedResult = GCinviteeRewardResult.EResult.E_ON_INVITEEREWARD;
+            parsedResult = GCinviteeRewardResult.EResult.Failed;
           else
             reader.ThrowEnumException(typeof (GCinviteeRewardResult.EResult), rawValue);
           GCinviteeRewardResult.EResult newResult = parsedResult;
@@ -651,9 +651,9 @@ public sealed partial class MySerializer : TypeModel
       {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       GCinviteeRewardResult.EResult resultValue = value;
-      if(resultValue == GCinviteeRewardResult.EResult.E_NOT_YOUR_INVITEE)
+      if(resultValue == GCinviteeRewardResult.EResult.Success)
         ProtoWriter.WriteInt32(1, writer);
-      else if(resultValue == GCinviteeRewardResult.EResult.E_ON_INVITEEREWARD)
+      else if(resultValue == GCinviteeRewardResult.EResult.Failed)
         ProtoWriter.WriteInt32(2, writer);
       else
         ProtoWriter.ThrowEnumException(writer, (object) resultValue);
@@ -667,9 +667,9 @@ public sealed partial class MySerializer : TypeModel
       GCinviteeRewardResult.EResult eResult = default(GCinviteeRewardResult.EResult);
       int rawValue = reader.ReadInt32();
       if(rawValue == 1)
-        eResult = GCinviteeRewardResult.EResult.E_NOT_YOUR_INVITEE;
+        eResult = GCinviteeRewardResult.EResult.Success;
       else if(rawValue == 2)
-        eResult = GCinviteeRewardResult.EResult.E_ON_INVITEEREWARD;
+        eResult = GCinviteeRewardResult.EResult.Failed;
       else
         reader.ThrowEnumException(typeof (GCinviteeRewardResult.EResult), rawValue);
       return eResult;

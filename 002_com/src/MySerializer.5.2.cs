@@ -13,10 +13,10 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-        case GCGildCancelChangeMasterResult.EResult.R_GILD_SUCCESS:
+        case GCGildCancelChangeMasterResult.EResult.Success:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case GCGildCancelChangeMasterResult.EResult.R_GILD_FAILED:
+        case GCGildCancelChangeMasterResult.EResult.NoNeed:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
         default:
@@ -36,10 +36,10 @@ public sealed partial class MySerializer : TypeModel
         switch (value)
         {
         case 1:
-            result = GCGildCancelChangeMasterResult.EResult.R_GILD_SUCCESS;
+            result = GCGildCancelChangeMasterResult.EResult.Success;
             break;
         case 2:
-            result = GCGildCancelChangeMasterResult.EResult.R_GILD_FAILED;
+            result = GCGildCancelChangeMasterResult.EResult.NoNeed;
             break;
         default:
             // An unknown number throws instead of returning the default.

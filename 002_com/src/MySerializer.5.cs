@@ -13,7 +13,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         // Gold is the default and is never written, so a Gold exchange travels as no field at all.
         // Read leaves the member alone when field 1 is absent. Reading back gives Gold only if a
         // new CGAstralExchangeRequest already holds Gold there.
-        if(obj.eExchangeType != global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType.Gold)
+        if(obj.eExchangeType != global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType.PointValue)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             var __typed = obj.eExchangeType;
@@ -22,10 +22,10 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
 // breaks any peer that reads the old ones. Any other value throws after the field header has
 // already gone out, so the writer's output is incomplete at that point.
 switch(obj.eExchangeType){
-case global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType.Gold:
+case global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType.PointValue:
     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
     break;
-case global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType.Token:
+case global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType.SplitValue:
     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
     break;
 default:
@@ -67,10 +67,10 @@ case 1:
 // exchange type therefore cannot be read here.
 switch(__value){
 case 1:
-    eExchangeType = global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType.Gold;
+    eExchangeType = global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType.PointValue;
     break;
 case 2:
-    eExchangeType = global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType.Token;
+    eExchangeType = global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType.SplitValue;
     break;
 default:
     reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType), __value); break;
@@ -116,10 +116,10 @@ case 2:
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             var __typed = value;
 switch(value){
-case global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType.Gold:
+case global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType.PointValue:
     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
     break;
-case global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType.Token:
+case global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType.SplitValue:
     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
     break;
 default:
@@ -136,10 +136,10 @@ default:
         var __value = reader.ReadInt32();
 switch(__value){
 case 1:
-    __result = global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType.Gold;
+    __result = global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType.PointValue;
     break;
 case 2:
-    __result = global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType.Token;
+    __result = global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType.SplitValue;
     break;
 default:
     reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType), __value); break;
@@ -247,15 +247,15 @@ case 2:
         }
         // Self is the default and is never written. On the wire Self is 1 and Other is 2. An
         // upgrade of type Self reads back as Self only if a new object already holds Self.
-        if(obj.eOTUpgradeType != global::com.teldefen.game.vo.EOTUpgradeType.Self)
+        if(obj.eOTUpgradeType != global::com.teldefen.game.vo.EOTUpgradeType.TempBag)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             var __typed = obj.eOTUpgradeType;
 switch(obj.eOTUpgradeType){
-case global::com.teldefen.game.vo.EOTUpgradeType.Self:
+case global::com.teldefen.game.vo.EOTUpgradeType.TempBag:
     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
     break;
-case global::com.teldefen.game.vo.EOTUpgradeType.Other:
+case global::com.teldefen.game.vo.EOTUpgradeType.Bag:
     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
     break;
 default:
@@ -280,10 +280,10 @@ case 1:
     var __value = reader.ReadInt32();
 switch(__value){
 case 1:
-    eOTUpgradeType = global::com.teldefen.game.vo.EOTUpgradeType.Self;
+    eOTUpgradeType = global::com.teldefen.game.vo.EOTUpgradeType.TempBag;
     break;
 case 2:
-    eOTUpgradeType = global::com.teldefen.game.vo.EOTUpgradeType.Other;
+    eOTUpgradeType = global::com.teldefen.game.vo.EOTUpgradeType.Bag;
     break;
 default:
     reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.EOTUpgradeType), __value); break;
@@ -658,15 +658,15 @@ case 1:
         }
         // Free is the default and is never written. On the wire Free is 1 and Astral is 2. A read
         // that finds no field 1 keeps whatever a new CGAvatarRevivedRequest holds.
-        if(obj.eType != global::com.teldefen.game.vo.CGAvatarRevivedRequest.EType.Free)
+        if(obj.eType != global::com.teldefen.game.vo.CGAvatarRevivedRequest.EType.Normal)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             var __typed = obj.eType;
 switch(obj.eType){
-case global::com.teldefen.game.vo.CGAvatarRevivedRequest.EType.Free:
+case global::com.teldefen.game.vo.CGAvatarRevivedRequest.EType.Normal:
     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
     break;
-case global::com.teldefen.game.vo.CGAvatarRevivedRequest.EType.Astral:
+case global::com.teldefen.game.vo.CGAvatarRevivedRequest.EType.WoldBoss:
     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
     break;
 default:
@@ -691,10 +691,10 @@ case 1:
     var __value = reader.ReadInt32();
 switch(__value){
 case 1:
-    eType = global::com.teldefen.game.vo.CGAvatarRevivedRequest.EType.Free;
+    eType = global::com.teldefen.game.vo.CGAvatarRevivedRequest.EType.Normal;
     break;
 case 2:
-    eType = global::com.teldefen.game.vo.CGAvatarRevivedRequest.EType.Astral;
+    eType = global::com.teldefen.game.vo.CGAvatarRevivedRequest.EType.WoldBoss;
     break;
 default:
     reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.CGAvatarRevivedRequest.EType), __value); break;
@@ -727,10 +727,10 @@ obj.eType = eType;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             var __typed = value;
 switch(value){
-case global::com.teldefen.game.vo.CGAvatarRevivedRequest.EType.Free:
+case global::com.teldefen.game.vo.CGAvatarRevivedRequest.EType.Normal:
     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
     break;
-case global::com.teldefen.game.vo.CGAvatarRevivedRequest.EType.Astral:
+case global::com.teldefen.game.vo.CGAvatarRevivedRequest.EType.WoldBoss:
     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
     break;
 default:

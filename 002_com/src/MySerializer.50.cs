@@ -507,9 +507,9 @@ public sealed partial class MySerializer : TypeModel
 		// Operation codes: Enter 1, Leave 2. Any other value throws.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		GCMultiPkInform.EOperation eOperation = obj.eOperation;
-		if (eOperation != GCMultiPkInform.EOperation.Enter)
+		if (eOperation != GCMultiPkInform.EOperation.Add)
 		{
-			if (eOperation != GCMultiPkInform.EOperation.Leave)
+			if (eOperation != GCMultiPkInform.EOperation.Remove)
 			{
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, eOperation);
 			}
@@ -567,12 +567,12 @@ public sealed partial class MySerializer : TypeModel
 							}
 							else
 							{
-								eOperation = GCMultiPkInform.EOperation.Leave;
+								eOperation = GCMultiPkInform.EOperation.Remove;
 							}
 						}
 						else
 						{
-							eOperation = GCMultiPkInform.EOperation.Enter;
+							eOperation = GCMultiPkInform.EOperation.Add;
 						}
 						obj.eOperation = eOperation;
 					}
@@ -637,9 +637,9 @@ public sealed partial class MySerializer : TypeModel
 	private static void Write(GCMultiPkInform.EOperation obj, global::ProtoBuf.ProtoWriter writer)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-		if (obj != GCMultiPkInform.EOperation.Enter)
+		if (obj != GCMultiPkInform.EOperation.Add)
 		{
-			if (obj != GCMultiPkInform.EOperation.Leave)
+			if (obj != GCMultiPkInform.EOperation.Remove)
 			{
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
 			}
@@ -671,12 +671,12 @@ public sealed partial class MySerializer : TypeModel
 			}
 			else
 			{
-				result = GCMultiPkInform.EOperation.Leave;
+				result = GCMultiPkInform.EOperation.Remove;
 			}
 		}
 		else
 		{
-			result = GCMultiPkInform.EOperation.Enter;
+			result = GCMultiPkInform.EOperation.Add;
 		}
 		return result;
 	}
@@ -698,16 +698,16 @@ public sealed partial class MySerializer : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (eResult)
 		{
-		case GCMultiPKResult.EResult.Win:
+		case GCMultiPKResult.EResult.Success:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case GCMultiPKResult.EResult.Lose:
+		case GCMultiPKResult.EResult.LowLevel:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
-		case GCMultiPKResult.EResult.Draw:
+		case GCMultiPKResult.EResult.ActivityNotStart:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
-		case GCMultiPKResult.EResult.Escape:
+		case GCMultiPKResult.EResult.Full:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			break;
 		default:
@@ -818,22 +818,22 @@ public sealed partial class MySerializer : TypeModel
 							}
 							else
 							{
-								eResult = GCMultiPKResult.EResult.Escape;
+								eResult = GCMultiPKResult.EResult.Full;
 							}
 						}
 						else
 						{
-							eResult = GCMultiPKResult.EResult.Draw;
+							eResult = GCMultiPKResult.EResult.ActivityNotStart;
 						}
 					}
 					else
 					{
-						eResult = GCMultiPKResult.EResult.Lose;
+						eResult = GCMultiPKResult.EResult.LowLevel;
 					}
 				}
 				else
 				{
-					eResult = GCMultiPKResult.EResult.Win;
+					eResult = GCMultiPKResult.EResult.Success;
 				}
 				obj.eResult = eResult;
 			}
@@ -856,16 +856,16 @@ public sealed partial class MySerializer : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (obj)
 		{
-		case GCMultiPKResult.EResult.Win:
+		case GCMultiPKResult.EResult.Success:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case GCMultiPKResult.EResult.Lose:
+		case GCMultiPKResult.EResult.LowLevel:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
-		case GCMultiPKResult.EResult.Draw:
+		case GCMultiPKResult.EResult.ActivityNotStart:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
-		case GCMultiPKResult.EResult.Escape:
+		case GCMultiPKResult.EResult.Full:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			break;
 		default:
@@ -894,22 +894,22 @@ public sealed partial class MySerializer : TypeModel
 					}
 					else
 					{
-						result = GCMultiPKResult.EResult.Escape;
+						result = GCMultiPKResult.EResult.Full;
 					}
 				}
 				else
 				{
-					result = GCMultiPKResult.EResult.Draw;
+					result = GCMultiPKResult.EResult.ActivityNotStart;
 				}
 			}
 			else
 			{
-				result = GCMultiPKResult.EResult.Lose;
+				result = GCMultiPKResult.EResult.LowLevel;
 			}
 		}
 		else
 		{
-			result = GCMultiPKResult.EResult.Win;
+			result = GCMultiPKResult.EResult.Success;
 		}
 		return result;
 	}

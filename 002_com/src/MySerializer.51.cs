@@ -40,10 +40,10 @@ public sealed partial class MySerializer : TypeModel
                 // object must stay within this set.
                 switch(val = obj.eResult)
                 {
-                case global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.EResult_Success:
+                case global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.Success:
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
-                case global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.EResult_Failed:
+                case global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.Failed:
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
                 default:
@@ -72,10 +72,10 @@ public sealed partial class MySerializer : TypeModel
                                 switch(__val)
                                 {
                                 case 1:
-                                        __root.eResult = global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.EResult_Success;
+                                        __root.eResult = global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.Success;
                                         break;
                                 case 2:
-                                        __root.eResult = global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.EResult_Failed;
+                                        __root.eResult = global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.Failed;
                                         break;
                                 default:
                                         // An unknown result code throws instead of falling back to
@@ -108,10 +108,10 @@ public sealed partial class MySerializer : TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch(val)
                 {
-                case global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.EResult_Success:
+                case global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.Success:
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
-                case global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.EResult_Failed:
+                case global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.Failed:
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
                 default:
@@ -130,10 +130,10 @@ public sealed partial class MySerializer : TypeModel
                 switch(__val)
                 {
                 case 1:
-                        loc0 = global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.EResult_Success;
+                        loc0 = global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.Success;
                         break;
                 case 2:
-                        loc0 = global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.EResult_Failed;
+                        loc0 = global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.Failed;
                         break;
                 default:
                         source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCFenretoInviterResult.EResult), __val);
@@ -254,25 +254,25 @@ public sealed partial class MySerializer : TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch(val = obj.eResult)
                 {
-                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_Success:
+                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.Success:
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
-                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_Failed:
+                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughGold:
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
-                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_InvalidMoneyType:
+                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughMoney:
                         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                         break;
-                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_InsufficientMoney:
+                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.FullBag:
                         ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                         break;
-                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_InvalidItem:
+                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.Fail:
                         ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                         break;
-                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_NotExistShop:
+                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughPrestige:
                         ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                         break;
-                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_InsufficientPcoin:
+                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughItem:
                         ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                         break;
                 default:
@@ -297,25 +297,25 @@ public sealed partial class MySerializer : TypeModel
                                 switch(__val)
                                 {
                                 case 1:
-                                        __root.eResult = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_Success;
+                                        __root.eResult = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.Success;
                                         break;
                                 case 2:
-                                        __root.eResult = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_Failed;
+                                        __root.eResult = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughGold;
                                         break;
                                 case 3:
-                                        __root.eResult = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_InvalidMoneyType;
+                                        __root.eResult = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughMoney;
                                         break;
                                 case 4:
-                                        __root.eResult = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_InsufficientMoney;
+                                        __root.eResult = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.FullBag;
                                         break;
                                 case 5:
-                                        __root.eResult = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_InvalidItem;
+                                        __root.eResult = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.Fail;
                                         break;
                                 case 6:
-                                        __root.eResult = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_NotExistShop;
+                                        __root.eResult = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughPrestige;
                                         break;
                                 case 7:
-                                        __root.eResult = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_InsufficientPcoin;
+                                        __root.eResult = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughItem;
                                         break;
                                 default:
                                         source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult), __val);
@@ -340,25 +340,25 @@ public sealed partial class MySerializer : TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch(val)
                 {
-                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_Success:
+                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.Success:
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
-                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_Failed:
+                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughGold:
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
-                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_InvalidMoneyType:
+                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughMoney:
                         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                         break;
-                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_InsufficientMoney:
+                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.FullBag:
                         ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                         break;
-                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_InvalidItem:
+                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.Fail:
                         ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                         break;
-                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_NotExistShop:
+                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughPrestige:
                         ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                         break;
-                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_InsufficientPcoin:
+                case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughItem:
                         ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                         break;
                 default:
@@ -377,25 +377,25 @@ public sealed partial class MySerializer : TypeModel
                 switch(__val)
                 {
                 case 1:
-                        loc0 = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_Success;
+                        loc0 = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.Success;
                         break;
                 case 2:
-                        loc0 = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_Failed;
+                        loc0 = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughGold;
                         break;
                 case 3:
-                        loc0 = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_InvalidMoneyType;
+                        loc0 = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughMoney;
                         break;
                 case 4:
-                        loc0 = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_InsufficientMoney;
+                        loc0 = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.FullBag;
                         break;
                 case 5:
-                        loc0 = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_InvalidItem;
+                        loc0 = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.Fail;
                         break;
                 case 6:
-                        loc0 = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_NotExistShop;
+                        loc0 = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughPrestige;
                         break;
                 case 7:
-                        loc0 = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.EResult_InsufficientPcoin;
+                        loc0 = global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughItem;
                         break;
                 default:
                         source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult), __val);
@@ -452,30 +452,30 @@ public sealed partial class MySerializer : TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch(val = obj.eResult)
                 {
-                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_Success:
+                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.Success:
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
-                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_Failed:
+                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.Failed:
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
                 // DontHavePcoin (3) and InsufficientPcoin (8) are separate codes. Merging them
                 // would change how the receiver reads the result.
-                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_DontHavePcoin:
+                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.NotEnoughMoney:
                         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                         break;
-                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_DontCanHaveMoreThisItem:
+                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.LowVIPLevel:
                         ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                         break;
-                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_InsufficientMoney:
+                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.HasOpened:
                         ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                         break;
-                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_InvalidItem:
+                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.LowGildLevel:
                         ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                         break;
-                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_NotExistGildTreat:
+                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.NotEnoughGildPoint:
                         ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                         break;
-                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_InsufficientPcoin:
+                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.AlreadyReceivedTreat:
                         ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                         break;
                 default:
@@ -500,28 +500,28 @@ public sealed partial class MySerializer : TypeModel
                                 switch(__val)
                                 {
                                 case 1:
-                                        __root.eResult = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_Success;
+                                        __root.eResult = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.Success;
                                         break;
                                 case 2:
-                                        __root.eResult = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_Failed;
+                                        __root.eResult = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.Failed;
                                         break;
                                 case 3:
-                                        __root.eResult = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_DontHavePcoin;
+                                        __root.eResult = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.NotEnoughMoney;
                                         break;
                                 case 4:
-                                        __root.eResult = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_DontCanHaveMoreThisItem;
+                                        __root.eResult = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.LowVIPLevel;
                                         break;
                                 case 5:
-                                        __root.eResult = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_InsufficientMoney;
+                                        __root.eResult = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.HasOpened;
                                         break;
                                 case 6:
-                                        __root.eResult = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_InvalidItem;
+                                        __root.eResult = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.LowGildLevel;
                                         break;
                                 case 7:
-                                        __root.eResult = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_NotExistGildTreat;
+                                        __root.eResult = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.NotEnoughGildPoint;
                                         break;
                                 case 8:
-                                        __root.eResult = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_InsufficientPcoin;
+                                        __root.eResult = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.AlreadyReceivedTreat;
                                         break;
                                 default:
                                         source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult), __val);
@@ -546,28 +546,28 @@ public sealed partial class MySerializer : TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch(val)
                 {
-                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_Success:
+                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.Success:
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
-                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_Failed:
+                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.Failed:
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
-                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_DontHavePcoin:
+                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.NotEnoughMoney:
                         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                         break;
-                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_DontCanHaveMoreThisItem:
+                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.LowVIPLevel:
                         ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                         break;
-                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_InsufficientMoney:
+                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.HasOpened:
                         ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                         break;
-                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_InvalidItem:
+                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.LowGildLevel:
                         ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                         break;
-                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_NotExistGildTreat:
+                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.NotEnoughGildPoint:
                         ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                         break;
-                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_InsufficientPcoin:
+                case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.AlreadyReceivedTreat:
                         ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                         break;
                 default:
@@ -586,28 +586,28 @@ public sealed partial class MySerializer : TypeModel
                 switch(__val)
                 {
                 case 1:
-                        loc0 = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_Success;
+                        loc0 = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.Success;
                         break;
                 case 2:
-                        loc0 = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_Failed;
+                        loc0 = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.Failed;
                         break;
                 case 3:
-                        loc0 = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_DontHavePcoin;
+                        loc0 = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.NotEnoughMoney;
                         break;
                 case 4:
-                        loc0 = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_DontCanHaveMoreThisItem;
+                        loc0 = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.LowVIPLevel;
                         break;
                 case 5:
-                        loc0 = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_InsufficientMoney;
+                        loc0 = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.HasOpened;
                         break;
                 case 6:
-                        loc0 = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_InvalidItem;
+                        loc0 = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.LowGildLevel;
                         break;
                 case 7:
-                        loc0 = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_NotExistGildTreat;
+                        loc0 = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.NotEnoughGildPoint;
                         break;
                 case 8:
-                        loc0 = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.EResult_InsufficientPcoin;
+                        loc0 = global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.AlreadyReceivedTreat;
                         break;
                 default:
                         source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult), __val);
@@ -629,13 +629,13 @@ public sealed partial class MySerializer : TypeModel
                 // quality is written.
                 switch(val = obj.eResult)
                 {
-                case global::com.teldefen.game.vo.GCOpenMinerResult.EResult.EResult_Success:
+                case global::com.teldefen.game.vo.GCOpenMinerResult.EResult.Success:
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
-                case global::com.teldefen.game.vo.GCOpenMinerResult.EResult.EResult_Failed:
+                case global::com.teldefen.game.vo.GCOpenMinerResult.EResult.NotEnoughCount:
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
-                case global::com.teldefen.game.vo.GCOpenMinerResult.EResult.EResult_InsufficientItemCount:
+                case global::com.teldefen.game.vo.GCOpenMinerResult.EResult.AlreadyOpened:
                         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                         break;
                 default:

@@ -26,9 +26,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             int value = source.ReadInt32();
             switch (value)
             {
-            case 1: result = com.teldefen.game.vo.GCOpenMinerResult.EResult.Asset_not_enough; break;
-            case 2: result = com.teldefen.game.vo.GCOpenMinerResult.EResult.Bag_not_enough; break;
-            case 3: result = com.teldefen.game.vo.GCOpenMinerResult.EResult.SUCCESS; break;
+            case 1: result = com.teldefen.game.vo.GCOpenMinerResult.EResult.Success; break;
+            case 2: result = com.teldefen.game.vo.GCOpenMinerResult.EResult.NotEnoughCount; break;
+            case 3: result = com.teldefen.game.vo.GCOpenMinerResult.EResult.AlreadyOpened; break;
             // Wire numbers map to members by name, not by the enum's numeric values: 1, 2 and 3
             // give Asset_not_enough, Bag_not_enough and SUCCESS. Any other number, such as 0 or 4,
             // makes ThrowEnumException throw. The assignment of 0 only satisfies definite
@@ -67,9 +67,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-        case com.teldefen.game.vo.GCOpenMinerResult.EResult.Asset_not_enough: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-        case com.teldefen.game.vo.GCOpenMinerResult.EResult.Bag_not_enough: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-        case com.teldefen.game.vo.GCOpenMinerResult.EResult.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+        case com.teldefen.game.vo.GCOpenMinerResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case com.teldefen.game.vo.GCOpenMinerResult.EResult.NotEnoughCount: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case com.teldefen.game.vo.GCOpenMinerResult.EResult.AlreadyOpened: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
         default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -82,9 +82,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int num = source.ReadInt32();
         switch (num)
         {
-        case 1: return com.teldefen.game.vo.GCOpenMinerResult.EResult.Asset_not_enough;
-        case 2: return com.teldefen.game.vo.GCOpenMinerResult.EResult.Bag_not_enough;
-        case 3: return com.teldefen.game.vo.GCOpenMinerResult.EResult.SUCCESS;
+        case 1: return com.teldefen.game.vo.GCOpenMinerResult.EResult.Success;
+        case 2: return com.teldefen.game.vo.GCOpenMinerResult.EResult.NotEnoughCount;
+        case 3: return com.teldefen.game.vo.GCOpenMinerResult.EResult.AlreadyOpened;
         default: source.ThrowEnumException(typeof(com.teldefen.game.vo.GCOpenMinerResult.EResult), num); return value;
         }
     }
@@ -235,10 +235,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (val2)
         {
-        case com.teldefen.game.vo.GCPayCouponBuyResult.EResult.Asset_not_enough: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-        case com.teldefen.game.vo.GCPayCouponBuyResult.EResult.Bag_not_enough: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-        case com.teldefen.game.vo.GCPayCouponBuyResult.EResult.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-        case com.teldefen.game.vo.GCPayCouponBuyResult.EResult.No_Coupon: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+        case com.teldefen.game.vo.GCPayCouponBuyResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+        case com.teldefen.game.vo.GCPayCouponBuyResult.EResult.NotEnoughMoney: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+        case com.teldefen.game.vo.GCPayCouponBuyResult.EResult.LowVipLevel: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+        case com.teldefen.game.vo.GCPayCouponBuyResult.EResult.NoSuchCoupon: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
         default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val2); break;
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -257,10 +257,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             int value = source.ReadInt32();
             switch (value)
             {
-            case 1: result = com.teldefen.game.vo.GCPayCouponBuyResult.EResult.Asset_not_enough; break;
-            case 2: result = com.teldefen.game.vo.GCPayCouponBuyResult.EResult.Bag_not_enough; break;
-            case 3: result = com.teldefen.game.vo.GCPayCouponBuyResult.EResult.SUCCESS; break;
-            case 4: result = com.teldefen.game.vo.GCPayCouponBuyResult.EResult.No_Coupon; break;
+            case 1: result = com.teldefen.game.vo.GCPayCouponBuyResult.EResult.Success; break;
+            case 2: result = com.teldefen.game.vo.GCPayCouponBuyResult.EResult.NotEnoughMoney; break;
+            case 3: result = com.teldefen.game.vo.GCPayCouponBuyResult.EResult.LowVipLevel; break;
+            case 4: result = com.teldefen.game.vo.GCPayCouponBuyResult.EResult.NoSuchCoupon; break;
             // Same mapping as the writer: 1 to 4 in the order Asset_not_enough, Bag_not_enough,
             // SUCCESS, No_Coupon. Anything else throws, and result = 0 is never stored.
             default: source.ThrowEnumException(typeof(com.teldefen.game.vo.GCPayCouponBuyResult.EResult), value); result = 0; break;
@@ -287,10 +287,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-        case com.teldefen.game.vo.GCPayCouponBuyResult.EResult.Asset_not_enough: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-        case com.teldefen.game.vo.GCPayCouponBuyResult.EResult.Bag_not_enough: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-        case com.teldefen.game.vo.GCPayCouponBuyResult.EResult.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-        case com.teldefen.game.vo.GCPayCouponBuyResult.EResult.No_Coupon: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+        case com.teldefen.game.vo.GCPayCouponBuyResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case com.teldefen.game.vo.GCPayCouponBuyResult.EResult.NotEnoughMoney: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case com.teldefen.game.vo.GCPayCouponBuyResult.EResult.LowVipLevel: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+        case com.teldefen.game.vo.GCPayCouponBuyResult.EResult.NoSuchCoupon: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
         default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -299,10 +299,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int num = source.ReadInt32();
         switch (num)
         {
-        case 1: return com.teldefen.game.vo.GCPayCouponBuyResult.EResult.Asset_not_enough;
-        case 2: return com.teldefen.game.vo.GCPayCouponBuyResult.EResult.Bag_not_enough;
-        case 3: return com.teldefen.game.vo.GCPayCouponBuyResult.EResult.SUCCESS;
-        case 4: return com.teldefen.game.vo.GCPayCouponBuyResult.EResult.No_Coupon;
+        case 1: return com.teldefen.game.vo.GCPayCouponBuyResult.EResult.Success;
+        case 2: return com.teldefen.game.vo.GCPayCouponBuyResult.EResult.NotEnoughMoney;
+        case 3: return com.teldefen.game.vo.GCPayCouponBuyResult.EResult.LowVipLevel;
+        case 4: return com.teldefen.game.vo.GCPayCouponBuyResult.EResult.NoSuchCoupon;
         default: source.ThrowEnumException(typeof(com.teldefen.game.vo.GCPayCouponBuyResult.EResult), num); return value;
         }
     }
@@ -315,8 +315,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {
         // Here SUCCESS is wire value 1, while in the other result enums it is 3. Each enum has its
         // own numbering.
-        case com.teldefen.game.vo.GCPayCouponResult.EResult.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-        case com.teldefen.game.vo.GCPayCouponResult.EResult.Empty: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+        case com.teldefen.game.vo.GCPayCouponResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+        case com.teldefen.game.vo.GCPayCouponResult.EResult.Fail: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
         default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val2); break;
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -335,8 +335,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             int value = source.ReadInt32();
             switch (value)
             {
-            case 1: result = com.teldefen.game.vo.GCPayCouponResult.EResult.SUCCESS; break;
-            case 2: result = com.teldefen.game.vo.GCPayCouponResult.EResult.Empty; break;
+            case 1: result = com.teldefen.game.vo.GCPayCouponResult.EResult.Success; break;
+            case 2: result = com.teldefen.game.vo.GCPayCouponResult.EResult.Fail; break;
             // Only 1 (SUCCESS) and 2 (Empty) are accepted. For example, a wire value of 3 throws
             // here rather than producing an unnamed enum value.
             default: source.ThrowEnumException(typeof(com.teldefen.game.vo.GCPayCouponResult.EResult), value); result = 0; break;
@@ -359,8 +359,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-        case com.teldefen.game.vo.GCPayCouponResult.EResult.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-        case com.teldefen.game.vo.GCPayCouponResult.EResult.Empty: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case com.teldefen.game.vo.GCPayCouponResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case com.teldefen.game.vo.GCPayCouponResult.EResult.Fail: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
         default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -369,8 +369,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int num = source.ReadInt32();
         switch (num)
         {
-        case 1: return com.teldefen.game.vo.GCPayCouponResult.EResult.SUCCESS;
-        case 2: return com.teldefen.game.vo.GCPayCouponResult.EResult.Empty;
+        case 1: return com.teldefen.game.vo.GCPayCouponResult.EResult.Success;
+        case 2: return com.teldefen.game.vo.GCPayCouponResult.EResult.Fail;
         default: source.ThrowEnumException(typeof(com.teldefen.game.vo.GCPayCouponResult.EResult), num); return value;
         }
     }
@@ -383,14 +383,14 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // reader that sees no field 1 leaves eResult as the newly built instance holds it. Keep
         // this guard and the reader's starting value in step, or SUCCESS replies will decode as
         // something else.
-        if (val2 != com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.SUCCESS) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        if (val2 != com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.Success) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (val2)
         {
-        case com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-        case com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.NO_REWARD: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-        case com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.HAVE_PAY: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-        case com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.HAVE_GET: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-        case com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.ERROR: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+        case com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+        case com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.Fail: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+        case com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.NoPay: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+        case com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.RepeatReward: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+        case com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.NotEnoughBag: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
         default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val2); break;
         } }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -409,11 +409,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             int value = source.ReadInt32();
             switch (value)
             {
-            case 1: result = com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.SUCCESS; break;
-            case 2: result = com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.NO_REWARD; break;
-            case 3: result = com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.HAVE_PAY; break;
-            case 4: result = com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.HAVE_GET; break;
-            case 5: result = com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.ERROR; break;
+            case 1: result = com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.Success; break;
+            case 2: result = com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.Fail; break;
+            case 3: result = com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.NoPay; break;
+            case 4: result = com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.RepeatReward; break;
+            case 5: result = com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.NotEnoughBag; break;
             // Accepts 1 to 5. The order here must match the writer above, or results would be
             // swapped silently instead of rejected.
             default: source.ThrowEnumException(typeof(com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult), value); result = 0; break;
@@ -437,11 +437,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-        case com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-        case com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.NO_REWARD: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-        case com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.HAVE_PAY: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-        case com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.HAVE_GET: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-        case com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.ERROR: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+        case com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.Fail: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.NoPay: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+        case com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.RepeatReward: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+        case com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.NotEnoughBag: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
         default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -450,11 +450,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int num = source.ReadInt32();
         switch (num)
         {
-        case 1: return com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.SUCCESS;
-        case 2: return com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.NO_REWARD;
-        case 3: return com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.HAVE_PAY;
-        case 4: return com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.HAVE_GET;
-        case 5: return com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.ERROR;
+        case 1: return com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.Success;
+        case 2: return com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.Fail;
+        case 3: return com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.NoPay;
+        case 4: return com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.RepeatReward;
+        case 5: return com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.NotEnoughBag;
         default: source.ThrowEnumException(typeof(com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult), num); return value;
         }
     }
@@ -466,9 +466,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (val2)
         {
-        case com.teldefen.game.vo.GCPayLotter10Result.EResult.Asset_not_enough: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-        case com.teldefen.game.vo.GCPayLotter10Result.EResult.Bag_not_enough: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-        case com.teldefen.game.vo.GCPayLotter10Result.EResult.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+        case com.teldefen.game.vo.GCPayLotter10Result.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+        case com.teldefen.game.vo.GCPayLotter10Result.EResult.NotEnoughMoney: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+        case com.teldefen.game.vo.GCPayLotter10Result.EResult.LowVIPLevel: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
         default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val2); break;
         }
         // Items go out as repeated field 2, one length-prefixed ItemInfo per entry. A null or

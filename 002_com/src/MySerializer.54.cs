@@ -189,14 +189,14 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 				// A PVP_WIN result writes no field at all. A reader that finds no field 1 leaves
 				// eResult at whatever the object already holds, so the receiving side must start
 				// from an object whose eResult means PVP_WIN.
-				if (value != global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_WIN) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+				if (value != global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Win) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				// The number sent is the enum member's own underlying value, but the readers
 				// accept only 1 to 4. Renumbering a member would stop it reading back.
 				switch (value) {
-					case global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_WIN: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_WIN), dest); break;
-					case global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_LOSE: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_LOSE), dest); break;
-					case global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_FAIL: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_FAIL), dest); break;
-					case global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_CANCEL: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_CANCEL), dest); break;
+					case global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Win: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Win), dest); break;
+					case global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Lose: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Lose), dest); break;
+					case global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Escape: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Escape), dest); break;
+					case global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.OpponentEscape: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.OpponentEscape), dest); break;
 					default:
 						ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 						break;
@@ -261,10 +261,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 						// message rather than storing an undefined enum value, so a sender with an
 						// extra result code cannot be read here.
 						switch (enumValueRaw) {
-							case 1: value = global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_WIN; break;
-							case 2: value = global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_LOSE; break;
-							case 3: value = global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_FAIL; break;
-							case 4: value = global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_CANCEL; break;
+							case 1: value = global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Win; break;
+							case 2: value = global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Lose; break;
+							case 3: value = global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Escape; break;
+							case 4: value = global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.OpponentEscape; break;
 							default: source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult), enumValueRaw); break;
 						}
 						tmp.eResult = value;
@@ -317,10 +317,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 				// field 1, PVP_WIN included.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				switch (value) {
-					case global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_WIN: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_WIN), dest); break;
-					case global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_LOSE: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_LOSE), dest); break;
-					case global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_FAIL: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_FAIL), dest); break;
-					case global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_CANCEL: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_CANCEL), dest); break;
+					case global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Win: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Win), dest); break;
+					case global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Lose: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Lose), dest); break;
+					case global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Escape: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Escape), dest); break;
+					case global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.OpponentEscape: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.OpponentEscape), dest); break;
 					default:
 						ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 						break;
@@ -332,10 +332,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 			global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult value = default(global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult);
 				int enumValueRaw = source.ReadInt32();
 				switch (enumValueRaw) {
-					case 1: value = global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_WIN; break;
-					case 2: value = global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_LOSE; break;
-					case 3: value = global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_FAIL; break;
-					case 4: value = global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.PVP_CANCEL; break;
+					case 1: value = global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Win; break;
+					case 2: value = global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Lose; break;
+					case 3: value = global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Escape; break;
+					case 4: value = global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.OpponentEscape; break;
 					default: source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult), enumValueRaw); break;
 				}
 				return value;
@@ -400,12 +400,12 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 				global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult value = obj.eResult;
 				// PVPSC_SUCCESS is omitted the same way PVP_WIN is, so its absence on the wire
 				// must be read as success.
-				if (value != global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_SUCCESS) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+				if (value != global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.Success) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				switch (value) {
-					case global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_SUCCESS), dest); break;
-					case global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_NOREWARD: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_NOREWARD), dest); break;
-					case global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_OVERDUE: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_OVERDUE), dest); break;
-					case global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_FAILURE: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_FAILURE), dest); break;
+					case global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.Success: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.Success), dest); break;
+					case global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.NotEnoughBag: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.NotEnoughBag), dest); break;
+					case global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.NotEnoughScore: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.NotEnoughScore), dest); break;
+					case global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.Failed: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.Failed), dest); break;
 					default:
 						ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 						break;
@@ -442,10 +442,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 						// Same rule as the reward result: codes outside 1 to 4 throw instead of
 						// producing an unnamed value.
 						switch (enumValueRaw) {
-							case 1: value = global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_SUCCESS; break;
-							case 2: value = global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_NOREWARD; break;
-							case 3: value = global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_OVERDUE; break;
-							case 4: value = global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_FAILURE; break;
+							case 1: value = global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.Success; break;
+							case 2: value = global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.NotEnoughBag; break;
+							case 3: value = global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.NotEnoughScore; break;
+							case 4: value = global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.Failed; break;
 							default: source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult), enumValueRaw); break;
 						}
 						tmp.eResult = value;
@@ -472,10 +472,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 				global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult value = obj;
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				switch (value) {
-					case global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_SUCCESS), dest); break;
-					case global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_NOREWARD: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_NOREWARD), dest); break;
-					case global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_OVERDUE: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_OVERDUE), dest); break;
-					case global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_FAILURE: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_FAILURE), dest); break;
+					case global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.Success: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.Success), dest); break;
+					case global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.NotEnoughBag: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.NotEnoughBag), dest); break;
+					case global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.NotEnoughScore: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.NotEnoughScore), dest); break;
+					case global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.Failed: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.Failed), dest); break;
 					default:
 						ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 						break;
@@ -486,10 +486,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 			global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult value = default(global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult);
 				int enumValueRaw = source.ReadInt32();
 				switch (enumValueRaw) {
-					case 1: value = global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_SUCCESS; break;
-					case 2: value = global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_NOREWARD; break;
-					case 3: value = global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_OVERDUE; break;
-					case 4: value = global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.PVPSC_FAILURE; break;
+					case 1: value = global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.Success; break;
+					case 2: value = global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.NotEnoughBag; break;
+					case 3: value = global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.NotEnoughScore; break;
+					case 4: value = global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.Failed; break;
 					default: source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult), enumValueRaw); break;
 				}
 				return value;

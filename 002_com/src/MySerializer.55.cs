@@ -17,10 +17,10 @@ public sealed partial class MySerializer : TypeModel
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 switch(obj)
                 {
-                    case GCPVPScoreStatusResult.EPSType.EPS_UnReceive:
+                    case GCPVPScoreStatusResult.EPSType.Daily:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case GCPVPScoreStatusResult.EPSType.EPS_Received:
+                    case GCPVPScoreStatusResult.EPSType.Weekly:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
                     default:
@@ -41,10 +41,10 @@ public sealed partial class MySerializer : TypeModel
                 switch(value)
                 {
                     case 1:
-                        result = GCPVPScoreStatusResult.EPSType.EPS_UnReceive;
+                        result = GCPVPScoreStatusResult.EPSType.Daily;
                         break;
                     case 2:
-                        result = GCPVPScoreStatusResult.EPSType.EPS_Received;
+                        result = GCPVPScoreStatusResult.EPSType.Weekly;
                         break;
                     default:
                         source.ThrowEnumException(typeof(GCPVPScoreStatusResult.EPSType), value);
@@ -77,15 +77,15 @@ public sealed partial class MySerializer : TypeModel
                 // 3 reads back as EPS_UnReceive only if a new PVPScoreStatus starts with that
                 // value, so this test and that initial value must stay in step.
                 GCPVPScoreStatusResult.EPSType scoreType = obj.PVPScoreType;
-                if(scoreType != GCPVPScoreStatusResult.EPSType.EPS_UnReceive)
+                if(scoreType != GCPVPScoreStatusResult.EPSType.Daily)
                 {
                     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     switch(scoreType)
                     {
-                        case GCPVPScoreStatusResult.EPSType.EPS_UnReceive:
+                        case GCPVPScoreStatusResult.EPSType.Daily:
                             ProtoWriter.WriteInt32(1, dest);
                             break;
-                        case GCPVPScoreStatusResult.EPSType.EPS_Received:
+                        case GCPVPScoreStatusResult.EPSType.Weekly:
                             ProtoWriter.WriteInt32(2, dest);
                             break;
                         default:
@@ -146,10 +146,10 @@ public sealed partial class MySerializer : TypeModel
                             switch(value)
                             {
                                 case 1:
-                                    scoreType = GCPVPScoreStatusResult.EPSType.EPS_UnReceive;
+                                    scoreType = GCPVPScoreStatusResult.EPSType.Daily;
                                     break;
                                 case 2:
-                                    scoreType = GCPVPScoreStatusResult.EPSType.EPS_Received;
+                                    scoreType = GCPVPScoreStatusResult.EPSType.Weekly;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(GCPVPScoreStatusResult.EPSType), value);
@@ -467,16 +467,16 @@ public sealed partial class MySerializer : TypeModel
                 // same table, and all four must change together.
                 switch(eResult)
                 {
-                    case GCPvpTowerResult.EResult.EFT_ERROR_BEGIN:
+                    case GCPvpTowerResult.EResult.Success:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case GCPvpTowerResult.EResult.EFT_NOT_RESULT:
+                    case GCPvpTowerResult.EResult.LowLevel:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case GCPvpTowerResult.EResult.EFT_SUCCESS:
+                    case GCPvpTowerResult.EResult.LowVipLevel:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case GCPvpTowerResult.EResult.EFT_IN_PROCESS:
+                    case GCPvpTowerResult.EResult.Full:
                         ProtoWriter.WriteInt32(4, dest);
                         break;
                     default:
@@ -514,16 +514,16 @@ public sealed partial class MySerializer : TypeModel
                         switch(value)
                         {
                             case 1:
-                                eResult = GCPvpTowerResult.EResult.EFT_ERROR_BEGIN;
+                                eResult = GCPvpTowerResult.EResult.Success;
                                 break;
                             case 2:
-                                eResult = GCPvpTowerResult.EResult.EFT_NOT_RESULT;
+                                eResult = GCPvpTowerResult.EResult.LowLevel;
                                 break;
                             case 3:
-                                eResult = GCPvpTowerResult.EResult.EFT_SUCCESS;
+                                eResult = GCPvpTowerResult.EResult.LowVipLevel;
                                 break;
                             case 4:
-                                eResult = GCPvpTowerResult.EResult.EFT_IN_PROCESS;
+                                eResult = GCPvpTowerResult.EResult.Full;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(GCPvpTowerResult.EResult), value);
@@ -548,16 +548,16 @@ public sealed partial class MySerializer : TypeModel
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 switch(obj)
                 {
-                    case GCPvpTowerResult.EResult.EFT_ERROR_BEGIN:
+                    case GCPvpTowerResult.EResult.Success:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case GCPvpTowerResult.EResult.EFT_NOT_RESULT:
+                    case GCPvpTowerResult.EResult.LowLevel:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case GCPvpTowerResult.EResult.EFT_SUCCESS:
+                    case GCPvpTowerResult.EResult.LowVipLevel:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case GCPvpTowerResult.EResult.EFT_IN_PROCESS:
+                    case GCPvpTowerResult.EResult.Full:
                         ProtoWriter.WriteInt32(4, dest);
                         break;
                     default:
@@ -577,16 +577,16 @@ public sealed partial class MySerializer : TypeModel
                 switch(value)
                 {
                     case 1:
-                        result = GCPvpTowerResult.EResult.EFT_ERROR_BEGIN;
+                        result = GCPvpTowerResult.EResult.Success;
                         break;
                     case 2:
-                        result = GCPvpTowerResult.EResult.EFT_NOT_RESULT;
+                        result = GCPvpTowerResult.EResult.LowLevel;
                         break;
                     case 3:
-                        result = GCPvpTowerResult.EResult.EFT_SUCCESS;
+                        result = GCPvpTowerResult.EResult.LowVipLevel;
                         break;
                     case 4:
-                        result = GCPvpTowerResult.EResult.EFT_IN_PROCESS;
+                        result = GCPvpTowerResult.EResult.Full;
                         break;
                     default:
                         source.ThrowEnumException(typeof(GCPvpTowerResult.EResult), value);

@@ -121,7 +121,7 @@ public sealed partial class MySerializer : TypeModel
 		// been written, so only OK can be sent.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (eResult) {
-		case com.teldefen.game.vo.GCQuitRealPKResult.EResult.OK:
+		case com.teldefen.game.vo.GCQuitRealPKResult.EResult.Success:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
 		default:
@@ -174,7 +174,7 @@ public sealed partial class MySerializer : TypeModel
 				if (value != 1) {
 					reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCQuitRealPKResult.EResult), value);
 				} else {
-					eResult = com.teldefen.game.vo.GCQuitRealPKResult.EResult.OK;
+					eResult = com.teldefen.game.vo.GCQuitRealPKResult.EResult.Success;
 				}
 				target.eResult = eResult;
 			}
@@ -195,7 +195,7 @@ public sealed partial class MySerializer : TypeModel
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value) {
-		case com.teldefen.game.vo.GCQuitRealPKResult.EResult.OK:
+		case com.teldefen.game.vo.GCQuitRealPKResult.EResult.Success:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
 		default:
@@ -214,7 +214,7 @@ public sealed partial class MySerializer : TypeModel
 		if (num != 1) {
 			reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCQuitRealPKResult.EResult), num);
 		} else {
-			result = com.teldefen.game.vo.GCQuitRealPKResult.EResult.OK;
+			result = com.teldefen.game.vo.GCQuitRealPKResult.EResult.Success;
 		}
 		return result;
 	}
@@ -406,28 +406,28 @@ public sealed partial class MySerializer : TypeModel
 		// varint 0x05.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (eResult) {
-		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.OK:
+		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.Success:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.NoGoods:
+		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.BagFull:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.MoneyNotEnough:
+		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.NotEnoughMoney:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.BagNOFree:
+		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.NotEnoughGold:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.Sold:
+		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.LowLevel:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
-		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.MoneyTypeErr:
+		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.SellOut:
 			ProtoWriter.WriteInt32(6, writer);
 			break;
-		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.NotReSettle:
+		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.SystemError:
 			ProtoWriter.WriteInt32(7, writer);
 			break;
-		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.HonourNoEnough:
+		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.NotEnoughPrestige:
 			ProtoWriter.WriteInt32(8, writer);
 			break;
 		default:
@@ -469,28 +469,28 @@ public sealed partial class MySerializer : TypeModel
 											if (value != 8) {
 												reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCRandomShopBuyResult.EResult), value);
 											} else {
-												eResult = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.HonourNoEnough;
+												eResult = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.NotEnoughPrestige;
 											}
 										} else {
-											eResult = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.NotReSettle;
+											eResult = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.SystemError;
 										}
 									} else {
-										eResult = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.MoneyTypeErr;
+										eResult = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.SellOut;
 									}
 								} else {
-									eResult = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.Sold;
+									eResult = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.LowLevel;
 								}
 							} else {
-								eResult = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.BagNOFree;
+								eResult = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.NotEnoughGold;
 							}
 						} else {
-							eResult = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.MoneyNotEnough;
+							eResult = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.NotEnoughMoney;
 						}
 					} else {
-						eResult = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.NoGoods;
+						eResult = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.BagFull;
 					}
 				} else {
-					eResult = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.OK;
+					eResult = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.Success;
 				}
 				target.eResult = eResult;
 			}
@@ -507,28 +507,28 @@ public sealed partial class MySerializer : TypeModel
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value) {
-		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.OK:
+		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.Success:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.NoGoods:
+		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.BagFull:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.MoneyNotEnough:
+		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.NotEnoughMoney:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.BagNOFree:
+		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.NotEnoughGold:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.Sold:
+		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.LowLevel:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
-		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.MoneyTypeErr:
+		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.SellOut:
 			ProtoWriter.WriteInt32(6, writer);
 			break;
-		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.NotReSettle:
+		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.SystemError:
 			ProtoWriter.WriteInt32(7, writer);
 			break;
-		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.HonourNoEnough:
+		case com.teldefen.game.vo.GCRandomShopBuyResult.EResult.NotEnoughPrestige:
 			ProtoWriter.WriteInt32(8, writer);
 			break;
 		default:
@@ -551,28 +551,28 @@ public sealed partial class MySerializer : TypeModel
 									if (num != 8) {
 										reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCRandomShopBuyResult.EResult), num);
 									} else {
-										result = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.HonourNoEnough;
+										result = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.NotEnoughPrestige;
 									}
 								} else {
-									result = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.NotReSettle;
+									result = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.SystemError;
 								}
 							} else {
-								result = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.MoneyTypeErr;
+								result = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.SellOut;
 							}
 						} else {
-							result = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.Sold;
+							result = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.LowLevel;
 						}
 					} else {
-						result = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.BagNOFree;
+						result = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.NotEnoughGold;
 					}
 				} else {
-					result = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.MoneyNotEnough;
+					result = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.NotEnoughMoney;
 				}
 			} else {
-				result = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.NoGoods;
+				result = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.BagFull;
 			}
 		} else {
-			result = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.OK;
+			result = com.teldefen.game.vo.GCRandomShopBuyResult.EResult.Success;
 		}
 		return result;
 	}

@@ -195,7 +195,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     private static void Write(com.teldefen.game.vo.GCReceiveGildTreatResult value, ProtoBuf.ProtoWriter writer)
     {
         if (value.GetType() != typeof(com.teldefen.game.vo.GCReceiveGildTreatResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCReceiveGildTreatResult), value.GetType());
-        { com.teldefen.game.vo.GCReceiveGildTreatResult.EResult val = value.eResult; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); switch (val) { case com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.EResult_Failed: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; case com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.EResult_Gild_Expired: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; case com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.EResult_ActiveCampaign_Owned: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break; } }
+        { com.teldefen.game.vo.GCReceiveGildTreatResult.EResult val = value.eResult; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); switch (val) { case com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; case com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.Failed: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; case com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.AlreadyReceivedTreat: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break; } }
         { int val = value.treatID; if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32((int)val, writer); } }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -214,9 +214,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                         com.teldefen.game.vo.GCReceiveGildTreatResult.EResult val;
                         switch (raw)
                         {
-                            case 1: val = com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.EResult_Failed; break;
-                            case 2: val = com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.EResult_Gild_Expired; break;
-                            case 3: val = com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.EResult_ActiveCampaign_Owned; break;
+                            case 1: val = com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.Success; break;
+                            case 2: val = com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.Failed; break;
+                            case 3: val = com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.AlreadyReceivedTreat; break;
                             // There is no case for 0, so a raw 0 is rejected like any other
                             // unmapped value. ThrowEnumException throws, and the default
                             // assignment after it only meets C#'s definite-assignment rule.
@@ -244,7 +244,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.teldefen.game.vo.GCReceiveGildTreatResult.EResult value, ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); switch (value) { case com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.EResult_Failed: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; case com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.EResult_Gild_Expired: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; case com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.EResult_ActiveCampaign_Owned: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break; }
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); switch (value) { case com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; case com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.Failed: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; case com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.AlreadyReceivedTreat: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break; }
     }
     /// <summary>
     /// The incoming value is ignored; the result depends only on the wire integer.
@@ -254,9 +254,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int raw = reader.ReadInt32();
         switch (raw)
         {
-            case 1: return com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.EResult_Failed;
-            case 2: return com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.EResult_Gild_Expired;
-            case 3: return com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.EResult_ActiveCampaign_Owned;
+            case 1: return com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.Success;
+            case 2: return com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.Failed;
+            case 3: return com.teldefen.game.vo.GCReceiveGildTreatResult.EResult.AlreadyReceivedTreat;
             // Unmapped raw values, including 0, throw. The return after the call is only there so
             // every path returns a value.
             default: reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCReceiveGildTreatResult.EResult), raw); return default(com.teldefen.game.vo.GCReceiveGildTreatResult.EResult);
@@ -340,7 +340,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     private static void Write(com.teldefen.game.vo.GCReceiveOperationActivityRewardResult value, ProtoBuf.ProtoWriter writer)
     {
         if (value.GetType() != typeof(com.teldefen.game.vo.GCReceiveOperationActivityRewardResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCReceiveOperationActivityRewardResult), value.GetType());
-        { com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult val = value.eResult; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); switch (val) { case com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.EResult_Success: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; case com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.EResult_Time_Error: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; case com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.EResult_Taked: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; case com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.EResult_No_Data: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break; } }
+        { com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult val = value.eResult; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); switch (val) { case com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; case com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.NotTheTime: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; case com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.NoReward: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; case com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.AlreadyReceived: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break; } }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     private static com.teldefen.game.vo.GCReceiveOperationActivityRewardResult Read(com.teldefen.game.vo.GCReceiveOperationActivityRewardResult value, ProtoBuf.ProtoReader reader)
@@ -358,10 +358,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                         com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult val;
                         switch (raw)
                         {
-                            case 1: val = com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.EResult_Success; break;
-                            case 2: val = com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.EResult_Time_Error; break;
-                            case 3: val = com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.EResult_Taked; break;
-                            case 4: val = com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.EResult_No_Data; break;
+                            case 1: val = com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.Success; break;
+                            case 2: val = com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.NotTheTime; break;
+                            case 3: val = com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.NoReward; break;
+                            case 4: val = com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.AlreadyReceived; break;
                             // As with the treat result, only 1 to 4 are accepted; 0 or anything
                             // else throws.
                             default: reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult), raw); val = default(com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult); break;
@@ -383,17 +383,17 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult value, ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); switch (value) { case com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.EResult_Success: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; case com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.EResult_Time_Error: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; case com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.EResult_Taked: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; case com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.EResult_No_Data: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break; }
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); switch (value) { case com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; case com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.NotTheTime: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; case com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.NoReward: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; case com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.AlreadyReceived: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break; }
     }
     private static com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult Read(com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult value, ProtoBuf.ProtoReader reader)
     {
         int raw = reader.ReadInt32();
         switch (raw)
         {
-            case 1: return com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.EResult_Success;
-            case 2: return com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.EResult_Time_Error;
-            case 3: return com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.EResult_Taked;
-            case 4: return com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.EResult_No_Data;
+            case 1: return com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.Success;
+            case 2: return com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.NotTheTime;
+            case 3: return com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.NoReward;
+            case 4: return com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult.AlreadyReceived;
             default: reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult), raw); return default(com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult);
         }
     }
@@ -404,7 +404,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     private static void Write(com.teldefen.game.vo.GCReceivePayActivityRewardResult value, ProtoBuf.ProtoWriter writer)
     {
         if (value.GetType() != typeof(com.teldefen.game.vo.GCReceivePayActivityRewardResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCReceivePayActivityRewardResult), value.GetType());
-        { com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult val = value.eResult; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); switch (val) { case com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_Success: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; case com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_Time_Error: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; case com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_Taked: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; case com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_Error: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break; } }
+        { com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult val = value.eResult; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); switch (val) { case com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; case com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.NotEnoughCost: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; case com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.AlreadyReceived: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; case com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.OutOfDate: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break; } }
         { int val = value.activityID; if (val != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32((int)val, writer); } }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }

@@ -44,16 +44,16 @@ public sealed partial class MySerializer : TypeModel
                     switch (num2)
                     {
                     case 1:
-                        value = global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_Success;
+                        value = global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.Success;
                         break;
                     case 2:
-                        value = global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_UnFinished;
+                        value = global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.NotEnoughCost;
                         break;
                     case 3:
-                        value = global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_HasReceived;
+                        value = global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.AlreadyReceived;
                         break;
                     case 4:
-                        value = global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_BagFull;
+                        value = global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.OutOfDate;
                         break;
                     // ThrowEnumException throws, so the assignment below is never reached with an
                     // unknown code. Example: wire value 5 for this message fails the whole read.
@@ -101,16 +101,16 @@ public sealed partial class MySerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch (a)
             {
-            case global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_Success:
+            case global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_UnFinished:
+            case global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.NotEnoughCost:
                 ProtoWriter.WriteInt32(2, b);
                 break;
-            case global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_HasReceived:
+            case global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.AlreadyReceived:
                 ProtoWriter.WriteInt32(3, b);
                 break;
-            case global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_BagFull:
+            case global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.OutOfDate:
                 ProtoWriter.WriteInt32(4, b);
                 break;
             // A value outside the four named members throws instead of writing an integer the peer
@@ -131,13 +131,13 @@ public sealed partial class MySerializer : TypeModel
             switch (num)
             {
             case 1:
-                return global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_Success;
+                return global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.Success;
             case 2:
-                return global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_UnFinished;
+                return global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.NotEnoughCost;
             case 3:
-                return global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_HasReceived;
+                return global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.AlreadyReceived;
             case 4:
-                return global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.EResult_BagFull;
+                return global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult.OutOfDate;
             default:
                 b.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult), num);
                 return default(global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult);
@@ -461,16 +461,16 @@ public sealed partial class MySerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch (eResult2)
             {
-            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_Success:
+            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_NotEnoughGem:
+            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.NotEnoughMoney:
                 ProtoWriter.WriteInt32(2, b);
                 break;
-            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_MaxRefreshed:
+            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.NotEnoughTime:
                 ProtoWriter.WriteInt32(3, b);
                 break;
-            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_DingZhenChangNu:
+            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.SystemError:
                 ProtoWriter.WriteInt32(4, b);
                 break;
             default:
@@ -502,16 +502,16 @@ public sealed partial class MySerializer : TypeModel
                     switch (num2)
                     {
                     case 1:
-                        value = global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_Success;
+                        value = global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.Success;
                         break;
                     case 2:
-                        value = global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_NotEnoughGem;
+                        value = global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.NotEnoughMoney;
                         break;
                     case 3:
-                        value = global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_MaxRefreshed;
+                        value = global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.NotEnoughTime;
                         break;
                     case 4:
-                        value = global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_DingZhenChangNu;
+                        value = global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.SystemError;
                         break;
                     default:
                         b.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult), num2);
@@ -544,16 +544,16 @@ public sealed partial class MySerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch (a)
             {
-            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_Success:
+            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_NotEnoughGem:
+            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.NotEnoughMoney:
                 ProtoWriter.WriteInt32(2, b);
                 break;
-            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_MaxRefreshed:
+            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.NotEnoughTime:
                 ProtoWriter.WriteInt32(3, b);
                 break;
-            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_DingZhenChangNu:
+            case global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.SystemError:
                 ProtoWriter.WriteInt32(4, b);
                 break;
             default:
@@ -571,13 +571,13 @@ public sealed partial class MySerializer : TypeModel
             switch (num)
             {
             case 1:
-                return global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_Success;
+                return global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.Success;
             case 2:
-                return global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_NotEnoughGem;
+                return global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.NotEnoughMoney;
             case 3:
-                return global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_MaxRefreshed;
+                return global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.NotEnoughTime;
             case 4:
-                return global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.EResult_DingZhenChangNu;
+                return global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult.SystemError;
             default:
                 b.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult), num);
                 return default(global::com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult);
@@ -596,13 +596,13 @@ public sealed partial class MySerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch (eResult2)
             {
-            case global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_Success:
+            case global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_NoEnoughGem:
+            case global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.NotEnoughMoney:
                 ProtoWriter.WriteInt32(2, b);
                 break;
-            case global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_NotEnoughGold:
+            case global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.AlreadyOpened:
                 ProtoWriter.WriteInt32(3, b);
                 break;
             default:
@@ -641,13 +641,13 @@ public sealed partial class MySerializer : TypeModel
                     switch (num2)
                     {
                     case 1:
-                        value = global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_Success;
+                        value = global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.Success;
                         break;
                     case 2:
-                        value = global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_NoEnoughGem;
+                        value = global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.NotEnoughMoney;
                         break;
                     case 3:
-                        value = global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_NotEnoughGold;
+                        value = global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.AlreadyOpened;
                         break;
                     default:
                         b.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult), num2);
@@ -687,13 +687,13 @@ public sealed partial class MySerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch (a)
             {
-            case global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_Success:
+            case global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_NoEnoughGem:
+            case global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.NotEnoughMoney:
                 ProtoWriter.WriteInt32(2, b);
                 break;
-            case global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_NotEnoughGold:
+            case global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.AlreadyOpened:
                 ProtoWriter.WriteInt32(3, b);
                 break;
             default:
@@ -711,11 +711,11 @@ public sealed partial class MySerializer : TypeModel
             switch (num)
             {
             case 1:
-                return global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_Success;
+                return global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.Success;
             case 2:
-                return global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_NoEnoughGem;
+                return global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.NotEnoughMoney;
             case 3:
-                return global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.EResult_NotEnoughGold;
+                return global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult.AlreadyOpened;
             default:
                 b.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult), num);
                 return default(global::com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult);
@@ -735,19 +735,19 @@ public sealed partial class MySerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch (eResult2)
             {
-            case global::com.teldefen.game.vo.GCResetTowerResult.EResult.EResult_Success:
+            case global::com.teldefen.game.vo.GCResetTowerResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case global::com.teldefen.game.vo.GCResetTowerResult.EResult.EResult_UnFinished:
+            case global::com.teldefen.game.vo.GCResetTowerResult.EResult.NotEnoughMoney:
                 ProtoWriter.WriteInt32(2, b);
                 break;
-            case global::com.teldefen.game.vo.GCResetTowerResult.EResult.EResult_NotEnoughtGem:
+            case global::com.teldefen.game.vo.GCResetTowerResult.EResult.NoNeed:
                 ProtoWriter.WriteInt32(3, b);
                 break;
-            case global::com.teldefen.game.vo.GCResetTowerResult.EResult.EResult_NotEnoughTimes:
+            case global::com.teldefen.game.vo.GCResetTowerResult.EResult.InRush:
                 ProtoWriter.WriteInt32(4, b);
                 break;
-            case global::com.teldefen.game.vo.GCResetTowerResult.EResult.EResult_DingZhenChangnu:
+            case global::com.teldefen.game.vo.GCResetTowerResult.EResult.Fail:
                 ProtoWriter.WriteInt32(5, b);
                 break;
             default:

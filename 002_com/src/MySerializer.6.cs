@@ -15,9 +15,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         switch (raw)
         {
             case 1:
-             { result = com.teldefen.game.vo.CGAvatarRevivedRequest.EType.GOLD; break; }
+             { result = com.teldefen.game.vo.CGAvatarRevivedRequest.EType.Normal; break; }
             case 2:
-             { result = com.teldefen.game.vo.CGAvatarRevivedRequest.EType.DIAMOND; break; }
+             { result = com.teldefen.game.vo.CGAvatarRevivedRequest.EType.WoldBoss; break; }
             default:
              { source.ThrowEnumException(typeof(com.teldefen.game.vo.CGAvatarRevivedRequest.EType), raw); break; }
         }
@@ -343,15 +343,15 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // ANDROID is treated as the default and is never put on the wire. A reader that finds no
         // field 5 keeps whatever eVerifyType the constructor set. Only IOS produces bytes here:
         // tag 0x28 (field 5, varint) followed by 0x02.
-        if(tmp13 != (com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.ANDROID))
+        if(tmp13 != (com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.PU))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, ProtoBuf.WireType.Variant, dest);
             switch(tmp13)
             {
-                case (com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.ANDROID):
+                case (com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.PU):
                  { ProtoBuf.ProtoWriter.WriteInt32(1, dest);
  break; }
-                case (com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.IOS):
+                case (com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.RM):
                  { ProtoBuf.ProtoWriter.WriteInt32(2, dest);
  break; }
                 default:
@@ -469,9 +469,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     switch(raw)
                     {
                         case 1:
-                         { tmp = com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.ANDROID; break; }
+                         { tmp = com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.PU; break; }
                         case 2:
-                         { tmp = com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.IOS; break; }
+                         { tmp = com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.RM; break; }
                         default:
                          { source.ThrowEnumException(typeof(com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType), raw); break; }
                     }
@@ -517,10 +517,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-            case com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.ANDROID:
+            case com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.PU:
              { ProtoBuf.ProtoWriter.WriteInt32(1, dest);
  break; }
-            case com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.IOS:
+            case com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.RM:
              { ProtoBuf.ProtoWriter.WriteInt32(2, dest);
  break; }
             default:
@@ -540,9 +540,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         switch (raw)
         {
             case 1:
-             { result = com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.ANDROID; break; }
+             { result = com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.PU; break; }
             case 2:
-             { result = com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.IOS; break; }
+             { result = com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.RM; break; }
             default:
              { source.ThrowEnumException(typeof(com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType), raw); break; }
         }
@@ -789,10 +789,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
         switch(tmp26)
         {
-            case (com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.TEAM_NORMAL_SUB_LEVEL):
+            case (com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.Elite):
              { ProtoBuf.ProtoWriter.WriteInt32(1, dest);
  break; }
-            case (com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.RESOURCE_ELITE_SUB_LEVEL):
+            case (com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.Devil):
              { ProtoBuf.ProtoWriter.WriteInt32(3, dest);
  break; }
             default:
@@ -833,11 +833,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     switch(raw)
                     {
                         case 1:
-                         { tmp = com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.TEAM_NORMAL_SUB_LEVEL; break; }
+                         { tmp = com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.Elite; break; }
                         // Raw 3 becomes RESOURCE_ELITE_SUB_LEVEL. A raw 2 falls to the default
                         // branch and is rejected like any other unknown number.
                         case 3:
-                         { tmp = com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.RESOURCE_ELITE_SUB_LEVEL; break; }
+                         { tmp = com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.Devil; break; }
                         default:
                          { source.ThrowEnumException(typeof(com.teldefen.game.vo.CGBuySubLevelCountRequest.EType), raw); break; }
                     }
@@ -892,10 +892,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-            case com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.TEAM_NORMAL_SUB_LEVEL:
+            case com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.Elite:
              { ProtoBuf.ProtoWriter.WriteInt32(1, dest);
  break; }
-            case com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.RESOURCE_ELITE_SUB_LEVEL:
+            case com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.Devil:
              { ProtoBuf.ProtoWriter.WriteInt32(3, dest);
  break; }
             default:
@@ -915,9 +915,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         switch (raw)
         {
             case 1:
-             { result = com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.TEAM_NORMAL_SUB_LEVEL; break; }
+             { result = com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.Elite; break; }
             case 3:
-             { result = com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.RESOURCE_ELITE_SUB_LEVEL; break; }
+             { result = com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.Devil; break; }
             default:
              { source.ThrowEnumException(typeof(com.teldefen.game.vo.CGBuySubLevelCountRequest.EType), raw); break; }
         }
@@ -972,13 +972,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
         switch(tmp29)
         {
-            case (com.teldefen.game.vo.CGChallengeSelfRequest.EType.PUSH):
+            case (com.teldefen.game.vo.CGChallengeSelfRequest.EType.easy):
              { ProtoBuf.ProtoWriter.WriteInt32(1, dest);
  break; }
-            case (com.teldefen.game.vo.CGChallengeSelfRequest.EType.CONTINUE_PUSH):
+            case (com.teldefen.game.vo.CGChallengeSelfRequest.EType.normal):
              { ProtoBuf.ProtoWriter.WriteInt32(2, dest);
  break; }
-            case (com.teldefen.game.vo.CGChallengeSelfRequest.EType.CATCH_UP):
+            case (com.teldefen.game.vo.CGChallengeSelfRequest.EType.hard):
              { ProtoBuf.ProtoWriter.WriteInt32(3, dest);
  break; }
             default:

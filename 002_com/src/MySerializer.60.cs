@@ -135,11 +135,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		// both Reads, or it throws.
 		switch (val)
 		{
-			case com.teldefen.game.vo.GCRobMinerResult.EResult.robSuccess: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-			case com.teldefen.game.vo.GCRobMinerResult.EResult.beingRobbing: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-			case com.teldefen.game.vo.GCRobMinerResult.EResult.mineNotEnough: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-			case com.teldefen.game.vo.GCRobMinerResult.EResult.robFailure: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-			case com.teldefen.game.vo.GCRobMinerResult.EResult.notInTeam: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+			case com.teldefen.game.vo.GCRobMinerResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+			case com.teldefen.game.vo.GCRobMinerResult.EResult.NotEnoughCount: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+			case com.teldefen.game.vo.GCRobMinerResult.EResult.CannotRob: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+			case com.teldefen.game.vo.GCRobMinerResult.EResult.NoSuchMiner: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+			case com.teldefen.game.vo.GCRobMinerResult.EResult.RobbedThis: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
 			default:
 				ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
 				break;
@@ -161,11 +161,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 					// a matching case fails the whole message.
 					switch (tmpVal)
 					{
-						case 1: val = com.teldefen.game.vo.GCRobMinerResult.EResult.robSuccess; break;
-						case 2: val = com.teldefen.game.vo.GCRobMinerResult.EResult.beingRobbing; break;
-						case 3: val = com.teldefen.game.vo.GCRobMinerResult.EResult.mineNotEnough; break;
-						case 4: val = com.teldefen.game.vo.GCRobMinerResult.EResult.robFailure; break;
-						case 5: val = com.teldefen.game.vo.GCRobMinerResult.EResult.notInTeam; break;
+						case 1: val = com.teldefen.game.vo.GCRobMinerResult.EResult.Success; break;
+						case 2: val = com.teldefen.game.vo.GCRobMinerResult.EResult.NotEnoughCount; break;
+						case 3: val = com.teldefen.game.vo.GCRobMinerResult.EResult.CannotRob; break;
+						case 4: val = com.teldefen.game.vo.GCRobMinerResult.EResult.NoSuchMiner; break;
+						case 5: val = com.teldefen.game.vo.GCRobMinerResult.EResult.RobbedThis; break;
 						default:
 							source.ThrowEnumException(typeof(com.teldefen.game.vo.GCRobMinerResult.EResult), tmpVal);
 							break;
@@ -191,11 +191,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		switch (obj)
 		{
-			case com.teldefen.game.vo.GCRobMinerResult.EResult.robSuccess: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-			case com.teldefen.game.vo.GCRobMinerResult.EResult.beingRobbing: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-			case com.teldefen.game.vo.GCRobMinerResult.EResult.mineNotEnough: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-			case com.teldefen.game.vo.GCRobMinerResult.EResult.robFailure: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-			case com.teldefen.game.vo.GCRobMinerResult.EResult.notInTeam: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+			case com.teldefen.game.vo.GCRobMinerResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+			case com.teldefen.game.vo.GCRobMinerResult.EResult.NotEnoughCount: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+			case com.teldefen.game.vo.GCRobMinerResult.EResult.CannotRob: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+			case com.teldefen.game.vo.GCRobMinerResult.EResult.NoSuchMiner: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+			case com.teldefen.game.vo.GCRobMinerResult.EResult.RobbedThis: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
 			default:
 				ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
 				break;
@@ -211,11 +211,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		int tmpVal = source.ReadInt32();
 		switch (tmpVal)
 		{
-			case 1: rv = com.teldefen.game.vo.GCRobMinerResult.EResult.robSuccess; break;
-			case 2: rv = com.teldefen.game.vo.GCRobMinerResult.EResult.beingRobbing; break;
-			case 3: rv = com.teldefen.game.vo.GCRobMinerResult.EResult.mineNotEnough; break;
-			case 4: rv = com.teldefen.game.vo.GCRobMinerResult.EResult.robFailure; break;
-			case 5: rv = com.teldefen.game.vo.GCRobMinerResult.EResult.notInTeam; break;
+			case 1: rv = com.teldefen.game.vo.GCRobMinerResult.EResult.Success; break;
+			case 2: rv = com.teldefen.game.vo.GCRobMinerResult.EResult.NotEnoughCount; break;
+			case 3: rv = com.teldefen.game.vo.GCRobMinerResult.EResult.CannotRob; break;
+			case 4: rv = com.teldefen.game.vo.GCRobMinerResult.EResult.NoSuchMiner; break;
+			case 5: rv = com.teldefen.game.vo.GCRobMinerResult.EResult.RobbedThis; break;
 			default:
 				source.ThrowEnumException(typeof(com.teldefen.game.vo.GCRobMinerResult.EResult), tmpVal);
 				break;
@@ -229,16 +229,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		switch (val)
 		{
-			case com.teldefen.game.vo.GCRushLevelResult.EResult.success: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-			case com.teldefen.game.vo.GCRushLevelResult.EResult.beingAttacking: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-			case com.teldefen.game.vo.GCRushLevelResult.EResult.failure: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-			case com.teldefen.game.vo.GCRushLevelResult.EResult.attackingNotEnough: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-			case com.teldefen.game.vo.GCRushLevelResult.EResult.levelNotOffen: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-			case com.teldefen.game.vo.GCRushLevelResult.EResult.crystalNotEnough: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-			case com.teldefen.game.vo.GCRushLevelResult.EResult.noAttacking: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+			case com.teldefen.game.vo.GCRushLevelResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+			case com.teldefen.game.vo.GCRushLevelResult.EResult.LowLevel: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+			case com.teldefen.game.vo.GCRushLevelResult.EResult.NotEnoughEnergy: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+			case com.teldefen.game.vo.GCRushLevelResult.EResult.NotEnoughTime: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+			case com.teldefen.game.vo.GCRushLevelResult.EResult.Failed: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+			case com.teldefen.game.vo.GCRushLevelResult.EResult.NotEnoughMoney: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+			case com.teldefen.game.vo.GCRushLevelResult.EResult.LowVIPLevel: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
 			// rush50Times is code 8. Codes 1–8 must match both Read switches for this enum, since
 			// a mismatch decodes to a different result rather than failing.
-			case com.teldefen.game.vo.GCRushLevelResult.EResult.rush50Times: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+			case com.teldefen.game.vo.GCRushLevelResult.EResult.NotEnoughGold: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
 			default:
 				ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
 				break;
@@ -282,14 +282,14 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 					int tmpVal = source.ReadInt32();
 					switch (tmpVal)
 					{
-						case 1: val = com.teldefen.game.vo.GCRushLevelResult.EResult.success; break;
-						case 2: val = com.teldefen.game.vo.GCRushLevelResult.EResult.beingAttacking; break;
-						case 3: val = com.teldefen.game.vo.GCRushLevelResult.EResult.failure; break;
-						case 4: val = com.teldefen.game.vo.GCRushLevelResult.EResult.attackingNotEnough; break;
-						case 5: val = com.teldefen.game.vo.GCRushLevelResult.EResult.levelNotOffen; break;
-						case 6: val = com.teldefen.game.vo.GCRushLevelResult.EResult.crystalNotEnough; break;
-						case 7: val = com.teldefen.game.vo.GCRushLevelResult.EResult.noAttacking; break;
-						case 8: val = com.teldefen.game.vo.GCRushLevelResult.EResult.rush50Times; break;
+						case 1: val = com.teldefen.game.vo.GCRushLevelResult.EResult.Success; break;
+						case 2: val = com.teldefen.game.vo.GCRushLevelResult.EResult.LowLevel; break;
+						case 3: val = com.teldefen.game.vo.GCRushLevelResult.EResult.NotEnoughEnergy; break;
+						case 4: val = com.teldefen.game.vo.GCRushLevelResult.EResult.NotEnoughTime; break;
+						case 5: val = com.teldefen.game.vo.GCRushLevelResult.EResult.Failed; break;
+						case 6: val = com.teldefen.game.vo.GCRushLevelResult.EResult.NotEnoughMoney; break;
+						case 7: val = com.teldefen.game.vo.GCRushLevelResult.EResult.LowVIPLevel; break;
+						case 8: val = com.teldefen.game.vo.GCRushLevelResult.EResult.NotEnoughGold; break;
 						default:
 							source.ThrowEnumException(typeof(com.teldefen.game.vo.GCRushLevelResult.EResult), tmpVal);
 							break;
@@ -366,14 +366,14 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		switch (obj)
 		{
-			case com.teldefen.game.vo.GCRushLevelResult.EResult.success: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-			case com.teldefen.game.vo.GCRushLevelResult.EResult.beingAttacking: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-			case com.teldefen.game.vo.GCRushLevelResult.EResult.failure: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-			case com.teldefen.game.vo.GCRushLevelResult.EResult.attackingNotEnough: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-			case com.teldefen.game.vo.GCRushLevelResult.EResult.levelNotOffen: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-			case com.teldefen.game.vo.GCRushLevelResult.EResult.crystalNotEnough: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-			case com.teldefen.game.vo.GCRushLevelResult.EResult.noAttacking: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-			case com.teldefen.game.vo.GCRushLevelResult.EResult.rush50Times: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+			case com.teldefen.game.vo.GCRushLevelResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+			case com.teldefen.game.vo.GCRushLevelResult.EResult.LowLevel: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+			case com.teldefen.game.vo.GCRushLevelResult.EResult.NotEnoughEnergy: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+			case com.teldefen.game.vo.GCRushLevelResult.EResult.NotEnoughTime: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+			case com.teldefen.game.vo.GCRushLevelResult.EResult.Failed: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+			case com.teldefen.game.vo.GCRushLevelResult.EResult.NotEnoughMoney: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+			case com.teldefen.game.vo.GCRushLevelResult.EResult.LowVIPLevel: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+			case com.teldefen.game.vo.GCRushLevelResult.EResult.NotEnoughGold: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
 			default:
 				ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
 				break;
@@ -389,14 +389,14 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		int tmpVal = source.ReadInt32();
 		switch (tmpVal)
 		{
-			case 1: rv = com.teldefen.game.vo.GCRushLevelResult.EResult.success; break;
-			case 2: rv = com.teldefen.game.vo.GCRushLevelResult.EResult.beingAttacking; break;
-			case 3: rv = com.teldefen.game.vo.GCRushLevelResult.EResult.failure; break;
-			case 4: rv = com.teldefen.game.vo.GCRushLevelResult.EResult.attackingNotEnough; break;
-			case 5: rv = com.teldefen.game.vo.GCRushLevelResult.EResult.levelNotOffen; break;
-			case 6: rv = com.teldefen.game.vo.GCRushLevelResult.EResult.crystalNotEnough; break;
-			case 7: rv = com.teldefen.game.vo.GCRushLevelResult.EResult.noAttacking; break;
-			case 8: rv = com.teldefen.game.vo.GCRushLevelResult.EResult.rush50Times; break;
+			case 1: rv = com.teldefen.game.vo.GCRushLevelResult.EResult.Success; break;
+			case 2: rv = com.teldefen.game.vo.GCRushLevelResult.EResult.LowLevel; break;
+			case 3: rv = com.teldefen.game.vo.GCRushLevelResult.EResult.NotEnoughEnergy; break;
+			case 4: rv = com.teldefen.game.vo.GCRushLevelResult.EResult.NotEnoughTime; break;
+			case 5: rv = com.teldefen.game.vo.GCRushLevelResult.EResult.Failed; break;
+			case 6: rv = com.teldefen.game.vo.GCRushLevelResult.EResult.NotEnoughMoney; break;
+			case 7: rv = com.teldefen.game.vo.GCRushLevelResult.EResult.LowVIPLevel; break;
+			case 8: rv = com.teldefen.game.vo.GCRushLevelResult.EResult.NotEnoughGold; break;
 			default:
 				source.ThrowEnumException(typeof(com.teldefen.game.vo.GCRushLevelResult.EResult), tmpVal);
 				break;
@@ -414,9 +414,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		// header is already in dest.
 		switch (val)
 		{
-			case com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.success: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-			case com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.failure: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-			case com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.lockedNotEnough: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+			case com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+			case com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.NoNeedToSave: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+			case com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.NotEnoughMoney: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
 			default:
 				ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
 				break;

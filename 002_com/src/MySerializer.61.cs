@@ -27,15 +27,15 @@ public sealed partial class MySerializer : TypeModel
 				int num2 = source.ReadInt32();
 				if (num2 == 1)
 				{
-					eResult = global::com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.EResult_Success;
+					eResult = global::com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.Success;
 				}
 				else if (num2 == 2)
 				{
-					eResult = global::com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.EResult_TooFrequently;
+					eResult = global::com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.NoNeedToSave;
 				}
 				else if (num2 == 3)
 				{
-					eResult = global::com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.EResult_CountLimited;
+					eResult = global::com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.NotEnoughMoney;
 				}
 				else
 				{
@@ -114,17 +114,17 @@ public sealed partial class MySerializer : TypeModel
 	private static void Write(global::com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult value, global::ProtoBuf.ProtoWriter dest)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		if (value == global::com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.EResult_Success)
+		if (value == global::com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.Success)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (value == global::com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.EResult_TooFrequently)
+		if (value == global::com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.NoNeedToSave)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		if (value != global::com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.EResult_CountLimited)
+		if (value != global::com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.NotEnoughMoney)
 		{
 			ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 			return;
@@ -141,15 +141,15 @@ public sealed partial class MySerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 1)
 		{
-			return global::com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.EResult_Success;
+			return global::com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.Success;
 		}
 		if (num == 2)
 		{
-			return global::com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.EResult_TooFrequently;
+			return global::com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.NoNeedToSave;
 		}
 		if (num == 3)
 		{
-			return global::com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.EResult_CountLimited;
+			return global::com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult.NotEnoughMoney;
 		}
 		source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult), num);
 		// Reached only if ThrowEnumException returns, which leaves the enum's default value as the
@@ -171,31 +171,31 @@ public sealed partial class MySerializer : TypeModel
 		// Wire codes 1..7 map in declaration order from Success through SculptTooHigh. Any other
 		// value throws after the header has been written.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		if (eResult == global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_Success)
+		if (eResult == global::com.teldefen.game.vo.GCSculptureResult.EResult.Success)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (eResult == global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_LessThanMin)
+		else if (eResult == global::com.teldefen.game.vo.GCSculptureResult.EResult.Fail)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (eResult == global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_GreatThanMax)
+		else if (eResult == global::com.teldefen.game.vo.GCSculptureResult.EResult.HaveNoEquip)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (eResult == global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_FaultInIndex)
+		else if (eResult == global::com.teldefen.game.vo.GCSculptureResult.EResult.NotEnoughRune)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 		}
-		else if (eResult == global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_ReachMaxPoo)
+		else if (eResult == global::com.teldefen.game.vo.GCSculptureResult.EResult.NotEnoughGold)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 		}
-		else if (eResult == global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_SculptToLow)
+		else if (eResult == global::com.teldefen.game.vo.GCSculptureResult.EResult.NotEnoughMoney)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 		}
-		else if (eResult == global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_SculptTooHigh)
+		else if (eResult == global::com.teldefen.game.vo.GCSculptureResult.EResult.NotEnoughTimes)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 		}
@@ -229,31 +229,31 @@ public sealed partial class MySerializer : TypeModel
 				int num2 = source.ReadInt32();
 				if (num2 == 1)
 				{
-					eResult = global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_Success;
+					eResult = global::com.teldefen.game.vo.GCSculptureResult.EResult.Success;
 				}
 				else if (num2 == 2)
 				{
-					eResult = global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_LessThanMin;
+					eResult = global::com.teldefen.game.vo.GCSculptureResult.EResult.Fail;
 				}
 				else if (num2 == 3)
 				{
-					eResult = global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_GreatThanMax;
+					eResult = global::com.teldefen.game.vo.GCSculptureResult.EResult.HaveNoEquip;
 				}
 				else if (num2 == 4)
 				{
-					eResult = global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_FaultInIndex;
+					eResult = global::com.teldefen.game.vo.GCSculptureResult.EResult.NotEnoughRune;
 				}
 				else if (num2 == 5)
 				{
-					eResult = global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_ReachMaxPoo;
+					eResult = global::com.teldefen.game.vo.GCSculptureResult.EResult.NotEnoughGold;
 				}
 				else if (num2 == 6)
 				{
-					eResult = global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_SculptToLow;
+					eResult = global::com.teldefen.game.vo.GCSculptureResult.EResult.NotEnoughMoney;
 				}
 				else if (num2 == 7)
 				{
-					eResult = global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_SculptTooHigh;
+					eResult = global::com.teldefen.game.vo.GCSculptureResult.EResult.NotEnoughTimes;
 				}
 				else
 				{
@@ -291,37 +291,37 @@ public sealed partial class MySerializer : TypeModel
 	private static void Write(global::com.teldefen.game.vo.GCSculptureResult.EResult value, global::ProtoBuf.ProtoWriter dest)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		if (value == global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_Success)
+		if (value == global::com.teldefen.game.vo.GCSculptureResult.EResult.Success)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (value == global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_LessThanMin)
+		if (value == global::com.teldefen.game.vo.GCSculptureResult.EResult.Fail)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
 		}
-		if (value == global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_GreatThanMax)
+		if (value == global::com.teldefen.game.vo.GCSculptureResult.EResult.HaveNoEquip)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			return;
 		}
-		if (value == global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_FaultInIndex)
+		if (value == global::com.teldefen.game.vo.GCSculptureResult.EResult.NotEnoughRune)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			return;
 		}
-		if (value == global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_ReachMaxPoo)
+		if (value == global::com.teldefen.game.vo.GCSculptureResult.EResult.NotEnoughGold)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			return;
 		}
-		if (value == global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_SculptToLow)
+		if (value == global::com.teldefen.game.vo.GCSculptureResult.EResult.NotEnoughMoney)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			return;
 		}
-		if (value != global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_SculptTooHigh)
+		if (value != global::com.teldefen.game.vo.GCSculptureResult.EResult.NotEnoughTimes)
 		{
 			ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 			return;
@@ -338,31 +338,31 @@ public sealed partial class MySerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 1)
 		{
-			return global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_Success;
+			return global::com.teldefen.game.vo.GCSculptureResult.EResult.Success;
 		}
 		if (num == 2)
 		{
-			return global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_LessThanMin;
+			return global::com.teldefen.game.vo.GCSculptureResult.EResult.Fail;
 		}
 		if (num == 3)
 		{
-			return global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_GreatThanMax;
+			return global::com.teldefen.game.vo.GCSculptureResult.EResult.HaveNoEquip;
 		}
 		if (num == 4)
 		{
-			return global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_FaultInIndex;
+			return global::com.teldefen.game.vo.GCSculptureResult.EResult.NotEnoughRune;
 		}
 		if (num == 5)
 		{
-			return global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_ReachMaxPoo;
+			return global::com.teldefen.game.vo.GCSculptureResult.EResult.NotEnoughGold;
 		}
 		if (num == 6)
 		{
-			return global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_SculptToLow;
+			return global::com.teldefen.game.vo.GCSculptureResult.EResult.NotEnoughMoney;
 		}
 		if (num == 7)
 		{
-			return global::com.teldefen.game.vo.GCSculptureResult.EResult.EResult_SculptTooHigh;
+			return global::com.teldefen.game.vo.GCSculptureResult.EResult.NotEnoughTimes;
 		}
 		source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCSculptureResult.EResult), num);
 		return default(global::com.teldefen.game.vo.GCSculptureResult.EResult);
@@ -383,19 +383,19 @@ public sealed partial class MySerializer : TypeModel
 		// The codes are not sequential: Success=0, NicknameChanged=1, Fail=2, NotOwner=100.
 		// Success writes an explicit 0 even though the other fields omit their zero values.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		if (eResult == global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.EResult_Success)
+		if (eResult == global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.Success)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (eResult == global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.EResult_NicknameChanged)
+		else if (eResult == global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.Fail)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (eResult == global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.EResult_NotOwner)
+		else if (eResult == global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.Lockout)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(100, dest);
 		}
-		else if (eResult == global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.EResult_Fail)
+		else if (eResult == global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.NotOpen)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 		}
@@ -450,19 +450,19 @@ public sealed partial class MySerializer : TypeModel
 				int num2 = source.ReadInt32();
 				if (num2 == 0)
 				{
-					eResult = global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.EResult_Success;
+					eResult = global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.Success;
 				}
 				else if (num2 == 1)
 				{
-					eResult = global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.EResult_NicknameChanged;
+					eResult = global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.Fail;
 				}
 				else if (num2 == 100)
 				{
-					eResult = global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.EResult_NotOwner;
+					eResult = global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.Lockout;
 				}
 				else if (num2 == 2)
 				{
-					eResult = global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.EResult_Fail;
+					eResult = global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.NotOpen;
 				}
 				else
 				{
@@ -536,22 +536,22 @@ public sealed partial class MySerializer : TypeModel
 	private static void Write(global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult value, global::ProtoBuf.ProtoWriter dest)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		if (value == global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.EResult_Success)
+		if (value == global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.Success)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
 		}
-		if (value == global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.EResult_NicknameChanged)
+		if (value == global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.Fail)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
-		if (value == global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.EResult_NotOwner)
+		if (value == global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.Lockout)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(100, dest);
 			return;
 		}
-		if (value != global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.EResult_Fail)
+		if (value != global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.NotOpen)
 		{
 			ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 			return;
@@ -567,19 +567,19 @@ public sealed partial class MySerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 0)
 		{
-			return global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.EResult_Success;
+			return global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.Success;
 		}
 		if (num == 1)
 		{
-			return global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.EResult_NicknameChanged;
+			return global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.Fail;
 		}
 		if (num == 100)
 		{
-			return global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.EResult_NotOwner;
+			return global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.Lockout;
 		}
 		if (num == 2)
 		{
-			return global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.EResult_Fail;
+			return global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult.NotOpen;
 		}
 		source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult), num);
 		return default(global::com.teldefen.game.vo.GCSelectAvatarResultData.EResult);
@@ -701,15 +701,15 @@ public sealed partial class MySerializer : TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 		// The mail-type codes are 1, 2 and 4, with no 3. Any other value throws after the header
 		// has been written.
-		if (eType == global::com.teldefen.game.vo.MailConstDefine.EMailType.EMT_Common)
+		if (eType == global::com.teldefen.game.vo.MailConstDefine.EMailType.System)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (eType == global::com.teldefen.game.vo.MailConstDefine.EMailType.EMT_UsingRemainAttachment)
+		else if (eType == global::com.teldefen.game.vo.MailConstDefine.EMailType.Personal)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (eType == global::com.teldefen.game.vo.MailConstDefine.EMailType.EMT_Hug)
+		else if (eType == global::com.teldefen.game.vo.MailConstDefine.EMailType.SystemAuto)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 		}

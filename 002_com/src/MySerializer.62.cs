@@ -77,13 +77,13 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                         switch (rawType)
                         {
                             case 1:
-                                mailType = global::com.teldefen.game.vo.MailConstDefine.EMailType.MAIL_TYPE_SYSTEM;
+                                mailType = global::com.teldefen.game.vo.MailConstDefine.EMailType.System;
                                 break;
                             case 2:
-                                mailType = global::com.teldefen.game.vo.MailConstDefine.EMailType.MAIL_TYPE_PERSON;
+                                mailType = global::com.teldefen.game.vo.MailConstDefine.EMailType.Personal;
                                 break;
                             case 4:
-                                mailType = global::com.teldefen.game.vo.MailConstDefine.EMailType.MAIL_TYPE_SEND_NOW;
+                                mailType = global::com.teldefen.game.vo.MailConstDefine.EMailType.SystemAuto;
                                 break;
                             default:
                                 // ThrowEnumException throws, so the assignment below never runs
@@ -326,13 +326,13 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                 // Wire values are fixed per name (0, 1, 2) and do not depend on the enum's
                 // underlying numbers. Reordering the enum therefore does not change the wire
                 // format, but changing these literals does.
-                case global::com.teldefen.game.vo.GCSellPropResultData.EResult.EErrorCode_NoExist:
+                case global::com.teldefen.game.vo.GCSellPropResultData.EResult.Success:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::com.teldefen.game.vo.GCSellPropResultData.EResult.EErrorCode_Success:
+                case global::com.teldefen.game.vo.GCSellPropResultData.EResult.Fail:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::com.teldefen.game.vo.GCSellPropResultData.EResult.EErrorCode_Faild:
+                case global::com.teldefen.game.vo.GCSellPropResultData.EResult.CanNotSell:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -375,13 +375,13 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                         switch (rawResult)
                         {
                             case 0:
-                                resultValue = global::com.teldefen.game.vo.GCSellPropResultData.EResult.EErrorCode_NoExist;
+                                resultValue = global::com.teldefen.game.vo.GCSellPropResultData.EResult.Success;
                                 break;
                             case 1:
-                                resultValue = global::com.teldefen.game.vo.GCSellPropResultData.EResult.EErrorCode_Success;
+                                resultValue = global::com.teldefen.game.vo.GCSellPropResultData.EResult.Fail;
                                 break;
                             case 2:
-                                resultValue = global::com.teldefen.game.vo.GCSellPropResultData.EResult.EErrorCode_Faild;
+                                resultValue = global::com.teldefen.game.vo.GCSellPropResultData.EResult.CanNotSell;
                                 break;
                             default:
                                 // This throws, so an unknown wire value never reaches obj.result.
@@ -417,13 +417,13 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-            case global::com.teldefen.game.vo.GCSellPropResultData.EResult.EErrorCode_NoExist:
+            case global::com.teldefen.game.vo.GCSellPropResultData.EResult.Success:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::com.teldefen.game.vo.GCSellPropResultData.EResult.EErrorCode_Success:
+            case global::com.teldefen.game.vo.GCSellPropResultData.EResult.Fail:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case global::com.teldefen.game.vo.GCSellPropResultData.EResult.EErrorCode_Faild:
+            case global::com.teldefen.game.vo.GCSellPropResultData.EResult.CanNotSell:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -443,13 +443,13 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         switch (value)
         {
             case 0:
-                result = global::com.teldefen.game.vo.GCSellPropResultData.EResult.EErrorCode_NoExist;
+                result = global::com.teldefen.game.vo.GCSellPropResultData.EResult.Success;
                 break;
             case 1:
-                result = global::com.teldefen.game.vo.GCSellPropResultData.EResult.EErrorCode_Success;
+                result = global::com.teldefen.game.vo.GCSellPropResultData.EResult.Fail;
                 break;
             case 2:
-                result = global::com.teldefen.game.vo.GCSellPropResultData.EResult.EErrorCode_Faild;
+                result = global::com.teldefen.game.vo.GCSellPropResultData.EResult.CanNotSell;
                 break;
             default:
                 // Anything other than 0, 1 or 2 throws.
@@ -746,15 +746,15 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType num4 = obj.eType;
         // Inviter is treated as the default and never written. A reader that finds no field 6 must
         // assume Inviter for the value to survive a round trip, while Invitee is sent as 2.
-        if (num4 != global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType.Inviter)
+        if (num4 != global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType.Insert)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             switch (num4)
             {
-                case global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType.Inviter:
+                case global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType.Insert:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType.Invitee:
+                case global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType.Update:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:

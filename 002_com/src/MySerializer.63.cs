@@ -98,8 +98,8 @@ public sealed partial class MySerializer : TypeModel {
           int enumValue = source.ReadInt32();
           switch(enumValue)
           {
-            case 1: tmp = global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType.Register; break;
-            case 2: tmp = global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType.Level; break;
+            case 1: tmp = global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType.Insert; break;
+            case 2: tmp = global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType.Update; break;
             default: source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType), enumValue); break;
           }
           tmpValue.eType = tmp;
@@ -139,8 +139,8 @@ public sealed partial class MySerializer : TypeModel {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(value)
     {
-      case global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType.Register: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-      case global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType.Level: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+      case global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType.Insert: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+      case global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType.Update: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
       // Any value outside the named members throws, for example an integer cast to EType.
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
     }
@@ -154,8 +154,8 @@ public sealed partial class MySerializer : TypeModel {
   {int enumValue = source.ReadInt32();
     switch(enumValue)
     {
-      case 1: value = global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType.Register; break;
-      case 2: value = global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType.Level; break;
+      case 1: value = global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType.Insert; break;
+      case 2: value = global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType.Update; break;
       default: source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType), enumValue); break;
     }
     return value;
@@ -172,12 +172,12 @@ public sealed partial class MySerializer : TypeModel {
     switch(tmpValue2)
     {
       case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.NOSkill: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.Lack: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.NotExistSkill: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.AlreadyMax: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.Fail: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.DataError: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.Fail: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.NotEnoughGold: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.NotEnoughSkillPoint: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.MustLessThanAvatarLevel: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.BeMaxLevel: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.LowVip: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmpValue2); break;
     }
     // Unknown fields kept from an earlier Read go out last, after all known fields.
@@ -208,12 +208,12 @@ public sealed partial class MySerializer : TypeModel {
           switch(enumValue)
           {
             case 1: tmp = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.Success; break;
-            case 2: tmp = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.NOSkill; break;
-            case 3: tmp = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.Lack; break;
-            case 4: tmp = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.NotExistSkill; break;
-            case 5: tmp = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.AlreadyMax; break;
-            case 6: tmp = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.Fail; break;
-            case 7: tmp = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.DataError; break;
+            case 2: tmp = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.Fail; break;
+            case 3: tmp = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.NotEnoughGold; break;
+            case 4: tmp = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.NotEnoughSkillPoint; break;
+            case 5: tmp = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.MustLessThanAvatarLevel; break;
+            case 6: tmp = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.BeMaxLevel; break;
+            case 7: tmp = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.LowVip; break;
             default: source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult), enumValue); break;
           }
           tmpValue.eResult = tmp;
@@ -251,12 +251,12 @@ public sealed partial class MySerializer : TypeModel {
     switch(value)
     {
       case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.NOSkill: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.Lack: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.NotExistSkill: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.AlreadyMax: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.Fail: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.DataError: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.Fail: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.NotEnoughGold: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.NotEnoughSkillPoint: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.MustLessThanAvatarLevel: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.BeMaxLevel: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+      case global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.LowVip: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
     }
   }
@@ -266,12 +266,12 @@ public sealed partial class MySerializer : TypeModel {
     switch(enumValue)
     {
       case 1: value = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.Success; break;
-      case 2: value = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.NOSkill; break;
-      case 3: value = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.Lack; break;
-      case 4: value = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.NotExistSkill; break;
-      case 5: value = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.AlreadyMax; break;
-      case 6: value = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.Fail; break;
-      case 7: value = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.DataError; break;
+      case 2: value = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.Fail; break;
+      case 3: value = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.NotEnoughGold; break;
+      case 4: value = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.NotEnoughSkillPoint; break;
+      case 5: value = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.MustLessThanAvatarLevel; break;
+      case 6: value = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.BeMaxLevel; break;
+      case 7: value = global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult.LowVip; break;
       default: source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCSkillStrengthenResult.EResult), enumValue); break;
     }
     return value;
@@ -505,13 +505,13 @@ public sealed partial class MySerializer : TypeModel {
     switch(tmpValue2)
     {
       case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-      case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.AlreadyMax: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-      case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.Lack: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-      case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.Fail: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+      case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.NotEnoughMoney: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+      case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.LowVipLevel: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+      case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.NoMiner: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
       // These numbers belong to this enum alone: AlreadyMax is 2 here but 5 in the skill result,
       // so the two tables must not be shared.
-      case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.NotExist: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-      case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.DataError: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+      case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.AlreadySpeedUp: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+      case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.NoNeed: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmpValue2); break;
     }
     int tmpValue4 = value.leftSeconds;
@@ -547,11 +547,11 @@ public sealed partial class MySerializer : TypeModel {
           switch(enumValue)
           {
             case 1: tmp = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.Success; break;
-            case 2: tmp = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.AlreadyMax; break;
-            case 3: tmp = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.Lack; break;
-            case 4: tmp = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.Fail; break;
-            case 5: tmp = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.NotExist; break;
-            case 6: tmp = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.DataError; break;
+            case 2: tmp = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.NotEnoughMoney; break;
+            case 3: tmp = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.LowVipLevel; break;
+            case 4: tmp = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.NoMiner; break;
+            case 5: tmp = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.AlreadySpeedUp; break;
+            case 6: tmp = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.NoNeed; break;
             default: source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult), enumValue); break;
           }
           tmpValue.eResult = tmp;
@@ -605,11 +605,11 @@ public sealed partial class MySerializer : TypeModel {
     switch(value)
     {
       case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-      case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.AlreadyMax: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-      case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.Lack: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-      case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.Fail: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-      case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.NotExist: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-      case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.DataError: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+      case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.NotEnoughMoney: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+      case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.LowVipLevel: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+      case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.NoMiner: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+      case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.AlreadySpeedUp: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+      case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.NoNeed: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
     }
   }
@@ -623,11 +623,11 @@ public sealed partial class MySerializer : TypeModel {
     switch(enumValue)
     {
       case 1: value = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.Success; break;
-      case 2: value = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.AlreadyMax; break;
-      case 3: value = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.Lack; break;
-      case 4: value = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.Fail; break;
-      case 5: value = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.NotExist; break;
-      case 6: value = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.DataError; break;
+      case 2: value = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.NotEnoughMoney; break;
+      case 3: value = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.LowVipLevel; break;
+      case 4: value = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.NoMiner; break;
+      case 5: value = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.AlreadySpeedUp; break;
+      case 6: value = global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.NoNeed; break;
       default: source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult), enumValue); break;
     }
     return value;

@@ -18,22 +18,22 @@ public sealed partial class MySerializer : TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (result)
 		{
-			case GCStartDungeonResult.EResult.OK:
+			case GCStartDungeonResult.EResult.Success:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case GCStartDungeonResult.EResult.TeammateNotEnough:
+			case GCStartDungeonResult.EResult.Failed:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case GCStartDungeonResult.EResult.TeammateNotExist:
+			case GCStartDungeonResult.EResult.LowLevel:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case GCStartDungeonResult.EResult.TeammateAlreadyOut:
+			case GCStartDungeonResult.EResult.NotEnoughEnergy:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case GCStartDungeonResult.EResult.LevelIDError:
+			case GCStartDungeonResult.EResult.AllNodeServerBusy:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case GCStartDungeonResult.EResult.EnergeNotEnough:
+			case GCStartDungeonResult.EResult.NotEnoughLevelTime:
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
 			default:
@@ -108,22 +108,22 @@ public sealed partial class MySerializer : TypeModel {
 				switch (num)
 				{
 					case 1:
-						result = GCStartDungeonResult.EResult.OK;
+						result = GCStartDungeonResult.EResult.Success;
 						break;
 					case 2:
-						result = GCStartDungeonResult.EResult.TeammateNotEnough;
+						result = GCStartDungeonResult.EResult.Failed;
 						break;
 					case 3:
-						result = GCStartDungeonResult.EResult.TeammateNotExist;
+						result = GCStartDungeonResult.EResult.LowLevel;
 						break;
 					case 4:
-						result = GCStartDungeonResult.EResult.TeammateAlreadyOut;
+						result = GCStartDungeonResult.EResult.NotEnoughEnergy;
 						break;
 					case 5:
-						result = GCStartDungeonResult.EResult.LevelIDError;
+						result = GCStartDungeonResult.EResult.AllNodeServerBusy;
 						break;
 					case 6:
-						result = GCStartDungeonResult.EResult.EnergeNotEnough;
+						result = GCStartDungeonResult.EResult.NotEnoughLevelTime;
 						break;
 					default:
 						// An unmapped wire number throws, so a result code this side does not know
@@ -207,22 +207,22 @@ public sealed partial class MySerializer : TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
-			case GCStartDungeonResult.EResult.OK:
+			case GCStartDungeonResult.EResult.Success:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case GCStartDungeonResult.EResult.TeammateNotEnough:
+			case GCStartDungeonResult.EResult.Failed:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case GCStartDungeonResult.EResult.TeammateNotExist:
+			case GCStartDungeonResult.EResult.LowLevel:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case GCStartDungeonResult.EResult.TeammateAlreadyOut:
+			case GCStartDungeonResult.EResult.NotEnoughEnergy:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case GCStartDungeonResult.EResult.LevelIDError:
+			case GCStartDungeonResult.EResult.AllNodeServerBusy:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case GCStartDungeonResult.EResult.EnergeNotEnough:
+			case GCStartDungeonResult.EResult.NotEnoughLevelTime:
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
 			default:
@@ -242,22 +242,22 @@ public sealed partial class MySerializer : TypeModel {
 		switch (num)
 		{
 			case 1:
-				result = GCStartDungeonResult.EResult.OK;
+				result = GCStartDungeonResult.EResult.Success;
 				break;
 			case 2:
-				result = GCStartDungeonResult.EResult.TeammateNotEnough;
+				result = GCStartDungeonResult.EResult.Failed;
 				break;
 			case 3:
-				result = GCStartDungeonResult.EResult.TeammateNotExist;
+				result = GCStartDungeonResult.EResult.LowLevel;
 				break;
 			case 4:
-				result = GCStartDungeonResult.EResult.TeammateAlreadyOut;
+				result = GCStartDungeonResult.EResult.NotEnoughEnergy;
 				break;
 			case 5:
-				result = GCStartDungeonResult.EResult.LevelIDError;
+				result = GCStartDungeonResult.EResult.AllNodeServerBusy;
 				break;
 			case 6:
-				result = GCStartDungeonResult.EResult.EnergeNotEnough;
+				result = GCStartDungeonResult.EResult.NotEnoughLevelTime;
 				break;
 			default:
 				reader.ThrowEnumException(typeof(GCStartDungeonResult.EResult), num);
@@ -276,28 +276,28 @@ public sealed partial class MySerializer : TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (result)
 		{
-			case GCStartWorldBossResult.EResult.OK:
+			case GCStartWorldBossResult.EResult.PrepareSuccess:
 				// World boss results number OK as 0, while the dungeon and strengthen results
 				// start OK at 1, so the same code means a different result in each message. For
 				// example, 5 is LevelIDError for a dungeon but EnergeNotEnough for a world boss.
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case GCStartWorldBossResult.EResult.TeammateNotEnough:
+			case GCStartWorldBossResult.EResult.Success:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case GCStartWorldBossResult.EResult.TeammateNotExist:
+			case GCStartWorldBossResult.EResult.InCold:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case GCStartWorldBossResult.EResult.TeammateAlreadyOut:
+			case GCStartWorldBossResult.EResult.LowLevel:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case GCStartWorldBossResult.EResult.LevelIDError:
+			case GCStartWorldBossResult.EResult.BossHasDead:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case GCStartWorldBossResult.EResult.EnergeNotEnough:
+			case GCStartWorldBossResult.EResult.NotStart:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case GCStartWorldBossResult.EResult.BossDead:
+			case GCStartWorldBossResult.EResult.NotInPrepare:
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
 			default:
@@ -368,25 +368,25 @@ public sealed partial class MySerializer : TypeModel {
 				switch (num)
 				{
 					case 0:
-						result = GCStartWorldBossResult.EResult.OK;
+						result = GCStartWorldBossResult.EResult.PrepareSuccess;
 						break;
 					case 1:
-						result = GCStartWorldBossResult.EResult.TeammateNotEnough;
+						result = GCStartWorldBossResult.EResult.Success;
 						break;
 					case 2:
-						result = GCStartWorldBossResult.EResult.TeammateNotExist;
+						result = GCStartWorldBossResult.EResult.InCold;
 						break;
 					case 3:
-						result = GCStartWorldBossResult.EResult.TeammateAlreadyOut;
+						result = GCStartWorldBossResult.EResult.LowLevel;
 						break;
 					case 4:
-						result = GCStartWorldBossResult.EResult.LevelIDError;
+						result = GCStartWorldBossResult.EResult.BossHasDead;
 						break;
 					case 5:
-						result = GCStartWorldBossResult.EResult.EnergeNotEnough;
+						result = GCStartWorldBossResult.EResult.NotStart;
 						break;
 					case 6:
-						result = GCStartWorldBossResult.EResult.BossDead;
+						result = GCStartWorldBossResult.EResult.NotInPrepare;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(GCStartWorldBossResult.EResult), num);
@@ -445,25 +445,25 @@ public sealed partial class MySerializer : TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
-			case GCStartWorldBossResult.EResult.OK:
+			case GCStartWorldBossResult.EResult.PrepareSuccess:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case GCStartWorldBossResult.EResult.TeammateNotEnough:
+			case GCStartWorldBossResult.EResult.Success:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case GCStartWorldBossResult.EResult.TeammateNotExist:
+			case GCStartWorldBossResult.EResult.InCold:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case GCStartWorldBossResult.EResult.TeammateAlreadyOut:
+			case GCStartWorldBossResult.EResult.LowLevel:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case GCStartWorldBossResult.EResult.LevelIDError:
+			case GCStartWorldBossResult.EResult.BossHasDead:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case GCStartWorldBossResult.EResult.EnergeNotEnough:
+			case GCStartWorldBossResult.EResult.NotStart:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case GCStartWorldBossResult.EResult.BossDead:
+			case GCStartWorldBossResult.EResult.NotInPrepare:
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
 			default:
@@ -479,25 +479,25 @@ public sealed partial class MySerializer : TypeModel {
 		switch (num)
 		{
 			case 0:
-				result = GCStartWorldBossResult.EResult.OK;
+				result = GCStartWorldBossResult.EResult.PrepareSuccess;
 				break;
 			case 1:
-				result = GCStartWorldBossResult.EResult.TeammateNotEnough;
+				result = GCStartWorldBossResult.EResult.Success;
 				break;
 			case 2:
-				result = GCStartWorldBossResult.EResult.TeammateNotExist;
+				result = GCStartWorldBossResult.EResult.InCold;
 				break;
 			case 3:
-				result = GCStartWorldBossResult.EResult.TeammateAlreadyOut;
+				result = GCStartWorldBossResult.EResult.LowLevel;
 				break;
 			case 4:
-				result = GCStartWorldBossResult.EResult.LevelIDError;
+				result = GCStartWorldBossResult.EResult.BossHasDead;
 				break;
 			case 5:
-				result = GCStartWorldBossResult.EResult.EnergeNotEnough;
+				result = GCStartWorldBossResult.EResult.NotStart;
 				break;
 			case 6:
-				result = GCStartWorldBossResult.EResult.BossDead;
+				result = GCStartWorldBossResult.EResult.NotInPrepare;
 				break;
 			default:
 				reader.ThrowEnumException(typeof(GCStartWorldBossResult.EResult), num);
@@ -516,22 +516,22 @@ public sealed partial class MySerializer : TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (result)
 		{
-			case GCStrenghthenResult.EResult.OK:
+			case GCStrenghthenResult.EResult.Success:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case GCStrenghthenResult.EResult.NotEnoughCoin:
+			case GCStrenghthenResult.EResult.NotEnoughMoney:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case GCStrenghthenResult.EResult.NotEnoughItemID:
+			case GCStrenghthenResult.EResult.MaxLevel:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case GCStrenghthenResult.EResult.InvalidAvatar:
+			case GCStrenghthenResult.EResult.LowLevel:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case GCStrenghthenResult.EResult.InvalidSlot:
+			case GCStrenghthenResult.EResult.LowVip:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case GCStrenghthenResult.EResult.InvalidEquipmentID:
+			case GCStrenghthenResult.EResult.NotEnoughItem:
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
 			default:
@@ -559,22 +559,22 @@ public sealed partial class MySerializer : TypeModel {
 				switch (num)
 				{
 					case 1:
-						result = GCStrenghthenResult.EResult.OK;
+						result = GCStrenghthenResult.EResult.Success;
 						break;
 					case 2:
-						result = GCStrenghthenResult.EResult.NotEnoughCoin;
+						result = GCStrenghthenResult.EResult.NotEnoughMoney;
 						break;
 					case 3:
-						result = GCStrenghthenResult.EResult.NotEnoughItemID;
+						result = GCStrenghthenResult.EResult.MaxLevel;
 						break;
 					case 4:
-						result = GCStrenghthenResult.EResult.InvalidAvatar;
+						result = GCStrenghthenResult.EResult.LowLevel;
 						break;
 					case 5:
-						result = GCStrenghthenResult.EResult.InvalidSlot;
+						result = GCStrenghthenResult.EResult.LowVip;
 						break;
 					case 6:
-						result = GCStrenghthenResult.EResult.InvalidEquipmentID;
+						result = GCStrenghthenResult.EResult.NotEnoughItem;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(GCStrenghthenResult.EResult), num);
@@ -598,22 +598,22 @@ public sealed partial class MySerializer : TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
-			case GCStrenghthenResult.EResult.OK:
+			case GCStrenghthenResult.EResult.Success:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case GCStrenghthenResult.EResult.NotEnoughCoin:
+			case GCStrenghthenResult.EResult.NotEnoughMoney:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case GCStrenghthenResult.EResult.NotEnoughItemID:
+			case GCStrenghthenResult.EResult.MaxLevel:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case GCStrenghthenResult.EResult.InvalidAvatar:
+			case GCStrenghthenResult.EResult.LowLevel:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case GCStrenghthenResult.EResult.InvalidSlot:
+			case GCStrenghthenResult.EResult.LowVip:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case GCStrenghthenResult.EResult.InvalidEquipmentID:
+			case GCStrenghthenResult.EResult.NotEnoughItem:
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
 			default:
@@ -629,22 +629,22 @@ public sealed partial class MySerializer : TypeModel {
 		switch (num)
 		{
 			case 1:
-				result = GCStrenghthenResult.EResult.OK;
+				result = GCStrenghthenResult.EResult.Success;
 				break;
 			case 2:
-				result = GCStrenghthenResult.EResult.NotEnoughCoin;
+				result = GCStrenghthenResult.EResult.NotEnoughMoney;
 				break;
 			case 3:
-				result = GCStrenghthenResult.EResult.NotEnoughItemID;
+				result = GCStrenghthenResult.EResult.MaxLevel;
 				break;
 			case 4:
-				result = GCStrenghthenResult.EResult.InvalidAvatar;
+				result = GCStrenghthenResult.EResult.LowLevel;
 				break;
 			case 5:
-				result = GCStrenghthenResult.EResult.InvalidSlot;
+				result = GCStrenghthenResult.EResult.LowVip;
 				break;
 			case 6:
-				result = GCStrenghthenResult.EResult.InvalidEquipmentID;
+				result = GCStrenghthenResult.EResult.NotEnoughItem;
 				break;
 			default:
 				reader.ThrowEnumException(typeof(GCStrenghthenResult.EResult), num);

@@ -709,13 +709,13 @@ public sealed partial class MySerializer : TypeModel
             case com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Join:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
-            case com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Leave:
+            case com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Quit:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
-            case com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Kick:
+            case com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Disband:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
                 break;
-            case com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Update:
+            case com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Escape:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
                 break;
             default:
@@ -772,13 +772,13 @@ public sealed partial class MySerializer : TypeModel
                             eUpdateType = com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Join;
                             break;
                         case 2:
-                            eUpdateType = com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Leave;
+                            eUpdateType = com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Quit;
                             break;
                         case 3:
-                            eUpdateType = com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Kick;
+                            eUpdateType = com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Disband;
                             break;
                         case 4:
-                            eUpdateType = com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Update;
+                            eUpdateType = com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Escape;
                             break;
                         default:
                         {
@@ -852,13 +852,13 @@ public sealed partial class MySerializer : TypeModel
             case com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Join:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
-            case com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Leave:
+            case com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Quit:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
-            case com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Kick:
+            case com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Disband:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
                 break;
-            case com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Update:
+            case com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Escape:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
                 break;
             default:
@@ -881,13 +881,13 @@ public sealed partial class MySerializer : TypeModel
                 result = com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Join;
                 break;
             case 2:
-                result = com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Leave;
+                result = com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Quit;
                 break;
             case 3:
-                result = com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Kick;
+                result = com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Disband;
                 break;
             case 4:
-                result = com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Update;
+                result = com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType.Escape;
                 break;
             default:
             {

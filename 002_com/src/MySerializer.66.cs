@@ -255,19 +255,19 @@ public sealed partial class MySerializer : TypeModel
 
         switch (value)
         {
-            case com.teldefen.game.vo.GCTencentGetBalanceResult.EType.EGETBALANCE_SUCCESS:
+            case com.teldefen.game.vo.GCTencentGetBalanceResult.EType.Success:
 
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 
                 break;
 
-            case com.teldefen.game.vo.GCTencentGetBalanceResult.EType.EGETBALANCE_AUTHFAIL:
+            case com.teldefen.game.vo.GCTencentGetBalanceResult.EType.ParamError:
 
                 ProtoBuf.ProtoWriter.WriteInt32(1001, writer);
 
                 break;
 
-            case com.teldefen.game.vo.GCTencentGetBalanceResult.EType.EGETBALANCE_GETUSERINFO_ERROR:
+            case com.teldefen.game.vo.GCTencentGetBalanceResult.EType.LoginError:
 
                 ProtoBuf.ProtoWriter.WriteInt32(1018, writer);
 
@@ -292,19 +292,19 @@ public sealed partial class MySerializer : TypeModel
         {
             case 0:
 
-                eType = com.teldefen.game.vo.GCTencentGetBalanceResult.EType.EGETBALANCE_SUCCESS;
+                eType = com.teldefen.game.vo.GCTencentGetBalanceResult.EType.Success;
 
                 break;
 
             case 1001:
 
-                eType = com.teldefen.game.vo.GCTencentGetBalanceResult.EType.EGETBALANCE_AUTHFAIL;
+                eType = com.teldefen.game.vo.GCTencentGetBalanceResult.EType.ParamError;
 
                 break;
 
             case 1018:
 
-                eType = com.teldefen.game.vo.GCTencentGetBalanceResult.EType.EGETBALANCE_GETUSERINFO_ERROR;
+                eType = com.teldefen.game.vo.GCTencentGetBalanceResult.EType.LoginError;
 
                 break;
 
@@ -454,25 +454,25 @@ public sealed partial class MySerializer : TypeModel
 
         switch (value)
         {
-            case com.teldefen.game.vo.GCTencentPayMResult.EType.EPAYM_SUCCESS:
+            case com.teldefen.game.vo.GCTencentPayMResult.EType.Success:
 
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 
                 break;
 
-            case com.teldefen.game.vo.GCTencentPayMResult.EType.EPAYM_AUTHFAIL:
+            case com.teldefen.game.vo.GCTencentPayMResult.EType.MoneyError:
 
                 ProtoBuf.ProtoWriter.WriteInt32(1004, writer);
 
                 break;
 
-            case com.teldefen.game.vo.GCTencentPayMResult.EType.EPAYM_GETUSERINFO_ERROR:
+            case com.teldefen.game.vo.GCTencentPayMResult.EType.LoginError:
 
                 ProtoBuf.ProtoWriter.WriteInt32(1018, writer);
 
                 break;
 
-            case com.teldefen.game.vo.GCTencentPayMResult.EType.EPAYM_NOUNLOCKROLE:
+            case com.teldefen.game.vo.GCTencentPayMResult.EType.Error:
 
                 ProtoBuf.ProtoWriter.WriteInt32(9999, writer);
 
@@ -496,25 +496,25 @@ public sealed partial class MySerializer : TypeModel
         {
             case 0:
 
-                eType = com.teldefen.game.vo.GCTencentPayMResult.EType.EPAYM_SUCCESS;
+                eType = com.teldefen.game.vo.GCTencentPayMResult.EType.Success;
 
                 break;
 
             case 1004:
 
-                eType = com.teldefen.game.vo.GCTencentPayMResult.EType.EPAYM_AUTHFAIL;
+                eType = com.teldefen.game.vo.GCTencentPayMResult.EType.MoneyError;
 
                 break;
 
             case 1018:
 
-                eType = com.teldefen.game.vo.GCTencentPayMResult.EType.EPAYM_GETUSERINFO_ERROR;
+                eType = com.teldefen.game.vo.GCTencentPayMResult.EType.LoginError;
 
                 break;
 
             case 9999:
 
-                eType = com.teldefen.game.vo.GCTencentPayMResult.EType.EPAYM_NOUNLOCKROLE;
+                eType = com.teldefen.game.vo.GCTencentPayMResult.EType.Error;
 
                 break;
 
@@ -610,31 +610,31 @@ public sealed partial class MySerializer : TypeModel
         // eQiangHua is left off the wire like a default value, so a reader that sees no field 1
         // keeps the constructed eTopType. Wire codes 1 to 4 are tied to the members by name, not
         // by the enum's numeric values. Any other member throws.
-        if (topType != com.teldefen.game.vo.ETopType.eQiangHua)
+        if (topType != com.teldefen.game.vo.ETopType.TopOfLevel)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 
             switch (topType)
             {
-                case com.teldefen.game.vo.ETopType.eQiangHua:
+                case com.teldefen.game.vo.ETopType.TopOfLevel:
 
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 
                     break;
 
-                case com.teldefen.game.vo.ETopType.eCaring:
+                case com.teldefen.game.vo.ETopType.TopOfFightPower:
 
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 
                     break;
 
-                case com.teldefen.game.vo.ETopType.eRanking:
+                case com.teldefen.game.vo.ETopType.TopOfArena:
 
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 
                     break;
 
-                case com.teldefen.game.vo.ETopType.eActivity:
+                case com.teldefen.game.vo.ETopType.TopOfDevilCity:
 
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 
@@ -688,25 +688,25 @@ public sealed partial class MySerializer : TypeModel
                     {
                         case 1:
 
-                            eType = com.teldefen.game.vo.ETopType.eQiangHua;
+                            eType = com.teldefen.game.vo.ETopType.TopOfLevel;
 
                             break;
 
                         case 2:
 
-                            eType = com.teldefen.game.vo.ETopType.eCaring;
+                            eType = com.teldefen.game.vo.ETopType.TopOfFightPower;
 
                             break;
 
                         case 3:
 
-                            eType = com.teldefen.game.vo.ETopType.eRanking;
+                            eType = com.teldefen.game.vo.ETopType.TopOfArena;
 
                             break;
 
                         case 4:
 
-                            eType = com.teldefen.game.vo.ETopType.eActivity;
+                            eType = com.teldefen.game.vo.ETopType.TopOfDevilCity;
 
                             break;
 
@@ -780,31 +780,31 @@ public sealed partial class MySerializer : TypeModel
 
         // Same top-type rule as GCTopMyRankResult: eQiangHua is omitted, and the others are
         // written as 2, 3 or 4.
-        if (topType != com.teldefen.game.vo.ETopType.eQiangHua)
+        if (topType != com.teldefen.game.vo.ETopType.TopOfLevel)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 
             switch (topType)
             {
-                case com.teldefen.game.vo.ETopType.eQiangHua:
+                case com.teldefen.game.vo.ETopType.TopOfLevel:
 
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 
                     break;
 
-                case com.teldefen.game.vo.ETopType.eCaring:
+                case com.teldefen.game.vo.ETopType.TopOfFightPower:
 
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 
                     break;
 
-                case com.teldefen.game.vo.ETopType.eRanking:
+                case com.teldefen.game.vo.ETopType.TopOfArena:
 
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 
                     break;
 
-                case com.teldefen.game.vo.ETopType.eActivity:
+                case com.teldefen.game.vo.ETopType.TopOfDevilCity:
 
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 
@@ -869,25 +869,25 @@ public sealed partial class MySerializer : TypeModel
                     {
                         case 1:
 
-                            eType = com.teldefen.game.vo.ETopType.eQiangHua;
+                            eType = com.teldefen.game.vo.ETopType.TopOfLevel;
 
                             break;
 
                         case 2:
 
-                            eType = com.teldefen.game.vo.ETopType.eCaring;
+                            eType = com.teldefen.game.vo.ETopType.TopOfFightPower;
 
                             break;
 
                         case 3:
 
-                            eType = com.teldefen.game.vo.ETopType.eRanking;
+                            eType = com.teldefen.game.vo.ETopType.TopOfArena;
 
                             break;
 
                         case 4:
 
-                            eType = com.teldefen.game.vo.ETopType.eActivity;
+                            eType = com.teldefen.game.vo.ETopType.TopOfDevilCity;
 
                             break;
 

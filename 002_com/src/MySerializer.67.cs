@@ -27,11 +27,11 @@ public sealed partial class MySerializer : TypeModel
 		// fixed whatever the C# values are. For example, NOT_ENOUGH goes out as 08 02 (field 1
 		// varint, value 2). Any other member throws.
 		GCTowerAccResult.EResult eResult2 = eResult;
-		if (eResult2 != GCTowerAccResult.EResult.OK)
+		if (eResult2 != GCTowerAccResult.EResult.Success)
 		{
-			if (eResult2 != GCTowerAccResult.EResult.NOT_ENOUGH)
+			if (eResult2 != GCTowerAccResult.EResult.NotInRush)
 			{
-				if (eResult2 != GCTowerAccResult.EResult.UNKNOWN)
+				if (eResult2 != GCTowerAccResult.EResult.NotEnoughMoney)
 				{
 					ProtoWriter.ThrowEnumException(writer, eResult2);
 				}
@@ -217,17 +217,17 @@ public sealed partial class MySerializer : TypeModel
 						}
 						else
 						{
-							eResult = GCTowerAccResult.EResult.UNKNOWN;
+							eResult = GCTowerAccResult.EResult.NotEnoughMoney;
 						}
 					}
 					else
 					{
-						eResult = GCTowerAccResult.EResult.NOT_ENOUGH;
+						eResult = GCTowerAccResult.EResult.NotInRush;
 					}
 				}
 				else
 				{
-					eResult = GCTowerAccResult.EResult.OK;
+					eResult = GCTowerAccResult.EResult.Success;
 				}
 				gCTowerAccResult5.eResult = eResult;
 			}
@@ -249,11 +249,11 @@ public sealed partial class MySerializer : TypeModel
 	private static void Write(GCTowerAccResult.EResult value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value != GCTowerAccResult.EResult.OK)
+		if (value != GCTowerAccResult.EResult.Success)
 		{
-			if (value != GCTowerAccResult.EResult.NOT_ENOUGH)
+			if (value != GCTowerAccResult.EResult.NotInRush)
 			{
-				if (value != GCTowerAccResult.EResult.UNKNOWN)
+				if (value != GCTowerAccResult.EResult.NotEnoughMoney)
 				{
 					ProtoWriter.ThrowEnumException(writer, value);
 				}
@@ -289,17 +289,17 @@ public sealed partial class MySerializer : TypeModel
 				}
 				else
 				{
-					result = GCTowerAccResult.EResult.UNKNOWN;
+					result = GCTowerAccResult.EResult.NotEnoughMoney;
 				}
 			}
 			else
 			{
-				result = GCTowerAccResult.EResult.NOT_ENOUGH;
+				result = GCTowerAccResult.EResult.NotInRush;
 			}
 		}
 		else
 		{
-			result = GCTowerAccResult.EResult.OK;
+			result = GCTowerAccResult.EResult.Success;
 		}
 		return result;
 	}
@@ -477,9 +477,9 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		GCTowerRushResult.EResult eResult2 = eResult;
 		// Only OK and NOT_ENOUGH have wire numbers here, 1 and 2. Any other member throws.
-		if (eResult2 != GCTowerRushResult.EResult.OK)
+		if (eResult2 != GCTowerRushResult.EResult.Success)
 		{
-			if (eResult2 != GCTowerRushResult.EResult.NOT_ENOUGH)
+			if (eResult2 != GCTowerRushResult.EResult.Fail)
 			{
 				ProtoWriter.ThrowEnumException(writer, eResult2);
 			}
@@ -550,12 +550,12 @@ public sealed partial class MySerializer : TypeModel
 					}
 					else
 					{
-						eResult = GCTowerRushResult.EResult.NOT_ENOUGH;
+						eResult = GCTowerRushResult.EResult.Fail;
 					}
 				}
 				else
 				{
-					eResult = GCTowerRushResult.EResult.OK;
+					eResult = GCTowerRushResult.EResult.Success;
 				}
 				gCTowerRushResult4.eResult = eResult;
 			}
@@ -576,9 +576,9 @@ public sealed partial class MySerializer : TypeModel
 	private static void Write(GCTowerRushResult.EResult value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value != GCTowerRushResult.EResult.OK)
+		if (value != GCTowerRushResult.EResult.Success)
 		{
-			if (value != GCTowerRushResult.EResult.NOT_ENOUGH)
+			if (value != GCTowerRushResult.EResult.Fail)
 			{
 				ProtoWriter.ThrowEnumException(writer, value);
 			}
@@ -604,12 +604,12 @@ public sealed partial class MySerializer : TypeModel
 			}
 			else
 			{
-				result = GCTowerRushResult.EResult.NOT_ENOUGH;
+				result = GCTowerRushResult.EResult.Fail;
 			}
 		}
 		else
 		{
-			result = GCTowerRushResult.EResult.OK;
+			result = GCTowerRushResult.EResult.Success;
 		}
 		return result;
 	}
@@ -666,11 +666,11 @@ public sealed partial class MySerializer : TypeModel
 		GCUnequipResult.EResult eResult2 = eResult;
 		// NOT_EQUIP maps to 2 and NOT_ENOUGH_ITEM_SPACE maps to 3. For example, a full bag gives
 		// 10 03.
-		if (eResult2 != GCUnequipResult.EResult.OK)
+		if (eResult2 != GCUnequipResult.EResult.Success)
 		{
-			if (eResult2 != GCUnequipResult.EResult.NOT_EQUIP)
+			if (eResult2 != GCUnequipResult.EResult.BagFull)
 			{
-				if (eResult2 != GCUnequipResult.EResult.NOT_ENOUGH_ITEM_SPACE)
+				if (eResult2 != GCUnequipResult.EResult.SystemError)
 				{
 					ProtoWriter.ThrowEnumException(writer, eResult2);
 				}
@@ -729,17 +729,17 @@ public sealed partial class MySerializer : TypeModel
 							}
 							else
 							{
-								eResult = GCUnequipResult.EResult.NOT_ENOUGH_ITEM_SPACE;
+								eResult = GCUnequipResult.EResult.SystemError;
 							}
 						}
 						else
 						{
-							eResult = GCUnequipResult.EResult.NOT_EQUIP;
+							eResult = GCUnequipResult.EResult.BagFull;
 						}
 					}
 					else
 					{
-						eResult = GCUnequipResult.EResult.OK;
+						eResult = GCUnequipResult.EResult.Success;
 					}
 					gCUnequipResult3.eResult = eResult;
 				}
@@ -771,11 +771,11 @@ public sealed partial class MySerializer : TypeModel
 	private static void Write(GCUnequipResult.EResult value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value != GCUnequipResult.EResult.OK)
+		if (value != GCUnequipResult.EResult.Success)
 		{
-			if (value != GCUnequipResult.EResult.NOT_EQUIP)
+			if (value != GCUnequipResult.EResult.BagFull)
 			{
-				if (value != GCUnequipResult.EResult.NOT_ENOUGH_ITEM_SPACE)
+				if (value != GCUnequipResult.EResult.SystemError)
 				{
 					ProtoWriter.ThrowEnumException(writer, value);
 				}
@@ -808,17 +808,17 @@ public sealed partial class MySerializer : TypeModel
 				}
 				else
 				{
-					result = GCUnequipResult.EResult.NOT_ENOUGH_ITEM_SPACE;
+					result = GCUnequipResult.EResult.SystemError;
 				}
 			}
 			else
 			{
-				result = GCUnequipResult.EResult.NOT_EQUIP;
+				result = GCUnequipResult.EResult.BagFull;
 			}
 		}
 		else
 		{
-			result = GCUnequipResult.EResult.OK;
+			result = GCUnequipResult.EResult.Success;
 		}
 		return result;
 	}

@@ -28,9 +28,9 @@ public sealed partial class MySerializer : TypeModel
                 switch (value)
                 {
                     case GCValidWingCardResult.EResult.Success: ProtoWriter.WriteInt32(1, b); break;
-                    case GCValidWingCardResult.EResult.ConfigError: ProtoWriter.WriteInt32(2, b); break;
-                    case GCValidWingCardResult.EResult.NoneSuit: ProtoWriter.WriteInt32(3, b); break;
-                    case GCValidWingCardResult.EResult.NotCorrect: ProtoWriter.WriteInt32(4, b); break;
+                    case GCValidWingCardResult.EResult.NotEnoughGold: ProtoWriter.WriteInt32(2, b); break;
+                    case GCValidWingCardResult.EResult.LowLevel: ProtoWriter.WriteInt32(3, b); break;
+                    case GCValidWingCardResult.EResult.NotEnoughItem: ProtoWriter.WriteInt32(4, b); break;
                     // An enum value with no case throws here, so no number the reader would reject
                     // is ever written.
                     default: ProtoWriter.ThrowEnumException(b, value); break;
@@ -65,9 +65,9 @@ public sealed partial class MySerializer : TypeModel
                         switch (tmp)
                         {
                             case 1: value = GCValidWingCardResult.EResult.Success; break;
-                            case 2: value = GCValidWingCardResult.EResult.ConfigError; break;
-                            case 3: value = GCValidWingCardResult.EResult.NoneSuit; break;
-                            case 4: value = GCValidWingCardResult.EResult.NotCorrect; break;
+                            case 2: value = GCValidWingCardResult.EResult.NotEnoughGold; break;
+                            case 3: value = GCValidWingCardResult.EResult.LowLevel; break;
+                            case 4: value = GCValidWingCardResult.EResult.NotEnoughItem; break;
                             // Any wire number outside 1 to 4 throws, so nothing is silently mapped
                             // to a default member.
                             default: b.ThrowEnumException(typeof(GCValidWingCardResult.EResult), tmp); break;
@@ -102,9 +102,9 @@ public sealed partial class MySerializer : TypeModel
             switch (a)
             {
                 case GCValidWingCardResult.EResult.Success: ProtoWriter.WriteInt32(1, b); break;
-                case GCValidWingCardResult.EResult.ConfigError: ProtoWriter.WriteInt32(2, b); break;
-                case GCValidWingCardResult.EResult.NoneSuit: ProtoWriter.WriteInt32(3, b); break;
-                case GCValidWingCardResult.EResult.NotCorrect: ProtoWriter.WriteInt32(4, b); break;
+                case GCValidWingCardResult.EResult.NotEnoughGold: ProtoWriter.WriteInt32(2, b); break;
+                case GCValidWingCardResult.EResult.LowLevel: ProtoWriter.WriteInt32(3, b); break;
+                case GCValidWingCardResult.EResult.NotEnoughItem: ProtoWriter.WriteInt32(4, b); break;
                 default: ProtoWriter.ThrowEnumException(b, a); break;
             }
         }
@@ -120,9 +120,9 @@ public sealed partial class MySerializer : TypeModel
         switch (tmp)
         {
             case 1: result = GCValidWingCardResult.EResult.Success; break;
-            case 2: result = GCValidWingCardResult.EResult.ConfigError; break;
-            case 3: result = GCValidWingCardResult.EResult.NoneSuit; break;
-            case 4: result = GCValidWingCardResult.EResult.NotCorrect; break;
+            case 2: result = GCValidWingCardResult.EResult.NotEnoughGold; break;
+            case 3: result = GCValidWingCardResult.EResult.LowLevel; break;
+            case 4: result = GCValidWingCardResult.EResult.NotEnoughItem; break;
             default: b.ThrowEnumException(typeof(GCValidWingCardResult.EResult), tmp); break;
         }
         return result;
@@ -140,11 +140,11 @@ public sealed partial class MySerializer : TypeModel
             switch (value)
             {
                 case GCValidateSuitResult.EResult.Success: ProtoWriter.WriteInt32(1, b); break;
-                case GCValidateSuitResult.EResult.ConfigError: ProtoWriter.WriteInt32(2, b); break;
-                case GCValidateSuitResult.EResult.ActiveError: ProtoWriter.WriteInt32(3, b); break;
-                case GCValidateSuitResult.EResult.ValidateSuccess: ProtoWriter.WriteInt32(4, b); break;
-                case GCValidateSuitResult.EResult.NoneSuit: ProtoWriter.WriteInt32(5, b); break;
-                case GCValidateSuitResult.EResult.NotCorrect: ProtoWriter.WriteInt32(6, b); break;
+                case GCValidateSuitResult.EResult.AlreadyValidated: ProtoWriter.WriteInt32(2, b); break;
+                case GCValidateSuitResult.EResult.NotEnoughGold: ProtoWriter.WriteInt32(3, b); break;
+                case GCValidateSuitResult.EResult.NotEnoughItems: ProtoWriter.WriteInt32(4, b); break;
+                case GCValidateSuitResult.EResult.LowLevel: ProtoWriter.WriteInt32(5, b); break;
+                case GCValidateSuitResult.EResult.SystemError: ProtoWriter.WriteInt32(6, b); break;
                 default: ProtoWriter.ThrowEnumException(b, value); break;
             }
             int value2 = a.contentID;
@@ -195,11 +195,11 @@ public sealed partial class MySerializer : TypeModel
                         switch (tmp)
                         {
                             case 1: value = GCValidateSuitResult.EResult.Success; break;
-                            case 2: value = GCValidateSuitResult.EResult.ConfigError; break;
-                            case 3: value = GCValidateSuitResult.EResult.ActiveError; break;
-                            case 4: value = GCValidateSuitResult.EResult.ValidateSuccess; break;
-                            case 5: value = GCValidateSuitResult.EResult.NoneSuit; break;
-                            case 6: value = GCValidateSuitResult.EResult.NotCorrect; break;
+                            case 2: value = GCValidateSuitResult.EResult.AlreadyValidated; break;
+                            case 3: value = GCValidateSuitResult.EResult.NotEnoughGold; break;
+                            case 4: value = GCValidateSuitResult.EResult.NotEnoughItems; break;
+                            case 5: value = GCValidateSuitResult.EResult.LowLevel; break;
+                            case 6: value = GCValidateSuitResult.EResult.SystemError; break;
                             default: b.ThrowEnumException(typeof(GCValidateSuitResult.EResult), tmp); break;
                         }
                         a.eResult = value;
@@ -259,11 +259,11 @@ public sealed partial class MySerializer : TypeModel
             switch (a)
             {
                 case GCValidateSuitResult.EResult.Success: ProtoWriter.WriteInt32(1, b); break;
-                case GCValidateSuitResult.EResult.ConfigError: ProtoWriter.WriteInt32(2, b); break;
-                case GCValidateSuitResult.EResult.ActiveError: ProtoWriter.WriteInt32(3, b); break;
-                case GCValidateSuitResult.EResult.ValidateSuccess: ProtoWriter.WriteInt32(4, b); break;
-                case GCValidateSuitResult.EResult.NoneSuit: ProtoWriter.WriteInt32(5, b); break;
-                case GCValidateSuitResult.EResult.NotCorrect: ProtoWriter.WriteInt32(6, b); break;
+                case GCValidateSuitResult.EResult.AlreadyValidated: ProtoWriter.WriteInt32(2, b); break;
+                case GCValidateSuitResult.EResult.NotEnoughGold: ProtoWriter.WriteInt32(3, b); break;
+                case GCValidateSuitResult.EResult.NotEnoughItems: ProtoWriter.WriteInt32(4, b); break;
+                case GCValidateSuitResult.EResult.LowLevel: ProtoWriter.WriteInt32(5, b); break;
+                case GCValidateSuitResult.EResult.SystemError: ProtoWriter.WriteInt32(6, b); break;
                 default: ProtoWriter.ThrowEnumException(b, a); break;
             }
         }
@@ -275,11 +275,11 @@ public sealed partial class MySerializer : TypeModel
         switch (tmp)
         {
             case 1: result = GCValidateSuitResult.EResult.Success; break;
-            case 2: result = GCValidateSuitResult.EResult.ConfigError; break;
-            case 3: result = GCValidateSuitResult.EResult.ActiveError; break;
-            case 4: result = GCValidateSuitResult.EResult.ValidateSuccess; break;
-            case 5: result = GCValidateSuitResult.EResult.NoneSuit; break;
-            case 6: result = GCValidateSuitResult.EResult.NotCorrect; break;
+            case 2: result = GCValidateSuitResult.EResult.AlreadyValidated; break;
+            case 3: result = GCValidateSuitResult.EResult.NotEnoughGold; break;
+            case 4: result = GCValidateSuitResult.EResult.NotEnoughItems; break;
+            case 5: result = GCValidateSuitResult.EResult.LowLevel; break;
+            case 6: result = GCValidateSuitResult.EResult.SystemError; break;
             default: b.ThrowEnumException(typeof(GCValidateSuitResult.EResult), tmp); break;
         }
         return result;
@@ -305,17 +305,17 @@ public sealed partial class MySerializer : TypeModel
             // case below is not reached from this method. On read, the field then keeps whatever
             // the new object holds.
             GCUsePropResultData.EUsePropResult value = a.eUsePropResult;
-            if (value != GCUsePropResultData.EUsePropResult.UserResponseResult)
+            if (value != GCUsePropResultData.EUsePropResult.Success)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                 switch (value)
                 {
-                    case GCUsePropResultData.EUsePropResult.UserResponseResult: ProtoWriter.WriteInt32(1, b); break;
-                    case GCUsePropResultData.EUsePropResult.UserVIPGradeLowError: ProtoWriter.WriteInt32(2, b); break;
-                    case GCUsePropResultData.EUsePropResult.UserPropNumLowError: ProtoWriter.WriteInt32(3, b); break;
-                    case GCUsePropResultData.EUsePropResult.UserYuanbaoLowError: ProtoWriter.WriteInt32(4, b); break;
-                    case GCUsePropResultData.EUsePropResult.UserVIPLowError: ProtoWriter.WriteInt32(5, b); break;
-                    case GCUsePropResultData.EUsePropResult.UserCurrencyLowError: ProtoWriter.WriteInt32(6, b); break;
+                    case GCUsePropResultData.EUsePropResult.Success: ProtoWriter.WriteInt32(1, b); break;
+                    case GCUsePropResultData.EUsePropResult.Fail: ProtoWriter.WriteInt32(2, b); break;
+                    case GCUsePropResultData.EUsePropResult.NotEnoughLevel: ProtoWriter.WriteInt32(3, b); break;
+                    case GCUsePropResultData.EUsePropResult.NotEnoughBagCell: ProtoWriter.WriteInt32(4, b); break;
+                    case GCUsePropResultData.EUsePropResult.NotEnoughNeededItem: ProtoWriter.WriteInt32(5, b); break;
+                    case GCUsePropResultData.EUsePropResult.AlreadyUsed: ProtoWriter.WriteInt32(6, b); break;
                     default: ProtoWriter.ThrowEnumException(b, value); break;
                 }
             }
@@ -371,12 +371,12 @@ public sealed partial class MySerializer : TypeModel
                         GCUsePropResultData.EUsePropResult value = default(GCUsePropResultData.EUsePropResult);
                         switch (tmp)
                         {
-                            case 1: value = GCUsePropResultData.EUsePropResult.UserResponseResult; break;
-                            case 2: value = GCUsePropResultData.EUsePropResult.UserVIPGradeLowError; break;
-                            case 3: value = GCUsePropResultData.EUsePropResult.UserPropNumLowError; break;
-                            case 4: value = GCUsePropResultData.EUsePropResult.UserYuanbaoLowError; break;
-                            case 5: value = GCUsePropResultData.EUsePropResult.UserVIPLowError; break;
-                            case 6: value = GCUsePropResultData.EUsePropResult.UserCurrencyLowError; break;
+                            case 1: value = GCUsePropResultData.EUsePropResult.Success; break;
+                            case 2: value = GCUsePropResultData.EUsePropResult.Fail; break;
+                            case 3: value = GCUsePropResultData.EUsePropResult.NotEnoughLevel; break;
+                            case 4: value = GCUsePropResultData.EUsePropResult.NotEnoughBagCell; break;
+                            case 5: value = GCUsePropResultData.EUsePropResult.NotEnoughNeededItem; break;
+                            case 6: value = GCUsePropResultData.EUsePropResult.AlreadyUsed; break;
                             default: b.ThrowEnumException(typeof(GCUsePropResultData.EUsePropResult), tmp); break;
                         }
                         a.eUsePropResult = value;
@@ -436,12 +436,12 @@ public sealed partial class MySerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch (a)
             {
-                case GCUsePropResultData.EUsePropResult.UserResponseResult: ProtoWriter.WriteInt32(1, b); break;
-                case GCUsePropResultData.EUsePropResult.UserVIPGradeLowError: ProtoWriter.WriteInt32(2, b); break;
-                case GCUsePropResultData.EUsePropResult.UserPropNumLowError: ProtoWriter.WriteInt32(3, b); break;
-                case GCUsePropResultData.EUsePropResult.UserYuanbaoLowError: ProtoWriter.WriteInt32(4, b); break;
-                case GCUsePropResultData.EUsePropResult.UserVIPLowError: ProtoWriter.WriteInt32(5, b); break;
-                case GCUsePropResultData.EUsePropResult.UserCurrencyLowError: ProtoWriter.WriteInt32(6, b); break;
+                case GCUsePropResultData.EUsePropResult.Success: ProtoWriter.WriteInt32(1, b); break;
+                case GCUsePropResultData.EUsePropResult.Fail: ProtoWriter.WriteInt32(2, b); break;
+                case GCUsePropResultData.EUsePropResult.NotEnoughLevel: ProtoWriter.WriteInt32(3, b); break;
+                case GCUsePropResultData.EUsePropResult.NotEnoughBagCell: ProtoWriter.WriteInt32(4, b); break;
+                case GCUsePropResultData.EUsePropResult.NotEnoughNeededItem: ProtoWriter.WriteInt32(5, b); break;
+                case GCUsePropResultData.EUsePropResult.AlreadyUsed: ProtoWriter.WriteInt32(6, b); break;
                 default: ProtoWriter.ThrowEnumException(b, a); break;
             }
         }
@@ -452,12 +452,12 @@ public sealed partial class MySerializer : TypeModel
         int tmp = b.ReadInt32();
         switch (tmp)
         {
-            case 1: result = GCUsePropResultData.EUsePropResult.UserResponseResult; break;
-            case 2: result = GCUsePropResultData.EUsePropResult.UserVIPGradeLowError; break;
-            case 3: result = GCUsePropResultData.EUsePropResult.UserPropNumLowError; break;
-            case 4: result = GCUsePropResultData.EUsePropResult.UserYuanbaoLowError; break;
-            case 5: result = GCUsePropResultData.EUsePropResult.UserVIPLowError; break;
-            case 6: result = GCUsePropResultData.EUsePropResult.UserCurrencyLowError; break;
+            case 1: result = GCUsePropResultData.EUsePropResult.Success; break;
+            case 2: result = GCUsePropResultData.EUsePropResult.Fail; break;
+            case 3: result = GCUsePropResultData.EUsePropResult.NotEnoughLevel; break;
+            case 4: result = GCUsePropResultData.EUsePropResult.NotEnoughBagCell; break;
+            case 5: result = GCUsePropResultData.EUsePropResult.NotEnoughNeededItem; break;
+            case 6: result = GCUsePropResultData.EUsePropResult.AlreadyUsed; break;
             default: b.ThrowEnumException(typeof(GCUsePropResultData.EUsePropResult), tmp); break;
         }
         return result;

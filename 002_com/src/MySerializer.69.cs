@@ -78,7 +78,7 @@ public sealed partial class MySerializer : TypeModel
 		case global::com.teldefen.game.vo.GCVerifyCertValueResult.EResult.Success:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::com.teldefen.game.vo.GCVerifyCertValueResult.EResult.Fail:
+		case global::com.teldefen.game.vo.GCVerifyCertValueResult.EResult.Failed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
 		default:
@@ -127,7 +127,7 @@ public sealed partial class MySerializer : TypeModel
 						result = global::com.teldefen.game.vo.GCVerifyCertValueResult.EResult.Success;
 						break;
 					case 2:
-						result = global::com.teldefen.game.vo.GCVerifyCertValueResult.EResult.Fail;
+						result = global::com.teldefen.game.vo.GCVerifyCertValueResult.EResult.Failed;
 						break;
 					default:
 						source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCVerifyCertValueResult.EResult), num2);
@@ -157,7 +157,7 @@ public sealed partial class MySerializer : TypeModel
 		case global::com.teldefen.game.vo.GCVerifyCertValueResult.EResult.Success:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::com.teldefen.game.vo.GCVerifyCertValueResult.EResult.Fail:
+		case global::com.teldefen.game.vo.GCVerifyCertValueResult.EResult.Failed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
 		default:
@@ -177,7 +177,7 @@ public sealed partial class MySerializer : TypeModel
 		case 1:
 			return global::com.teldefen.game.vo.GCVerifyCertValueResult.EResult.Success;
 		case 2:
-			return global::com.teldefen.game.vo.GCVerifyCertValueResult.EResult.Fail;
+			return global::com.teldefen.game.vo.GCVerifyCertValueResult.EResult.Failed;
 		default:
 			source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCVerifyCertValueResult.EResult), num);
 			// ThrowEnumException throws, so this return exists only to satisfy the compiler.
@@ -282,17 +282,17 @@ public sealed partial class MySerializer : TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCVerifyResult), instance.GetType());
 		}
 		global::com.teldefen.game.vo.GCVerifyResult.EResCode eResult = instance.eResult;
-		if (eResult != global::com.teldefen.game.vo.GCVerifyResult.EResCode.Ok)
+		if (eResult != global::com.teldefen.game.vo.GCVerifyResult.EResCode.Success)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// This enum is numbered the other way round from the others here: Ok = 1 and Fail = 0.
 			// Fail is written explicitly as 0, even though 0 is the usual protobuf default.
 			switch (eResult)
 			{
-			case global::com.teldefen.game.vo.GCVerifyResult.EResCode.Ok:
+			case global::com.teldefen.game.vo.GCVerifyResult.EResCode.Success:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case global::com.teldefen.game.vo.GCVerifyResult.EResCode.Fail:
+			case global::com.teldefen.game.vo.GCVerifyResult.EResCode.Failed:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
 			default:
@@ -335,10 +335,10 @@ public sealed partial class MySerializer : TypeModel
 					switch (num2)
 					{
 					case 1:
-						eResCode = global::com.teldefen.game.vo.GCVerifyResult.EResCode.Ok;
+						eResCode = global::com.teldefen.game.vo.GCVerifyResult.EResCode.Success;
 						break;
 					case 0:
-						eResCode = global::com.teldefen.game.vo.GCVerifyResult.EResCode.Fail;
+						eResCode = global::com.teldefen.game.vo.GCVerifyResult.EResCode.Failed;
 						break;
 					default:
 						source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCVerifyResult.EResCode), num2);
@@ -362,10 +362,10 @@ public sealed partial class MySerializer : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
-		case global::com.teldefen.game.vo.GCVerifyResult.EResCode.Ok:
+		case global::com.teldefen.game.vo.GCVerifyResult.EResCode.Success:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::com.teldefen.game.vo.GCVerifyResult.EResCode.Fail:
+		case global::com.teldefen.game.vo.GCVerifyResult.EResCode.Failed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
 		default:
@@ -380,9 +380,9 @@ public sealed partial class MySerializer : TypeModel
 		switch (num)
 		{
 		case 1:
-			return global::com.teldefen.game.vo.GCVerifyResult.EResCode.Ok;
+			return global::com.teldefen.game.vo.GCVerifyResult.EResCode.Success;
 		case 0:
-			return global::com.teldefen.game.vo.GCVerifyResult.EResCode.Fail;
+			return global::com.teldefen.game.vo.GCVerifyResult.EResCode.Failed;
 		default:
 			source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCVerifyResult.EResCode), num);
 			return default(global::com.teldefen.game.vo.GCVerifyResult.EResCode);
@@ -405,13 +405,13 @@ public sealed partial class MySerializer : TypeModel
 		// here and in both Read methods for this enum, or it throws.
 		switch (eResult)
 		{
-		case global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.OK:
+		case global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.Success:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.Fail:
+		case global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.NotEnoughMoney:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.FullBuff:
+		case global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.MaxLevel:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
 		default:
@@ -460,13 +460,13 @@ public sealed partial class MySerializer : TypeModel
 					switch (num2)
 					{
 					case 1:
-						result = global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.OK;
+						result = global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.Success;
 						break;
 					case 2:
-						result = global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.Fail;
+						result = global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.NotEnoughMoney;
 						break;
 					case 3:
-						result = global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.FullBuff;
+						result = global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.MaxLevel;
 						break;
 					default:
 						source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult), num2);
@@ -498,13 +498,13 @@ public sealed partial class MySerializer : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
-		case global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.OK:
+		case global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.Success:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.Fail:
+		case global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.NotEnoughMoney:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.FullBuff:
+		case global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.MaxLevel:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
 		default:
@@ -519,11 +519,11 @@ public sealed partial class MySerializer : TypeModel
 		switch (num)
 		{
 		case 1:
-			return global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.OK;
+			return global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.Success;
 		case 2:
-			return global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.Fail;
+			return global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.NotEnoughMoney;
 		case 3:
-			return global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.FullBuff;
+			return global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult.MaxLevel;
 		default:
 			source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult), num);
 			return default(global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult);
@@ -594,13 +594,13 @@ public sealed partial class MySerializer : TypeModel
 		// for this enum.
 		switch (eResult)
 		{
-		case global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.OK:
+		case global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.Success:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.Fail:
+		case global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.NoNeed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.NotEnoughDia:
+		case global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.NotEnoughMoney:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
 		default:
@@ -640,13 +640,13 @@ public sealed partial class MySerializer : TypeModel
 					switch (num2)
 					{
 					case 1:
-						result = global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.OK;
+						result = global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.Success;
 						break;
 					case 2:
-						result = global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.Fail;
+						result = global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.NoNeed;
 						break;
 					case 3:
-						result = global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.NotEnoughDia;
+						result = global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.NotEnoughMoney;
 						break;
 					default:
 						source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult), num2);
@@ -670,13 +670,13 @@ public sealed partial class MySerializer : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
-		case global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.OK:
+		case global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.Success:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.Fail:
+		case global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.NoNeed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.NotEnoughDia:
+		case global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.NotEnoughMoney:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
 		default:
@@ -691,11 +691,11 @@ public sealed partial class MySerializer : TypeModel
 		switch (num)
 		{
 		case 1:
-			return global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.OK;
+			return global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.Success;
 		case 2:
-			return global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.Fail;
+			return global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.NoNeed;
 		case 3:
-			return global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.NotEnoughDia;
+			return global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult.NotEnoughMoney;
 		default:
 			source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult), num);
 			return default(global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult);

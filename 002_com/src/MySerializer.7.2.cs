@@ -24,10 +24,10 @@ public sealed partial class MySerializer : TypeModel
         {
         // This type's own numbering: 1 success, 2 failure; it must match the reader and the
         // standalone enum serializer.
-        case GCGildChangeMasterResult.EResult.R_GILD_SUCCESS:
+        case GCGildChangeMasterResult.EResult.Success:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case GCGildChangeMasterResult.EResult.R_GILD_FAILED:
+        case GCGildChangeMasterResult.EResult.Failed:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
         default:
@@ -65,10 +65,10 @@ public sealed partial class MySerializer : TypeModel
                     switch (x)
                     {
                     case 1:
-                        eResult = GCGildChangeMasterResult.EResult.R_GILD_SUCCESS;
+                        eResult = GCGildChangeMasterResult.EResult.Success;
                         break;
                     case 2:
-                        eResult = GCGildChangeMasterResult.EResult.R_GILD_FAILED;
+                        eResult = GCGildChangeMasterResult.EResult.Failed;
                         break;
                     default:
                         // An unmapped number throws rather than storing an undeclared value.

@@ -25,9 +25,9 @@ com.teldefen.game.vo.CGChallengeSelfRequest return0 = value;
 // Wire values 1 to 3 map to the three EType members. Any other number, 0 included, throws instead
 // of storing an unmapped member. If field 1 repeats, the last value wins.
 switch (tryRead = source.ReadInt32()) {
-case 1: _eType = global::com.teldefen.game.vo.CGChallengeSelfRequest.EType.HomePK; break;
-case 2: _eType = global::com.teldefen.game.vo.CGChallengeSelfRequest.EType.YulongdongPK; break;
-case 3: _eType = global::com.teldefen.game.vo.CGChallengeSelfRequest.EType.Independent; break;
+case 1: _eType = global::com.teldefen.game.vo.CGChallengeSelfRequest.EType.easy; break;
+case 2: _eType = global::com.teldefen.game.vo.CGChallengeSelfRequest.EType.normal; break;
+case 3: _eType = global::com.teldefen.game.vo.CGChallengeSelfRequest.EType.hard; break;
 default: source.ThrowEnumException(typeof(com.teldefen.game.vo.CGChallengeSelfRequest.EType), tryRead); break;
 }
 return0.eType = _eType;
@@ -58,9 +58,9 @@ return value;
 private static void Write(com.teldefen.game.vo.CGChallengeSelfRequest.EType value, ProtoWriter dest) {
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 switch (value) {
-case global::com.teldefen.game.vo.CGChallengeSelfRequest.EType.HomePK:ProtoWriter.WriteInt32(1, dest); break;
-case global::com.teldefen.game.vo.CGChallengeSelfRequest.EType.YulongdongPK:ProtoWriter.WriteInt32(2, dest); break;
-case global::com.teldefen.game.vo.CGChallengeSelfRequest.EType.Independent:ProtoWriter.WriteInt32(3, dest); break;
+case global::com.teldefen.game.vo.CGChallengeSelfRequest.EType.easy:ProtoWriter.WriteInt32(1, dest); break;
+case global::com.teldefen.game.vo.CGChallengeSelfRequest.EType.normal:ProtoWriter.WriteInt32(2, dest); break;
+case global::com.teldefen.game.vo.CGChallengeSelfRequest.EType.hard:ProtoWriter.WriteInt32(3, dest); break;
 default: ProtoWriter.ThrowEnumException(dest, value); break;
 }
 }
@@ -71,9 +71,9 @@ default: ProtoWriter.ThrowEnumException(dest, value); break;
 private static com.teldefen.game.vo.CGChallengeSelfRequest.EType Read(com.teldefen.game.vo.CGChallengeSelfRequest.EType value, ProtoBuf.ProtoReader source) {
 int tryRead;
 switch (tryRead = source.ReadInt32()) {
-case 1: return global::com.teldefen.game.vo.CGChallengeSelfRequest.EType.HomePK;
-case 2: return global::com.teldefen.game.vo.CGChallengeSelfRequest.EType.YulongdongPK;
-case 3: return global::com.teldefen.game.vo.CGChallengeSelfRequest.EType.Independent;
+case 1: return global::com.teldefen.game.vo.CGChallengeSelfRequest.EType.easy;
+case 2: return global::com.teldefen.game.vo.CGChallengeSelfRequest.EType.normal;
+case 3: return global::com.teldefen.game.vo.CGChallengeSelfRequest.EType.hard;
 default: source.ThrowEnumException(typeof(com.teldefen.game.vo.CGChallengeSelfRequest.EType), tryRead); return default(com.teldefen.game.vo.CGChallengeSelfRequest.EType);
 }
 }
@@ -212,9 +212,9 @@ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.CGCha
 com.teldefen.game.vo.CGChannelGiftRequest.EType tmp = value.eType;
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 switch (tmp) {
-case global::com.teldefen.game.vo.CGChannelGiftRequest.EType.Asign:ProtoWriter.WriteInt32(1, dest); break;
-case global::com.teldefen.game.vo.CGChannelGiftRequest.EType.NewbieLevelReward:ProtoWriter.WriteInt32(2, dest); break;
-case global::com.teldefen.game.vo.CGChannelGiftRequest.EType.NewbieBag:ProtoWriter.WriteInt32(3, dest); break;
+case global::com.teldefen.game.vo.CGChannelGiftRequest.EType.EFirstPay:ProtoWriter.WriteInt32(1, dest); break;
+case global::com.teldefen.game.vo.CGChannelGiftRequest.EType.EDaily:ProtoWriter.WriteInt32(2, dest); break;
+case global::com.teldefen.game.vo.CGChannelGiftRequest.EType.ECreateRole:ProtoWriter.WriteInt32(3, dest); break;
 default: ProtoWriter.ThrowEnumException(dest, tmp); break;
 }
 ProtoWriter.AppendExtensionData(value, dest);
@@ -232,9 +232,9 @@ value = newObj;
 int tryRead;
 com.teldefen.game.vo.CGChannelGiftRequest return0 = value;
 switch (tryRead = source.ReadInt32()) {
-case 1: _eType = global::com.teldefen.game.vo.CGChannelGiftRequest.EType.Asign; break;
-case 2: _eType = global::com.teldefen.game.vo.CGChannelGiftRequest.EType.NewbieLevelReward; break;
-case 3: _eType = global::com.teldefen.game.vo.CGChannelGiftRequest.EType.NewbieBag; break;
+case 1: _eType = global::com.teldefen.game.vo.CGChannelGiftRequest.EType.EFirstPay; break;
+case 2: _eType = global::com.teldefen.game.vo.CGChannelGiftRequest.EType.EDaily; break;
+case 3: _eType = global::com.teldefen.game.vo.CGChannelGiftRequest.EType.ECreateRole; break;
 default: source.ThrowEnumException(typeof(com.teldefen.game.vo.CGChannelGiftRequest.EType), tryRead); break;
 }
 // Only reached after a mapped value, because the default branch throws first.
@@ -262,9 +262,9 @@ return value;
 private static void Write(com.teldefen.game.vo.CGChannelGiftRequest.EType value, ProtoWriter dest) {
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 switch (value) {
-case global::com.teldefen.game.vo.CGChannelGiftRequest.EType.Asign:ProtoWriter.WriteInt32(1, dest); break;
-case global::com.teldefen.game.vo.CGChannelGiftRequest.EType.NewbieLevelReward:ProtoWriter.WriteInt32(2, dest); break;
-case global::com.teldefen.game.vo.CGChannelGiftRequest.EType.NewbieBag:ProtoWriter.WriteInt32(3, dest); break;
+case global::com.teldefen.game.vo.CGChannelGiftRequest.EType.EFirstPay:ProtoWriter.WriteInt32(1, dest); break;
+case global::com.teldefen.game.vo.CGChannelGiftRequest.EType.EDaily:ProtoWriter.WriteInt32(2, dest); break;
+case global::com.teldefen.game.vo.CGChannelGiftRequest.EType.ECreateRole:ProtoWriter.WriteInt32(3, dest); break;
 default: ProtoWriter.ThrowEnumException(dest, value); break;
 }
 }
@@ -275,9 +275,9 @@ default: ProtoWriter.ThrowEnumException(dest, value); break;
 private static com.teldefen.game.vo.CGChannelGiftRequest.EType Read(com.teldefen.game.vo.CGChannelGiftRequest.EType value, ProtoBuf.ProtoReader source) {
 int tryRead;
 switch (tryRead = source.ReadInt32()) {
-case 1: return global::com.teldefen.game.vo.CGChannelGiftRequest.EType.Asign;
-case 2: return global::com.teldefen.game.vo.CGChannelGiftRequest.EType.NewbieLevelReward;
-case 3: return global::com.teldefen.game.vo.CGChannelGiftRequest.EType.NewbieBag;
+case 1: return global::com.teldefen.game.vo.CGChannelGiftRequest.EType.EFirstPay;
+case 2: return global::com.teldefen.game.vo.CGChannelGiftRequest.EType.EDaily;
+case 3: return global::com.teldefen.game.vo.CGChannelGiftRequest.EType.ECreateRole;
 default: source.ThrowEnumException(typeof(com.teldefen.game.vo.CGChannelGiftRequest.EType), tryRead); return default(com.teldefen.game.vo.CGChannelGiftRequest.EType);
 }
 }
@@ -290,11 +290,11 @@ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.CGCha
 com.teldefen.game.vo.CGChatRequestData.EChannel tmp = value.eChannle;
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 switch (tmp) {
-case global::com.teldefen.game.vo.CGChatRequestData.EChannel.Local:ProtoWriter.WriteInt32(0, dest); break;
-case global::com.teldefen.game.vo.CGChatRequestData.EChannel.World:ProtoWriter.WriteInt32(1, dest); break;
-case global::com.teldefen.game.vo.CGChatRequestData.EChannel.Alliance:ProtoWriter.WriteInt32(2, dest); break;
-case global::com.teldefen.game.vo.CGChatRequestData.EChannel.Private:ProtoWriter.WriteInt32(3, dest); break;
-case global::com.teldefen.game.vo.CGChatRequestData.EChannel.Marquee:ProtoWriter.WriteInt32(4, dest); break;
+case global::com.teldefen.game.vo.CGChatRequestData.EChannel.system:ProtoWriter.WriteInt32(0, dest); break;
+case global::com.teldefen.game.vo.CGChatRequestData.EChannel.world:ProtoWriter.WriteInt32(1, dest); break;
+case global::com.teldefen.game.vo.CGChatRequestData.EChannel.team:ProtoWriter.WriteInt32(2, dest); break;
+case global::com.teldefen.game.vo.CGChatRequestData.EChannel.personal:ProtoWriter.WriteInt32(3, dest); break;
+case global::com.teldefen.game.vo.CGChatRequestData.EChannel.gild:ProtoWriter.WriteInt32(4, dest); break;
 default: ProtoWriter.ThrowEnumException(dest, tmp); break;
 }
 // Only null suppresses field 2. An empty string is still sent with length 0 (0x12 0x00), unlike
@@ -326,11 +326,11 @@ int tryRead;
 com.teldefen.game.vo.CGChatRequestData return0 = value;
 // Wire values 0 to 4 are accepted. Anything else throws before eChannle is stored.
 switch (tryRead = source.ReadInt32()) {
-case 0: _eChannle = global::com.teldefen.game.vo.CGChatRequestData.EChannel.Local; break;
-case 1: _eChannle = global::com.teldefen.game.vo.CGChatRequestData.EChannel.World; break;
-case 2: _eChannle = global::com.teldefen.game.vo.CGChatRequestData.EChannel.Alliance; break;
-case 3: _eChannle = global::com.teldefen.game.vo.CGChatRequestData.EChannel.Private; break;
-case 4: _eChannle = global::com.teldefen.game.vo.CGChatRequestData.EChannel.Marquee; break;
+case 0: _eChannle = global::com.teldefen.game.vo.CGChatRequestData.EChannel.system; break;
+case 1: _eChannle = global::com.teldefen.game.vo.CGChatRequestData.EChannel.world; break;
+case 2: _eChannle = global::com.teldefen.game.vo.CGChatRequestData.EChannel.team; break;
+case 3: _eChannle = global::com.teldefen.game.vo.CGChatRequestData.EChannel.personal; break;
+case 4: _eChannle = global::com.teldefen.game.vo.CGChatRequestData.EChannel.gild; break;
 default: source.ThrowEnumException(typeof(com.teldefen.game.vo.CGChatRequestData.EChannel), tryRead); break;
 }
 return0.eChannle = _eChannle;
@@ -380,11 +380,11 @@ return value;
 private static void Write(com.teldefen.game.vo.CGChatRequestData.EChannel value, ProtoWriter dest) {
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 switch (value) {
-case global::com.teldefen.game.vo.CGChatRequestData.EChannel.Local:ProtoWriter.WriteInt32(0, dest); break;
-case global::com.teldefen.game.vo.CGChatRequestData.EChannel.World:ProtoWriter.WriteInt32(1, dest); break;
-case global::com.teldefen.game.vo.CGChatRequestData.EChannel.Alliance:ProtoWriter.WriteInt32(2, dest); break;
-case global::com.teldefen.game.vo.CGChatRequestData.EChannel.Private:ProtoWriter.WriteInt32(3, dest); break;
-case global::com.teldefen.game.vo.CGChatRequestData.EChannel.Marquee:ProtoWriter.WriteInt32(4, dest); break;
+case global::com.teldefen.game.vo.CGChatRequestData.EChannel.system:ProtoWriter.WriteInt32(0, dest); break;
+case global::com.teldefen.game.vo.CGChatRequestData.EChannel.world:ProtoWriter.WriteInt32(1, dest); break;
+case global::com.teldefen.game.vo.CGChatRequestData.EChannel.team:ProtoWriter.WriteInt32(2, dest); break;
+case global::com.teldefen.game.vo.CGChatRequestData.EChannel.personal:ProtoWriter.WriteInt32(3, dest); break;
+case global::com.teldefen.game.vo.CGChatRequestData.EChannel.gild:ProtoWriter.WriteInt32(4, dest); break;
 default: ProtoWriter.ThrowEnumException(dest, value); break;
 }
 }
@@ -395,11 +395,11 @@ default: ProtoWriter.ThrowEnumException(dest, value); break;
 private static com.teldefen.game.vo.CGChatRequestData.EChannel Read(com.teldefen.game.vo.CGChatRequestData.EChannel value, ProtoBuf.ProtoReader source) {
 int tryRead;
 switch (tryRead = source.ReadInt32()) {
-case 0: return global::com.teldefen.game.vo.CGChatRequestData.EChannel.Local;
-case 1: return global::com.teldefen.game.vo.CGChatRequestData.EChannel.World;
-case 2: return global::com.teldefen.game.vo.CGChatRequestData.EChannel.Alliance;
-case 3: return global::com.teldefen.game.vo.CGChatRequestData.EChannel.Private;
-case 4: return global::com.teldefen.game.vo.CGChatRequestData.EChannel.Marquee;
+case 0: return global::com.teldefen.game.vo.CGChatRequestData.EChannel.system;
+case 1: return global::com.teldefen.game.vo.CGChatRequestData.EChannel.world;
+case 2: return global::com.teldefen.game.vo.CGChatRequestData.EChannel.team;
+case 3: return global::com.teldefen.game.vo.CGChatRequestData.EChannel.personal;
+case 4: return global::com.teldefen.game.vo.CGChatRequestData.EChannel.gild;
 default: source.ThrowEnumException(typeof(com.teldefen.game.vo.CGChatRequestData.EChannel), tryRead); return default(com.teldefen.game.vo.CGChatRequestData.EChannel);
 }
 }

@@ -762,13 +762,13 @@ public sealed partial class MySerializer : TypeModel
 	private static void Write(MailConstDefine.EDeleteResult eDeleteResult, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (eDeleteResult) {
-		case MailConstDefine.EDeleteResult.DeleteSuc:
+		case MailConstDefine.EDeleteResult.DeleteSucc:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case MailConstDefine.EDeleteResult.DeleteErrNoExist:
+		case MailConstDefine.EDeleteResult.DeleteInvalidMailID:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case MailConstDefine.EDeleteResult.DeleteErrNoForce:
+		case MailConstDefine.EDeleteResult.DeleteSystemError:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
 		default:
@@ -788,13 +788,13 @@ public sealed partial class MySerializer : TypeModel
 		int value = source.ReadInt32();
 		switch (value) {
 		case 0:
-			eDeleteResult2 = MailConstDefine.EDeleteResult.DeleteSuc;
+			eDeleteResult2 = MailConstDefine.EDeleteResult.DeleteSucc;
 			break;
 		case 1:
-			eDeleteResult2 = MailConstDefine.EDeleteResult.DeleteErrNoExist;
+			eDeleteResult2 = MailConstDefine.EDeleteResult.DeleteInvalidMailID;
 			break;
 		case 2:
-			eDeleteResult2 = MailConstDefine.EDeleteResult.DeleteErrNoForce;
+			eDeleteResult2 = MailConstDefine.EDeleteResult.DeleteSystemError;
 			break;
 		default:
 			source.ThrowEnumException(typeof(MailConstDefine.EDeleteResult), value);
@@ -806,16 +806,16 @@ public sealed partial class MySerializer : TypeModel
 	private static void Write(MailConstDefine.EExtractResult eExtractResult, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (eExtractResult) {
-		case MailConstDefine.EExtractResult.ExtractSuc:
+		case MailConstDefine.EExtractResult.ExtractSucc:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case MailConstDefine.EExtractResult.ExtractErrAlreadExtracted:
+		case MailConstDefine.EExtractResult.ExtractInvalidMailID:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case MailConstDefine.EExtractResult.ExtractErrNoExist:
+		case MailConstDefine.EExtractResult.ExtractBagFull:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case MailConstDefine.EExtractResult.ExtracterrNoKey:
+		case MailConstDefine.EExtractResult.ExtractSystemError:
 			// ExtracterrNoKey goes on the wire as 4, not 3. No member maps to 3, so Read throws on
 			// it.
 			ProtoWriter.WriteInt32(4, dest);
@@ -831,18 +831,18 @@ public sealed partial class MySerializer : TypeModel
 		int value = source.ReadInt32();
 		switch (value) {
 		case 0:
-			eExtractResult2 = MailConstDefine.EExtractResult.ExtractSuc;
+			eExtractResult2 = MailConstDefine.EExtractResult.ExtractSucc;
 			break;
 		case 1:
-			eExtractResult2 = MailConstDefine.EExtractResult.ExtractErrAlreadExtracted;
+			eExtractResult2 = MailConstDefine.EExtractResult.ExtractInvalidMailID;
 			break;
 		case 2:
-			eExtractResult2 = MailConstDefine.EExtractResult.ExtractErrNoExist;
+			eExtractResult2 = MailConstDefine.EExtractResult.ExtractBagFull;
 			break;
 		// This case must stay in step with the 4 written above. A mismatch would turn this result
 		// into an enum exception on read.
 		case 4:
-			eExtractResult2 = MailConstDefine.EExtractResult.ExtracterrNoKey;
+			eExtractResult2 = MailConstDefine.EExtractResult.ExtractSystemError;
 			break;
 		default:
 			source.ThrowEnumException(typeof(MailConstDefine.EExtractResult), value);
@@ -854,16 +854,16 @@ public sealed partial class MySerializer : TypeModel
 	private static void Write(MailConstDefine.EMailState eMailState, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (eMailState) {
-		case MailConstDefine.EMailState.MSIgnore:
+		case MailConstDefine.EMailState.Initial:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case MailConstDefine.EMailState.MSNotReaded:
+		case MailConstDefine.EMailState.Read:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case MailConstDefine.EMailState.MSReaded:
+		case MailConstDefine.EMailState.Delete:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case MailConstDefine.EMailState.MSNotExist:
+		case MailConstDefine.EMailState.Error:
 			// MSNotExist goes on the wire as 16, so any reader of this mapping has to treat values
 			// 3 through 15 as unknown.
 			ProtoWriter.WriteInt32(16, dest);

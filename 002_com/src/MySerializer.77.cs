@@ -19,103 +19,103 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         switch (value)
         {
             case 0:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_NONE; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.Test; break; }
             case 1:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_DEVELOPMENT; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.CommonGame; break; }
             case 2:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_TAIWAN; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.Game360; break; }
             case 3:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_SINGAPORE; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.DCN; break; }
             case 4:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_KOREA; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.UC; break; }
             case 5:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_THAILAND; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.ND91; break; }
             case 6:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_USA; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.PP; break; }
             case 7:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_COLOMBIA; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.TBT; break; }
             case 8:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_PERU; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.KY; break; }
             case 9:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_ARGENTINA; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.AppStore; break; }
             case 10:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_MEXICO; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.ITools; break; }
             case 11:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_BRAZIL; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.BF; break; }
             case 12:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_MALAYSIA; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.AiSi; break; }
             case 13:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_CHILE; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.HaiMa; break; }
             case 14:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_CHINA; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.PingGuoYuan; break; }
             case 15:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_EPHLA; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.DKA; break; }
             case 16:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_HONGKONG; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.ND91A; break; }
             case 17:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_GPML; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.WDJA; break; }
             case 18:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_MORNING; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.DCNA; break; }
             case 19:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_VIETNAM; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.UCA; break; }
             case 20:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_INDONESIA; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.XiaoMiA; break; }
             case 21:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_ISPACE; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.Game360A; break; }
             case 22:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_BUA; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.XY; break; }
             case 23:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_IEZO; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.QTLD; break; }
             case 24:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_INDIA; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.Andriod; break; }
             case 25:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_BWIN; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.MZW; break; }
             case 26:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_LIHIH; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.YWA; break; }
             case 27:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_LIHIH_TH; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.JinLiA; break; }
             case 28:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_ROYAL; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.KuPaiA; break; }
             case 29:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_GOLD; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.BuBuGaoA; break; }
             case 30:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_CIW; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.OppoA; break; }
             case 31:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_NORMAL; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.LXA; break; }
             case 32:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_A8; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.PingGuoYuan91; break; }
             case 33:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_GOLDSTAR; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.YouLongA; break; }
             case 34:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_SAIJA; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.YouKuA; break; }
             case 35:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_OB; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.SinaA; break; }
             case 36:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_192; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.KuGouA; break; }
             case 37:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_UAE; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.AnZhiA; break; }
             case 38:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_IREQ; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.PPSA; break; }
             case 39:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_BWIN_EUROPE; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.Game37A; break; }
             case 40:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_UGC; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.DuowanA; break; }
             case 41:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_BWIN_EGL; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.QidianA; break; }
             case 42:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_FLAG; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.HuaWeiA; break; }
             case 43:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_MEYLE; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.MEIZUA; break; }
             case 44:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_TESTDB; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.QQ; break; }
             case 45:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_YEY; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.SinaWeibo; break; }
             case 46:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_NN_KP; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.Tencent; break; }
             case 47:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_NN_IDN; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.KoreaA; break; }
             case 48:
-            { result = global::com.teldefen.login.vo.EPartnerID.EPARTNERID_WJSG; break; }
+            { result = global::com.teldefen.login.vo.EPartnerID.SDK37A; break; }
             // Any number outside 0..48 (negative included) throws instead of producing an
             // undefined enum value; a newly added partner code needs its own case here before it
             // can be read.

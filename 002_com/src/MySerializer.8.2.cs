@@ -12,10 +12,10 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-        case GCGildChangeMasterResult.EResult.R_GILD_SUCCESS:
+        case GCGildChangeMasterResult.EResult.Success:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case GCGildChangeMasterResult.EResult.R_GILD_FAILED:
+        case GCGildChangeMasterResult.EResult.Failed:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
         default:
@@ -35,10 +35,10 @@ public sealed partial class MySerializer : TypeModel
         switch (value)
         {
         case 1:
-            result = GCGildChangeMasterResult.EResult.R_GILD_SUCCESS;
+            result = GCGildChangeMasterResult.EResult.Success;
             break;
         case 2:
-            result = GCGildChangeMasterResult.EResult.R_GILD_FAILED;
+            result = GCGildChangeMasterResult.EResult.Failed;
             break;
         default:
             // Numbers other than 1 and 2 throw.

@@ -16,19 +16,19 @@ public sealed partial class MySerializer : TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (eType)
 		{
-			case com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionAttack:
+			case com.teldefen.game.vo.CGCombatActionRequest.EType.EStart:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionUseSkill:
+			case com.teldefen.game.vo.CGCombatActionRequest.EType.EHit:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionRetreat:
+			case com.teldefen.game.vo.CGCombatActionRequest.EType.Bullet:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionHeroContinueSkillCombo:
+			case com.teldefen.game.vo.CGCombatActionRequest.EType.BulletHit:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionClientAttack:
+			case com.teldefen.game.vo.CGCombatActionRequest.EType.UseOnce:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
 			default:
@@ -138,19 +138,19 @@ public sealed partial class MySerializer : TypeModel
 				switch (enumValue)
 				{
 				case 1:
-					obj.eType = com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionAttack;
+					obj.eType = com.teldefen.game.vo.CGCombatActionRequest.EType.EStart;
 					break;
 				case 2:
-					obj.eType = com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionUseSkill;
+					obj.eType = com.teldefen.game.vo.CGCombatActionRequest.EType.EHit;
 					break;
 				case 3:
-					obj.eType = com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionRetreat;
+					obj.eType = com.teldefen.game.vo.CGCombatActionRequest.EType.Bullet;
 					break;
 				case 4:
-					obj.eType = com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionHeroContinueSkillCombo;
+					obj.eType = com.teldefen.game.vo.CGCombatActionRequest.EType.BulletHit;
 					break;
 				case 5:
-					obj.eType = com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionClientAttack;
+					obj.eType = com.teldefen.game.vo.CGCombatActionRequest.EType.UseOnce;
 					break;
 				default:
 					// An unknown wire value throws instead of being kept, so a message carrying a
@@ -291,19 +291,19 @@ public sealed partial class MySerializer : TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
-		case com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionAttack:
+		case com.teldefen.game.vo.CGCombatActionRequest.EType.EStart:
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionUseSkill:
+		case com.teldefen.game.vo.CGCombatActionRequest.EType.EHit:
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
-		case com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionRetreat:
+		case com.teldefen.game.vo.CGCombatActionRequest.EType.Bullet:
 			ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
-		case com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionHeroContinueSkillCombo:
+		case com.teldefen.game.vo.CGCombatActionRequest.EType.BulletHit:
 			ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			break;
-		case com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionClientAttack:
+		case com.teldefen.game.vo.CGCombatActionRequest.EType.UseOnce:
 			ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			break;
 		default:
@@ -322,15 +322,15 @@ public sealed partial class MySerializer : TypeModel
 		switch (enumValue)
 		{
 		case 1:
-			return com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionAttack;
+			return com.teldefen.game.vo.CGCombatActionRequest.EType.EStart;
 		case 2:
-			return com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionUseSkill;
+			return com.teldefen.game.vo.CGCombatActionRequest.EType.EHit;
 		case 3:
-			return com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionRetreat;
+			return com.teldefen.game.vo.CGCombatActionRequest.EType.Bullet;
 		case 4:
-			return com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionHeroContinueSkillCombo;
+			return com.teldefen.game.vo.CGCombatActionRequest.EType.BulletHit;
 		case 5:
-			return com.teldefen.game.vo.CGCombatActionRequest.EType.ECombatActionClientAttack;
+			return com.teldefen.game.vo.CGCombatActionRequest.EType.UseOnce;
 		default:
 			reader.ThrowEnumException(typeof(com.teldefen.game.vo.CGCombatActionRequest.EType), enumValue);
 			return default(com.teldefen.game.vo.CGCombatActionRequest.EType);
@@ -553,10 +553,10 @@ public sealed partial class MySerializer : TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (eType)
 		{
-		case com.teldefen.game.vo.CGCommonInviteRequest.EType.ECommonInviteSendToGuildMember:
+		case com.teldefen.game.vo.CGCommonInviteRequest.EType.pvp:
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case com.teldefen.game.vo.CGCommonInviteRequest.EType.ECommonInviteSendToCrossTimeRacePlayerGuild:
+		case com.teldefen.game.vo.CGCommonInviteRequest.EType.team:
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
 		default:
@@ -586,10 +586,10 @@ public sealed partial class MySerializer : TypeModel
 				switch (enumValue)
 				{
 				case 1:
-					obj.eType = com.teldefen.game.vo.CGCommonInviteRequest.EType.ECommonInviteSendToGuildMember;
+					obj.eType = com.teldefen.game.vo.CGCommonInviteRequest.EType.pvp;
 					break;
 				case 2:
-					obj.eType = com.teldefen.game.vo.CGCommonInviteRequest.EType.ECommonInviteSendToCrossTimeRacePlayerGuild;
+					obj.eType = com.teldefen.game.vo.CGCommonInviteRequest.EType.team;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(com.teldefen.game.vo.CGCommonInviteRequest.EType), enumValue);
@@ -621,10 +621,10 @@ public sealed partial class MySerializer : TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
-		case com.teldefen.game.vo.CGCommonInviteRequest.EType.ECommonInviteSendToGuildMember:
+		case com.teldefen.game.vo.CGCommonInviteRequest.EType.pvp:
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case com.teldefen.game.vo.CGCommonInviteRequest.EType.ECommonInviteSendToCrossTimeRacePlayerGuild:
+		case com.teldefen.game.vo.CGCommonInviteRequest.EType.team:
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
 		default:
@@ -639,9 +639,9 @@ public sealed partial class MySerializer : TypeModel
 		switch (enumValue)
 		{
 		case 1:
-			return com.teldefen.game.vo.CGCommonInviteRequest.EType.ECommonInviteSendToGuildMember;
+			return com.teldefen.game.vo.CGCommonInviteRequest.EType.pvp;
 		case 2:
-			return com.teldefen.game.vo.CGCommonInviteRequest.EType.ECommonInviteSendToCrossTimeRacePlayerGuild;
+			return com.teldefen.game.vo.CGCommonInviteRequest.EType.team;
 		default:
 			reader.ThrowEnumException(typeof(com.teldefen.game.vo.CGCommonInviteRequest.EType), enumValue);
 			return default(com.teldefen.game.vo.CGCommonInviteRequest.EType);

@@ -708,16 +708,16 @@ public sealed partial class MySerializer : TypeModel
         // Type_qq is the default and is left off the wire. A reader sees a missing field 8 as
         // Type_qq, because the local on the read side starts at the enum default. Only Type_wechat
         // is written, as header 64 (8 << 3 | 0) followed by the value 1.
-        if (instance.eType != com.teldefen.master.vo.GLTencentGetBalanceRequest.EType.Type_qq)
+        if (instance.eType != com.teldefen.master.vo.GLTencentGetBalanceRequest.EType.SQ)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             com.teldefen.master.vo.GLTencentGetBalanceRequest.EType eType = instance.eType;
             switch (eType)
             {
-            case com.teldefen.master.vo.GLTencentGetBalanceRequest.EType.Type_qq:
+            case com.teldefen.master.vo.GLTencentGetBalanceRequest.EType.SQ:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case com.teldefen.master.vo.GLTencentGetBalanceRequest.EType.Type_wechat:
+            case com.teldefen.master.vo.GLTencentGetBalanceRequest.EType.WX:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             // An eType outside the two known members cannot be encoded, and this throws instead of
@@ -828,12 +828,12 @@ public sealed partial class MySerializer : TypeModel
                                                 }
                                                 else
                                                 {
-                                                    eType = com.teldefen.master.vo.GLTencentGetBalanceRequest.EType.Type_wechat;
+                                                    eType = com.teldefen.master.vo.GLTencentGetBalanceRequest.EType.WX;
                                                 }
                                             }
                                             else
                                             {
-                                                eType = com.teldefen.master.vo.GLTencentGetBalanceRequest.EType.Type_qq;
+                                                eType = com.teldefen.master.vo.GLTencentGetBalanceRequest.EType.SQ;
                                             }
                                             // The decoded value is stored after the range check,
                                             // so an out-of-range number never reaches the

@@ -6,10 +6,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(com.teldefen.master.vo.GLTencentGetBalanceRequest.EType value, ProtoBuf.ProtoWriter dest){
         ProtoBuf.ProtoWriter.WriteFieldHeader(  1, ProtoBuf.WireType.Variant, dest);
         switch(value) {
-        case com.teldefen.master.vo.GLTencentGetBalanceRequest.EType.T_QQ:
+        case com.teldefen.master.vo.GLTencentGetBalanceRequest.EType.SQ:
             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
-        case com.teldefen.master.vo.GLTencentGetBalanceRequest.EType.T_WECHAT:
+        case com.teldefen.master.vo.GLTencentGetBalanceRequest.EType.WX:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
         default:
@@ -26,10 +26,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         int token = ((int) source.ReadInt32());
         switch(token) {
         case 0:
-            value = com.teldefen.master.vo.GLTencentGetBalanceRequest.EType.T_QQ;
+            value = com.teldefen.master.vo.GLTencentGetBalanceRequest.EType.SQ;
             break;
         case 1:
-            value = com.teldefen.master.vo.GLTencentGetBalanceRequest.EType.T_WECHAT;
+            value = com.teldefen.master.vo.GLTencentGetBalanceRequest.EType.WX;
             break;
         default:
             source.ThrowEnumException(typeof(com.teldefen.master.vo.GLTencentGetBalanceRequest.EType), token);
@@ -125,10 +125,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                 switch(eType) {
-                case com.teldefen.master.vo.GLTencentPayMRequest.EType.T_QQ:
+                case com.teldefen.master.vo.GLTencentPayMRequest.EType.SQ:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case com.teldefen.master.vo.GLTencentPayMRequest.EType.T_WECHAT:
+                case com.teldefen.master.vo.GLTencentPayMRequest.EType.WX:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
@@ -271,10 +271,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                 int token = ((int) source.ReadInt32());
                 switch(token) {
                 case 0:
-                    eType = com.teldefen.master.vo.GLTencentPayMRequest.EType.T_QQ;
+                    eType = com.teldefen.master.vo.GLTencentPayMRequest.EType.SQ;
                     break;
                 case 1:
-                    eType = com.teldefen.master.vo.GLTencentPayMRequest.EType.T_WECHAT;
+                    eType = com.teldefen.master.vo.GLTencentPayMRequest.EType.WX;
                     break;
                 default:
                     source.ThrowEnumException(typeof(com.teldefen.master.vo.GLTencentPayMRequest.EType), token);
@@ -334,10 +334,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(com.teldefen.master.vo.GLTencentPayMRequest.EType value, ProtoBuf.ProtoWriter dest){
         ProtoBuf.ProtoWriter.WriteFieldHeader(  1, ProtoBuf.WireType.Variant, dest);
         switch(value) {
-        case com.teldefen.master.vo.GLTencentPayMRequest.EType.T_QQ:
+        case com.teldefen.master.vo.GLTencentPayMRequest.EType.SQ:
             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
-        case com.teldefen.master.vo.GLTencentPayMRequest.EType.T_WECHAT:
+        case com.teldefen.master.vo.GLTencentPayMRequest.EType.WX:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
         default:
@@ -354,10 +354,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         int token = ((int) source.ReadInt32());
         switch(token) {
         case 0:
-            value = com.teldefen.master.vo.GLTencentPayMRequest.EType.T_QQ;
+            value = com.teldefen.master.vo.GLTencentPayMRequest.EType.SQ;
             break;
         case 1:
-            value = com.teldefen.master.vo.GLTencentPayMRequest.EType.T_WECHAT;
+            value = com.teldefen.master.vo.GLTencentPayMRequest.EType.WX;
             break;
         default:
             source.ThrowEnumException(typeof(com.teldefen.master.vo.GLTencentPayMRequest.EType), token);
@@ -712,13 +712,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         com.teldefen.master.vo.LGCheckUCMemberResult.EType eType = value.eType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(  1, ProtoBuf.WireType.Variant, dest);
         switch(eType) {
-        case com.teldefen.master.vo.LGCheckUCMemberResult.EType.T_QQ:
+        case com.teldefen.master.vo.LGCheckUCMemberResult.EType.No:
             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
-        case com.teldefen.master.vo.LGCheckUCMemberResult.EType.T_WECHAT:
+        case com.teldefen.master.vo.LGCheckUCMemberResult.EType.Yes:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-        case com.teldefen.master.vo.LGCheckUCMemberResult.EType.T_GUEST:
+        case com.teldefen.master.vo.LGCheckUCMemberResult.EType.Overdue:
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
         default:
@@ -752,13 +752,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                 int token = ((int) source.ReadInt32());
                 switch(token) {
                 case 0:
-                    eType = com.teldefen.master.vo.LGCheckUCMemberResult.EType.T_QQ;
+                    eType = com.teldefen.master.vo.LGCheckUCMemberResult.EType.No;
                     break;
                 case 1:
-                    eType = com.teldefen.master.vo.LGCheckUCMemberResult.EType.T_WECHAT;
+                    eType = com.teldefen.master.vo.LGCheckUCMemberResult.EType.Yes;
                     break;
                 case 2:
-                    eType = com.teldefen.master.vo.LGCheckUCMemberResult.EType.T_GUEST;
+                    eType = com.teldefen.master.vo.LGCheckUCMemberResult.EType.Overdue;
                     break;
                 default:
                     source.ThrowEnumException(typeof(com.teldefen.master.vo.LGCheckUCMemberResult.EType), token);
@@ -795,13 +795,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(com.teldefen.master.vo.LGCheckUCMemberResult.EType value, ProtoBuf.ProtoWriter dest){
         ProtoBuf.ProtoWriter.WriteFieldHeader(  1, ProtoBuf.WireType.Variant, dest);
         switch(value) {
-        case com.teldefen.master.vo.LGCheckUCMemberResult.EType.T_QQ:
+        case com.teldefen.master.vo.LGCheckUCMemberResult.EType.No:
             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
-        case com.teldefen.master.vo.LGCheckUCMemberResult.EType.T_WECHAT:
+        case com.teldefen.master.vo.LGCheckUCMemberResult.EType.Yes:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-        case com.teldefen.master.vo.LGCheckUCMemberResult.EType.T_GUEST:
+        case com.teldefen.master.vo.LGCheckUCMemberResult.EType.Overdue:
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
         default:

@@ -79,16 +79,16 @@ public sealed partial class MySerializer : TypeModel
         // EType_ok is left out as the default. The other values go out as fixed wire numbers
         // rather than their enum values. For example, 1001 follows header 0x38 as 0xE9 0x07.
         global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType eType = value.eType;
-        if (eType != global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.EType_ok)
+        if (eType != global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.Success)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, destination);
-            if (eType != global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.EType_ok)
+            if (eType != global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.Success)
             {
                 // Any value outside the three mapped ones throws, so a new member needs a wire
                 // number here and a matching case in the reader.
-                if (eType != global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.EType_cannot_connect_to_protol_server)
+                if (eType != global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.ParamError)
                 {
-                    if (eType != global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.EType_cannot_connect_to_txserver)
+                    if (eType != global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.LoginError)
                         ProtoWriter.ThrowEnumException(destination, eType);
                     else
                         ProtoWriter.WriteInt32(1018, destination);
@@ -156,13 +156,13 @@ public sealed partial class MySerializer : TypeModel
                         switch (wireValue)
                         {
                             case 0:
-                                eType = global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.EType_ok;
+                                eType = global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.Success;
                                 break;
                             case 1001:
-                                eType = global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.EType_cannot_connect_to_protol_server;
+                                eType = global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.ParamError;
                                 break;
                             case 1018:
-                                eType = global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.EType_cannot_connect_to_txserver;
+                                eType = global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.LoginError;
                                 break;
                             // Any other wire number throws, and the message is not returned.
                             default:
@@ -193,11 +193,11 @@ public sealed partial class MySerializer : TypeModel
     private static void Write(global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType value, ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        if (value != global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.EType_ok)
+        if (value != global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.Success)
         {
-            if (value != global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.EType_cannot_connect_to_protol_server)
+            if (value != global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.ParamError)
             {
-                if (value != global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.EType_cannot_connect_to_txserver)
+                if (value != global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.LoginError)
                     ProtoWriter.ThrowEnumException(dest, value);
                 else
                     ProtoWriter.WriteInt32(1018, dest);
@@ -222,13 +222,13 @@ public sealed partial class MySerializer : TypeModel
         switch (wireValue)
         {
             case 0:
-                result = global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.EType_ok;
+                result = global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.Success;
                 break;
             case 1001:
-                result = global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.EType_cannot_connect_to_protol_server;
+                result = global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.ParamError;
                 break;
             case 1018:
-                result = global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.EType_cannot_connect_to_txserver;
+                result = global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.LoginError;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType), wireValue);
@@ -310,15 +310,15 @@ public sealed partial class MySerializer : TypeModel
     private static void Write(global::com.teldefen.master.vo.LGTencentPayMResult.EType value, ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        if (value != global::com.teldefen.master.vo.LGTencentPayMResult.EType.EType_ok)
+        if (value != global::com.teldefen.master.vo.LGTencentPayMResult.EType.Success)
         {
-            if (value != global::com.teldefen.master.vo.LGTencentPayMResult.EType.EType_TIMEOUTdataunavailable)
+            if (value != global::com.teldefen.master.vo.LGTencentPayMResult.EType.MoneyError)
             {
-                if (value != global::com.teldefen.master.vo.LGTencentPayMResult.EType.EType_cannot_connect_to_txserver)
+                if (value != global::com.teldefen.master.vo.LGTencentPayMResult.EType.LoginError)
                 {
                     // Any value outside the four mapped ones throws, so adding a member needs a
                     // case here and in the reader.
-                    if (value != global::com.teldefen.master.vo.LGTencentPayMResult.EType.EType_exception_httpStatusisNOT200)
+                    if (value != global::com.teldefen.master.vo.LGTencentPayMResult.EType.Error)
                         ProtoWriter.ThrowEnumException(dest, value);
                     else
                         ProtoWriter.WriteInt32(9999, dest);
@@ -345,16 +345,16 @@ public sealed partial class MySerializer : TypeModel
         switch (wireValue)
         {
             case 0:
-                result = global::com.teldefen.master.vo.LGTencentPayMResult.EType.EType_ok;
+                result = global::com.teldefen.master.vo.LGTencentPayMResult.EType.Success;
                 break;
             case 1004:
-                result = global::com.teldefen.master.vo.LGTencentPayMResult.EType.EType_TIMEOUTdataunavailable;
+                result = global::com.teldefen.master.vo.LGTencentPayMResult.EType.MoneyError;
                 break;
             case 1018:
-                result = global::com.teldefen.master.vo.LGTencentPayMResult.EType.EType_cannot_connect_to_txserver;
+                result = global::com.teldefen.master.vo.LGTencentPayMResult.EType.LoginError;
                 break;
             case 9999:
-                result = global::com.teldefen.master.vo.LGTencentPayMResult.EType.EType_exception_httpStatusisNOT200;
+                result = global::com.teldefen.master.vo.LGTencentPayMResult.EType.Error;
                 break;
             // Any other wire number throws.
             default:
@@ -456,12 +456,12 @@ public sealed partial class MySerializer : TypeModel
         // 2 and INVALID as 3.
         global::com.teldefen.master.vo.MGExternalActivationResult.EResult eResult = value.eResult;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, destination);
-        if (eResult != global::com.teldefen.master.vo.MGExternalActivationResult.EResult.OK)
+        if (eResult != global::com.teldefen.master.vo.MGExternalActivationResult.EResult.Success)
         {
-            if (eResult != global::com.teldefen.master.vo.MGExternalActivationResult.EResult.ALREADY)
+            if (eResult != global::com.teldefen.master.vo.MGExternalActivationResult.EResult.Invalid)
             {
                 // Any value outside the three mapped ones throws, and the message is not written.
-                if (eResult != global::com.teldefen.master.vo.MGExternalActivationResult.EResult.INVALID)
+                if (eResult != global::com.teldefen.master.vo.MGExternalActivationResult.EResult.Used)
                     ProtoWriter.ThrowEnumException(destination, eResult);
                 else
                     ProtoWriter.WriteInt32(3, destination);
@@ -518,13 +518,13 @@ public sealed partial class MySerializer : TypeModel
                         switch (wireValue)
                         {
                             case 1:
-                                eResult = global::com.teldefen.master.vo.MGExternalActivationResult.EResult.OK;
+                                eResult = global::com.teldefen.master.vo.MGExternalActivationResult.EResult.Success;
                                 break;
                             case 2:
-                                eResult = global::com.teldefen.master.vo.MGExternalActivationResult.EResult.ALREADY;
+                                eResult = global::com.teldefen.master.vo.MGExternalActivationResult.EResult.Invalid;
                                 break;
                             case 3:
-                                eResult = global::com.teldefen.master.vo.MGExternalActivationResult.EResult.INVALID;
+                                eResult = global::com.teldefen.master.vo.MGExternalActivationResult.EResult.Used;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::com.teldefen.master.vo.MGExternalActivationResult.EResult), wireValue);
@@ -562,11 +562,11 @@ public sealed partial class MySerializer : TypeModel
     private static void Write(global::com.teldefen.master.vo.MGExternalActivationResult.EResult value, ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        if (value != global::com.teldefen.master.vo.MGExternalActivationResult.EResult.OK)
+        if (value != global::com.teldefen.master.vo.MGExternalActivationResult.EResult.Success)
         {
-            if (value != global::com.teldefen.master.vo.MGExternalActivationResult.EResult.ALREADY)
+            if (value != global::com.teldefen.master.vo.MGExternalActivationResult.EResult.Invalid)
             {
-                if (value != global::com.teldefen.master.vo.MGExternalActivationResult.EResult.INVALID)
+                if (value != global::com.teldefen.master.vo.MGExternalActivationResult.EResult.Used)
                     ProtoWriter.ThrowEnumException(dest, value);
                 else
                     ProtoWriter.WriteInt32(3, dest);
@@ -591,13 +591,13 @@ public sealed partial class MySerializer : TypeModel
         switch (wireValue)
         {
             case 1:
-                result = global::com.teldefen.master.vo.MGExternalActivationResult.EResult.OK;
+                result = global::com.teldefen.master.vo.MGExternalActivationResult.EResult.Success;
                 break;
             case 2:
-                result = global::com.teldefen.master.vo.MGExternalActivationResult.EResult.ALREADY;
+                result = global::com.teldefen.master.vo.MGExternalActivationResult.EResult.Invalid;
                 break;
             case 3:
-                result = global::com.teldefen.master.vo.MGExternalActivationResult.EResult.INVALID;
+                result = global::com.teldefen.master.vo.MGExternalActivationResult.EResult.Used;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::com.teldefen.master.vo.MGExternalActivationResult.EResult), wireValue);

@@ -11,16 +11,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // IOS is treated as the default and is never put on the wire. A reader that sees no field
         // 1 keeps whatever eUserType the new object starts with. So IOS round-trips only if that
         // starting value is IOS.
-        if (value.eUserType != com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.IOS)
+        if (value.eUserType != com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.KakaoTalk)
         {
             // The wire numbers are fixed (IOS=1, ANDROID=2, ANDROID_96886=3) and do not follow the
             // enum's own values. Renumbering them breaks every reader that is already deployed.
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value.eUserType)
             {
-                case com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.IOS: ProtoWriter.WriteInt32(1, dest); break;
-                case com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.ANDROID: ProtoWriter.WriteInt32(2, dest); break;
-                case com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.ANDROID_96886: ProtoWriter.WriteInt32(3, dest); break;
+                case com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.KakaoTalk: ProtoWriter.WriteInt32(1, dest); break;
+                case com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.NetmarbelS: ProtoWriter.WriteInt32(2, dest); break;
+                case com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.Facebook: ProtoWriter.WriteInt32(3, dest); break;
                 // A value outside the three mapped members throws here, so no raw integer ever
                 // reaches the wire.
                 default: ProtoWriter.ThrowEnumException(dest, value.eUserType); break;
@@ -78,9 +78,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                         int __pbn__raw = source.ReadInt32();
                         switch (__pbn__raw)
                         {
-                            case 1: __pbn__eUserType = com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.IOS; break;
-                            case 2: __pbn__eUserType = com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.ANDROID; break;
-                            case 3: __pbn__eUserType = com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.ANDROID_96886; break;
+                            case 1: __pbn__eUserType = com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.KakaoTalk; break;
+                            case 2: __pbn__eUserType = com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.NetmarbelS; break;
+                            case 3: __pbn__eUserType = com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.Facebook; break;
                             // An unrecognised number throws instead of being kept. A sender that
                             // adds a new member (say 4) makes every older reader reject the whole
                             // message.
@@ -187,9 +187,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.IOS: ProtoWriter.WriteInt32(1, dest); break;
-            case com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.ANDROID: ProtoWriter.WriteInt32(2, dest); break;
-            case com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.ANDROID_96886: ProtoWriter.WriteInt32(3, dest); break;
+            case com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.KakaoTalk: ProtoWriter.WriteInt32(1, dest); break;
+            case com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.NetmarbelS: ProtoWriter.WriteInt32(2, dest); break;
+            case com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.Facebook: ProtoWriter.WriteInt32(3, dest); break;
             default: ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -205,9 +205,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int raw = source.ReadInt32();
         switch (raw)
         {
-            case 1: result = com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.IOS; break;
-            case 2: result = com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.ANDROID; break;
-            case 3: result = com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.ANDROID_96886; break;
+            case 1: result = com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.KakaoTalk; break;
+            case 2: result = com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.NetmarbelS; break;
+            case 3: result = com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.Facebook; break;
             default: source.ThrowEnumException(typeof(com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType), raw); break;
         }
         return result;
@@ -245,16 +245,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         }
         // ANDROID_91PAY is treated as the default and is not sent. A request with no field 5 reads
         // back with the object's starting eVerifyType.
-        if (value.eVerifyType != com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.ANDROID_91PAY)
+        if (value.eVerifyType != com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.PU)
         {
             ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             switch (value.eVerifyType)
             {
-                case com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.ANDROID_91PAY: ProtoWriter.WriteInt32(1, dest); break;
+                case com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.PU: ProtoWriter.WriteInt32(1, dest); break;
                 // Here ANDROID_96886 goes out as 2, while in EUserType the same name goes out as
                 // 3. Each enum keeps its own numbering, so values must not be copied between the
                 // two.
-                case com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.ANDROID_96886: ProtoWriter.WriteInt32(2, dest); break;
+                case com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.RM: ProtoWriter.WriteInt32(2, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, value.eVerifyType); break;
             }
         }
@@ -265,14 +265,14 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         }
         // This member sits under field 7 here, but under field 1 in the consume request. The two
         // requests do not share field numbers.
-        if (value.eUserType != com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.IOS)
+        if (value.eUserType != com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.KakaoTalk)
         {
             ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             switch (value.eUserType)
             {
-                case com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.IOS: ProtoWriter.WriteInt32(1, dest); break;
-                case com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.ANDROID: ProtoWriter.WriteInt32(2, dest); break;
-                case com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.ANDROID_96886: ProtoWriter.WriteInt32(3, dest); break;
+                case com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.KakaoTalk: ProtoWriter.WriteInt32(1, dest); break;
+                case com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.NetmarbelS: ProtoWriter.WriteInt32(2, dest); break;
+                case com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.Facebook: ProtoWriter.WriteInt32(3, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, value.eUserType); break;
             }
         }
@@ -324,8 +324,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                         int __pbn__raw = source.ReadInt32();
                         switch (__pbn__raw)
                         {
-                            case 1: __pbn__eVerifyType = com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.ANDROID_91PAY; break;
-                            case 2: __pbn__eVerifyType = com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.ANDROID_96886; break;
+                            case 1: __pbn__eVerifyType = com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.PU; break;
+                            case 2: __pbn__eVerifyType = com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.RM; break;
                             default: source.ThrowEnumException(typeof(com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType), __pbn__raw); break;
                         }
                         value.eVerifyType = __pbn__eVerifyType;
@@ -342,9 +342,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                         int __pbn__raw = source.ReadInt32();
                         switch (__pbn__raw)
                         {
-                            case 1: __pbn__eUserType = com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.IOS; break;
-                            case 2: __pbn__eUserType = com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.ANDROID; break;
-                            case 3: __pbn__eUserType = com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.ANDROID_96886; break;
+                            case 1: __pbn__eUserType = com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.KakaoTalk; break;
+                            case 2: __pbn__eUserType = com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.NetmarbelS; break;
+                            case 3: __pbn__eUserType = com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.Facebook; break;
                             default: source.ThrowEnumException(typeof(com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType), __pbn__raw); break;
                         }
                         value.eUserType = __pbn__eUserType;
@@ -368,9 +368,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.IOS: ProtoWriter.WriteInt32(1, dest); break;
-            case com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.ANDROID: ProtoWriter.WriteInt32(2, dest); break;
-            case com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.ANDROID_96886: ProtoWriter.WriteInt32(3, dest); break;
+            case com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.KakaoTalk: ProtoWriter.WriteInt32(1, dest); break;
+            case com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.NetmarbelS: ProtoWriter.WriteInt32(2, dest); break;
+            case com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.Facebook: ProtoWriter.WriteInt32(3, dest); break;
             default: ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -384,9 +384,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int raw = source.ReadInt32();
         switch (raw)
         {
-            case 1: result = com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.IOS; break;
-            case 2: result = com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.ANDROID; break;
-            case 3: result = com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.ANDROID_96886; break;
+            case 1: result = com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.KakaoTalk; break;
+            case 2: result = com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.NetmarbelS; break;
+            case 3: result = com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType.Facebook; break;
             default: source.ThrowEnumException(typeof(com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType), raw); break;
         }
         return result;
@@ -400,8 +400,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.ANDROID_91PAY: ProtoWriter.WriteInt32(1, dest); break;
-            case com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.ANDROID_96886: ProtoWriter.WriteInt32(2, dest); break;
+            case com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.PU: ProtoWriter.WriteInt32(1, dest); break;
+            case com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.RM: ProtoWriter.WriteInt32(2, dest); break;
             default: ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -414,8 +414,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int raw = source.ReadInt32();
         switch (raw)
         {
-            case 1: result = com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.ANDROID_91PAY; break;
-            case 2: result = com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.ANDROID_96886; break;
+            case 1: result = com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.PU; break;
+            case 2: result = com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.RM; break;
             default: source.ThrowEnumException(typeof(com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType), raw); break;
         }
         return result;

@@ -258,25 +258,25 @@ public sealed partial class MySerializer : TypeModel
 			}
 			else
 			{
-				if (code == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.SystemError)
+				if (code == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.DBError)
 				{
 					ProtoWriter.WriteInt32(-1, writer);
 				}
 				else
 				{
-					if (code == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.DeveloperError)
+					if (code == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.InitError)
 					{
 						ProtoWriter.WriteInt32(-9, writer);
 					}
 					else
 					{
-						if (code == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.ConsumeError)
+						if (code == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.ParamError)
 						{
 							ProtoWriter.WriteInt32(-8, writer);
 						}
 						else
 						{
-							if (code == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.CancelByUser)
+							if (code == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.NoRegist)
 							{
 								ProtoWriter.WriteInt32(6, writer);
 							}
@@ -342,25 +342,25 @@ public sealed partial class MySerializer : TypeModel
 				{
 					if (number == -1)
 					{
-						resCode = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.SystemError;
+						resCode = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.DBError;
 					}
 					else
 					{
 						if (number == -9)
 						{
-							resCode = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.DeveloperError;
+							resCode = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.InitError;
 						}
 						else
 						{
 							if (number == -8)
 							{
-								resCode = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.ConsumeError;
+								resCode = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.ParamError;
 							}
 							else
 							{
 								if (number == 6)
 								{
-									resCode = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.CancelByUser;
+									resCode = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.NoRegist;
 								}
 								else
 								{
@@ -452,25 +452,25 @@ public sealed partial class MySerializer : TypeModel
 		}
 		else
 		{
-			if (value == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.SystemError)
+			if (value == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.DBError)
 			{
 				ProtoWriter.WriteInt32(-1, writer);
 			}
 			else
 			{
-				if (value == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.DeveloperError)
+				if (value == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.InitError)
 				{
 					ProtoWriter.WriteInt32(-9, writer);
 				}
 				else
 				{
-					if (value == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.ConsumeError)
+					if (value == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.ParamError)
 					{
 						ProtoWriter.WriteInt32(-8, writer);
 					}
 					else
 					{
-						if (value == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.CancelByUser)
+						if (value == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.NoRegist)
 						{
 							ProtoWriter.WriteInt32(6, writer);
 						}
@@ -499,25 +499,25 @@ public sealed partial class MySerializer : TypeModel
 		{
 			if (number == -1)
 			{
-				result = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.SystemError;
+				result = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.DBError;
 			}
 			else
 			{
 				if (number == -9)
 				{
-					result = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.DeveloperError;
+					result = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.InitError;
 				}
 				else
 				{
 					if (number == -8)
 					{
-						result = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.ConsumeError;
+						result = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.ParamError;
 					}
 					else
 					{
 						if (number == 6)
 						{
-							result = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.CancelByUser;
+							result = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResCode.NoRegist;
 						}
 						else
 						{
@@ -537,13 +537,13 @@ public sealed partial class MySerializer : TypeModel
 	private static void Write(global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult.Success)
+		if (value == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult.RSuccess)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 		}
 		else
 		{
-			if (value == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult.Failed)
+			if (value == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult.RFailed)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 			}
@@ -560,13 +560,13 @@ public sealed partial class MySerializer : TypeModel
 		int number = reader.ReadInt32();
 		if (number == 0)
 		{
-			result = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult.Success;
+			result = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult.RSuccess;
 		}
 		else
 		{
 			if (number == 1)
 			{
-				result = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult.Failed;
+				result = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult.RFailed;
 			}
 			else
 			{
@@ -593,17 +593,17 @@ public sealed partial class MySerializer : TypeModel
 		}
 		global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult resultValue = value.eResult;
 		// Success (0) is the default and is omitted, so only Failed is sent, as 1.
-		if (resultValue != global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult.Success)
+		if (resultValue != global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult.RSuccess)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult code = resultValue;
-			if (code == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult.Success)
+			if (code == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult.RSuccess)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 			}
 			else
 			{
-				if (code == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult.Failed)
+				if (code == global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult.RFailed)
 				{
 					ProtoWriter.WriteInt32(1, writer);
 				}
@@ -651,13 +651,13 @@ public sealed partial class MySerializer : TypeModel
 					int number = reader.ReadInt32();
 					if (number == 0)
 					{
-						resultValue = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult.Success;
+						resultValue = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult.RSuccess;
 					}
 					else
 					{
 						if (number == 1)
 						{
-							resultValue = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult.Failed;
+							resultValue = global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult.RFailed;
 						}
 						else
 						{
@@ -758,23 +758,23 @@ public sealed partial class MySerializer : TypeModel
 		global::com.teldefen.pay.vo.PGBillingVerifyResult.EUserType userType = value.eUserType;
 		// Normal (wire 1) is omitted as the default. Guest is sent as 2 and Partnership as 3; any
 		// other value throws.
-		if (userType != global::com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.Normal)
+		if (userType != global::com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.KakaoTalk)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			global::com.teldefen.pay.vo.PGBillingVerifyResult.EUserType type = userType;
-			if (type == global::com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.Normal)
+			if (type == global::com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.KakaoTalk)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 			}
 			else
 			{
-				if (type == global::com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.Guest)
+				if (type == global::com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.NetmarbelS)
 				{
 					ProtoWriter.WriteInt32(2, writer);
 				}
 				else
 				{
-					if (type == global::com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.Partnership)
+					if (type == global::com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.Facebook)
 					{
 						ProtoWriter.WriteInt32(3, writer);
 					}
@@ -912,19 +912,19 @@ public sealed partial class MySerializer : TypeModel
 									number = reader.ReadInt32();
 									if (number == 1)
 									{
-										userType = global::com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.Normal;
+										userType = global::com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.KakaoTalk;
 									}
 									else
 									{
 										if (number == 2)
 										{
-											userType = global::com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.Guest;
+											userType = global::com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.NetmarbelS;
 										}
 										else
 										{
 											if (number == 3)
 											{
-												userType = global::com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.Partnership;
+												userType = global::com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.Facebook;
 											}
 											else
 											{

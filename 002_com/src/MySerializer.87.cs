@@ -17,12 +17,12 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         {
             case 1:
                 {
-                    result = com.teldefen.pay.vo.PGBillingVerifyResult.EResCode.OK;
+                    result = com.teldefen.pay.vo.PGBillingVerifyResult.EResCode.Success;
                     break;
                 }
             case 2:
                 {
-                    result = com.teldefen.pay.vo.PGBillingVerifyResult.EResCode.FAIL;
+                    result = com.teldefen.pay.vo.PGBillingVerifyResult.EResCode.Failed;
                     break;
                 }
             default:
@@ -45,17 +45,17 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         {
             case 1:
                 {
-                    result = com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.AMIGO;
+                    result = com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.KakaoTalk;
                     break;
                 }
             case 2:
                 {
-                    result = com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.IXEGO;
+                    result = com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.NetmarbelS;
                     break;
                 }
             case 3:
                 {
-                    result = com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.DOOSAN;
+                    result = com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.Facebook;
                     break;
                 }
             default:
@@ -78,17 +78,17 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         // is 3.
         switch (value)
         {
-            case com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.AMIGO:
+            case com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.KakaoTalk:
                 {
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-            case com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.IXEGO:
+            case com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.NetmarbelS:
                 {
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
-            case com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.DOOSAN:
+            case com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.Facebook:
                 {
                     ProtoWriter.WriteInt32(3, writer);
                     break;
@@ -114,7 +114,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult eResult = value.eResult;
         // INVALID_USER_TOKEN is never put on the wire. A reader that finds no field 1 leaves
         // eResult at whatever the constructor set.
-        if (eResult != com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.INVALID_USER_TOKEN)
+        if (eResult != com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.Failed)
         {
             // This call writes field 1 itself, header and value together.
             Write(eResult, writer);
@@ -196,32 +196,32 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                         {
                             case -1:
                                 {
-                                    eResult = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.INVALID_USER_TOKEN;
+                                    eResult = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.Failed;
                                     break;
                                 }
                             case 0:
                                 {
-                                    eResult = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.TRANSACTION_COMPLETE;
+                                    eResult = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.CanConsume;
                                     break;
                                 }
                             case 2:
                                 {
-                                    eResult = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.BILLING_COMPANY_SERVER_CONN_ERROR;
+                                    eResult = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.NoConsume;
                                     break;
                                 }
                             case 6:
                                 {
-                                    eResult = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.BILLING_COMPANY_SERVER_ERROR;
+                                    eResult = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.NoVerify;
                                     break;
                                 }
                             case 8:
                                 {
-                                    eResult = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.INVALID_TRANSACTION_ID;
+                                    eResult = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.NoTransID;
                                     break;
                                 }
                             case 10:
                                 {
-                                    eResult = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.ALREADY_FET;
+                                    eResult = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.Error;
                                     break;
                                 }
                             default:
@@ -370,7 +370,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.INVALID_USER_TOKEN:
+            case com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.Failed:
                 {
                     // -1 is encoded as a 10-byte varint, because int32 is sign-extended to 64
                     // bits.
@@ -379,27 +379,27 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                 }
             // TRANSACTION_COMPLETE is written as 0 even though zero-valued scalars are skipped
             // elsewhere. The caller decides whether to skip it, based on INVALID_USER_TOKEN.
-            case com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.TRANSACTION_COMPLETE:
+            case com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.CanConsume:
                 {
                     ProtoWriter.WriteInt32(0, writer);
                     break;
                 }
-            case com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.BILLING_COMPANY_SERVER_CONN_ERROR:
+            case com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.NoConsume:
                 {
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
-            case com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.BILLING_COMPANY_SERVER_ERROR:
+            case com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.NoVerify:
                 {
                     ProtoWriter.WriteInt32(6, writer);
                     break;
                 }
-            case com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.INVALID_TRANSACTION_ID:
+            case com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.NoTransID:
                 {
                     ProtoWriter.WriteInt32(8, writer);
                     break;
                 }
-            case com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.ALREADY_FET:
+            case com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.Error:
                 {
                     ProtoWriter.WriteInt32(10, writer);
                     break;
@@ -422,32 +422,32 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         {
             case -1:
                 {
-                    result = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.INVALID_USER_TOKEN;
+                    result = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.Failed;
                     break;
                 }
             case 0:
                 {
-                    result = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.TRANSACTION_COMPLETE;
+                    result = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.CanConsume;
                     break;
                 }
             case 2:
                 {
-                    result = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.BILLING_COMPANY_SERVER_CONN_ERROR;
+                    result = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.NoConsume;
                     break;
                 }
             case 6:
                 {
-                    result = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.BILLING_COMPANY_SERVER_ERROR;
+                    result = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.NoVerify;
                     break;
                 }
             case 8:
                 {
-                    result = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.INVALID_TRANSACTION_ID;
+                    result = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.NoTransID;
                     break;
                 }
             case 10:
                 {
-                    result = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.ALREADY_FET;
+                    result = com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.Error;
                     break;
                 }
             default:
@@ -604,7 +604,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode eResult = value.eResult;
         // OK is never written, so it is the value a missing field 1 is meant to stand for. Its
         // wire code 0 agrees with the proto default.
-        if (eResult != com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.OK)
+        if (eResult != com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.Success)
         {
             Write(eResult, writer);
         }
@@ -688,27 +688,27 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                         {
                             case 0:
                                 {
-                                    eResult = com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.OK;
+                                    eResult = com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.Success;
                                     break;
                                 }
                             case -1:
                                 {
-                                    eResult = com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.INVALID_USER_TOKEN;
+                                    eResult = com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.DBError;
                                     break;
                                 }
                             case -9:
                                 {
-                                    eResult = com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.INVALID_AVATAR;
+                                    eResult = com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.InitError;
                                     break;
                                 }
                             case -8:
                                 {
-                                    eResult = com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.INVALID_COMPANY;
+                                    eResult = com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.ParamError;
                                     break;
                                 }
                             case 6:
                                 {
-                                    eResult = com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.INVALID_PARAMETER;
+                                    eResult = com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.NoRegist;
                                     break;
                                 }
                             default:
@@ -883,30 +883,30 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.OK:
+            case com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.Success:
                 {
                     // OK maps to 0, the only code here that costs one byte. The parent writer
                     // skips it completely.
                     ProtoWriter.WriteInt32(0, writer);
                     break;
                 }
-            case com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.INVALID_USER_TOKEN:
+            case com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.DBError:
                 {
                     ProtoWriter.WriteInt32(-1, writer);
                     break;
                 }
-            case com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.INVALID_AVATAR:
+            case com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.InitError:
                 {
                     // -9 and -8 each take 10 bytes on the wire as sign-extended varints.
                     ProtoWriter.WriteInt32(-9, writer);
                     break;
                 }
-            case com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.INVALID_COMPANY:
+            case com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.ParamError:
                 {
                     ProtoWriter.WriteInt32(-8, writer);
                     break;
                 }
-            case com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.INVALID_PARAMETER:
+            case com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.NoRegist:
                 {
                     ProtoWriter.WriteInt32(6, writer);
                     break;
@@ -929,27 +929,27 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         {
             case 0:
                 {
-                    result = com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.OK;
+                    result = com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.Success;
                     break;
                 }
             case -1:
                 {
-                    result = com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.INVALID_USER_TOKEN;
+                    result = com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.DBError;
                     break;
                 }
             case -9:
                 {
-                    result = com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.INVALID_AVATAR;
+                    result = com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.InitError;
                     break;
                 }
             case -8:
                 {
-                    result = com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.INVALID_COMPANY;
+                    result = com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.ParamError;
                     break;
                 }
             case 6:
                 {
-                    result = com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.INVALID_PARAMETER;
+                    result = com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.NoRegist;
                     break;
                 }
             default:

@@ -308,13 +308,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case com.teldefen.game.vo.CGCreateOrderRequest.EUserType.NORMAL:
+            case com.teldefen.game.vo.CGCreateOrderRequest.EUserType.KakaoTalk:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case com.teldefen.game.vo.CGCreateOrderRequest.EUserType.GUEST:
+            case com.teldefen.game.vo.CGCreateOrderRequest.EUserType.NetmarbelS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case com.teldefen.game.vo.CGCreateOrderRequest.EUserType.VIP:
+            case com.teldefen.game.vo.CGCreateOrderRequest.EUserType.Facebook:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             default:
@@ -333,13 +333,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         int num = source.ReadInt32();
         switch (num) {
             case 1:
-            result = com.teldefen.game.vo.CGCreateOrderRequest.EUserType.NORMAL;
+            result = com.teldefen.game.vo.CGCreateOrderRequest.EUserType.KakaoTalk;
             break;
             case 2:
-            result = com.teldefen.game.vo.CGCreateOrderRequest.EUserType.GUEST;
+            result = com.teldefen.game.vo.CGCreateOrderRequest.EUserType.NetmarbelS;
             break;
             case 3:
-            result = com.teldefen.game.vo.CGCreateOrderRequest.EUserType.VIP;
+            result = com.teldefen.game.vo.CGCreateOrderRequest.EUserType.Facebook;
             break;
             default:
             source.ThrowEnumException(typeof(com.teldefen.game.vo.CGCreateOrderRequest.EUserType), num);
@@ -643,16 +643,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         // unmapped value reaches ThrowEnumException after that header.
         switch (_type)
         {
-            case com.teldefen.game.vo.FriendCell.EType.AFFINITY:
+            case com.teldefen.game.vo.FriendCell.EType.Friend:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case com.teldefen.game.vo.FriendCell.EType.BLACK_LIST:
+            case com.teldefen.game.vo.FriendCell.EType.Black:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case com.teldefen.game.vo.FriendCell.EType.RECENTLY_PLAY:
+            case com.teldefen.game.vo.FriendCell.EType.Temp:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case com.teldefen.game.vo.FriendCell.EType.APPLICATION:
+            case com.teldefen.game.vo.FriendCell.EType.Num:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             default:
@@ -701,16 +701,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                         // included, goes to ThrowEnumException.
                         switch (num2) {
                             case 1:
-                            result = (com.teldefen.game.vo.FriendCell.EType.AFFINITY);
+                            result = (com.teldefen.game.vo.FriendCell.EType.Friend);
                             break;
                             case 2:
-                            result = (com.teldefen.game.vo.FriendCell.EType.BLACK_LIST);
+                            result = (com.teldefen.game.vo.FriendCell.EType.Black);
                             break;
                             case 3:
-                            result = (com.teldefen.game.vo.FriendCell.EType.RECENTLY_PLAY);
+                            result = (com.teldefen.game.vo.FriendCell.EType.Temp);
                             break;
                             case 4:
-                            result = (com.teldefen.game.vo.FriendCell.EType.APPLICATION);
+                            result = (com.teldefen.game.vo.FriendCell.EType.Num);
                             break;
                             default:
                             source.ThrowEnumException(typeof(com.teldefen.game.vo.FriendCell.EType), num2);

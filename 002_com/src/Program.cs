@@ -511,10 +511,10 @@ public sealed partial class MySerializer : TypeModel {
                 // The wire numbers are fixed here: T_WX is 0 and T_QQ is 1, independent of the
                 // enum's own underlying values. Adding an enum member needs a case here and in
                 // every matching switch in the Read methods.
-                case com.teldefen.game.vo.CGTencentGetBalanceRequest.EType.T_WX:
+                case com.teldefen.game.vo.CGTencentGetBalanceRequest.EType.SQ:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case com.teldefen.game.vo.CGTencentGetBalanceRequest.EType.T_QQ:
+                case com.teldefen.game.vo.CGTencentGetBalanceRequest.EType.WX:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
@@ -660,10 +660,10 @@ public sealed partial class MySerializer : TypeModel {
                         switch (raw)
                         {
                             case 0:
-                                x = com.teldefen.game.vo.CGTencentGetBalanceRequest.EType.T_WX;
+                                x = com.teldefen.game.vo.CGTencentGetBalanceRequest.EType.SQ;
                                 break;
                             case 1:
-                                x = com.teldefen.game.vo.CGTencentGetBalanceRequest.EType.T_QQ;
+                                x = com.teldefen.game.vo.CGTencentGetBalanceRequest.EType.WX;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(com.teldefen.game.vo.CGTencentGetBalanceRequest.EType), raw);
@@ -732,10 +732,10 @@ public sealed partial class MySerializer : TypeModel {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case com.teldefen.game.vo.CGTencentGetBalanceRequest.EType.T_WX:
+            case com.teldefen.game.vo.CGTencentGetBalanceRequest.EType.SQ:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case com.teldefen.game.vo.CGTencentGetBalanceRequest.EType.T_QQ:
+            case com.teldefen.game.vo.CGTencentGetBalanceRequest.EType.WX:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
@@ -753,9 +753,9 @@ public sealed partial class MySerializer : TypeModel {
         switch (raw)
         {
             case 0:
-                return com.teldefen.game.vo.CGTencentGetBalanceRequest.EType.T_WX;
+                return com.teldefen.game.vo.CGTencentGetBalanceRequest.EType.SQ;
             case 1:
-                return com.teldefen.game.vo.CGTencentGetBalanceRequest.EType.T_QQ;
+                return com.teldefen.game.vo.CGTencentGetBalanceRequest.EType.WX;
             default:
                 source.ThrowEnumException(typeof(com.teldefen.game.vo.CGTencentGetBalanceRequest.EType), raw);
                 return default(com.teldefen.game.vo.CGTencentGetBalanceRequest.EType);
@@ -830,10 +830,10 @@ public sealed partial class MySerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             switch (eType)
             {
-                case com.teldefen.game.vo.CGTencentPayMRequest.EType.T_WX:
+                case com.teldefen.game.vo.CGTencentPayMRequest.EType.SQ:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case com.teldefen.game.vo.CGTencentPayMRequest.EType.T_QQ:
+                case com.teldefen.game.vo.CGTencentPayMRequest.EType.WX:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:

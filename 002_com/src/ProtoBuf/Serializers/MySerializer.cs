@@ -21,29 +21,29 @@
           // The wire numbers start at 1 and run to 23 in declaration order. For example, NOT_OWNER
           // goes out as 9. Renumbering or inserting a case breaks every peer still using the old
           // numbers.
-          case global::com.teldefen.game.vo.GildResult.EResult.OK: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.ALREADY_IN_GILD: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.ALREADY_APPLIED: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.GILD_MEMBER_FULL: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_EXIST_APPLY: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NO_PERMISSION: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.INVALID_POSITION: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_OWNER: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NEED_REPLACE: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_IN_GILD: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NEED_LEVEL: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.ALREADY_TODAY: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_ENOUGH_DEVOTE: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.APPLY_TOO_MANY: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.ALREADY_HELP_TODAY: global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.ALREADY_PICK_TODAY: global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_MATCH_QUOTA: global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_HAS_QUOTA: global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.MEMBER_DONATED: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.UPGRADE_NEED_MORE_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.ALREADY_CONTRIBUTED_TODAY: global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.TARGET_NOT_CONTRIBUTED: global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NotEnoughGold: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.AlreadyInGild: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NotInGild: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.GildFull: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NoSuchGild: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NoRight: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.Offline: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NotInQueue: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.CreateSucc: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.AuthFull: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.TargetNotInGild: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NotEoughItem: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NotEoughMoney: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.GildNotEoughMoney: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.QuitCold: global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.MasterCannotQuit: global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.InvalidGildName: global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.TargetAlreadyInGild: global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.MaxJoinGildCount: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.GildCreateLowLevel: global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.GildJoinLowLevel: global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.FundFull: global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
           // Any EResult value without a case here fails the whole write, including values cast
           // from plain integers. A new enum member needs a case in each writer and reader.
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)result); break;
@@ -76,29 +76,29 @@
               // read.
               switch (value)
               {
-                case 1: result = global::com.teldefen.game.vo.GildResult.EResult.OK; break;
-                case 2: result = global::com.teldefen.game.vo.GildResult.EResult.NOT_EXIST; break;
-                case 3: result = global::com.teldefen.game.vo.GildResult.EResult.ALREADY_IN_GILD; break;
-                case 4: result = global::com.teldefen.game.vo.GildResult.EResult.ALREADY_APPLIED; break;
-                case 5: result = global::com.teldefen.game.vo.GildResult.EResult.GILD_MEMBER_FULL; break;
-                case 6: result = global::com.teldefen.game.vo.GildResult.EResult.NOT_EXIST_APPLY; break;
-                case 7: result = global::com.teldefen.game.vo.GildResult.EResult.NO_PERMISSION; break;
-                case 8: result = global::com.teldefen.game.vo.GildResult.EResult.INVALID_POSITION; break;
-                case 9: result = global::com.teldefen.game.vo.GildResult.EResult.NOT_OWNER; break;
-                case 10: result = global::com.teldefen.game.vo.GildResult.EResult.NEED_REPLACE; break;
-                case 11: result = global::com.teldefen.game.vo.GildResult.EResult.NOT_IN_GILD; break;
-                case 12: result = global::com.teldefen.game.vo.GildResult.EResult.NEED_LEVEL; break;
-                case 13: result = global::com.teldefen.game.vo.GildResult.EResult.ALREADY_TODAY; break;
-                case 14: result = global::com.teldefen.game.vo.GildResult.EResult.NOT_ENOUGH_DEVOTE; break;
-                case 15: result = global::com.teldefen.game.vo.GildResult.EResult.APPLY_TOO_MANY; break;
-                case 16: result = global::com.teldefen.game.vo.GildResult.EResult.ALREADY_HELP_TODAY; break;
-                case 17: result = global::com.teldefen.game.vo.GildResult.EResult.ALREADY_PICK_TODAY; break;
-                case 18: result = global::com.teldefen.game.vo.GildResult.EResult.NOT_MATCH_QUOTA; break;
-                case 19: result = global::com.teldefen.game.vo.GildResult.EResult.NOT_HAS_QUOTA; break;
-                case 20: result = global::com.teldefen.game.vo.GildResult.EResult.MEMBER_DONATED; break;
-                case 21: result = global::com.teldefen.game.vo.GildResult.EResult.UPGRADE_NEED_MORE_GOLD; break;
-                case 22: result = global::com.teldefen.game.vo.GildResult.EResult.ALREADY_CONTRIBUTED_TODAY; break;
-                case 23: result = global::com.teldefen.game.vo.GildResult.EResult.TARGET_NOT_CONTRIBUTED; break;
+                case 1: result = global::com.teldefen.game.vo.GildResult.EResult.Success; break;
+                case 2: result = global::com.teldefen.game.vo.GildResult.EResult.NotEnoughGold; break;
+                case 3: result = global::com.teldefen.game.vo.GildResult.EResult.AlreadyInGild; break;
+                case 4: result = global::com.teldefen.game.vo.GildResult.EResult.NotInGild; break;
+                case 5: result = global::com.teldefen.game.vo.GildResult.EResult.GildFull; break;
+                case 6: result = global::com.teldefen.game.vo.GildResult.EResult.NoSuchGild; break;
+                case 7: result = global::com.teldefen.game.vo.GildResult.EResult.NoRight; break;
+                case 8: result = global::com.teldefen.game.vo.GildResult.EResult.Offline; break;
+                case 9: result = global::com.teldefen.game.vo.GildResult.EResult.NotInQueue; break;
+                case 10: result = global::com.teldefen.game.vo.GildResult.EResult.CreateSucc; break;
+                case 11: result = global::com.teldefen.game.vo.GildResult.EResult.AuthFull; break;
+                case 12: result = global::com.teldefen.game.vo.GildResult.EResult.TargetNotInGild; break;
+                case 13: result = global::com.teldefen.game.vo.GildResult.EResult.NotEoughItem; break;
+                case 14: result = global::com.teldefen.game.vo.GildResult.EResult.NotEoughMoney; break;
+                case 15: result = global::com.teldefen.game.vo.GildResult.EResult.GildNotEoughMoney; break;
+                case 16: result = global::com.teldefen.game.vo.GildResult.EResult.QuitCold; break;
+                case 17: result = global::com.teldefen.game.vo.GildResult.EResult.MasterCannotQuit; break;
+                case 18: result = global::com.teldefen.game.vo.GildResult.EResult.InvalidGildName; break;
+                case 19: result = global::com.teldefen.game.vo.GildResult.EResult.TargetAlreadyInGild; break;
+                case 20: result = global::com.teldefen.game.vo.GildResult.EResult.MaxJoinGildCount; break;
+                case 21: result = global::com.teldefen.game.vo.GildResult.EResult.GildCreateLowLevel; break;
+                case 22: result = global::com.teldefen.game.vo.GildResult.EResult.GildJoinLowLevel; break;
+                case 23: result = global::com.teldefen.game.vo.GildResult.EResult.FundFull; break;
                 default: reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.GildResult.EResult), value); break;
                         }
                 target.eResult = result;
@@ -199,29 +199,29 @@
       global::com.teldefen.game.vo.GildResult.EResult result = obj.eResult;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Variant, writer);        switch(result)
         {
-          case global::com.teldefen.game.vo.GildResult.EResult.OK: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.ALREADY_IN_GILD: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.ALREADY_APPLIED: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.GILD_MEMBER_FULL: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_EXIST_APPLY: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NO_PERMISSION: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.INVALID_POSITION: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_OWNER: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NEED_REPLACE: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_IN_GILD: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NEED_LEVEL: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.ALREADY_TODAY: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_ENOUGH_DEVOTE: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.APPLY_TOO_MANY: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.ALREADY_HELP_TODAY: global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.ALREADY_PICK_TODAY: global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_MATCH_QUOTA: global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_HAS_QUOTA: global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.MEMBER_DONATED: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.UPGRADE_NEED_MORE_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.ALREADY_CONTRIBUTED_TODAY: global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.TARGET_NOT_CONTRIBUTED: global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NotEnoughGold: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.AlreadyInGild: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NotInGild: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.GildFull: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NoSuchGild: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NoRight: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.Offline: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NotInQueue: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.CreateSucc: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.AuthFull: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.TargetNotInGild: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NotEoughItem: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NotEoughMoney: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.GildNotEoughMoney: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.QuitCold: global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.MasterCannotQuit: global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.InvalidGildName: global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.TargetAlreadyInGild: global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.MaxJoinGildCount: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.GildCreateLowLevel: global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.GildJoinLowLevel: global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.FundFull: global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
           // An unmapped EResult value throws after the field 1 header has already been written.
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)result); break;
         }
@@ -251,29 +251,29 @@
               int value = reader.ReadInt32();
               switch (value)
               {
-                case 1: result = global::com.teldefen.game.vo.GildResult.EResult.OK; break;
-                case 2: result = global::com.teldefen.game.vo.GildResult.EResult.NOT_EXIST; break;
-                case 3: result = global::com.teldefen.game.vo.GildResult.EResult.ALREADY_IN_GILD; break;
-                case 4: result = global::com.teldefen.game.vo.GildResult.EResult.ALREADY_APPLIED; break;
-                case 5: result = global::com.teldefen.game.vo.GildResult.EResult.GILD_MEMBER_FULL; break;
-                case 6: result = global::com.teldefen.game.vo.GildResult.EResult.NOT_EXIST_APPLY; break;
-                case 7: result = global::com.teldefen.game.vo.GildResult.EResult.NO_PERMISSION; break;
-                case 8: result = global::com.teldefen.game.vo.GildResult.EResult.INVALID_POSITION; break;
-                case 9: result = global::com.teldefen.game.vo.GildResult.EResult.NOT_OWNER; break;
-                case 10: result = global::com.teldefen.game.vo.GildResult.EResult.NEED_REPLACE; break;
-                case 11: result = global::com.teldefen.game.vo.GildResult.EResult.NOT_IN_GILD; break;
-                case 12: result = global::com.teldefen.game.vo.GildResult.EResult.NEED_LEVEL; break;
-                case 13: result = global::com.teldefen.game.vo.GildResult.EResult.ALREADY_TODAY; break;
-                case 14: result = global::com.teldefen.game.vo.GildResult.EResult.NOT_ENOUGH_DEVOTE; break;
-                case 15: result = global::com.teldefen.game.vo.GildResult.EResult.APPLY_TOO_MANY; break;
-                case 16: result = global::com.teldefen.game.vo.GildResult.EResult.ALREADY_HELP_TODAY; break;
-                case 17: result = global::com.teldefen.game.vo.GildResult.EResult.ALREADY_PICK_TODAY; break;
-                case 18: result = global::com.teldefen.game.vo.GildResult.EResult.NOT_MATCH_QUOTA; break;
-                case 19: result = global::com.teldefen.game.vo.GildResult.EResult.NOT_HAS_QUOTA; break;
-                case 20: result = global::com.teldefen.game.vo.GildResult.EResult.MEMBER_DONATED; break;
-                case 21: result = global::com.teldefen.game.vo.GildResult.EResult.UPGRADE_NEED_MORE_GOLD; break;
-                case 22: result = global::com.teldefen.game.vo.GildResult.EResult.ALREADY_CONTRIBUTED_TODAY; break;
-                case 23: result = global::com.teldefen.game.vo.GildResult.EResult.TARGET_NOT_CONTRIBUTED; break;
+                case 1: result = global::com.teldefen.game.vo.GildResult.EResult.Success; break;
+                case 2: result = global::com.teldefen.game.vo.GildResult.EResult.NotEnoughGold; break;
+                case 3: result = global::com.teldefen.game.vo.GildResult.EResult.AlreadyInGild; break;
+                case 4: result = global::com.teldefen.game.vo.GildResult.EResult.NotInGild; break;
+                case 5: result = global::com.teldefen.game.vo.GildResult.EResult.GildFull; break;
+                case 6: result = global::com.teldefen.game.vo.GildResult.EResult.NoSuchGild; break;
+                case 7: result = global::com.teldefen.game.vo.GildResult.EResult.NoRight; break;
+                case 8: result = global::com.teldefen.game.vo.GildResult.EResult.Offline; break;
+                case 9: result = global::com.teldefen.game.vo.GildResult.EResult.NotInQueue; break;
+                case 10: result = global::com.teldefen.game.vo.GildResult.EResult.CreateSucc; break;
+                case 11: result = global::com.teldefen.game.vo.GildResult.EResult.AuthFull; break;
+                case 12: result = global::com.teldefen.game.vo.GildResult.EResult.TargetNotInGild; break;
+                case 13: result = global::com.teldefen.game.vo.GildResult.EResult.NotEoughItem; break;
+                case 14: result = global::com.teldefen.game.vo.GildResult.EResult.NotEoughMoney; break;
+                case 15: result = global::com.teldefen.game.vo.GildResult.EResult.GildNotEoughMoney; break;
+                case 16: result = global::com.teldefen.game.vo.GildResult.EResult.QuitCold; break;
+                case 17: result = global::com.teldefen.game.vo.GildResult.EResult.MasterCannotQuit; break;
+                case 18: result = global::com.teldefen.game.vo.GildResult.EResult.InvalidGildName; break;
+                case 19: result = global::com.teldefen.game.vo.GildResult.EResult.TargetAlreadyInGild; break;
+                case 20: result = global::com.teldefen.game.vo.GildResult.EResult.MaxJoinGildCount; break;
+                case 21: result = global::com.teldefen.game.vo.GildResult.EResult.GildCreateLowLevel; break;
+                case 22: result = global::com.teldefen.game.vo.GildResult.EResult.GildJoinLowLevel; break;
+                case 23: result = global::com.teldefen.game.vo.GildResult.EResult.FundFull; break;
                 // An unknown result code aborts the whole message instead of being kept as
                 // extension data.
                 default: reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.GildResult.EResult), value); break;
@@ -308,29 +308,29 @@
       global::com.teldefen.game.vo.GildResult.EResult result = obj.eResult;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Variant, writer);        switch(result)
         {
-          case global::com.teldefen.game.vo.GildResult.EResult.OK: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.ALREADY_IN_GILD: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.ALREADY_APPLIED: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.GILD_MEMBER_FULL: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_EXIST_APPLY: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NO_PERMISSION: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.INVALID_POSITION: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_OWNER: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NEED_REPLACE: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_IN_GILD: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NEED_LEVEL: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.ALREADY_TODAY: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_ENOUGH_DEVOTE: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.APPLY_TOO_MANY: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.ALREADY_HELP_TODAY: global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.ALREADY_PICK_TODAY: global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_MATCH_QUOTA: global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.NOT_HAS_QUOTA: global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.MEMBER_DONATED: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.UPGRADE_NEED_MORE_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.ALREADY_CONTRIBUTED_TODAY: global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
-          case global::com.teldefen.game.vo.GildResult.EResult.TARGET_NOT_CONTRIBUTED: global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NotEnoughGold: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.AlreadyInGild: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NotInGild: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.GildFull: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NoSuchGild: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NoRight: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.Offline: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NotInQueue: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.CreateSucc: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.AuthFull: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.TargetNotInGild: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NotEoughItem: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.NotEoughMoney: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.GildNotEoughMoney: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.QuitCold: global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.MasterCannotQuit: global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.InvalidGildName: global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.TargetAlreadyInGild: global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.MaxJoinGildCount: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.GildCreateLowLevel: global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.GildJoinLowLevel: global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
+          case global::com.teldefen.game.vo.GildResult.EResult.FundFull: global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
           // An EResult value outside the listed cases fails the write after the field 1 header has
           // gone out.
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)result); break;

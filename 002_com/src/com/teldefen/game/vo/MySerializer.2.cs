@@ -517,117 +517,117 @@ using com.teldefen.game.vo;
 			// 9.
 			switch (value)
 			{
-			case GildResult.EResult.Gild_Success:
+			case GildResult.EResult.Success:
 			{
 				ProtoWriter.WriteInt32(1, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_HasExists:
+			case GildResult.EResult.NotEnoughGold:
 			{
 				ProtoWriter.WriteInt32(2, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_NotInGild:
+			case GildResult.EResult.AlreadyInGild:
 			{
 				ProtoWriter.WriteInt32(3, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_SocietyNotExisted:
+			case GildResult.EResult.NotInGild:
 			{
 				ProtoWriter.WriteInt32(4, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_SaveDataFail:
+			case GildResult.EResult.GildFull:
 			{
 				ProtoWriter.WriteInt32(5, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_NameTooShort:
+			case GildResult.EResult.NoSuchGild:
 			{
 				ProtoWriter.WriteInt32(6, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_NameTooLong:
+			case GildResult.EResult.NoRight:
 			{
 				ProtoWriter.WriteInt32(7, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_HaveForbidWord:
+			case GildResult.EResult.Offline:
 			{
 				ProtoWriter.WriteInt32(8, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_NameRepeat:
+			case GildResult.EResult.NotInQueue:
 			{
 				ProtoWriter.WriteInt32(9, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_NoRuleToJoinGild:
+			case GildResult.EResult.CreateSucc:
 			{
 				ProtoWriter.WriteInt32(10, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_NoRuleToInviteAvatarInGild:
+			case GildResult.EResult.AuthFull:
 			{
 				ProtoWriter.WriteInt32(11, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_DismissMasterNotExceedSixDay:
+			case GildResult.EResult.TargetNotInGild:
 			{
 				ProtoWriter.WriteInt32(12, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_BeChangerMasterNotExisted:
+			case GildResult.EResult.NotEoughItem:
 			{
 				ProtoWriter.WriteInt32(13, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_SundriesNotIsEnough:
+			case GildResult.EResult.NotEoughMoney:
 			{
 				ProtoWriter.WriteInt32(14, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_EmailSendFail:
+			case GildResult.EResult.GildNotEoughMoney:
 			{
 				ProtoWriter.WriteInt32(15, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_NoRuleToFireDrop:
+			case GildResult.EResult.QuitCold:
 			{
 				ProtoWriter.WriteInt32(16, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_DataNotPrepared:
+			case GildResult.EResult.MasterCannotQuit:
 			{
 				ProtoWriter.WriteInt32(17, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_AvatarNotExisted:
+			case GildResult.EResult.InvalidGildName:
 			{
 				ProtoWriter.WriteInt32(18, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_AvtarLevelNotEnough:
+			case GildResult.EResult.TargetAlreadyInGild:
 			{
 				ProtoWriter.WriteInt32(19, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_NoRuleToChangeMaster:
+			case GildResult.EResult.MaxJoinGildCount:
 			{
 				ProtoWriter.WriteInt32(20, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_ChangeMasterLessTimeLimit:
+			case GildResult.EResult.GildCreateLowLevel:
 			{
 				ProtoWriter.WriteInt32(21, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_NoRuleToAutoCheckin:
+			case GildResult.EResult.GildJoinLowLevel:
 			{
 				ProtoWriter.WriteInt32(22, dest);
 				break;
 			}
-			case GildResult.EResult.Gild_LevelNotEnoughToCheck:
+			case GildResult.EResult.FundFull:
 			{
 				ProtoWriter.WriteInt32(23, dest);
 				break;
@@ -649,117 +649,117 @@ using com.teldefen.game.vo;
 			{
 			case 1:
 			{
-				value = GildResult.EResult.Gild_Success;
+				value = GildResult.EResult.Success;
 				break;
 			}
 			case 2:
 			{
-				value = GildResult.EResult.Gild_HasExists;
+				value = GildResult.EResult.NotEnoughGold;
 				break;
 			}
 			case 3:
 			{
-				value = GildResult.EResult.Gild_NotInGild;
+				value = GildResult.EResult.AlreadyInGild;
 				break;
 			}
 			case 4:
 			{
-				value = GildResult.EResult.Gild_SocietyNotExisted;
+				value = GildResult.EResult.NotInGild;
 				break;
 			}
 			case 5:
 			{
-				value = GildResult.EResult.Gild_SaveDataFail;
+				value = GildResult.EResult.GildFull;
 				break;
 			}
 			case 6:
 			{
-				value = GildResult.EResult.Gild_NameTooShort;
+				value = GildResult.EResult.NoSuchGild;
 				break;
 			}
 			case 7:
 			{
-				value = GildResult.EResult.Gild_NameTooLong;
+				value = GildResult.EResult.NoRight;
 				break;
 			}
 			case 8:
 			{
-				value = GildResult.EResult.Gild_HaveForbidWord;
+				value = GildResult.EResult.Offline;
 				break;
 			}
 			case 9:
 			{
-				value = GildResult.EResult.Gild_NameRepeat;
+				value = GildResult.EResult.NotInQueue;
 				break;
 			}
 			case 10:
 			{
-				value = GildResult.EResult.Gild_NoRuleToJoinGild;
+				value = GildResult.EResult.CreateSucc;
 				break;
 			}
 			case 11:
 			{
-				value = GildResult.EResult.Gild_NoRuleToInviteAvatarInGild;
+				value = GildResult.EResult.AuthFull;
 				break;
 			}
 			case 12:
 			{
-				value = GildResult.EResult.Gild_DismissMasterNotExceedSixDay;
+				value = GildResult.EResult.TargetNotInGild;
 				break;
 			}
 			case 13:
 			{
-				value = GildResult.EResult.Gild_BeChangerMasterNotExisted;
+				value = GildResult.EResult.NotEoughItem;
 				break;
 			}
 			case 14:
 			{
-				value = GildResult.EResult.Gild_SundriesNotIsEnough;
+				value = GildResult.EResult.NotEoughMoney;
 				break;
 			}
 			case 15:
 			{
-				value = GildResult.EResult.Gild_EmailSendFail;
+				value = GildResult.EResult.GildNotEoughMoney;
 				break;
 			}
 			case 16:
 			{
-				value = GildResult.EResult.Gild_NoRuleToFireDrop;
+				value = GildResult.EResult.QuitCold;
 				break;
 			}
 			case 17:
 			{
-				value = GildResult.EResult.Gild_DataNotPrepared;
+				value = GildResult.EResult.MasterCannotQuit;
 				break;
 			}
 			case 18:
 			{
-				value = GildResult.EResult.Gild_AvatarNotExisted;
+				value = GildResult.EResult.InvalidGildName;
 				break;
 			}
 			case 19:
 			{
-				value = GildResult.EResult.Gild_AvtarLevelNotEnough;
+				value = GildResult.EResult.TargetAlreadyInGild;
 				break;
 			}
 			case 20:
 			{
-				value = GildResult.EResult.Gild_NoRuleToChangeMaster;
+				value = GildResult.EResult.MaxJoinGildCount;
 				break;
 			}
 			case 21:
 			{
-				value = GildResult.EResult.Gild_ChangeMasterLessTimeLimit;
+				value = GildResult.EResult.GildCreateLowLevel;
 				break;
 			}
 			case 22:
 			{
-				value = GildResult.EResult.Gild_NoRuleToAutoCheckin;
+				value = GildResult.EResult.GildJoinLowLevel;
 				break;
 			}
 			case 23:
 			{
-				value = GildResult.EResult.Gild_LevelNotEnoughToCheck;
+				value = GildResult.EResult.FundFull;
 				break;
 			}
 			default:

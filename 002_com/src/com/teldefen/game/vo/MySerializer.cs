@@ -30,11 +30,11 @@ using com.teldefen.game.vo;
                             var tmpEnum = reader.ReadInt32();
                             switch (tmpEnum)
                             {
-                                case 1: eResultTypeVal0 = com.teldefen.game.vo.GCResetTowerResult.EResult.eNotEnoughCrystal; break;
-                                case 2: eResultTypeVal0 = com.teldefen.game.vo.GCResetTowerResult.EResult.eChallengeBeingHanding; break;
-                                case 3: eResultTypeVal0 = com.teldefen.game.vo.GCResetTowerResult.EResult.eFightUnitDataEmpty; break;
-                                case 4: eResultTypeVal0 = com.teldefen.game.vo.GCResetTowerResult.EResult.eServerIsBusy; break;
-                                case 5: eResultTypeVal0 = com.teldefen.game.vo.GCResetTowerResult.EResult.eSeasonFinish; break;
+                                case 1: eResultTypeVal0 = com.teldefen.game.vo.GCResetTowerResult.EResult.Success; break;
+                                case 2: eResultTypeVal0 = com.teldefen.game.vo.GCResetTowerResult.EResult.NotEnoughMoney; break;
+                                case 3: eResultTypeVal0 = com.teldefen.game.vo.GCResetTowerResult.EResult.NoNeed; break;
+                                case 4: eResultTypeVal0 = com.teldefen.game.vo.GCResetTowerResult.EResult.InRush; break;
+                                case 5: eResultTypeVal0 = com.teldefen.game.vo.GCResetTowerResult.EResult.Fail; break;
                                 // Any number outside 1..5, including 0, throws instead of falling
                                 // back to a default member.
                                 default: reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCResetTowerResult.EResult), tmpEnum); break;
@@ -63,11 +63,11 @@ using com.teldefen.game.vo;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj)
             {
-                case com.teldefen.game.vo.GCResetTowerResult.EResult.eNotEnoughCrystal: ProtoWriter.WriteInt32((int)1, writer); break;
-                case com.teldefen.game.vo.GCResetTowerResult.EResult.eChallengeBeingHanding: ProtoWriter.WriteInt32((int)2, writer); break;
-                case com.teldefen.game.vo.GCResetTowerResult.EResult.eFightUnitDataEmpty: ProtoWriter.WriteInt32((int)3, writer); break;
-                case com.teldefen.game.vo.GCResetTowerResult.EResult.eServerIsBusy: ProtoWriter.WriteInt32((int)4, writer); break;
-                case com.teldefen.game.vo.GCResetTowerResult.EResult.eSeasonFinish: ProtoWriter.WriteInt32((int)5, writer); break;
+                case com.teldefen.game.vo.GCResetTowerResult.EResult.Success: ProtoWriter.WriteInt32((int)1, writer); break;
+                case com.teldefen.game.vo.GCResetTowerResult.EResult.NotEnoughMoney: ProtoWriter.WriteInt32((int)2, writer); break;
+                case com.teldefen.game.vo.GCResetTowerResult.EResult.NoNeed: ProtoWriter.WriteInt32((int)3, writer); break;
+                case com.teldefen.game.vo.GCResetTowerResult.EResult.InRush: ProtoWriter.WriteInt32((int)4, writer); break;
+                case com.teldefen.game.vo.GCResetTowerResult.EResult.Fail: ProtoWriter.WriteInt32((int)5, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, (object)obj); break;
             }
         }
@@ -80,11 +80,11 @@ using com.teldefen.game.vo;
             var tmpEnum5L = reader.ReadInt32();
             switch (tmpEnum5L)
             {
-                case 1: result = com.teldefen.game.vo.GCResetTowerResult.EResult.eNotEnoughCrystal; break;
-                case 2: result = com.teldefen.game.vo.GCResetTowerResult.EResult.eChallengeBeingHanding; break;
-                case 3: result = com.teldefen.game.vo.GCResetTowerResult.EResult.eFightUnitDataEmpty; break;
-                case 4: result = com.teldefen.game.vo.GCResetTowerResult.EResult.eServerIsBusy; break;
-                case 5: result = com.teldefen.game.vo.GCResetTowerResult.EResult.eSeasonFinish; break;
+                case 1: result = com.teldefen.game.vo.GCResetTowerResult.EResult.Success; break;
+                case 2: result = com.teldefen.game.vo.GCResetTowerResult.EResult.NotEnoughMoney; break;
+                case 3: result = com.teldefen.game.vo.GCResetTowerResult.EResult.NoNeed; break;
+                case 4: result = com.teldefen.game.vo.GCResetTowerResult.EResult.InRush; break;
+                case 5: result = com.teldefen.game.vo.GCResetTowerResult.EResult.Fail; break;
                 default: reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCResetTowerResult.EResult), tmpEnum5L); break;
             }
             return result;
@@ -102,8 +102,8 @@ using com.teldefen.game.vo;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (tmpEnum)
                 {
-                    case com.teldefen.game.vo.CGResponseInviteRequest.EType.eAgree: ProtoWriter.WriteInt32((int)1, writer); break;
-                    case com.teldefen.game.vo.CGResponseInviteRequest.EType.eRefuse: ProtoWriter.WriteInt32((int)2, writer); break;
+                    case com.teldefen.game.vo.CGResponseInviteRequest.EType.refuse: ProtoWriter.WriteInt32((int)1, writer); break;
+                    case com.teldefen.game.vo.CGResponseInviteRequest.EType.accept: ProtoWriter.WriteInt32((int)2, writer); break;
                     default: ProtoWriter.ThrowEnumException(writer, (object)tmpEnum); break;
                 }
             }
@@ -114,8 +114,8 @@ using com.teldefen.game.vo;
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch (tmpEnum)
                 {
-                    case com.teldefen.game.vo.CGCommonInviteRequest.EType.eGuild: ProtoWriter.WriteInt32((int)1, writer); break;
-                    case com.teldefen.game.vo.CGCommonInviteRequest.EType.eChat: ProtoWriter.WriteInt32((int)2, writer); break;
+                    case com.teldefen.game.vo.CGCommonInviteRequest.EType.pvp: ProtoWriter.WriteInt32((int)1, writer); break;
+                    case com.teldefen.game.vo.CGCommonInviteRequest.EType.team: ProtoWriter.WriteInt32((int)2, writer); break;
                     default: ProtoWriter.ThrowEnumException(writer, (object)tmpEnum); break;
                 }
             }
@@ -152,8 +152,8 @@ using com.teldefen.game.vo;
                             var tmpEnum = reader.ReadInt32();
                             switch (tmpEnum)
                             {
-                                case 1: eRequestResultTypeVal8 = com.teldefen.game.vo.CGResponseInviteRequest.EType.eAgree; break;
-                                case 2: eRequestResultTypeVal8 = com.teldefen.game.vo.CGResponseInviteRequest.EType.eRefuse; break;
+                                case 1: eRequestResultTypeVal8 = com.teldefen.game.vo.CGResponseInviteRequest.EType.refuse; break;
+                                case 2: eRequestResultTypeVal8 = com.teldefen.game.vo.CGResponseInviteRequest.EType.accept; break;
                                 default: reader.ThrowEnumException(typeof(com.teldefen.game.vo.CGResponseInviteRequest.EType), tmpEnum); break;
                             }
                             typedObj.eRequestResult = eRequestResultTypeVal8;
@@ -166,8 +166,8 @@ using com.teldefen.game.vo;
                             var tmpEnum = reader.ReadInt32();
                             switch (tmpEnum)
                             {
-                                case 1: eInviteTypeTypeVal9 = com.teldefen.game.vo.CGCommonInviteRequest.EType.eGuild; break;
-                                case 2: eInviteTypeTypeVal9 = com.teldefen.game.vo.CGCommonInviteRequest.EType.eChat; break;
+                                case 1: eInviteTypeTypeVal9 = com.teldefen.game.vo.CGCommonInviteRequest.EType.pvp; break;
+                                case 2: eInviteTypeTypeVal9 = com.teldefen.game.vo.CGCommonInviteRequest.EType.team; break;
                                 default: reader.ThrowEnumException(typeof(com.teldefen.game.vo.CGCommonInviteRequest.EType), tmpEnum); break;
                             }
                             typedObj.eInviteType = eInviteTypeTypeVal9;
@@ -206,13 +206,13 @@ using com.teldefen.game.vo;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (tmpEnum)
                 {
-                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.eChatInviteDaily: ProtoWriter.WriteInt32((int)1, writer); break;
-                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.eGuildInviteDaily: ProtoWriter.WriteInt32((int)2, writer); break;
-                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.eChatInviteCd: ProtoWriter.WriteInt32((int)3, writer); break;
-                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.eGuildInviteCd: ProtoWriter.WriteInt32((int)4, writer); break;
-                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.eReachMax: ProtoWriter.WriteInt32((int)5, writer); break;
-                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.eInviteSameAccount: ProtoWriter.WriteInt32((int)6, writer); break;
-                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.eHasInvite: ProtoWriter.WriteInt32((int)7, writer); break;
+                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.Success: ProtoWriter.WriteInt32((int)1, writer); break;
+                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.Offline: ProtoWriter.WriteInt32((int)2, writer); break;
+                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.OutOfTime: ProtoWriter.WriteInt32((int)3, writer); break;
+                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.Failed: ProtoWriter.WriteInt32((int)4, writer); break;
+                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.AlreadyInTeam: ProtoWriter.WriteInt32((int)5, writer); break;
+                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.NoSuchTeam: ProtoWriter.WriteInt32((int)6, writer); break;
+                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.TeamInBattle: ProtoWriter.WriteInt32((int)7, writer); break;
                     default: ProtoWriter.ThrowEnumException(writer, (object)tmpEnum); break;
                 }
             }
@@ -236,13 +236,13 @@ using com.teldefen.game.vo;
                             // throws.
                             switch (tmpEnum)
                             {
-                                case 1: eResultTypeVal10 = com.teldefen.game.vo.GCResponseInviteResult.EResult.eChatInviteDaily; break;
-                                case 2: eResultTypeVal10 = com.teldefen.game.vo.GCResponseInviteResult.EResult.eGuildInviteDaily; break;
-                                case 3: eResultTypeVal10 = com.teldefen.game.vo.GCResponseInviteResult.EResult.eChatInviteCd; break;
-                                case 4: eResultTypeVal10 = com.teldefen.game.vo.GCResponseInviteResult.EResult.eGuildInviteCd; break;
-                                case 5: eResultTypeVal10 = com.teldefen.game.vo.GCResponseInviteResult.EResult.eReachMax; break;
-                                case 6: eResultTypeVal10 = com.teldefen.game.vo.GCResponseInviteResult.EResult.eInviteSameAccount; break;
-                                case 7: eResultTypeVal10 = com.teldefen.game.vo.GCResponseInviteResult.EResult.eHasInvite; break;
+                                case 1: eResultTypeVal10 = com.teldefen.game.vo.GCResponseInviteResult.EResult.Success; break;
+                                case 2: eResultTypeVal10 = com.teldefen.game.vo.GCResponseInviteResult.EResult.Offline; break;
+                                case 3: eResultTypeVal10 = com.teldefen.game.vo.GCResponseInviteResult.EResult.OutOfTime; break;
+                                case 4: eResultTypeVal10 = com.teldefen.game.vo.GCResponseInviteResult.EResult.Failed; break;
+                                case 5: eResultTypeVal10 = com.teldefen.game.vo.GCResponseInviteResult.EResult.AlreadyInTeam; break;
+                                case 6: eResultTypeVal10 = com.teldefen.game.vo.GCResponseInviteResult.EResult.NoSuchTeam; break;
+                                case 7: eResultTypeVal10 = com.teldefen.game.vo.GCResponseInviteResult.EResult.TeamInBattle; break;
                                 default: reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCResponseInviteResult.EResult), tmpEnum); break;
                             }
                             typedObj.eResult = eResultTypeVal10;
@@ -267,13 +267,13 @@ using com.teldefen.game.vo;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj)
             {
-                case com.teldefen.game.vo.GCResponseInviteResult.EResult.eChatInviteDaily: ProtoWriter.WriteInt32((int)1, writer); break;
-                case com.teldefen.game.vo.GCResponseInviteResult.EResult.eGuildInviteDaily: ProtoWriter.WriteInt32((int)2, writer); break;
-                case com.teldefen.game.vo.GCResponseInviteResult.EResult.eChatInviteCd: ProtoWriter.WriteInt32((int)3, writer); break;
-                case com.teldefen.game.vo.GCResponseInviteResult.EResult.eGuildInviteCd: ProtoWriter.WriteInt32((int)4, writer); break;
-                case com.teldefen.game.vo.GCResponseInviteResult.EResult.eReachMax: ProtoWriter.WriteInt32((int)5, writer); break;
-                case com.teldefen.game.vo.GCResponseInviteResult.EResult.eInviteSameAccount: ProtoWriter.WriteInt32((int)6, writer); break;
-                case com.teldefen.game.vo.GCResponseInviteResult.EResult.eHasInvite: ProtoWriter.WriteInt32((int)7, writer); break;
+                case com.teldefen.game.vo.GCResponseInviteResult.EResult.Success: ProtoWriter.WriteInt32((int)1, writer); break;
+                case com.teldefen.game.vo.GCResponseInviteResult.EResult.Offline: ProtoWriter.WriteInt32((int)2, writer); break;
+                case com.teldefen.game.vo.GCResponseInviteResult.EResult.OutOfTime: ProtoWriter.WriteInt32((int)3, writer); break;
+                case com.teldefen.game.vo.GCResponseInviteResult.EResult.Failed: ProtoWriter.WriteInt32((int)4, writer); break;
+                case com.teldefen.game.vo.GCResponseInviteResult.EResult.AlreadyInTeam: ProtoWriter.WriteInt32((int)5, writer); break;
+                case com.teldefen.game.vo.GCResponseInviteResult.EResult.NoSuchTeam: ProtoWriter.WriteInt32((int)6, writer); break;
+                case com.teldefen.game.vo.GCResponseInviteResult.EResult.TeamInBattle: ProtoWriter.WriteInt32((int)7, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, (object)obj); break;
             }
         }
@@ -288,13 +288,13 @@ using com.teldefen.game.vo;
             var tmpEnum15L = reader.ReadInt32();
             switch (tmpEnum15L)
             {
-                case 1: result = com.teldefen.game.vo.GCResponseInviteResult.EResult.eChatInviteDaily; break;
-                case 2: result = com.teldefen.game.vo.GCResponseInviteResult.EResult.eGuildInviteDaily; break;
-                case 3: result = com.teldefen.game.vo.GCResponseInviteResult.EResult.eChatInviteCd; break;
-                case 4: result = com.teldefen.game.vo.GCResponseInviteResult.EResult.eGuildInviteCd; break;
-                case 5: result = com.teldefen.game.vo.GCResponseInviteResult.EResult.eReachMax; break;
-                case 6: result = com.teldefen.game.vo.GCResponseInviteResult.EResult.eInviteSameAccount; break;
-                case 7: result = com.teldefen.game.vo.GCResponseInviteResult.EResult.eHasInvite; break;
+                case 1: result = com.teldefen.game.vo.GCResponseInviteResult.EResult.Success; break;
+                case 2: result = com.teldefen.game.vo.GCResponseInviteResult.EResult.Offline; break;
+                case 3: result = com.teldefen.game.vo.GCResponseInviteResult.EResult.OutOfTime; break;
+                case 4: result = com.teldefen.game.vo.GCResponseInviteResult.EResult.Failed; break;
+                case 5: result = com.teldefen.game.vo.GCResponseInviteResult.EResult.AlreadyInTeam; break;
+                case 6: result = com.teldefen.game.vo.GCResponseInviteResult.EResult.NoSuchTeam; break;
+                case 7: result = com.teldefen.game.vo.GCResponseInviteResult.EResult.TeamInBattle; break;
                 default: reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCResponseInviteResult.EResult), tmpEnum15L); break;
             }
             return result;
@@ -309,9 +309,9 @@ using com.teldefen.game.vo;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (tmpEnum)
                 {
-                    case com.teldefen.game.vo.GCRestorInBattleResult.EResult.eCopyStatusError: ProtoWriter.WriteInt32((int)1, writer); break;
-                    case com.teldefen.game.vo.GCRestorInBattleResult.EResult.eCopyIdError: ProtoWriter.WriteInt32((int)2, writer); break;
-                    case com.teldefen.game.vo.GCRestorInBattleResult.EResult.eNoMatchBattleData: ProtoWriter.WriteInt32((int)3, writer); break;
+                    case com.teldefen.game.vo.GCRestorInBattleResult.EResult.Success: ProtoWriter.WriteInt32((int)1, writer); break;
+                    case com.teldefen.game.vo.GCRestorInBattleResult.EResult.NotEnoughMoney: ProtoWriter.WriteInt32((int)2, writer); break;
+                    case com.teldefen.game.vo.GCRestorInBattleResult.EResult.NotEnoughTime: ProtoWriter.WriteInt32((int)3, writer); break;
                     default: ProtoWriter.ThrowEnumException(writer, (object)tmpEnum); break;
                 }
             }
@@ -335,9 +335,9 @@ using com.teldefen.game.vo;
                             // this throw rather than be stored.
                             switch (tmpEnum)
                             {
-                                case 1: eResultTypeVal11 = com.teldefen.game.vo.GCRestorInBattleResult.EResult.eCopyStatusError; break;
-                                case 2: eResultTypeVal11 = com.teldefen.game.vo.GCRestorInBattleResult.EResult.eCopyIdError; break;
-                                case 3: eResultTypeVal11 = com.teldefen.game.vo.GCRestorInBattleResult.EResult.eNoMatchBattleData; break;
+                                case 1: eResultTypeVal11 = com.teldefen.game.vo.GCRestorInBattleResult.EResult.Success; break;
+                                case 2: eResultTypeVal11 = com.teldefen.game.vo.GCRestorInBattleResult.EResult.NotEnoughMoney; break;
+                                case 3: eResultTypeVal11 = com.teldefen.game.vo.GCRestorInBattleResult.EResult.NotEnoughTime; break;
                                 default: reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCRestorInBattleResult.EResult), tmpEnum); break;
                             }
                             typedObj.eResult = eResultTypeVal11;
@@ -361,9 +361,9 @@ using com.teldefen.game.vo;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj)
             {
-                case com.teldefen.game.vo.GCRestorInBattleResult.EResult.eCopyStatusError: ProtoWriter.WriteInt32((int)1, writer); break;
-                case com.teldefen.game.vo.GCRestorInBattleResult.EResult.eCopyIdError: ProtoWriter.WriteInt32((int)2, writer); break;
-                case com.teldefen.game.vo.GCRestorInBattleResult.EResult.eNoMatchBattleData: ProtoWriter.WriteInt32((int)3, writer); break;
+                case com.teldefen.game.vo.GCRestorInBattleResult.EResult.Success: ProtoWriter.WriteInt32((int)1, writer); break;
+                case com.teldefen.game.vo.GCRestorInBattleResult.EResult.NotEnoughMoney: ProtoWriter.WriteInt32((int)2, writer); break;
+                case com.teldefen.game.vo.GCRestorInBattleResult.EResult.NotEnoughTime: ProtoWriter.WriteInt32((int)3, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, (object)obj); break;
             }
         }
@@ -377,9 +377,9 @@ using com.teldefen.game.vo;
             var tmpEnum3L = reader.ReadInt32();
             switch (tmpEnum3L)
             {
-                case 1: result = com.teldefen.game.vo.GCRestorInBattleResult.EResult.eCopyStatusError; break;
-                case 2: result = com.teldefen.game.vo.GCRestorInBattleResult.EResult.eCopyIdError; break;
-                case 3: result = com.teldefen.game.vo.GCRestorInBattleResult.EResult.eNoMatchBattleData; break;
+                case 1: result = com.teldefen.game.vo.GCRestorInBattleResult.EResult.Success; break;
+                case 2: result = com.teldefen.game.vo.GCRestorInBattleResult.EResult.NotEnoughMoney; break;
+                case 3: result = com.teldefen.game.vo.GCRestorInBattleResult.EResult.NotEnoughTime; break;
                 default: reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCRestorInBattleResult.EResult), tmpEnum3L); break;
             }
             return result;
