@@ -178,10 +178,8 @@ public sealed partial class MySerializer : TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 long __long = obj.iMailID;
-                // Fixed64 always takes eight bytes, whatever the magnitude: a mail ID of 5 costs 8
-                // bytes here, where a varint would cost 1. The reader uses the same fixed
-                // encoding, so both sides must change together.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed64, dest);
+                // The contract declares the mail ID ZigZag, so it goes out as a SignedVariant.
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(__long, dest);
                 string __string = obj.sSubject;
                 // A null subject is left out entirely. An empty string is still written, as a
@@ -192,8 +190,8 @@ public sealed partial class MySerializer : TypeModel
                         ProtoBuf.ProtoWriter.WriteString(__string, dest);
                 }
                 __long = obj.iSendTime;
-                // The send time uses the same eight-byte fixed encoding as the mail ID.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed64, dest);
+                // The send time is ZigZag too, like the mail ID.
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(__long, dest);
                 ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -211,9 +209,9 @@ public sealed partial class MySerializer : TypeModel
                         case 2:
                                 if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new GCNewMailNotify(), source);
                                 GCNewMailNotify __root = obj;
-                                // Hint tells the reader this field is declared Fixed64, so
+                                // Hint tells the reader this field is declared ZigZag, so
                                 // ReadInt64 decodes it the same way the writer encoded it.
-                                source.Hint(ProtoBuf.WireType.Fixed64);
+                                source.Hint(ProtoBuf.WireType.SignedVariant);
                                 __root.iMailID = source.ReadInt64();
                                 continue;
                         case 3:
@@ -228,9 +226,9 @@ public sealed partial class MySerializer : TypeModel
                         case 4:
                                 if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new GCNewMailNotify(), source);
                                 __root = obj;
-                                // This hint matches the Fixed64 encoding used when the send time
+                                // This hint matches the ZigZag encoding used when the send time
                                 // is written.
-                                source.Hint(ProtoBuf.WireType.Fixed64);
+                                source.Hint(ProtoBuf.WireType.SignedVariant);
                                 __root.iSendTime = source.ReadInt64();
                                 continue;
                         default:

@@ -672,8 +672,8 @@ public sealed partial class MySerializer : TypeModel
 	}
 
 	/// <summary>
-	/// Fields 1 and 4 use fixed 64-bit encoding, always 8 bytes, unlike the varint fields 2, 5 and
-	/// 6. The reader must use the same wire types.
+	/// Fields 1 and 4 are ZigZag (SignedVariant), unlike the plain varint fields 2, 5 and 6. The
+	/// reader must use the same wire types.
 	/// </summary>
 	private static void Write(global::com.teldefen.game.vo.GCSelectMailListResult.MailListInfo value, global::ProtoBuf.ProtoWriter dest)
 	{
@@ -682,7 +682,7 @@ public sealed partial class MySerializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCSelectMailListResult.MailListInfo), value.GetType());
 		}
 		long iMailID = value.iMailID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed64, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(iMailID, dest);
 		int iState = value.iState;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
@@ -695,7 +695,7 @@ public sealed partial class MySerializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteString(sSubject, dest);
 		}
 		long iSendTime = value.iSendTime;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed64, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(iSendTime, dest);
 		global::com.teldefen.game.vo.MailConstDefine.EMailType eType = value.eType;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);

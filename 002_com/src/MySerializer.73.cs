@@ -327,7 +327,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     }
     /// <summary>
     /// Decodes one challenge log entry. Fields 1 and 3 are the challenger and challenged IDs, 2 and
-    /// 4 are their names, 5 is the combat result and 6 is a fixed 64-bit time.
+    /// 4 are their names, 5 is the combat result and 6 is a ZigZag time.
     /// </summary>
     private static com.teldefen.game.vo.SelectArenaChallengeLogResult.ArenaChallengeLog Read(com.teldefen.game.vo.SelectArenaChallengeLogResult.ArenaChallengeLog value, ProtoBuf.ProtoReader reader)
     {
@@ -362,11 +362,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                                         ProtoReader.NoteObject(log, reader);
                                         value = log;
                                     }
-                                    // The Fixed64 hint makes ReadInt64 take the next eight bytes
-                                    // as a raw little-endian value instead of a varint. The writer
-                                    // emits field 6 as Fixed64, so both sides must change together
-                                    // if the encoding changes.
-                                    reader.Hint(ProtoBuf.WireType.Fixed64);
+                                    // The writer emits field 6 as ZigZag, so the hint makes
+                                    // ReadInt64 decode the zigzag value.
+                                    reader.Hint(ProtoBuf.WireType.SignedVariant);
                                     value.iTime = reader.ReadInt64();
                                 }
                             }
@@ -806,9 +804,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(iCombatResult, writer);
         long iTime = value.iTime;
-        // iTime goes out as eight fixed bytes rather than a varint, so every value costs the same
-        // eight bytes. The reader hints Fixed64 for field 6 to match.
-        ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed64, writer);
+        // iTime is declared ZigZag, so it goes out as a SignedVariant; the reader hints the same.
+        ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.SignedVariant, writer);
         ProtoWriter.WriteInt64(iTime, writer);
         ProtoWriter.AppendExtensionData(value, writer);
     }

@@ -938,7 +938,7 @@ public sealed partial class MySerializer: ProtoBuf.Meta.TypeModel
             // Written with no zero check, so an iAvatarID of 0 still produces header 0x20 followed
             // by 0x00.
             long value = data.iAvatarID;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value, dest);
         }
         // Unknown fields kept from an earlier read go last, after the four declared fields.

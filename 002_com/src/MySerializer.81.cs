@@ -55,8 +55,9 @@ public sealed partial class MySerializer : TypeModel
                         instance = new com.teldefen.master.vo.GLFenretoAchievementRequest();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    // The int64 varint is taken as is. A value that does not fit makes the reader
+                    // The field is ZigZag, as the writer sends it. A value that does not fit makes the reader
                     // throw.
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
                     instance.iAvatarID = source.ReadInt64();
                     continue;
                 }

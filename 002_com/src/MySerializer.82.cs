@@ -82,7 +82,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
             // iAppID from a missing one.
             if (iAppID != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(iAppID, dest);
             }
         }
@@ -139,11 +139,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         }
         {
             int iAmt = value.iAmt;
-            // An amount of zero is omitted like any default. Negative amounts are written as int32
-            // varints, which take ten bytes each.
+            // An amount of zero is omitted like any default. Amounts are ZigZag, so negative ones
+            // stay short.
             if (iAmt != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.SignedVariant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(iAmt, dest);
             }
         }
@@ -151,7 +151,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         // it. A reader therefore always sees field 10, and a zero avatar ID survives a round trip
         // as an explicit value.
         long _iAvatarID = value.iAvatarID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.SignedVariant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(_iAvatarID, dest);
         {
             string sOrderID = value.sOrderID;
@@ -223,8 +223,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                     value = new com.teldefen.master.vo.GLTencentPayMRequest();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
-                // A varint is read as int32. Values that overflow 32 bits are handled by the
+                // A ZigZag varint is read as int32. Values that overflow 32 bits are handled by the
                 // reader, not here.
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 value.iAppID = ((int) source.ReadInt32());
                 continue;
             case 5:
@@ -287,6 +288,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                     value = new com.teldefen.master.vo.GLTencentPayMRequest();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 value.iAmt = ((int) source.ReadInt32());
                 continue;
             case 10:
@@ -294,8 +296,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                     value = new com.teldefen.master.vo.GLTencentPayMRequest();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
-                // The avatar ID is read as a 64-bit varint to match WriteInt64 on the write side.
+                // The avatar ID is read as a 64-bit ZigZag varint to match the write side.
                 // Reading it with ReadInt32 would fail for IDs above the int range.
+                source.Hint(ProtoBuf.WireType.SignedVariant);
                 value.iAvatarID = ((long) source.ReadInt64());
                 continue;
             case 11:

@@ -253,13 +253,13 @@ public sealed partial class MySerializer : TypeModel
         int iBalance = value.iBalance;
         if (iBalance != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, destination);
+            ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, destination);
             ProtoWriter.WriteInt32(iBalance, destination);
         }
         // As in the balance result, the avatar ID goes out even when it is 0, unlike the
         // zero-skipped fields around it.
         long iAvatarID = value.iAvatarID;
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, destination);
+        ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, destination);
         ProtoWriter.WriteInt64(iAvatarID, destination);
         // Unknown fields kept from an earlier read follow the known ones.
         ProtoWriter.AppendExtensionData(value, destination);
@@ -287,9 +287,11 @@ public sealed partial class MySerializer : TypeModel
                         __pbn__value.sBillno = billNo;
                     continue;
                 case 2:
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
                     __pbn__value.iBalance = source.ReadInt32();
                     continue;
                 case 3:
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
                     __pbn__value.iAvatarID = source.ReadInt64();
                     continue;
             }

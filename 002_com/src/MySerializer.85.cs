@@ -260,7 +260,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         }
         if (value.iAvatarID != default(long))
         {
-            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.SignedVariant, dest);
             ProtoWriter.WriteInt64(value.iAvatarID, dest);
         }
         // This member sits under field 7 here, but under field 1 in the consume request. The two
@@ -333,6 +333,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 6:
                     if(value == null) { value = new com.teldefen.pay.vo.GPBillingVerifyRequest(); ProtoReader.NoteObject(value, source); }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
                     value.iAvatarID = source.ReadInt64();
                     break;
                 case 7:

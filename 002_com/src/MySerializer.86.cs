@@ -57,11 +57,11 @@ public sealed partial class MySerializer : TypeModel
 			}
 		}
 		long avatarId = value.iAvatarID;
-		// Zero is left out, by the same default rule as the strings. Negative ids are plain
-		// varints and take 10 bytes.
+		// Zero is left out, by the same default rule as the strings. Ids are ZigZag, as the
+		// contract declares.
 		if (avatarId != ((long)0))
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, writer);
 			ProtoWriter.WriteInt64(avatarId, writer);
 		}
 		string orderId = value.sOrderID;
@@ -173,6 +173,7 @@ public sealed partial class MySerializer : TypeModel
 									ProtoReader.NoteObject(created, reader);
 									instance = created;
 								}
+								reader.Hint(ProtoBuf.WireType.SignedVariant);
 								instance.iAvatarID = reader.ReadInt64();
 							}
 							else

@@ -623,7 +623,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         long avatarId = value.iAvatarID;
         if (avatarId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, writer);
             ProtoWriter.WriteInt64(avatarId, writer);
         }
         text = value.sProductName;
@@ -638,11 +638,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
             ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
             ProtoWriter.WriteString(text, writer);
         }
-        // An amount of 0 is omitted, and negative amounts take 10 bytes as int32 varints.
+        // An amount of 0 is omitted; amounts are ZigZag, as the contract declares.
         int amount = value.iAmount;
         if (amount != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.SignedVariant, writer);
             ProtoWriter.WriteInt32(amount, writer);
         }
         text = value.sCurrencyUnit;
@@ -762,7 +762,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                                     ProtoReader.NoteObject(created, reader);
                                     value = created;
                                 }
-                                // Read as int64, matching WriteInt64 for field 4.
+                                // Read as a ZigZag int64, matching the writer for field 4.
+                                reader.Hint(ProtoBuf.WireType.SignedVariant);
                                 value.iAvatarID = reader.ReadInt64();
                             }
                             else
@@ -808,6 +809,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                                                 value = created;
                                             }
                                             // Read as int32, matching WriteInt32 for field 7.
+                                            reader.Hint(ProtoBuf.WireType.SignedVariant);
                                             value.iAmount = reader.ReadInt32();
                                         }
                                         else

@@ -23,7 +23,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // Zero is the default and is omitted, so a paid amount of 0 produces no field 2 at all.
         if(__schema_iTrueRMB != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(__schema_iTrueRMB, writer);
         }
         // Unknown fields kept by Read are written back after the known ones, so a read-then-write
@@ -51,6 +51,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null) { obj = new global::com.teldefen.pay.vo.PGPaySuccessInformRequest(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     long __schema_iTrueRMB = default(long);
+                    reader.Hint(ProtoBuf.WireType.SignedVariant);
                     __schema_iTrueRMB = reader.ReadInt64();
                     obj.iTrueRMB = __schema_iTrueRMB;
                     continue;
