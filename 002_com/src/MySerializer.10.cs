@@ -513,7 +513,7 @@ public sealed partial class MySerializer : TypeModel
     IExtensible extensible = (IExtensible) instance;
     if ((object) instance.GetType() != typeof (com.teldefen.game.vo.CGExchangeGoldRequest))
       TypeModel.ThrowUnexpectedSubtype(typeof (com.teldefen.game.vo.CGExchangeGoldRequest), instance.GetType());
-    // ET_BY_SILVER_COIN_AMOUNT is treated as the default and is not written. When field 1 is
+    // Gold is treated as the default and is not written. When field 1 is
     // absent, Read leaves eType at whatever value the instance already holds.
     com.teldefen.game.vo.CGExchangeGoldRequest.EType eType = instance.eType;
     if (eType != com.teldefen.game.vo.CGExchangeGoldRequest.EType.Gold)

@@ -353,7 +353,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.teldefen.game.vo.CGGildOperatRequest), instance.GetType());
     global::com.teldefen.game.vo.CGGildOperatRequest.EType eType = instance.eType;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    // The enum is mapped to fixed wire values: EGOT_PtSalary is 1 and EGOT_TakeOut is 2.
+    // The enum is mapped to fixed wire values: LevelUp is 1 and SkillLevelUp is 2.
     // Reordering or renumbering the C# members does not change the wire format. Adding a member
     // needs a new case in every switch over this EType in this file. Field 1 is always written,
     // unlike intArg.
@@ -790,12 +790,12 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(iTechID, writer);
     global::com.teldefen.game.vo.CGGildTechUpgradeRequest.EType eType = instance.eType;
-    // Field 2 is written only when eType differs from E_GT_Normal, so E_GT_Normal leaves no bytes
+    // Field 2 is written only when eType differs from Money, so Money leaves no bytes
     // for field 2. A message carrying it holds just field 1 and any extension data.
     if (eType != global::com.teldefen.game.vo.CGGildTechUpgradeRequest.EType.Money)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      // Wire values are fixed here, not taken from the enum's underlying numbers: E_GT_Cash goes
+      // Wire values are fixed here, not taken from the enum's underlying numbers: Gold goes
       // out as 2. A value outside the listed members throws, after the field 2 header has already
       // been written.
       switch (eType)

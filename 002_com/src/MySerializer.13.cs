@@ -36,7 +36,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           }
           com.teldefen.game.vo.CGGildTechUpgradeRequest guRequest1 = value;
           int num3 = source.ReadInt32();
-          // Wire numbers map to members here: 1 is Study and 2 is Upgrade. Changing this mapping
+          // Wire numbers map to members here: 1 is Money and 2 is Gold. Changing this mapping
           // breaks messages already in use by the other side.
           if (num3 == 1)
             num1 = com.teldefen.game.vo.CGGildTechUpgradeRequest.EType.Money;
@@ -281,7 +281,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     if (value.GetType() != typeof (com.teldefen.game.vo.CGGoldMineRequest))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (com.teldefen.game.vo.CGGoldMineRequest), value.GetType());
     com.teldefen.game.vo.CGGoldMineRequest.EType num = value.eType;
-    // Collect is 1, Start is 2 and Status is 3 on the wire. Any other value throws before the
+    // Open is 1, Join is 2 and CompleteDirectely is 3 on the wire. Any other value throws before the
     // extension data is written, which leaves dest with a header and no value.
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     if (num == com.teldefen.game.vo.CGGoldMineRequest.EType.Open)

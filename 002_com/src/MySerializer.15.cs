@@ -585,13 +585,13 @@ return instance;
 	{
     if (instance.GetType() != typeof(CGPayLotter10Request)) TypeModel.ThrowUnexpectedSubtype(typeof(CGPayLotter10Request), instance.GetType());
 		ENumPayLottery eType = instance.eType;
-		// Normal is left off the wire, so only Review produces field 1. A reader that sees no
+		// Common is left off the wire, so only Gem produces field 1. A reader that sees no
 		// field 1 keeps the eType already on its instance.
 		if(eType != ENumPayLottery.Common) 
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			// The number written comes from this switch, not from a cast of the enum: Normal is 1
-			// and Review is 2. Any other value throws rather than putting a number on the wire
+			// The number written comes from this switch, not from a cast of the enum: Common is 1
+			// and Gem is 2. Any other value throws rather than putting a number on the wire
 			// that the reader would reject.
 			switch (eType)
 			{ 
@@ -629,7 +629,7 @@ return instance;
 						}
 						CGPayLotter10Request o = instance;
 						int n0 = source.ReadInt32();
-						// Wire 1 maps to Normal and wire 2 to Review. Any other number throws, so
+						// Wire 1 maps to Common and wire 2 to Gem. Any other number throws, so
 						// an unknown lottery kind fails the whole read instead of being kept as
 						// extension data.
 						switch (n0)
@@ -665,7 +665,7 @@ return instance;
 		
 
 	/// <summary>
-	/// Same encoding as the 10-draw lottery request: Normal is omitted, Review is written as 2, and
+	/// Same encoding as the 10-draw lottery request: Common is omitted, Gem is written as 2, and
 	/// other values throw.
 	/// </summary>
 	private static void Write(CGPayLotteryListRequest instance, global::ProtoBuf.ProtoWriter dest)
@@ -743,7 +743,7 @@ return instance;
 		
 
 	/// <summary>
-	/// Same encoding as the other lottery requests: Normal is omitted, Review is written as 2, and
+	/// Same encoding as the other lottery requests: Common is omitted, Gem is written as 2, and
 	/// other values throw.
 	/// </summary>
 	private static void Write(CGPayLotteryLogRequest instance, global::ProtoBuf.ProtoWriter dest)

@@ -433,7 +433,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType enum1 = val1;
     switch(enum1) {
-    // TYPE_GOLD and TYPE_ITEM map to wire values 1 and 2. Any other value throws during writing.
+    // Normal and Super map to wire values 1 and 2. Any other value throws during writing.
     case global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.Normal: ProtoWriter.WriteInt32((int) 1, dest); break;
     case global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.Super: ProtoWriter.WriteInt32((int) 2, dest); break;
     default: ProtoWriter.ThrowEnumException(dest, enum1); break;

@@ -568,7 +568,7 @@ public sealed partial class MySerializer : TypeModel
 
 	/// <summary>
 	/// This standalone enum writer always uses field 1. The wire numbers are fixed here rather than
-	/// taken from the enum's own values: FAILED is sent as 1 and SUCCESSED as 2. Changing them
+	/// taken from the enum's own values: Success is sent as 1 and Failed as 2. Changing them
 	/// breaks existing peers.
 	/// </summary>
 	private static void Write(global::com.teldefen.game.vo.CsGInviterAddCountResult.EResult instance, ProtoWriter dest)

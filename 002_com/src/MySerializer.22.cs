@@ -138,7 +138,7 @@ public sealed partial class MySerializer : TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(obj) {
 			case global::com.teldefen.game.vo.EOrderStatus.Init: {
-				// Pending is the only member in these enums that is sent as 0. Every other enum
+				// Init is the only member in these enums that is sent as 0. Every other enum
 				// shown starts at 1.
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x0, dest);
 				break;
@@ -155,8 +155,7 @@ public sealed partial class MySerializer : TypeModel {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x3, dest);
 				break;
 			}
-			// Done is sent as 4. Deliy0 and Expire0 follow as 5 and 6 and keep their names as they
-			// stand.
+			// Timeout is sent as 4. DifferentRMB and NotSyncToAvatar follow as 5 and 6.
 			case global::com.teldefen.game.vo.EOrderStatus.Timeout: {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0x4, dest);
 				break;
@@ -332,8 +331,8 @@ public sealed partial class MySerializer : TypeModel {
 			ProtoBuf.ProtoWriter.WriteInt32(avatarContentID, dest);
 		}
 		global::com.teldefen.game.vo.FriendCell.EType eType = (global::com.teldefen.game.vo.FriendCell.EType)(obj.eType);
-		// Tribe is the default here, so a Tribe entry sends no field 5. Reading it back leaves
-		// eType at whatever the target already holds, so the round trip only yields Tribe if that
+		// Friend is the default here, so a Friend entry sends no field 5. Reading it back leaves
+		// eType at whatever the target already holds, so the round trip only yields Friend if that
 		// is also the instance's own default.
 		if(eType != (global::com.teldefen.game.vo.FriendCell.EType)(global::com.teldefen.game.vo.FriendCell.EType.Friend)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
@@ -443,7 +442,7 @@ public sealed partial class MySerializer : TypeModel {
 	}
 	/// <summary>
 	/// Standalone form of FriendCell.EType, always written in field 1. Unlike field 5 of
-	/// FriendCell, Tribe is not skipped here and goes out as 1.
+	/// FriendCell, Friend is not skipped here and goes out as 1.
 	/// </summary>
 	private static void Write(global::com.teldefen.game.vo.FriendCell.EType obj, ProtoWriter dest) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -657,7 +656,7 @@ public sealed partial class MySerializer : TypeModel {
 		return loc;
 	}
 	/// <summary>
-	/// Here the default is EAPRR_Success. A successful reply can be nothing but iRewardID, or even
+	/// Here the default is Success. A successful reply can be nothing but iRewardID, or even
 	/// empty when the reward id is 0.
 	/// </summary>
 	private static void Write(global::com.teldefen.game.vo.GCActivePointRewardResult obj, ProtoWriter dest) {

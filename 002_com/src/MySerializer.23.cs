@@ -89,8 +89,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     private static void Write(com.teldefen.game.vo.GCAdaptSuitRandomResult obj, ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(com.teldefen.game.vo.GCAdaptSuitRandomResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCAdaptSuitRandomResult), obj.GetType());
-        // eResult is always written. Any value other than Result_Suit_OK (wire 1) or
-        // Result_Suit_Err (wire 2) makes the whole write throw.
+        // eResult is always written. Any value other than Success (wire 1) or
+        // NoNeed (wire 2) makes the whole write throw.
         com.teldefen.game.vo.GCAdaptSuitRandomResult.EResult resultValue = obj.eResult; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); com.teldefen.game.vo.GCAdaptSuitRandomResult.EResult result = resultValue; if (result == com.teldefen.game.vo.GCAdaptSuitRandomResult.EResult.Success) ProtoBuf.ProtoWriter.WriteInt32(1, writer); else if (result == com.teldefen.game.vo.GCAdaptSuitRandomResult.EResult.NoNeed) ProtoBuf.ProtoWriter.WriteInt32(2, writer); else ProtoBuf.ProtoWriter.ThrowEnumException(writer, result);
         // A suitID of 0 is omitted, so on read it is indistinguishable from the field being
         // absent.
@@ -149,7 +149,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     private static void Write(com.teldefen.game.vo.GCAnnouncementNotify obj, ProtoBuf.ProtoWriter writer)
     {
         if (obj.GetType() != typeof(com.teldefen.game.vo.GCAnnouncementNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCAnnouncementNotify), obj.GetType());
-        // Announcement_Multi is the only accepted type, written as 1. Any other eType throws
+        // top is the only accepted type, written as 1. Any other eType throws
         // before content or args are written.
         com.teldefen.game.vo.GCAnnouncementNotify.EType typeValue = obj.eType; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); com.teldefen.game.vo.GCAnnouncementNotify.EType type = typeValue; if (type == com.teldefen.game.vo.GCAnnouncementNotify.EType.top) ProtoBuf.ProtoWriter.WriteInt32(1, writer); else ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
         // Unlike sStatus, only null is skipped here. An empty content string is still written as
@@ -173,7 +173,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     private static void Write(com.teldefen.game.vo.GCAnnouncementNotify.EType value, ProtoBuf.ProtoWriter writer)
     {
         // This uses the same single-entry table as the inline eType writer, so only
-        // Announcement_Multi is accepted.
+        // top is accepted.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); if (value == com.teldefen.game.vo.GCAnnouncementNotify.EType.top) ProtoBuf.ProtoWriter.WriteInt32(1, writer); else ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
     }
     private static com.teldefen.game.vo.GCAnnouncementNotify.EType Read(com.teldefen.game.vo.GCAnnouncementNotify.EType value, ProtoBuf.ProtoReader reader)

@@ -848,9 +848,9 @@ public sealed partial class MySerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCAstralMoveResult), value.GetType());
         }
         com.teldefen.game.vo.GCAstralMoveResult.EResult eResult = value.eResult;
-        // MOVE_SUCC counts as the default and is not written. On read, a missing field 1 leaves
+        // Success counts as the default and is not written. On read, a missing field 1 leaves
         // eResult as the constructor set it, so a success only round-trips while that initial
-        // value is MOVE_SUCC.
+        // value is Success.
         if (eResult != com.teldefen.game.vo.GCAstralMoveResult.EResult.Success)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -909,7 +909,7 @@ public sealed partial class MySerializer : TypeModel
                 }
                 com.teldefen.game.vo.GCAstralMoveResult obj = instance;
                 int num = source.ReadInt32();
-                // 1 maps to MOVE_SUCC and 2 to SYS_ERROR; any other number throws.
+                // 1 maps to Success and 2 to Fail; any other number throws.
                 if (num != 1)
                 {
                     if (num != 2)
@@ -1031,7 +1031,7 @@ public sealed partial class MySerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCAstralOTCreateResult), value.GetType());
         }
         com.teldefen.game.vo.GCAstralOTCreateResult.EResult eResult = value.eResult;
-        // OT_CREATE_SUCC is the default and is omitted, as in the other member writers.
+        // Fail is the default and is omitted, as in the other member writers.
         if (eResult != com.teldefen.game.vo.GCAstralOTCreateResult.EResult.Fail)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1092,7 +1092,7 @@ public sealed partial class MySerializer : TypeModel
 
     private static com.teldefen.game.vo.GCAstralOTCreateResult Read(com.teldefen.game.vo.GCAstralOTCreateResult instance, global::ProtoBuf.ProtoReader source)
     {
-        // The local starts at OT_CREATE_SUCC but reaches the instance only when field 1 is
+        // The local starts at Fail but reaches the instance only when field 1 is
         // present.
         com.teldefen.game.vo.GCAstralOTCreateResult.EResult eResult = com.teldefen.game.vo.GCAstralOTCreateResult.EResult.Fail;
         int field;
@@ -1255,7 +1255,7 @@ public sealed partial class MySerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes an upgrade reply. Field 1 is the upgrade type, with OT_UPGRADE_SUC as the omitted
+    /// Writes an upgrade reply. Field 1 is the upgrade type, with TempBag as the omitted
     /// default, and field 2 the optional best record.
     /// </summary>
     private static void Write(com.teldefen.game.vo.GCAstralOTUpgradeResult value, global::ProtoBuf.ProtoWriter dest)
@@ -1311,7 +1311,7 @@ public sealed partial class MySerializer : TypeModel
                     ProtoReader.NoteObject(instance = new com.teldefen.game.vo.GCAstralOTUpgradeResult(), source);
                 }
                 com.teldefen.game.vo.GCAstralOTUpgradeResult obj = instance;
-                // 1 maps to OT_UPGRADE_SUC and 2 to OT_UPGRADE_FAILED; any other number throws.
+                // 1 maps to TempBag and 2 to Bag; any other number throws.
                 int num = source.ReadInt32();
                 if (num != 1)
                 {
@@ -1364,7 +1364,7 @@ public sealed partial class MySerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes a pickup reply. Field 1 is the result, with ASTRAL_PICKUP_SUCC omitted, and field 2
+    /// Writes a pickup reply. Field 1 is the result, with Success omitted, and field 2
     /// the repeated updated records.
     /// </summary>
     private static void Write(com.teldefen.game.vo.GCAstralPickupResult value, global::ProtoBuf.ProtoWriter dest)

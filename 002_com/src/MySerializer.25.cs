@@ -86,7 +86,7 @@ public sealed partial class MySerializer : TypeModel
 		com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult _eResult = instance.eResult;
 		// Success is filtered out here, so the Success case below never runs on this path. A
 		// reader that sees no field 1 leaves eResult as the object was built. Any other value goes
-		// out as header byte 0x08 and then its code, so DiamondNotEnough becomes 08 02.
+		// out as header byte 0x08 and then its code, so Fail becomes 08 02.
 		if (_eResult != com.teldefen.game.vo.GCAstralQuickDiamondResult.EResult.Success)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -506,7 +506,7 @@ public sealed partial class MySerializer : TypeModel
 		}
 		com.teldefen.game.vo.GCAstralSplitResult.EResult _eResult = instance.eResult;
 		// Success is not written, as in the other results. Here the codes are 1 to 3, with
-		// InvalidAstral at 2.
+		// Fail at 2.
 		if (_eResult != com.teldefen.game.vo.GCAstralSplitResult.EResult.Success)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -688,7 +688,7 @@ public sealed partial class MySerializer : TypeModel
 			case com.teldefen.game.vo.GCAstralUnequipResult.EResult.Success:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			// Here InvalidTarget is 2, while in the quick results it is 4. Each result type has
+			// Here Fail is 2. Each result type has
 			// its own code table, and the tables are not interchangeable.
 			case com.teldefen.game.vo.GCAstralUnequipResult.EResult.Fail:
 				ProtoWriter.WriteInt32(2, writer);

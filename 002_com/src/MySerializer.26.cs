@@ -132,10 +132,10 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::com.teldefen.game.vo.GCAstralUpgradeResult obj, global::ProtoBuf.ProtoWriter writer) {
         if (object.ReferenceEquals(((object)obj).GetType(), typeof(global::com.teldefen.game.vo.GCAstralUpgradeResult)) == false) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCAstralUpgradeResult), ((object)obj).GetType());
         global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult result = obj.eResult;
-        // SUCCESS is treated as the default and is never written, so a message whose only field
-        // would be SUCCESS encodes to nothing but extension data. A reader that finds no field 1
+        // Success is treated as the default and is never written, so a message whose only field
+        // would be Success encodes to nothing but extension data. A reader that finds no field 1
         // leaves eResult as the object was constructed, so both ends must agree on what a missing
-        // field means. Inside this block the SUCCESS case cannot be reached.
+        // field means. Inside this block the Success case cannot be reached.
         if(result != global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.Success) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(result)

@@ -150,8 +150,8 @@ public sealed partial class MySerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(GCChangeNickNameResult), value.GetType());
         }
         GCChangeNickNameResult.EChangeResult changeResult = value.eResult;
-        // SUCCESS is treated as the default and not written. A reader that finds no field 1 keeps
-        // whatever eResult already holds. It becomes SUCCESS only if that is the property's
+        // Success is treated as the default and not written. A reader that finds no field 1 keeps
+        // whatever eResult already holds. It becomes Success only if that is the property's
         // initial value.
         if (changeResult != GCChangeNickNameResult.EChangeResult.Success)
         {
@@ -349,7 +349,7 @@ public sealed partial class MySerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(GCChangeWingResult), value.GetType());
         }
         // eResult is always written, with no default check, so field 1 is present for every value
-        // including SUCCESS.
+        // including Success.
         Write(value.eResult, writer);
         int wingCardId = value.wingCardID;
         // A wing card ID of 0 is omitted and reads back as the property's prior value.
@@ -434,7 +434,7 @@ public sealed partial class MySerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(GCChannelGiftResult), value.GetType());
         }
-        // The result is always written, so field 1 is present even for SUCCESS.
+        // The result is always written, so field 1 is present even for Success.
         Write(value.eResult, writer);
         ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -541,7 +541,7 @@ public sealed partial class MySerializer : TypeModel
                 break;
         }
         CGChatRequestData.EChannel channel = value.eChannle;
-        // WORLD is the default channel and is never written. That makes the WORLD case inside the
+        // system is the default channel and is never written. That makes the system case inside the
         // switch unreachable from here. The other channels map to wire numbers 1 to 4.
         if (channel != CGChatRequestData.EChannel.system)
         {

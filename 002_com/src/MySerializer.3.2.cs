@@ -20,8 +20,8 @@ public sealed partial class MySerializer : TypeModel
 
         GildResult.EResult result = obj.eResult;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        // GildResult.EResult maps to wire numbers 1 to 23 in declaration order; R_GILD_UNKOWN is 1
-        // and R_GILD_SUCCESS is 2, so zero is never sent.
+        // GildResult.EResult maps to wire numbers 1 to 23 in declaration order; Success is 1
+        // and NotEnoughGold is 2, so zero is never sent.
         switch (result)
         {
         case GildResult.EResult.Success:

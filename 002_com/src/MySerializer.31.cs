@@ -6,7 +6,7 @@ using ProtoBuf;
 public sealed partial class MySerializer : TypeModel
 {
 	/// <summary>
-	/// Maps ECamp to wire numbers UC=0, NPC=1, Enemy=2, and any other value throws. Changing a
+	/// Maps ECamp to wire numbers Teammate=0, Monster=1, Enemy=2, and any other value throws. Changing a
 	/// number breaks compatibility with peers that use the old mapping.
 	/// </summary>
 	private static void Write(global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp value, ProtoWriter writer)
@@ -504,7 +504,7 @@ public sealed partial class MySerializer : TypeModel
 	{
 		if (value.GetType() != typeof(global::com.teldefen.game.vo.GCCheckUCMemberResult))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCCheckUCMemberResult), value.GetType());
-		// eType is always written, and BCheckTrue maps to 0. Even the first member therefore still
+		// eType is always written, and No maps to 0. Even the first member therefore still
 		// takes up a field on the wire.
 		global::com.teldefen.game.vo.GCCheckUCMemberResult.EType eType = value.eType;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -732,7 +732,7 @@ public sealed partial class MySerializer : TypeModel
 	{
 		if (value.GetType() != typeof(global::com.teldefen.game.vo.GCCommonInviteNotify))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCCommonInviteNotify), value.GetType());
-		// The notify uses the request's EType, mapping BeInvite=1 and BeInviteSuccess=2. Any other
+		// The notify uses the request's EType, mapping pvp=1 and team=2. Any other
 		// value throws.
 		global::com.teldefen.game.vo.CGCommonInviteRequest.EType eType = value.eType;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

@@ -18,7 +18,7 @@ public sealed partial class MySerializer : TypeModel
 	{
 		// This local only holds the value decoded from field 1. If field 1 never arrives,
 		// target.eType is not assigned here and the object keeps whatever it already had. Wire 1
-		// means eNormal, wire 2 means eFromEnemy, and any other number throws.
+		// means pvp, wire 2 means team, and any other number throws.
 		CGCommonInviteRequest.EType eType = CGCommonInviteRequest.EType.pvp;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -143,7 +143,7 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GCCommonInviteResult), obj.GetType());
 		}
 		GCCommonInviteResult.EResult eResult = obj.eResult;
-		// The result field is written even when it holds eNull. eNull is sent as 1, so field 1 is
+		// The result field is written even when it holds Success. Success is sent as 1, so field 1 is
 		// always present on the wire.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (eResult)
@@ -157,7 +157,7 @@ public sealed partial class MySerializer : TypeModel
 		case GCCommonInviteResult.EResult.OutOfTime:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		// Example: eToPlayerNotExist goes on the wire as 4. The Read methods below must map 4 back
+		// Example: TeamFull goes on the wire as 4. The Read methods below must map 4 back
 		// to the same member.
 		case GCCommonInviteResult.EResult.TeamFull:
 			ProtoWriter.WriteInt32(4, writer);
@@ -192,7 +192,7 @@ public sealed partial class MySerializer : TypeModel
 
 	private static GCCommonInviteResult Read(GCCommonInviteResult obj, ProtoReader reader)
 	{
-		// eNull is only the starting value of the local. The target is assigned only when field 1
+		// Success is only the starting value of the local. The target is assigned only when field 1
 		// is read.
 		GCCommonInviteResult.EResult eResult = GCCommonInviteResult.EResult.Success;
 		int num;
@@ -382,7 +382,7 @@ public sealed partial class MySerializer : TypeModel
 
 	private static GCCompleteMissionDirectlyResult Read(GCCompleteMissionDirectlyResult obj, ProtoReader reader)
 	{
-		// Wire values 1 to 4 map to eNull, eOK, eMissionInfoNotMatch and eNotCanDirectlyComplete.
+		// Wire values 1 to 4 map to Success, NoNeed, NotEnoughMoney and LowVipLevel.
 		// Anything else throws.
 		GCCompleteMissionDirectlyResult.EResult eResult = GCCompleteMissionDirectlyResult.EResult.Success;
 		int num;
@@ -523,7 +523,7 @@ public sealed partial class MySerializer : TypeModel
 
 	private static GCCompositeResult Read(GCCompositeResult obj, ProtoReader reader)
 	{
-		// Wire values 1 to 5 map to eNull, eOK, eFullBag, eCompositeError and eMoneyNotEnough.
+		// Wire values 1 to 5 map to Success, NotEnoughItem, NotEnoughGold, BagFull and SystemError.
 		// Anything else throws.
 		GCCompositeResult.EResult eResult = GCCompositeResult.EResult.Success;
 		int num;
@@ -641,9 +641,9 @@ public sealed partial class MySerializer : TypeModel
 	}
 
 	/// <summary>
-	/// The result field is always written, even for eArgsError, whose wire value is 0. So a reader
-	/// sees 0 on the wire for eArgsError, not a missing field. The avatar codes are not
-	/// consecutive: 0, 1, 2, 4, 8, 16 and 256. eOut becomes 256, a varint of two bytes (0x80 0x02),
+	/// The result field is always written, even for CreateSucc, whose wire value is 0. So a reader
+	/// sees 0 on the wire for CreateSucc, not a missing field. The avatar codes are not
+	/// consecutive: 0, 1, 2, 4, 8, 16 and 256. SystemError becomes 256, a varint of two bytes (0x80 0x02),
 	/// while every other code fits in one byte.
 	/// </summary>
 	private static void Write(GCCreateAvatarResultData obj, ProtoWriter writer)

@@ -112,7 +112,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         // only the base fields.
         if (obj.GetType() != typeof(global::com.teldefen.game.vo.GCCreateOrderResult)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCCreateOrderResult), obj.GetType());}
         global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult __vstar__eResult = obj.eResult;
-        // CREATE_ORDER_SUCCESS is never put on the wire, so a success result carries no field 1. A
+        // Success is never put on the wire, so a success result carries no field 1. A
         // reader that sees no field 1 leaves eResult at whatever the object already held, so both
         // sides must agree on that starting value.
         if (__vstar__eResult != global::com.teldefen.game.vo.GCCreateOrderResult.ECreateOrderResult.Success)
@@ -252,7 +252,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(global::com.teldefen.game.vo.GCCreateTeamResult)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCCreateTeamResult), obj.GetType());}
         global::com.teldefen.game.vo.GCCreateTeamResult.EResult __vstar__eResult = obj.eResult;
-        // Unlike the order and reward results, the team result is always written, SUCCESS
+        // Unlike the order and reward results, the team result is always written, Success
         // included, so every encoded team result carries field 1.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (__vstar__eResult)
@@ -435,7 +435,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(global::com.teldefen.game.vo.GCDailyTaskRewardResult)){ global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCDailyTaskRewardResult), obj.GetType());}
         global::com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult __vstar__eResult = obj.eResult;
-        // As with the order result, ERR_DTRESULT_SUCCESS is left off the wire. A reader that sees
+        // As with the order result, Success is left off the wire. A reader that sees
         // no field 1 keeps the object's existing eResult.
         if (__vstar__eResult != global::com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult.Success)
         {

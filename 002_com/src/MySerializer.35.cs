@@ -51,7 +51,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Writes the result as field 1. The header is written before the switch and with no zero
     /// check, so the code is sent even for the first member. Wire numbers start at 1, e.g.
-    /// FailBagFull is sent as 4. Member order and wire number are tied only by this switch, and
+    /// InRush is sent as 4. Member order and wire number are tied only by this switch, and
     /// Read must use the same table.
     /// </summary>
     private static void Write(GCDoubleTowerRewardResult.EResult value, ProtoWriter writer)
@@ -333,7 +333,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Wire numbers run 1 to 8 in member order, e.g. FailLackCurrency is 6. Read below must keep
+    /// Wire numbers run 1 to 8 in member order, e.g. LowLevel is 6. Read below must keep
     /// the same mapping.
     /// </summary>
     private static void Write(GCEmbedDiamondResult.EResult value, ProtoWriter writer)
@@ -563,7 +563,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Wire numbers 1 to 6 follow member order, e.g. FailTowerFightLimit is 6. The inline switch in
+    /// Wire numbers 1 to 6 follow member order, e.g. InCold is 6. The inline switch in
     /// the Read above must match this table.
     /// </summary>
     private static void Write(GCEnterLevelResult.EResult value, ProtoWriter writer)

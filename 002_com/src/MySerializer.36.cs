@@ -511,7 +511,7 @@ public sealed partial class MySerializer : TypeModel
 	}
 
 	/// <summary>
-	/// Wire codes 1..5 map to OK, NO_ITEM, NO_EMPTY_SLOT, NO_GOLD and SLOT_IS_HIGH; other numbers
+	/// Wire codes 1..5 map to Success, LowLevel, AvatarContentIDNotMatch, NoSuchEquip and TimeOut; other numbers
 	/// throw.
 	/// </summary>
 	private static GCEquipResult.EResult Read(GCEquipResult.EResult value, ProtoReader reader)
@@ -868,7 +868,7 @@ public sealed partial class MySerializer : TypeModel
 	}
 
 	/// <summary>
-	/// Wire codes 1..5 map to OK, NO_ITEM, EXCEPTION, NOT_TIME and NO_GOLD; anything else throws.
+	/// Wire codes 1..5 map to Success, Failed, NotEnoughMoney, LowVipLevel and NotEnoughGold; anything else throws.
 	/// </summary>
 	private static GCExchangeGoldResult.EResult Read(GCExchangeGoldResult.EResult value, ProtoReader reader)
 	{

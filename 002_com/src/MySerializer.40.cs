@@ -28,8 +28,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
           global::com.teldefen.game.vo.GCGildForceQuitResult target = obj;
           // The wire value is translated through an explicit table rather than a cast. Wire
           // numbers 1 to 23 are the contract with the other side, independent of the enum's
-          // underlying values. For example, wire 2 means kSUCCESS and wire 23 means
-          // kFAIL_FULL_SERVER_LIST. This table must stay in step with the matching table in every
+          // underlying values. For example, wire 2 means NotEnoughGold and wire 23 means
+          // FundFull. This table must stay in step with the matching table in every
           // Write method.
           int rawValue = reader.ReadInt32();
           switch (rawValue) {
@@ -152,9 +152,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     if(obj.GetType() != typeof(global::com.teldefen.game.vo.GCGildJoinAllowResult)) {
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCGildJoinAllowResult), obj.GetType());
     }
-    // The result code is always written, even for kZERO, which goes out as wire value 1. No enum
+    // The result code is always written, even for Success, which goes out as wire value 1. No enum
     // member maps to wire 0, so the field is never omitted as a default value. The numbers here
-    // must mirror the Read table, so kSUCCESS is 2 and so on up to kFAIL_FULL_SERVER_LIST as 23.
+    // must mirror the Read table, so NotEnoughGold is 2 and so on up to FundFull as 23.
     global::com.teldefen.game.vo.GildResult.EResult vEResult = obj.eResult;
     switch (vEResult) {
       case global::com.teldefen.game.vo.GildResult.EResult.Success:
@@ -288,7 +288,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
           }
           global::com.teldefen.game.vo.GCGildJoinAllowResult target = obj;
           // The wire-to-enum table must match the one in every Write method. For example, wire 3
-          // means kACCESS_DENIED.
+          // means AlreadyInGild.
           int rawValue = reader.ReadInt32();
           switch (rawValue) {
             case 1:
@@ -404,7 +404,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     if(obj.GetType() != typeof(global::com.teldefen.game.vo.GCGildJoinListResult)) {
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCGildJoinListResult), obj.GetType());
     }
-    // The result code is always emitted, with kZERO sent as 1. The numbers must match the Read
+    // The result code is always emitted, with Success sent as 1. The numbers must match the Read
     // table.
     global::com.teldefen.game.vo.GildResult.EResult vEResult = obj.eResult;
     switch (vEResult) {
@@ -540,7 +540,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
           }
           global::com.teldefen.game.vo.GCGildJoinListResult target = obj;
           // The wire value must be from 1 to 23 and is mapped by the shared table. For example,
-          // wire 10 means kFAIL_ALREADY_IN_GILD.
+          // wire 10 means CreateSucc.
           int rawValue = reader.ReadInt32();
           switch (rawValue) {
             case 1:
@@ -672,7 +672,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     if(obj.GetType() != typeof(global::com.teldefen.game.vo.GCGildJoinResult)) {
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCGildJoinResult), obj.GetType());
     }
-    // The result code is always written, kZERO included, as wire 1. The numbers must mirror the
+    // The result code is always written, Success included, as wire 1. The numbers must mirror the
     // Read table.
     global::com.teldefen.game.vo.GildResult.EResult vEResult = obj.eResult;
     switch (vEResult) {

@@ -27,8 +27,8 @@ break;case com.teldefen.game.vo.GCGildLearnSkillResult.EResult.LowAvatarLevel: P
 // default. Example: skillID 0 writes only field 1, while skillID 7 adds field 2 with value 7.
 break;default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, result); break; } var skillID = value.skillID; if(skillID != (int)0){ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(skillID, writer);}ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);}
      /// <summary>
-     /// Wire values 1..5 must match the writer above: SUCCESS=1, LEVEL_NOT_ENOUGH=2, ID_INVALID=3,
-     /// FULL_EXP=4, SKILL_LIMIT=5. Any other value throws.
+     /// Wire values 1..5 must match the writer above: Success=1, NotEnoughSkillPoint=2, NotEnoughGildPoint=3,
+     /// MaxSkillLevelInThisGild=4, LowAvatarLevel=5. Any other value throws.
      /// </summary>
      private static com.teldefen.game.vo.GCGildLearnSkillResult Read(com.teldefen.game.vo.GCGildLearnSkillResult value, ProtoBuf.ProtoReader reader){var result = default(com.teldefen.game.vo.GCGildLearnSkillResult.EResult); while(reader.ReadFieldHeader() > 0){switch(reader.FieldNumber){case 1: if(value == null){var created = new com.teldefen.game.vo.GCGildLearnSkillResult(); ProtoBuf.ProtoReader.NoteObject(created, reader); value = created;} var target = value; var raw = reader.ReadInt32(); switch(raw){case(int)1: result=com.teldefen.game.vo.GCGildLearnSkillResult.EResult.Success; break;case(int)2: result=com.teldefen.game.vo.GCGildLearnSkillResult.EResult.NotEnoughSkillPoint; break;case(int)3: result=com.teldefen.game.vo.GCGildLearnSkillResult.EResult.NotEnoughGildPoint; break;case(int)4: result=com.teldefen.game.vo.GCGildLearnSkillResult.EResult.MaxSkillLevelInThisGild; break;case(int)5: result=com.teldefen.game.vo.GCGildLearnSkillResult.EResult.LowAvatarLevel; break;default: reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCGildLearnSkillResult.EResult), raw); break;} target.eResult = result;
 break;case 2: if(value == null){var created = new com.teldefen.game.vo.GCGildLearnSkillResult(); ProtoBuf.ProtoReader.NoteObject(created, reader); value = created;} value.skillID = reader.ReadInt32();
@@ -112,9 +112,9 @@ break;case com.teldefen.game.vo.GildResult.EResult.MaxJoinGildCount: ProtoBuf.Pr
 break;case com.teldefen.game.vo.GildResult.EResult.GildCreateLowLevel: ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
 break;case com.teldefen.game.vo.GildResult.EResult.GildJoinLowLevel: ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
 break;case com.teldefen.game.vo.GildResult.EResult.FundFull: ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
-// eType is written only when it differs from CREATE, so a CREATE value never appears on the wire
-// and a reader sees it only if CREATE is also the type's default. Inside the guard the CREATE case
-// cannot be reached, and any value other than DISMISS throws. Wire value 2 is therefore the only
+// eType is written only when it differs from LevelUp, so a LevelUp value never appears on the wire
+// and a reader sees it only if LevelUp is also the type's default. Inside the guard the LevelUp case
+// cannot be reached, and any value other than SkillLevelUp throws. Wire value 2 is therefore the only
 // eType this writer emits.
 break;default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, result); break; } var type = value.eType; if(type != com.teldefen.game.vo.CGGildOperatRequest.EType.LevelUp){ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); switch(type){case com.teldefen.game.vo.CGGildOperatRequest.EType.LevelUp: ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 break;case com.teldefen.game.vo.CGGildOperatRequest.EType.SkillLevelUp: ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);

@@ -73,8 +73,8 @@ public sealed partial class MySerializer : TypeModel
                     instance = created;
                 }
                 global::com.teldefen.game.vo.GCGildStatusUpdateInform target = instance;
-                // The result travels as a varint int32: 1 is RESULT_SUCCESS, 2 is RESULT_ERROR and
-                // 3 is RESULT_FAIL_InGild. The numbers must stay identical in this method, in the
+                // The result travels as a varint int32: 1 is Exp, 2 is Level and
+                // 3 is Fund. The numbers must stay identical in this method, in the
                 // enum writer and in the standalone enum reader.
                 int enumValue = source.ReadInt32();
                 switch (enumValue)
@@ -165,8 +165,8 @@ public sealed partial class MySerializer : TypeModel
         // Field 1 is always written, whatever the result, so readers of this message always see a
         // result code.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        // RESULT_SUCCESS through RESULT_ERROR map to 1 through 6 in declaration order. For
-        // example, RESULT_CDTIME goes out as 5. Any other enum value throws.
+        // Success through NoSuchFocus map to 1 through 6 in declaration order. For
+        // example, LowAvatarLevel goes out as 5. Any other enum value throws.
         switch (property)
         {
             case global::com.teldefen.game.vo.GCGildStudyFocusResult.EResult.Success:
@@ -193,7 +193,7 @@ public sealed partial class MySerializer : TypeModel
         }
         int focusId = value.focusID;
         // A focusID of 0 is not written. On reading, focusID is then left as the instance starts.
-        // For example, fields 1=5 and 2=7 read back as RESULT_CDTIME with focusID 7.
+        // For example, fields 1=5 and 2=7 read back as LowAvatarLevel with focusID 7.
         if (focusId != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -551,7 +551,7 @@ public sealed partial class MySerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCGildTechUpgradeResult), ((object)value).GetType());
         }
         global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult property = value.eResult;
-        // RESULT_SUCCESS is the one result that is not written: field 1 is emitted only for the
+        // Success is the one result that is not written: field 1 is emitted only for the
         // other results. A reader that sees no field 1 keeps whatever eResult the new instance
         // starts with. Any change to this condition changes what an omitted field means to every
         // reader of this message.
@@ -713,8 +713,8 @@ public sealed partial class MySerializer : TypeModel
                 }
                 global::com.teldefen.game.vo.GCGildTechUpgradeResult target = instance;
                 int enumValue = source.ReadInt32();
-                // The numbers must match both writers: 1 is RESULT_SUCCESS through 6 for
-                // RESULT_ERR_CONFIG. Anything else throws.
+                // The numbers must match both writers: 1 is Success through 6 for
+                // GildLowLevel. Anything else throws.
                 switch (enumValue)
                 {
                     case 1:
@@ -742,7 +742,7 @@ public sealed partial class MySerializer : TypeModel
                 target.eResult = propValue;
             }
         }
-        // An empty message, which is also what the writer produces for RESULT_SUCCESS with every
+        // An empty message, which is also what the writer produces for Success with every
         // int at 0, still returns a new instance.
         if (instance == null)
         {
@@ -754,7 +754,7 @@ public sealed partial class MySerializer : TypeModel
     }
 
     /// <summary>
-    /// This writer always emits field 1, including for RESULT_SUCCESS. The message writer above
+    /// This writer always emits field 1, including for Success. The message writer above
     /// leaves that result out.
     /// </summary>
     private static void Write(global::com.teldefen.game.vo.GCGildTechUpgradeResult.EResult value, ProtoWriter dest)

@@ -15,9 +15,9 @@ public sealed partial class MySerializer : TypeModel
       if(((object)obj).GetType() != typeof(GCGroupShoppingTakeResult))
         TypeModel.ThrowUnexpectedSubtype(typeof (GCGroupShoppingTakeResult), ((object) obj).GetType());
       GCGroupShoppingTakeResult.EResult eResult = obj.eResult;
-      // E_SUCCEED is never written. A decoded message without field 1 keeps whatever eResult the
-      // constructor set. The round trip gives back E_SUCCEED only if that initial value is
-      // E_SUCCEED.
+      // Success is never written. A decoded message without field 1 keeps whatever eResult the
+      // constructor set. The round trip gives back Success only if that initial value is
+      // Success.
       if(eResult != GCGroupShoppingTakeResult.EResult.Success)
         {
         // The field header goes out before the value is checked, so an unknown enum throws with a
@@ -25,7 +25,7 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         GCGroupShoppingTakeResult.EResult resultValue = eResult;
         // Wire numbers are fixed here and start at 1; they do not follow the enum's own numeric
-        // values. Example: E_FAILED_IDOLASSIST goes out as header 0x08 (field 1 << 3, varint) and
+        // values. Example: RepeatRequest goes out as header 0x08 (field 1 << 3, varint) and
         // then byte 0x06. Renumbering any branch breaks every peer that decodes this message.
         if(resultValue == GCGroupShoppingTakeResult.EResult.Success)
           ProtoWriter.WriteInt32(1, writer);
@@ -131,7 +131,7 @@ public sealed partial class MySerializer : TypeModel
       
     /// <summary>
     /// Standalone form used when the enum itself is the serialized value; it always writes field 1,
-    /// including for E_SUCCEED, unlike the member path above.
+    /// including for Success, unlike the member path above.
     /// </summary>
     private static void Write(GCGroupShoppingTakeResult.EResult value, ProtoWriter writer)
      {
@@ -186,7 +186,7 @@ public sealed partial class MySerializer : TypeModel
       if(((object)obj).GetType() != typeof(GCGuessWhatAnswerResult))
         TypeModel.ThrowUnexpectedSubtype(typeof (GCGuessWhatAnswerResult), ((object) obj).GetType());
       GCGuessWhatAnswerResult.EGuessWhatAnswerResult eResult = obj.eResult;
-      // Unlike GCGroupShoppingTakeResult, the answer result is always written, E_SUCCESS included.
+      // Unlike GCGroupShoppingTakeResult, the answer result is always written, Right included.
       // Every encoded message therefore carries field 1.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       GCGuessWhatAnswerResult.EGuessWhatAnswerResult answerValue = eResult;
@@ -201,7 +201,7 @@ public sealed partial class MySerializer : TypeModel
       else
         ProtoWriter.ThrowEnumException(writer, (object) answerValue);
       GCGuessWhatAnswerResult.EGuessWhatRewardType eRewardType = obj.eRewardType;
-      // E_UNKOWN is treated as the unwritten default. A decoded message without field 2 relies on
+      // Exp is treated as the unwritten default. A decoded message without field 2 relies on
       // the constructor for eRewardType.
       if(eRewardType != GCGuessWhatAnswerResult.EGuessWhatRewardType.Exp)
         {
@@ -270,7 +270,7 @@ public sealed partial class MySerializer : TypeModel
           GCGuessWhatAnswerResult resultInstance = obj;
           int rawValue = reader.ReadInt32();
           GCGuessWhatAnswerResult.EGuessWhatRewardType parsedRewardType = default(GCGuessWhatAnswerResult.EGuessWhatRewardType);
-          // Wire 1 means E_UNKOWN, so an explicit field 2 with value 1 decodes to the same state
+          // Wire 1 means Exp, so an explicit field 2 with value 1 decodes to the same state
           // as an absent field.
           if(rawValue == 1)
             parsedRewardType = GCGuessWhatAnswerResult.EGuessWhatRewardType.Exp;
@@ -354,7 +354,7 @@ public sealed partial class MySerializer : TypeModel
       }
       
     /// <summary>
-    /// Stand-alone writer for the reward type; it writes E_UNKOWN as 1, even though the member
+    /// Stand-alone writer for the reward type; it writes Exp as 1, even though the member
     /// writer skips it.
     /// </summary>
     private static void Write(GCGuessWhatAnswerResult.EGuessWhatRewardType value, ProtoWriter writer)

@@ -65,7 +65,7 @@ public sealed partial class MySerializer : TypeModel
             var val = obj.eResult;
             // The wire number comes from this table, not from the enum's own numeric value, so
             // reordering or renumbering enum members leaves the format unchanged. Any value
-            // outside the four cases throws. For example, eResult_wrong_server is sent as the
+            // outside the four cases throws. For example, YouAreKing is sent as the
             // bytes 0x08 0x04 (tag for field 1, varint 4).
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);switch(val){case GCKingGamePrepareResult.EResult.Success:ProtoWriter.WriteInt32((int)1, writer); break;case GCKingGamePrepareResult.EResult.LowLevel:ProtoWriter.WriteInt32((int)2, writer); break;case GCKingGamePrepareResult.EResult.TimeOut:ProtoWriter.WriteInt32((int)3, writer); break;case GCKingGamePrepareResult.EResult.YouAreKing:ProtoWriter.WriteInt32((int)4, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
             // A zero preparedCount is left off the wire. The reader then keeps whatever

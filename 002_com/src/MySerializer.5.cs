@@ -10,14 +10,14 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.CGAstralExchangeRequest), obj.GetType());
         }
-        // Gold is the default and is never written, so a Gold exchange travels as no field at all.
-        // Read leaves the member alone when field 1 is absent. Reading back gives Gold only if a
-        // new CGAstralExchangeRequest already holds Gold there.
+        // PointValue is the default and is never written, so a PointValue exchange travels as no field at all.
+        // Read leaves the member alone when field 1 is absent. Reading back gives PointValue only if a
+        // new CGAstralExchangeRequest already holds PointValue there.
         if(obj.eExchangeType != global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType.PointValue)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             var __typed = obj.eExchangeType;
-// The wire numbers are fixed here, not taken from the enum's own values: Gold is 1 and Token is 2.
+// The wire numbers are fixed here, not taken from the enum's own values: PointValue is 1 and SplitValue is 2.
 // Reordering or renumbering the C# enum leaves the wire unchanged. Editing these case numbers
 // breaks any peer that reads the old ones. Any other value throws after the field header has
 // already gone out, so the writer's output is incomplete at that point.
@@ -108,8 +108,8 @@ case 2:
         return obj;
     }
     /// <summary>
-    /// Unlike the member path in Write above, this always emits field 1, even for Gold. Example:
-    /// Token comes out as 0x08 0x02 and Gold as 0x08 0x01.
+    /// Unlike the member path in Write above, this always emits field 1, even for PointValue. Example:
+    /// SplitValue comes out as 0x08 0x02 and PointValue as 0x08 0x01.
     /// </summary>
     private static void Write(global::com.teldefen.game.vo.CGAstralExchangeRequest.EExchangeType value, global::ProtoBuf.ProtoWriter writer)
     {
@@ -245,8 +245,8 @@ case 2:
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.CGAstralOTUpgradeRequest), obj.GetType());
         }
-        // Self is the default and is never written. On the wire Self is 1 and Other is 2. An
-        // upgrade of type Self reads back as Self only if a new object already holds Self.
+        // TempBag is the default and is never written. On the wire TempBag is 1 and Bag is 2. An
+        // upgrade of type TempBag reads back as TempBag only if a new object already holds TempBag.
         if(obj.eOTUpgradeType != global::com.teldefen.game.vo.EOTUpgradeType.TempBag)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -656,7 +656,7 @@ case 1:
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.CGAvatarRevivedRequest), obj.GetType());
         }
-        // Free is the default and is never written. On the wire Free is 1 and Astral is 2. A read
+        // Normal is the default and is never written. On the wire Normal is 1 and WoldBoss is 2. A read
         // that finds no field 1 keeps whatever a new CGAvatarRevivedRequest holds.
         if(obj.eType != global::com.teldefen.game.vo.CGAvatarRevivedRequest.EType.Normal)
         {
@@ -719,8 +719,8 @@ obj.eType = eType;
         return obj;
     }
     /// <summary>
-    /// Always emits field 1, even for Free. Example: Astral is 0x08 0x02 and Free is 0x08 0x01.
-    /// Values other than Free and Astral throw after the header is written.
+    /// Always emits field 1, even for Normal. Example: WoldBoss is 0x08 0x02 and Normal is 0x08 0x01.
+    /// Values other than Normal and WoldBoss throw after the header is written.
     /// </summary>
     private static void Write(global::com.teldefen.game.vo.CGAvatarRevivedRequest.EType value, global::ProtoBuf.ProtoWriter writer)
     {

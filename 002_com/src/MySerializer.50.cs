@@ -504,7 +504,7 @@ public sealed partial class MySerializer : TypeModel
 				global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
 			}
 		}
-		// Operation codes: Enter 1, Leave 2. Any other value throws.
+		// Operation codes: Add 1, Remove 2. Any other value throws.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		GCMultiPkInform.EOperation eOperation = obj.eOperation;
 		if (eOperation != GCMultiPkInform.EOperation.Add)
@@ -682,7 +682,7 @@ public sealed partial class MySerializer : TypeModel
 	}
 
 	/// <summary>
-	/// Wire codes for EResult are fixed here, Win 1, Lose 2, Draw 3, Escape 4, whatever the enum's
+	/// Wire codes for EResult are fixed here, Success 1, LowLevel 2, ActivityNotStart 3, Full 4, whatever the enum's
 	/// own numeric values are. Renumbering the enum in C# leaves the wire unchanged, but changing a
 	/// code here breaks every peer. Any other value throws.
 	/// </summary>

@@ -30,7 +30,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             case 2: result = com.teldefen.game.vo.GCOpenMinerResult.EResult.NotEnoughCount; break;
             case 3: result = com.teldefen.game.vo.GCOpenMinerResult.EResult.AlreadyOpened; break;
             // Wire numbers map to members by name, not by the enum's numeric values: 1, 2 and 3
-            // give Asset_not_enough, Bag_not_enough and SUCCESS. Any other number, such as 0 or 4,
+            // give Success, NotEnoughCount and AlreadyOpened. Any other number, such as 0 or 4,
             // makes ThrowEnumException throw. The assignment of 0 only satisfies definite
             // assignment and is never stored.
             default: source.ThrowEnumException(typeof(com.teldefen.game.vo.GCOpenMinerResult.EResult), value); result = 0; break;
@@ -228,7 +228,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     private static void Write(com.teldefen.game.vo.GCPayCouponBuyResult value, ProtoBuf.ProtoWriter writer)
     {
         if (value.GetType() != typeof(com.teldefen.game.vo.GCPayCouponBuyResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCPayCouponBuyResult), value.GetType());
-        // eResult is always written, including SUCCESS. A member outside the four mapped ones
+        // eResult is always written, including LowVipLevel. A member outside the four mapped ones
         // throws before any extension data is appended, but after the field header has already
         // gone out.
         com.teldefen.game.vo.GCPayCouponBuyResult.EResult val2 = value.eResult;
@@ -261,8 +261,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             case 2: result = com.teldefen.game.vo.GCPayCouponBuyResult.EResult.NotEnoughMoney; break;
             case 3: result = com.teldefen.game.vo.GCPayCouponBuyResult.EResult.LowVipLevel; break;
             case 4: result = com.teldefen.game.vo.GCPayCouponBuyResult.EResult.NoSuchCoupon; break;
-            // Same mapping as the writer: 1 to 4 in the order Asset_not_enough, Bag_not_enough,
-            // SUCCESS, No_Coupon. Anything else throws, and result = 0 is never stored.
+            // Same mapping as the writer: 1 to 4 in the order Success, NotEnoughMoney,
+            // LowVipLevel, NoSuchCoupon. Anything else throws, and result = 0 is never stored.
             default: source.ThrowEnumException(typeof(com.teldefen.game.vo.GCPayCouponBuyResult.EResult), value); result = 0; break;
             }
             instance.eResult = result;
@@ -313,7 +313,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (val2)
         {
-        // Here SUCCESS is wire value 1, while in the other result enums it is 3. Each enum has its
+        // Here Success is wire value 1. Each enum has its
         // own numbering.
         case com.teldefen.game.vo.GCPayCouponResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
         case com.teldefen.game.vo.GCPayCouponResult.EResult.Fail: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
@@ -337,7 +337,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             {
             case 1: result = com.teldefen.game.vo.GCPayCouponResult.EResult.Success; break;
             case 2: result = com.teldefen.game.vo.GCPayCouponResult.EResult.Fail; break;
-            // Only 1 (SUCCESS) and 2 (Empty) are accepted. For example, a wire value of 3 throws
+            // Only 1 (Success) and 2 (Fail) are accepted. For example, a wire value of 3 throws
             // here rather than producing an unnamed enum value.
             default: source.ThrowEnumException(typeof(com.teldefen.game.vo.GCPayCouponResult.EResult), value); result = 0; break;
             }
@@ -378,10 +378,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     {
         if (value.GetType() != typeof(com.teldefen.game.vo.GCPayFirstRewardResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCPayFirstRewardResult), value.GetType());
         com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult val2 = value.eResult;
-        // SUCCESS is the one result never written: field 1 is left out entirely when eResult
-        // equals it, so the SUCCESS arm of the switch below is never taken from this method. A
+        // Success is the one result never written: field 1 is left out entirely when eResult
+        // equals it, so the Success arm of the switch below is never taken from this method. A
         // reader that sees no field 1 leaves eResult as the newly built instance holds it. Keep
-        // this guard and the reader's starting value in step, or SUCCESS replies will decode as
+        // this guard and the reader's starting value in step, or Success replies will decode as
         // something else.
         if (val2 != com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult.Success) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (val2)
@@ -433,7 +433,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult value, ProtoBuf.ProtoWriter dest)
     {
-        // Unlike the message writer, this method writes field 1 even for SUCCESS, as wire value 1.
+        // Unlike the message writer, this method writes field 1 even for Success, as wire value 1.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
@@ -462,7 +462,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     {
         if (value.GetType() != typeof(com.teldefen.game.vo.GCPayLotter10Result)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.GCPayLotter10Result), value.GetType());
         com.teldefen.game.vo.GCPayLotter10Result.EResult val2 = value.eResult;
-        // The result field is always written first, before any items, even when it is not SUCCESS.
+        // The result field is always written first, before any items, even when it is not LowVIPLevel.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (val2)
         {

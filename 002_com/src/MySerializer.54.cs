@@ -186,9 +186,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 			if (obj.GetType() != typeof(global::com.teldefen.game.vo.GCPVPRewardInform)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCPVPRewardInform), obj.GetType());
 			{
 				global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult value = obj.eResult;
-				// A PVP_WIN result writes no field at all. A reader that finds no field 1 leaves
+				// A Win result writes no field at all. A reader that finds no field 1 leaves
 				// eResult at whatever the object already holds, so the receiving side must start
-				// from an object whose eResult means PVP_WIN.
+				// from an object whose eResult means Win.
 				if (value != global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Win) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				// The number sent is the enum member's own underlying value, but the readers
 				// accept only 1 to 4. Renumbering a member would stop it reading back.
@@ -314,7 +314,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 			{
 				global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult value = obj;
 				// Unlike the eResult field inside the messages, a standalone result always writes
-				// field 1, PVP_WIN included.
+				// field 1, Win included.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				switch (value) {
 					case global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Win: ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.teldefen.game.vo.GCPVPRewardInform.EPVPResult.Win), dest); break;
@@ -398,7 +398,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 			if (obj.GetType() != typeof(global::com.teldefen.game.vo.GCPVPScoreRewardResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCPVPScoreRewardResult), obj.GetType());
 			{
 				global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult value = obj.eResult;
-				// PVPSC_SUCCESS is omitted the same way PVP_WIN is, so its absence on the wire
+				// Success is omitted the same way Win is in GCPVPRewardInform, so its absence on the wire
 				// must be read as success.
 				if (value != global::com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult.Success) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				switch (value) {

@@ -8,7 +8,7 @@ public sealed partial class MySerializer : TypeModel
 {
             /// <summary>
             /// Writes a bare EPSType as field 1, the form used when the enum is the root value. The
-            /// wire values are fixed: EPS_UnReceive is 1 and EPS_Received is 2, whatever numbers
+            /// wire values are fixed: Daily is 1 and Weekly is 2, whatever numbers
             /// the enum itself uses. Any other value throws rather than send a number the peer
             /// cannot map back.
             /// </summary>
@@ -73,8 +73,8 @@ public sealed partial class MySerializer : TypeModel
                     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt64(num, dest);
                 }
-                // EPS_UnReceive is treated as the default and is not sent. A message without field
-                // 3 reads back as EPS_UnReceive only if a new PVPScoreStatus starts with that
+                // Daily is treated as the default and is not sent. A message without field
+                // 3 reads back as Daily only if a new PVPScoreStatus starts with that
                 // value, so this test and that initial value must stay in step.
                 GCPVPScoreStatusResult.EPSType scoreType = obj.PVPScoreType;
                 if(scoreType != GCPVPScoreStatusResult.EPSType.Daily)
@@ -462,8 +462,8 @@ public sealed partial class MySerializer : TypeModel
                     TypeModel.ThrowUnexpectedSubtype(typeof(GCPvpTowerResult), obj.GetType());
                 GCPvpTowerResult.EResult eResult = obj.eResult;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                // The wire mapping is EFT_ERROR_BEGIN 1, EFT_NOT_RESULT 2, EFT_SUCCESS 3,
-                // EFT_IN_PROCESS 4. The reader below and the standalone EResult methods use the
+                // The wire mapping is Success 1, LowLevel 2, LowVipLevel 3,
+                // Full 4. The reader below and the standalone EResult methods use the
                 // same table, and all four must change together.
                 switch(eResult)
                 {

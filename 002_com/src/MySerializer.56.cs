@@ -117,8 +117,8 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GCQuitRealPKResult), obj.GetType());
 		}
 		com.teldefen.game.vo.GCQuitRealPKResult.EResult eResult = obj.eResult;
-		// Field 1 is written on every call. Any value other than OK throws after the header has
-		// been written, so only OK can be sent.
+		// Field 1 is written on every call. Any value other than Success throws after the header has
+		// been written, so only Success can be sent.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (eResult) {
 		case com.teldefen.game.vo.GCQuitRealPKResult.EResult.Success:
@@ -141,7 +141,7 @@ public sealed partial class MySerializer : TypeModel
 	private static com.teldefen.game.vo.GCQuitRealPKResult Read(com.teldefen.game.vo.GCQuitRealPKResult obj, ProtoReader reader)
 	{
 		// This value is held across loop iterations. ThrowEnumException does not return, so
-		// target.eResult is only ever assigned OK.
+		// target.eResult is only ever assigned Success.
 		com.teldefen.game.vo.GCQuitRealPKResult.EResult eResult = default(com.teldefen.game.vo.GCQuitRealPKResult.EResult);
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0) {
@@ -168,7 +168,7 @@ public sealed partial class MySerializer : TypeModel
 					obj = created;
 				}
 				GCQuitRealPKResult target = obj;
-				// Wire value 1 maps to OK. Any other number, including 0, is rejected as an
+				// Wire value 1 maps to Success. Any other number, including 0, is rejected as an
 				// unknown result code.
 				int value = reader.ReadInt32();
 				if (value != 1) {
@@ -402,7 +402,7 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GCRandomShopBuyResult), obj.GetType());
 		}
 		com.teldefen.game.vo.GCRandomShopBuyResult.EResult eResult = obj.eResult;
-		// The result code is always written. For example, Sold goes out as header 0x08 followed by
+		// The result code is always written. For example, LowLevel goes out as header 0x08 followed by
 		// varint 0x05.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (eResult) {

@@ -93,7 +93,7 @@ public sealed partial class MySerializer : TypeModel
 
         /// <summary>
         /// Standalone form for the enum. It writes its own field-1 header, so callers must not
-        /// write one first. Example: EResult_BagFull encodes as key 0x08 (field 1, varint) followed
+        /// write one first. Example: OutOfDate encodes as key 0x08 (field 1, varint) followed
         /// by 0x04.
         /// </summary>
         private static void Write(global::com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult a, ProtoWriter b)

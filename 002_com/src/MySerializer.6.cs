@@ -6,7 +6,7 @@
 public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
-    /// Wire number 1 is GOLD and 2 is DIAMOND. Any other number throws.
+    /// Wire number 1 is Normal and 2 is WoldBoss. Any other number throws.
     /// </summary>
     private static com.teldefen.game.vo.CGAvatarRevivedRequest.EType Read(com.teldefen.game.vo.CGAvatarRevivedRequest.EType value, ProtoBuf.ProtoReader source)
     {
@@ -340,8 +340,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         }
 
         var tmp13 = obj.eVerifyType;
-        // ANDROID is treated as the default and is never put on the wire. A reader that finds no
-        // field 5 keeps whatever eVerifyType the constructor set. Only IOS produces bytes here:
+        // PU is treated as the default and is never put on the wire. A reader that finds no
+        // field 5 keeps whatever eVerifyType the constructor set. Only RM produces bytes here:
         // tag 0x28 (field 5, varint) followed by 0x02.
         if(tmp13 != (com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.PU))
         {
@@ -463,7 +463,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     }
 
                     var tmp22 = obj;
-                    // Wire number 1 maps to ANDROID and 2 to IOS. Anything else throws before the
+                    // Wire number 1 maps to PU and 2 to RM. Anything else throws before the
                     // assignment below, so an out-of-range number never reaches eVerifyType.
                     int raw = source.ReadInt32();
                     switch(raw)
@@ -508,8 +508,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// This standalone form writes its own field-1 header and emits every member, ANDROID included.
-    /// The inline copy in the message writer uses field 5 and skips ANDROID. For example, IOS here
+    /// This standalone form writes its own field-1 header and emits every member, PU included.
+    /// The inline copy in the message writer uses field 5 and skips PU. For example, RM here
     /// gives 08 02.
     /// </summary>
     private static void Write(com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType value, ProtoBuf.ProtoWriter dest)
@@ -530,7 +530,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Reads only the varint payload and no field header. It uses the same 1 → ANDROID, 2 → IOS
+    /// Reads only the varint payload and no field header. It uses the same 1 → PU, 2 → RM
     /// table as the message reader.
     /// </summary>
     private static com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType Read(com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType value, ProtoBuf.ProtoReader source)
@@ -834,7 +834,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     {
                         case 1:
                          { tmp = com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.Elite; break; }
-                        // Raw 3 becomes RESOURCE_ELITE_SUB_LEVEL. A raw 2 falls to the default
+                        // Raw 3 becomes Devil. A raw 2 falls to the default
                         // branch and is rejected like any other unknown number.
                         case 3:
                          { tmp = com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.Devil; break; }
@@ -966,8 +966,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.CGChallengeSelfRequest), obj.GetType());
         }
 
-        // Wire numbers 1, 2 and 3 map to PUSH, CONTINUE_PUSH and CATCH_UP. Field 1 is written for
-        // every value, since none is treated as a default. For example, CATCH_UP gives 08 03.
+        // Wire numbers 1, 2 and 3 map to easy, normal and hard. Field 1 is written for
+        // every value, since none is treated as a default. For example, hard gives 08 03.
         var tmp29 = obj.eType;
         ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
         switch(tmp29)

@@ -236,7 +236,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case com.teldefen.game.vo.GCRushLevelResult.EResult.Failed: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
 			case com.teldefen.game.vo.GCRushLevelResult.EResult.NotEnoughMoney: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
 			case com.teldefen.game.vo.GCRushLevelResult.EResult.LowVIPLevel: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-			// rush50Times is code 8. Codes 1–8 must match both Read switches for this enum, since
+			// NotEnoughGold is code 8. Codes 1–8 must match both Read switches for this enum, since
 			// a mismatch decodes to a different result rather than failing.
 			case com.teldefen.game.vo.GCRushLevelResult.EResult.NotEnoughGold: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
 			default:

@@ -744,8 +744,8 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(text, writer);
         }
         global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType num4 = obj.eType;
-        // Inviter is treated as the default and never written. A reader that finds no field 6 must
-        // assume Inviter for the value to survive a round trip, while Invitee is sent as 2.
+        // Insert is treated as the default and never written. A reader that finds no field 6 must
+        // assume Insert for the value to survive a round trip, while Update is sent as 2.
         if (num4 != global::com.teldefen.game.vo.GCsInviterUpdateRequest.EType.Insert)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);

@@ -508,7 +508,7 @@ public sealed partial class MySerializer : TypeModel {
       case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.NotEnoughMoney: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
       case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.LowVipLevel: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
       case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.NoMiner: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-      // These numbers belong to this enum alone: AlreadyMax is 2 here but 5 in the skill result,
+      // These numbers belong to this enum alone and differ from the skill result's,
       // so the two tables must not be shared.
       case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.AlreadySpeedUp: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
       case global::com.teldefen.game.vo.GCSpeedUpMinerResult.EResult.NoNeed: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;

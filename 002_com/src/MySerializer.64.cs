@@ -277,9 +277,9 @@ public sealed partial class MySerializer : TypeModel {
 		switch (result)
 		{
 			case GCStartWorldBossResult.EResult.PrepareSuccess:
-				// World boss results number OK as 0, while the dungeon and strengthen results
-				// start OK at 1, so the same code means a different result in each message. For
-				// example, 5 is LevelIDError for a dungeon but EnergeNotEnough for a world boss.
+				// World boss results number PrepareSuccess as 0, while the dungeon and strengthen results
+				// start Success at 1, so the same code means a different result in each message. For
+				// example, 5 is AllNodeServerBusy for a dungeon but NotStart for a world boss.
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
 			case GCStartWorldBossResult.EResult.Success:

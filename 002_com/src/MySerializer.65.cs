@@ -701,7 +701,7 @@ public sealed partial class MySerializer : TypeModel
         }
         com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType updateType = a.updateType;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-        // The wire numbers are fixed by this switch (Join 1, Leave 2, Kick 3, Update 4), not by
+        // The wire numbers are fixed by this switch (Join 1, Quit 2, Disband 3, Escape 4), not by
         // the enum's underlying values. Reordering or renumbering the enum members leaves the wire
         // format alone. Any other value throws after the field 1 header has already been written.
         switch (updateType)

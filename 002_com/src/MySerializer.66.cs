@@ -607,7 +607,7 @@ public sealed partial class MySerializer : TypeModel
 
         var topType = value.eTopType;
 
-        // eQiangHua is left off the wire like a default value, so a reader that sees no field 1
+        // TopOfLevel is left off the wire like a default value, so a reader that sees no field 1
         // keeps the constructed eTopType. Wire codes 1 to 4 are tied to the members by name, not
         // by the enum's numeric values. Any other member throws.
         if (topType != com.teldefen.game.vo.ETopType.TopOfLevel)
@@ -778,7 +778,7 @@ public sealed partial class MySerializer : TypeModel
 
         var topType = value.eTopType;
 
-        // Same top-type rule as GCTopMyRankResult: eQiangHua is omitted, and the others are
+        // Same top-type rule as GCTopMyRankResult: TopOfLevel is omitted, and the others are
         // written as 2, 3 or 4.
         if (topType != com.teldefen.game.vo.ETopType.TopOfLevel)
         {

@@ -24,7 +24,7 @@ public sealed partial class MySerializer : TypeModel
 		// are skipped.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// The wire number is chosen by named member, not cast from the enum, so the bytes stay
-		// fixed whatever the C# values are. For example, NOT_ENOUGH goes out as 08 02 (field 1
+		// fixed whatever the C# values are. For example, NotInRush goes out as 08 02 (field 1
 		// varint, value 2). Any other member throws.
 		GCTowerAccResult.EResult eResult2 = eResult;
 		if (eResult2 != GCTowerAccResult.EResult.Success)
@@ -476,7 +476,7 @@ public sealed partial class MySerializer : TypeModel
 		GCTowerRushResult.EResult eResult = value.eResult;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		GCTowerRushResult.EResult eResult2 = eResult;
-		// Only OK and NOT_ENOUGH have wire numbers here, 1 and 2. Any other member throws.
+		// Only Success and Fail have wire numbers here, 1 and 2. Any other member throws.
 		if (eResult2 != GCTowerRushResult.EResult.Success)
 		{
 			if (eResult2 != GCTowerRushResult.EResult.Fail)
@@ -664,7 +664,7 @@ public sealed partial class MySerializer : TypeModel
 		GCUnequipResult.EResult eResult = value.eResult;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		GCUnequipResult.EResult eResult2 = eResult;
-		// NOT_EQUIP maps to 2 and NOT_ENOUGH_ITEM_SPACE maps to 3. For example, a full bag gives
+		// BagFull maps to 2 and SystemError maps to 3. For example, a full bag gives
 		// 10 03.
 		if (eResult2 != GCUnequipResult.EResult.Success)
 		{

@@ -10,7 +10,7 @@ public sealed partial class MySerializer : TypeModel
 {
     /// <summary>
     /// Writes both fields every time, even when they are zero. The result code goes out as field 1
-    /// and the card id as field 2. For example, NotCorrect with card id 7 encodes as bytes 08 04 10
+    /// and the card id as field 2. For example, NotEnoughItem with card id 7 encodes as bytes 08 04 10
     /// 07.
     /// </summary>
     private static void Write(GCValidWingCardResult a, ProtoWriter b)
@@ -301,7 +301,7 @@ public sealed partial class MySerializer : TypeModel
     {
         if (a.GetType() != typeof(GCUsePropResultData)) ThrowUnexpectedSubtype(typeof(GCUsePropResultData), a.GetType());
         {
-            // UserResponseResult counts as the default value and is never written, so the wire-1
+            // Success counts as the default value and is never written, so the wire-1
             // case below is not reached from this method. On read, the field then keeps whatever
             // the new object holds.
             GCUsePropResultData.EUsePropResult value = a.eUsePropResult;

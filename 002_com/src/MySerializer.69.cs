@@ -70,7 +70,7 @@ public sealed partial class MySerializer : TypeModel
 		}
 		global::com.teldefen.game.vo.GCVerifyCertValueResult.EResult result = instance.result;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		// Wire values are Success = 1 and Fail = 2. Any other value throws after the field header
+		// Wire values are Success = 1 and Failed = 2. Any other value throws after the field header
 		// has gone out, so the output of a failed write is a partial message and should not be
 		// sent.
 		switch (result)
@@ -119,7 +119,7 @@ public sealed partial class MySerializer : TypeModel
 					}
 					global::com.teldefen.game.vo.GCVerifyCertValueResult gCVerifyCertValueResult3 = instance;
 					int num2 = source.ReadInt32();
-					// Must mirror the mapping in Write, where 1 is Success and 2 is Fail. Any
+					// Must mirror the mapping in Write, where 1 is Success and 2 is Failed. Any
 					// other number throws instead of being stored as a raw value.
 					switch (num2)
 					{
@@ -272,7 +272,7 @@ public sealed partial class MySerializer : TypeModel
 	}
 
 	/// <summary>
-	/// Ok counts as the default and is not written. Only Fail goes on the wire, and a reader that
+	/// Success counts as the default and is not written. Only Failed goes on the wire, and a reader that
 	/// sees no field 1 keeps whatever eResult the object starts with.
 	/// </summary>
 	private static void Write(global::com.teldefen.game.vo.GCVerifyResult instance, global::ProtoBuf.ProtoWriter dest)
@@ -285,8 +285,8 @@ public sealed partial class MySerializer : TypeModel
 		if (eResult != global::com.teldefen.game.vo.GCVerifyResult.EResCode.Success)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			// This enum is numbered the other way round from the others here: Ok = 1 and Fail = 0.
-			// Fail is written explicitly as 0, even though 0 is the usual protobuf default.
+			// This enum is numbered the other way round from the others here: Success = 1 and Failed = 0.
+			// Failed is written explicitly as 0, even though 0 is the usual protobuf default.
 			switch (eResult)
 			{
 			case global::com.teldefen.game.vo.GCVerifyResult.EResCode.Success:
@@ -330,7 +330,7 @@ public sealed partial class MySerializer : TypeModel
 					}
 					global::com.teldefen.game.vo.GCVerifyResult gCVerifyResult3 = instance;
 					int num2 = source.ReadInt32();
-					// Must mirror Write, where 1 is Ok and 0 is Fail. Swapping them would turn
+					// Must mirror Write, where 1 is Success and 0 is Failed. Swapping them would turn
 					// every failure into success.
 					switch (num2)
 					{
@@ -401,7 +401,7 @@ public sealed partial class MySerializer : TypeModel
 		}
 		global::com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult eResult = instance.eResult;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		// Wire values are OK = 1, Fail = 2 and FullBuff = 3. A new EResult member needs a case
+		// Wire values are Success = 1, NotEnoughMoney = 2 and MaxLevel = 3. A new EResult member needs a case
 		// here and in both Read methods for this enum, or it throws.
 		switch (eResult)
 		{
@@ -590,7 +590,7 @@ public sealed partial class MySerializer : TypeModel
 		}
 		global::com.teldefen.game.vo.GCWorldBossDirectInResult.EResult eResult = instance.eResult;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		// Wire values are OK = 1, Fail = 2 and NotEnoughDia = 3. They must match both Read methods
+		// Wire values are Success = 1, NoNeed = 2 and NotEnoughMoney = 3. They must match both Read methods
 		// for this enum.
 		switch (eResult)
 		{

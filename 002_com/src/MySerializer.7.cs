@@ -52,7 +52,7 @@ value = newObj;
 return value;
 }
 /// <summary>
-/// Writes the enum as a field 1 varint. HomePK gives the bytes 0x08 0x01: the header (1 &lt;&lt; 3)
+/// Writes the enum as a field 1 varint. easy gives the bytes 0x08 0x01: the header (1 &lt;&lt; 3)
 /// | 0, then the value. Members other than the three mapped ones throw.
 /// </summary>
 private static void Write(com.teldefen.game.vo.CGChallengeSelfRequest.EType value, ProtoWriter dest) {
@@ -257,7 +257,7 @@ value = newObj;
 return value;
 }
 /// <summary>
-/// Writes the enum as a field 1 varint. Asign gives 0x08 0x01. Unmapped members throw.
+/// Writes the enum as a field 1 varint. EFirstPay gives 0x08 0x01. Unmapped members throw.
 /// </summary>
 private static void Write(com.teldefen.game.vo.CGChannelGiftRequest.EType value, ProtoWriter dest) {
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -285,7 +285,7 @@ private static void Write(com.teldefen.game.vo.CGChatRequestData value, ProtoWri
 if (((object)(value)).GetType() != typeof(com.teldefen.game.vo.CGChatRequestData)) {
 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.game.vo.CGChatRequestData), ((object)(value)).GetType());
 }
-// The channel is always written. Unlike the other enums in this file, Local maps to wire 0, so it
+// The channel is always written. Unlike the other enums in this file, system maps to wire 0, so it
 // is still sent explicitly as 0x08 0x00.
 com.teldefen.game.vo.CGChatRequestData.EChannel tmp = value.eChannle;
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -375,7 +375,7 @@ value = newObj;
 return value;
 }
 /// <summary>
-/// Same wire mapping as the inline switch in Write(CGChatRequestData), with Local as 0.
+/// Same wire mapping as the inline switch in Write(CGChatRequestData), with system as 0.
 /// </summary>
 private static void Write(com.teldefen.game.vo.CGChatRequestData.EChannel value, ProtoWriter dest) {
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

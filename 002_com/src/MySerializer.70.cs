@@ -816,7 +816,7 @@ public sealed partial class MySerializer : TypeModel
 			ProtoWriter.WriteInt32(2, dest);
 			break;
 		case MailConstDefine.EExtractResult.ExtractSystemError:
-			// ExtracterrNoKey goes on the wire as 4, not 3. No member maps to 3, so Read throws on
+			// ExtractSystemError goes on the wire as 4, not 3. No member maps to 3, so Read throws on
 			// it.
 			ProtoWriter.WriteInt32(4, dest);
 			break;

@@ -9,8 +9,8 @@ public sealed partial class MySerializer : TypeModel
         // Only the exact declared type is accepted, because a subclass's extra members would
         // otherwise be lost without notice.
         if (obj.GetType() != typeof(CLGameServerListRequestData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CLGameServerListRequestData), obj.GetType());
-        // PID_unknown is treated as the default and omitted, so the switch below never reaches its
-        // PID_unknown case on this path.
+        // Test is treated as the default and omitted, so the switch below never reaches its
+        // Test case on this path.
         if (obj.iPartnerID != EPartnerID.Test)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -142,7 +142,7 @@ public sealed partial class MySerializer : TypeModel
                     case (int)46 : value__ = EPartnerID.Tencent; break;
                     case (int)47 : value__ = EPartnerID.KoreaA; break;
                     case (int)48 : value__ = EPartnerID.SDK37A; break;
-                    // A number outside 0..48 throws instead of mapping to PID_unknown. An older
+                    // A number outside 0..48 throws instead of mapping to Test. An older
                     // client therefore fails on a partner ID added by a newer server.
                     default: reader.ThrowEnumException(typeof(EPartnerID), tmp_iPartnerID_); break;
                 }
@@ -231,9 +231,9 @@ public sealed partial class MySerializer : TypeModel
         // Only the exact declared type is accepted, because this method writes only the fields it
         // lists and a subclass's extra members would be silently dropped.
         if (obj.GetType() != typeof(CLLoginRequestData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CLLoginRequestData), obj.GetType());
-        // Field 1 is always written, even for PID_unknown, unlike the server-list request, which
+        // Field 1 is always written, even for Test, unlike the server-list request, which
         // leaves out the zero value. A reader that sees no field 1 falls back to the default
-        // anyway, so both forms decode to the same partner. For example, PID_Huawei goes out as
+        // anyway, so both forms decode to the same partner. For example, TBT goes out as
         // tag byte 0x08 followed by varint 7.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // The wire numbers are fixed by this switch, not by the enum's declared values. A new

@@ -655,7 +655,7 @@ public sealed partial class MySerializer : TypeModel
     }
     /// <summary>
     /// Writes a GLTencentGetBalanceRequest in ascending field order. Strings are skipped when they
-    /// are null or empty. iAppID is skipped when it is 0, and eType when it is Type_qq. iAvatarID
+    /// are null or empty. iAppID is skipped when it is 0, and eType when it is SQ. iAvatarID
     /// is always written. Unknown fields kept from an earlier read are appended last.
     /// </summary>
     private static void Write(com.teldefen.master.vo.GLTencentGetBalanceRequest instance, ProtoBuf.ProtoWriter dest)
@@ -706,8 +706,8 @@ public sealed partial class MySerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(sPfKey, dest);
         }
-        // Type_qq is the default and is left off the wire. A reader sees a missing field 8 as
-        // Type_qq, because the local on the read side starts at the enum default. Only Type_wechat
+        // SQ is the default and is left off the wire. A reader sees a missing field 8 as
+        // SQ, because the local on the read side starts at the enum default. Only WX
         // is written, as header 64 (8 << 3 | 0) followed by the value 1.
         if (instance.eType != com.teldefen.master.vo.GLTencentGetBalanceRequest.EType.SQ)
         {
@@ -816,8 +816,8 @@ public sealed partial class MySerializer : TypeModel
                                                 instance = new com.teldefen.master.vo.GLTencentGetBalanceRequest();
                                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                                             }
-                                            // The wire value maps as 0 to Type_qq and 1 to
-                                            // Type_wechat. Any other number throws through
+                                            // The wire value maps as 0 to SQ and 1 to
+                                            // WX. Any other number throws through
                                             // ThrowEnumException, so an unknown value fails the
                                             // whole read instead of being kept.
                                             int value = source.ReadInt32();

@@ -1,7 +1,7 @@
 public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
-    /// This is the standalone enum writer, with the value wrapped as field 1. T_QQ maps to token 0
-    /// and T_WECHAT to token 1, and any other value throws.
+    /// This is the standalone enum writer, with the value wrapped as field 1. SQ maps to token 0
+    /// and WX to token 1, and any other value throws.
     /// </summary>
     private static void Write(com.teldefen.master.vo.GLTencentGetBalanceRequest.EType value, ProtoBuf.ProtoWriter dest){
         ProtoBuf.ProtoWriter.WriteFieldHeader(  1, ProtoBuf.WireType.Variant, dest);
@@ -711,7 +711,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.master.vo.LGCheckUCMemberResult), value.GetType());
         }
         // eType is written unconditionally, with no default check, so field 1 is present even for
-        // T_QQ. This differs from GLTencentPayMRequest, where the T_QQ default is omitted.
+        // No. This differs from GLTencentPayMRequest, where the SQ default is omitted.
         com.teldefen.master.vo.LGCheckUCMemberResult.EType eType = value.eType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(  1, ProtoBuf.WireType.Variant, dest);
         switch(eType) {
@@ -750,7 +750,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                     value = new com.teldefen.master.vo.LGCheckUCMemberResult();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
-                // Token 2 maps to T_GUEST here but not in the other two EType readers. Each EType
+                // Token 2 maps to Overdue here but not in the other two EType readers. Each EType
                 // has its own token table, and they must not be shared.
                 int token = ((int) source.ReadInt32());
                 switch(token) {
@@ -792,7 +792,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         return value;
     }
     /// <summary>
-    /// T_GUEST maps to token 2. Any value outside the three members throws before the value is
+    /// Overdue maps to token 2. Any value outside the three members throws before the value is
     /// written.
     /// </summary>
     private static void Write(com.teldefen.master.vo.LGCheckUCMemberResult.EType value, ProtoBuf.ProtoWriter dest){

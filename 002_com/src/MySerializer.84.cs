@@ -76,7 +76,7 @@ public sealed partial class MySerializer : TypeModel
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, destination);
             ProtoWriter.WriteInt32(iAmt, destination);
         }
-        // EType_ok is left out as the default. The other values go out as fixed wire numbers
+        // Success is left out as the default. The other values go out as fixed wire numbers
         // rather than their enum values. For example, 1001 follows header 0x38 as 0xE9 0x07.
         global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType eType = value.eType;
         if (eType != global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType.Success)
@@ -188,7 +188,7 @@ public sealed partial class MySerializer : TypeModel
     }
 
     /// <summary>
-    /// This writes the enum on its own as field 1 and always writes it, including 0 for EType_ok.
+    /// This writes the enum on its own as field 1 and always writes it, including 0 for Success.
     /// </summary>
     private static void Write(global::com.teldefen.master.vo.LGTencentGetBalanceResult.EType value, ProtoWriter dest)
     {
@@ -454,8 +454,8 @@ public sealed partial class MySerializer : TypeModel
     {
         if (value.GetType() != typeof(global::com.teldefen.master.vo.MGExternalActivationResult))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.master.vo.MGExternalActivationResult), value.GetType());
-        // The result is always written, because no member maps to 0. OK goes out as 1, ALREADY as
-        // 2 and INVALID as 3.
+        // The result is always written, because no member maps to 0. Success goes out as 1, Invalid as
+        // 2 and Used as 3.
         global::com.teldefen.master.vo.MGExternalActivationResult.EResult eResult = value.eResult;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, destination);
         if (eResult != global::com.teldefen.master.vo.MGExternalActivationResult.EResult.Success)

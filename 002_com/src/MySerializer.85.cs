@@ -8,12 +8,12 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted. A subclass would have members this writer never emits,
         // so it throws instead of sending a partial object.
         if (value.GetType() != typeof(com.teldefen.pay.vo.GPBillingConsumeRequest)) ThrowUnexpectedSubtype(typeof(com.teldefen.pay.vo.GPBillingConsumeRequest), value.GetType());
-        // IOS is treated as the default and is never put on the wire. A reader that sees no field
-        // 1 keeps whatever eUserType the new object starts with. So IOS round-trips only if that
-        // starting value is IOS.
+        // KakaoTalk is treated as the default and is never put on the wire. A reader that sees no field
+        // 1 keeps whatever eUserType the new object starts with. So KakaoTalk round-trips only if that
+        // starting value is KakaoTalk.
         if (value.eUserType != com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType.KakaoTalk)
         {
-            // The wire numbers are fixed (IOS=1, ANDROID=2, ANDROID_96886=3) and do not follow the
+            // The wire numbers are fixed (KakaoTalk=1, NetmarbelS=2, Facebook=3) and do not follow the
             // enum's own values. Renumbering them breaks every reader that is already deployed.
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value.eUserType)
@@ -180,7 +180,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     }
     /// <summary>
     /// Writes the enum alone as field 1 with the same numbers as inside the request. Unlike the
-    /// request member, IOS is written here too (as 1).
+    /// request member, KakaoTalk is written here too (as 1).
     /// </summary>
     private static void Write(com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType value, ProtoWriter dest)
     {
@@ -243,7 +243,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
             ProtoWriter.WriteString(__pbn__sPurchaseData, dest);
         }
-        // ANDROID_91PAY is treated as the default and is not sent. A request with no field 5 reads
+        // PU is treated as the default and is not sent. A request with no field 5 reads
         // back with the object's starting eVerifyType.
         if (value.eVerifyType != com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.PU)
         {
@@ -251,8 +251,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             switch (value.eVerifyType)
             {
                 case com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.PU: ProtoWriter.WriteInt32(1, dest); break;
-                // Here ANDROID_96886 goes out as 2, while in EUserType the same name goes out as
-                // 3. Each enum keeps its own numbering, so values must not be copied between the
+                // Here RM goes out as 2, while EUserType numbers its members its own way. Each enum
+                // keeps its own numbering, so values must not be copied between the
                 // two.
                 case com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType.RM: ProtoWriter.WriteInt32(2, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, value.eVerifyType); break;
@@ -361,7 +361,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         return value;
     }
     /// <summary>
-    /// Writes this enum alone as field 1 and always emits it. IOS goes out as 1 rather than being
+    /// Writes this enum alone as field 1 and always emits it. KakaoTalk goes out as 1 rather than being
     /// skipped.
     /// </summary>
     private static void Write(com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType value, ProtoWriter dest)
@@ -393,7 +393,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         return result;
     }
     /// <summary>
-    /// Standalone form of the verify type: field 1 with ANDROID_91PAY=1 and ANDROID_96886=2, always
+    /// Standalone form of the verify type: field 1 with PU=1 and RM=2, always
     /// written.
     /// </summary>
     private static void Write(com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType value, ProtoWriter dest)

@@ -532,7 +532,7 @@ public sealed partial class MySerializer : TypeModel
 	}
 
 	/// <summary>
-	/// EResult uses 0 for Success and 1 for Failed. As a standalone value its header is always
+	/// EResult uses 0 for RSuccess and 1 for RFailed. As a standalone value its header is always
 	/// written.
 	/// </summary>
 	private static void Write(global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult value, ProtoWriter writer)
@@ -593,7 +593,7 @@ public sealed partial class MySerializer : TypeModel
 			}
 		}
 		global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult resultValue = value.eResult;
-		// Success (0) is the default and is omitted, so only Failed is sent, as 1.
+		// RSuccess (0) is the default and is omitted, so only RFailed is sent, as 1.
 		if (resultValue != global::com.teldefen.pay.vo.PGBillingConsumeResult.EResult.RSuccess)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
@@ -757,7 +757,7 @@ public sealed partial class MySerializer : TypeModel
 			}
 		}
 		global::com.teldefen.pay.vo.PGBillingVerifyResult.EUserType userType = value.eUserType;
-		// Normal (wire 1) is omitted as the default. Guest is sent as 2 and Partnership as 3; any
+		// KakaoTalk (wire 1) is omitted as the default. NetmarbelS is sent as 2 and Facebook as 3; any
 		// other value throws.
 		if (userType != global::com.teldefen.pay.vo.PGBillingVerifyResult.EUserType.KakaoTalk)
 		{

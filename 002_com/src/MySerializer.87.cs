@@ -74,7 +74,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         // The field number 1 is fixed inside this writer, so it can only serialize a user type
         // that sits in field 1 of its parent message.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        // The member-to-code mapping must mirror the reader above: AMIGO is 1, IXEGO is 2, DOOSAN
+        // The member-to-code mapping must mirror the reader above: KakaoTalk is 1, NetmarbelS is 2, Facebook
         // is 3.
         switch (value)
         {
@@ -112,7 +112,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
             ThrowUnexpectedSubtype(typeof(com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData), value.GetType());
         }
         com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult eResult = value.eResult;
-        // INVALID_USER_TOKEN is never put on the wire. A reader that finds no field 1 leaves
+        // Failed is never put on the wire. A reader that finds no field 1 leaves
         // eResult at whatever the constructor set.
         if (eResult != com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.Failed)
         {
@@ -377,8 +377,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                     ProtoWriter.WriteInt32(-1, writer);
                     break;
                 }
-            // TRANSACTION_COMPLETE is written as 0 even though zero-valued scalars are skipped
-            // elsewhere. The caller decides whether to skip it, based on INVALID_USER_TOKEN.
+            // CanConsume is written as 0 even though zero-valued scalars are skipped
+            // elsewhere. The caller decides whether to skip it, based on Failed.
             case com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult.CanConsume:
                 {
                     ProtoWriter.WriteInt32(0, writer);
@@ -602,7 +602,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
             ThrowUnexpectedSubtype(typeof(com.teldefen.pay.vo.PGGetTransactionIdResult), value.GetType());
         }
         com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode eResult = value.eResult;
-        // OK is never written, so it is the value a missing field 1 is meant to stand for. Its
+        // Success is never written, so it is the value a missing field 1 is meant to stand for. Its
         // wire code 0 agrees with the proto default.
         if (eResult != com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.Success)
         {
@@ -887,7 +887,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         {
             case com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode.Success:
                 {
-                    // OK maps to 0, the only code here that costs one byte. The parent writer
+                    // Success maps to 0, the only code here that costs one byte. The parent writer
                     // skips it completely.
                     ProtoWriter.WriteInt32(0, writer);
                     break;
@@ -926,7 +926,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode result = default(com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode);
         int raw;
         // Must accept the same codes as the field-1 case in the message reader. An unknown code
-        // throws instead of falling back to OK.
+        // throws instead of falling back to Success.
         switch (raw = reader.ReadInt32())
         {
             case 0:

@@ -299,7 +299,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         return value;
     }
     /// <summary>
-    /// Wire numbers are 1 for NORMAL, 2 for GUEST and 3 for VIP; nothing maps to 0. Field header 1
+    /// Wire numbers are 1 for KakaoTalk, 2 for NetmarbelS and 3 for Facebook; nothing maps to 0. Field header 1
     /// is written before the switch, so any other enum value reaches ThrowEnumException with that
     /// header already in dest.
     /// </summary>
@@ -638,8 +638,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
         com.teldefen.game.vo.FriendCell.EType _type = value.eType;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        // The FriendCell.EType wire numbers are 1 for AFFINITY, 2 for BLACK_LIST, 3 for
-        // RECENTLY_PLAY and 4 for APPLICATION. The field-2 header is already written, so an
+        // The FriendCell.EType wire numbers are 1 for Friend, 2 for Black, 3 for
+        // Temp and 4 for Num. The field-2 header is already written, so an
         // unmapped value reaches ThrowEnumException after that header.
         switch (_type)
         {

@@ -501,14 +501,14 @@ public sealed partial class MySerializer : TypeModel {
         }
         com.teldefen.game.vo.CGTencentGetBalanceRequest.EType eType = value.eType;
         // A value equal to default(EType) is not written, and the reader then never assigns eType.
-        // Only T_WX and T_QQ are accepted. Any other value throws before the varint is written,
+        // Only SQ and WX are accepted. Any other value throws before the varint is written,
         // after the header has already gone out.
         if (eType != default(com.teldefen.game.vo.CGTencentGetBalanceRequest.EType))
         {
             ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             switch (eType)
             {
-                // The wire numbers are fixed here: T_WX is 0 and T_QQ is 1, independent of the
+                // The wire numbers are fixed here: SQ is 0 and WX is 1, independent of the
                 // enum's own underlying values. Adding an enum member needs a case here and in
                 // every matching switch in the Read methods.
                 case com.teldefen.game.vo.CGTencentGetBalanceRequest.EType.SQ:
@@ -654,7 +654,7 @@ public sealed partial class MySerializer : TypeModel {
                         var tmp = value;
                         com.teldefen.game.vo.CGTencentGetBalanceRequest.EType x;
                         int raw = source.ReadInt32();
-                        // Maps wire numbers back to members: 0 to T_WX, 1 to T_QQ. Any other
+                        // Maps wire numbers back to members: 0 to SQ, 1 to WX. Any other
                         // number throws, so an unexpected value fails the whole read instead of
                         // being stored.
                         switch (raw)
@@ -724,7 +724,7 @@ public sealed partial class MySerializer : TypeModel {
         return value;
     }
     /// <summary>
-    /// Top-level form of EType: a single field 1 holding the wire number. T_QQ encodes as 0x08
+    /// Top-level form of EType: a single field 1 holding the wire number. WX encodes as 0x08
     /// 0x01. Unlike the field inside the request, a value of 0 is still written here.
     /// </summary>
     private static void Write(com.teldefen.game.vo.CGTencentGetBalanceRequest.EType value, ProtoWriter dest)

@@ -18,7 +18,7 @@
       // leaves a partial field in the writer.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Variant, writer);        switch(result)
         {
-          // The wire numbers start at 1 and run to 23 in declaration order. For example, NOT_OWNER
+          // The wire numbers start at 1 and run to 23 in declaration order. For example, NotInQueue
           // goes out as 9. Renumbering or inserting a case breaks every peer still using the old
           // numbers.
           case global::com.teldefen.game.vo.GildResult.EResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
@@ -72,7 +72,7 @@
               global::com.teldefen.game.vo.GildResult.EResult result = default(global::com.teldefen.game.vo.GildResult.EResult);
               int value = reader.ReadInt32();
               // This is the inverse of the mapping in Write. For example, wire value 13 becomes
-              // ALREADY_TODAY. Unlike an unknown field, an unknown code is not kept: it aborts the
+              // NotEoughItem. Unlike an unknown field, an unknown code is not kept: it aborts the
               // read.
               switch (value)
               {

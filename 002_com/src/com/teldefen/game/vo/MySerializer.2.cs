@@ -513,7 +513,7 @@ using com.teldefen.game.vo;
 			// raises its error after field 1's header is already in the output.
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// The mapping from member to wire number is explicit and runs from 1 to 23. No member
-			// maps to 0, and any other value raises an error. Example: Gild_NameRepeat goes out as
+			// maps to 0, and any other value raises an error. Example: NotInQueue goes out as
 			// 9.
 			switch (value)
 			{
