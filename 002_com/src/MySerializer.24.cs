@@ -72,30 +72,7 @@ public sealed partial class MySerializer : TypeModel
             {
                 case 1:
                     {
-                        var result = instance.eResult;
-                        int num = source.ReadInt32();
-                        switch (num)
-                        {
-                            case 1:
-                                result = com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.Success;
-                                break;
-                            case 2:
-                                result = com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.Fail;
-                                break;
-                            case 3:
-                                result = com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.NotEnoughDiamond;
-                                break;
-                            case 4:
-                                result = com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.TempBagFull;
-                                break;
-                            case 5:
-                                result = com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.NoVipPrivilege;
-                                break;
-                            default:
-                                source.ThrowEnumException(typeof(com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult), num);
-                                break;
-                        }
-                        instance.eResult = result;
+                        instance.eResult = Read(instance.eResult, source);
                         break;
                     }
                 case 2:
@@ -253,27 +230,7 @@ public sealed partial class MySerializer : TypeModel
             {
                 case 1:
                     {
-                        var result = instance.eResult;
-                        int num = source.ReadInt32();
-                        switch (num)
-                        {
-                            case 1:
-                                result = com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.Success;
-                                break;
-                            case 2:
-                                result = com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.Fail;
-                                break;
-                            case 3:
-                                result = com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.NotEnoughGold;
-                                break;
-                            case 4:
-                                result = com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.TempBagFull;
-                                break;
-                            default:
-                                source.ThrowEnumException(typeof(com.teldefen.game.vo.GCAstralCreateGoldResult.EResult), num);
-                                break;
-                        }
-                        instance.eResult = result;
+                        instance.eResult = Read(instance.eResult, source);
                         break;
                     }
                 case 2:
@@ -471,27 +428,7 @@ public sealed partial class MySerializer : TypeModel
             {
                 case 1:
                     {
-                        var result = instance.eResult;
-                        int num = source.ReadInt32();
-                        switch (num)
-                        {
-                            case 1:
-                                result = com.teldefen.game.vo.GCAstralEquipResult.EResult.Success;
-                                break;
-                            case 2:
-                                result = com.teldefen.game.vo.GCAstralEquipResult.EResult.Fail;
-                                break;
-                            case 3:
-                                result = com.teldefen.game.vo.GCAstralEquipResult.EResult.CanNotEquip;
-                                break;
-                            case 4:
-                                result = com.teldefen.game.vo.GCAstralEquipResult.EResult.RepeatAstralProp;
-                                break;
-                            default:
-                                source.ThrowEnumException(typeof(com.teldefen.game.vo.GCAstralEquipResult.EResult), num);
-                                break;
-                        }
-                        instance.eResult = result;
+                        instance.eResult = Read(instance.eResult, source);
                         break;
                     }
                 case 2:
