@@ -18,28 +18,8 @@ public sealed partial class MySerializer : TypeModel
         }
         if (value.eResult != com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.Success)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            switch (value.eResult)
-            {
-                case com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.Success:
-                    ProtoWriter.WriteInt32(1, dest);
-                    break;
-                case com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.Fail:
-                    ProtoWriter.WriteInt32(2, dest);
-                    break;
-                case com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.NotEnoughDiamond:
-                    ProtoWriter.WriteInt32(3, dest);
-                    break;
-                case com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.TempBagFull:
-                    ProtoWriter.WriteInt32(4, dest);
-                    break;
-                case com.teldefen.game.vo.GCAstralCreateDiamondResult.EResult.NoVipPrivilege:
-                    ProtoWriter.WriteInt32(5, dest);
-                    break;
-                default:
-                    ProtoWriter.ThrowEnumException(dest, (object)value.eResult);
-                    break;
-            }
+            // eResult is field 1, the same field the bare EResult writer uses.
+            Write(value.eResult, dest);
         }
         if (value.iPointValue != 0)
         {
@@ -174,25 +154,8 @@ public sealed partial class MySerializer : TypeModel
         }
         if (value.eResult != com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.Success)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            switch (value.eResult)
-            {
-                case com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.Success:
-                    ProtoWriter.WriteInt32(1, dest);
-                    break;
-                case com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.Fail:
-                    ProtoWriter.WriteInt32(2, dest);
-                    break;
-                case com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.NotEnoughGold:
-                    ProtoWriter.WriteInt32(3, dest);
-                    break;
-                case com.teldefen.game.vo.GCAstralCreateGoldResult.EResult.TempBagFull:
-                    ProtoWriter.WriteInt32(4, dest);
-                    break;
-                default:
-                    ProtoWriter.ThrowEnumException(dest, (object)value.eResult);
-                    break;
-            }
+            // eResult is field 1, the same field the bare EResult writer uses.
+            Write(value.eResult, dest);
         }
         if (value.iCurrentLevel != 0)
         {
@@ -379,25 +342,8 @@ public sealed partial class MySerializer : TypeModel
         }
         if (value.eResult != com.teldefen.game.vo.GCAstralEquipResult.EResult.Success)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            switch (value.eResult)
-            {
-                case com.teldefen.game.vo.GCAstralEquipResult.EResult.Success:
-                    ProtoWriter.WriteInt32(1, dest);
-                    break;
-                case com.teldefen.game.vo.GCAstralEquipResult.EResult.Fail:
-                    ProtoWriter.WriteInt32(2, dest);
-                    break;
-                case com.teldefen.game.vo.GCAstralEquipResult.EResult.CanNotEquip:
-                    ProtoWriter.WriteInt32(3, dest);
-                    break;
-                case com.teldefen.game.vo.GCAstralEquipResult.EResult.RepeatAstralProp:
-                    ProtoWriter.WriteInt32(4, dest);
-                    break;
-                default:
-                    ProtoWriter.ThrowEnumException(dest, (object)value.eResult);
-                    break;
-            }
+            // eResult is field 1, the same field the bare EResult writer uses.
+            Write(value.eResult, dest);
         }
         if (value.updateAstrals != null)
         {
@@ -516,28 +462,8 @@ public sealed partial class MySerializer : TypeModel
         }
         if (value.eResult != com.teldefen.game.vo.GCAstralExchangeResult.EResult.Success)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            switch (value.eResult)
-            {
-                case com.teldefen.game.vo.GCAstralExchangeResult.EResult.Success:
-                    ProtoWriter.WriteInt32(1, dest);
-                    break;
-                case com.teldefen.game.vo.GCAstralExchangeResult.EResult.Fail:
-                    ProtoWriter.WriteInt32(2, dest);
-                    break;
-                case com.teldefen.game.vo.GCAstralExchangeResult.EResult.NotEnoughPoint:
-                    ProtoWriter.WriteInt32(3, dest);
-                    break;
-                case com.teldefen.game.vo.GCAstralExchangeResult.EResult.NotEnoughSplit:
-                    ProtoWriter.WriteInt32(4, dest);
-                    break;
-                case com.teldefen.game.vo.GCAstralExchangeResult.EResult.BagFull:
-                    ProtoWriter.WriteInt32(5, dest);
-                    break;
-                default:
-                    ProtoWriter.ThrowEnumException(dest, (object)value.eResult);
-                    break;
-            }
+            // eResult is field 1, the same field the bare EResult writer uses.
+            Write(value.eResult, dest);
         }
         if (value.iPointValue != -1)
         {
