@@ -8,1763 +8,1763 @@ using com.teldefen.pay.vo;
 public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
-	/// Reads one message body, choosing the reader by the type key a. Any key outside 0 to 860
+	/// Reads one message body, choosing the reader by the type key. Any key outside 0 to 860
 	/// returns null without touching the reader.
 	/// </summary>
-	protected override object Deserialize(int a,  object b, ProtoBuf.ProtoReader r)
+	protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
 	{
 		// Each key stands for exactly one type, and the same key must mean the same type on both
 		// ends of the connection. Changing a key moves every message that uses it.
-		switch(a)
+		switch(key)
 		{
 			// Key 0 is the first dbcache type. A zeroed or missing key therefore reads a
 			// DGAvatarInfo rather than returning null.
 			case 0:
-				return Read((com.teldefen.dbcache.vo.DGAvatarInfo)b, r);
+				return Read((com.teldefen.dbcache.vo.DGAvatarInfo)value, source);
 			case 1:
-				return Read((com.teldefen.dbcache.vo.DGCommonDataResult)b, r);
+				return Read((com.teldefen.dbcache.vo.DGCommonDataResult)value, source);
 			case 2:
-				return Read((com.teldefen.dbcache.vo.DGGetAllNickNameResult)b, r);
+				return Read((com.teldefen.dbcache.vo.DGGetAllNickNameResult)value, source);
 			// Nested types get a key of their own. This lets a list element be read alone,
 			// separate from its container type.
 			case 3:
-				return Read((com.teldefen.dbcache.vo.DGGetAllNickNameResult.NickNameData)b, r);
+				return Read((com.teldefen.dbcache.vo.DGGetAllNickNameResult.NickNameData)value, source);
 			case 4:
-				return Read((com.teldefen.dbcache.vo.DGSelectAvatarListResult)b, r);
+				return Read((com.teldefen.dbcache.vo.DGSelectAvatarListResult)value, source);
 			case 5:
-				return Read((com.teldefen.dbcache.vo.DGSelectDataRequest)b, r);
+				return Read((com.teldefen.dbcache.vo.DGSelectDataRequest)value, source);
 			case 6:
-				return Read((com.teldefen.dbcache.vo.DGSelectMaxIDResult)b, r);
+				return Read((com.teldefen.dbcache.vo.DGSelectMaxIDResult)value, source);
 			// Some keys call a member whose name is the key itself instead of a Read overload.
 			// These are left out of the typed Read pattern, and the number in the name must change
 			// together with the case label.
 			case 7:
-				return _7(b, r);
+				return _7(value, source);
 			case 8:
-				return Read((com.teldefen.dbcache.vo.GDCommonDataRequest)b, r);
+				return Read((com.teldefen.dbcache.vo.GDCommonDataRequest)value, source);
 			case 9:
-				return Read((com.teldefen.dbcache.vo.GDGetAllNickNameRequest)b, r);
+				return Read((com.teldefen.dbcache.vo.GDGetAllNickNameRequest)value, source);
 			case 10:
-				return Read((com.teldefen.dbcache.vo.GDSelectAvatarListRequest)b, r);
+				return Read((com.teldefen.dbcache.vo.GDSelectAvatarListRequest)value, source);
 			case 11:
-				return Read((com.teldefen.dbcache.vo.GDSelectDataResult)b, r);
+				return Read((com.teldefen.dbcache.vo.GDSelectDataResult)value, source);
 			case 12:
-				return Read((com.teldefen.dbcache.vo.GDSelectMaxIDRequest)b, r);
+				return Read((com.teldefen.dbcache.vo.GDSelectMaxIDRequest)value, source);
 			// The game block starts here at 13. The numbers before it belong to dbcache, and the
 			// next block starts at 766.
 			case 13:
-				return Read((com.teldefen.game.vo.ArenaChallengeNotify)b, r);
+				return Read((com.teldefen.game.vo.ArenaChallengeNotify)value, source);
 			case 14:
-				return _14(b, r);
+				return _14(value, source);
 			case 15:
-				return Read((com.teldefen.game.vo.ArenaChallengeRequest)b, r);
+				return Read((com.teldefen.game.vo.ArenaChallengeRequest)value, source);
 			case 16:
-				return Read((com.teldefen.game.vo.ArenaChallengeResult)b, r);
+				return Read((com.teldefen.game.vo.ArenaChallengeResult)value, source);
 			case 17:
-				return _17(b, r);
+				return _17(value, source);
 			case 18:
-				return Read((com.teldefen.game.vo.AstralItemInfo)b, r);
+				return Read((com.teldefen.game.vo.AstralItemInfo)value, source);
 			case 19:
-				return Read((com.teldefen.game.vo.AvatarData)b, r);
+				return Read((com.teldefen.game.vo.AvatarData)value, source);
 			case 20:
-				return Read((com.teldefen.game.vo.BuyArenaCoolDownRequest)b, r);
+				return Read((com.teldefen.game.vo.BuyArenaCoolDownRequest)value, source);
 			case 21:
-				return Read((com.teldefen.game.vo.BuyArenaCoolDownResult)b, r);
+				return Read((com.teldefen.game.vo.BuyArenaCoolDownResult)value, source);
 			case 22:
-				return _22(b, r);
+				return _22(value, source);
 			case 23:
-				return Read((com.teldefen.game.vo.BuyArenaNumRequest)b, r);
+				return Read((com.teldefen.game.vo.BuyArenaNumRequest)value, source);
 			case 24:
-				return Read((com.teldefen.game.vo.BuyArenaNumResult)b, r);
+				return Read((com.teldefen.game.vo.BuyArenaNumResult)value, source);
 			case 25:
-				return _25(b, r);
+				return _25(value, source);
 			// Inside the game block, CG names come before Cs, then Dun, then GC, then the others.
 			// Only that ordering decides where a new game type gets its key.
 			case 26:
-				return Read((com.teldefen.game.vo.CGAcceptMissionRequest)b, r);
+				return Read((com.teldefen.game.vo.CGAcceptMissionRequest)value, source);
 			case 27:
-				return Read((com.teldefen.game.vo.CGActivePointRewardRequest)b, r);
+				return Read((com.teldefen.game.vo.CGActivePointRewardRequest)value, source);
 			case 28:
-				return Read((com.teldefen.game.vo.CGActivePointStatusRequest)b, r);
+				return Read((com.teldefen.game.vo.CGActivePointStatusRequest)value, source);
 			case 29:
-				return Read((com.teldefen.game.vo.CGAdaptMissionRequest)b, r);
+				return Read((com.teldefen.game.vo.CGAdaptMissionRequest)value, source);
 			case 30:
-				return Read((com.teldefen.game.vo.CGAdaptSuitRandomRequest)b, r);
+				return Read((com.teldefen.game.vo.CGAdaptSuitRandomRequest)value, source);
 			case 31:
-				return Read((com.teldefen.game.vo.CGAddFriendRequest)b, r);
+				return Read((com.teldefen.game.vo.CGAddFriendRequest)value, source);
 			case 32:
-				return Read((com.teldefen.game.vo.CGAstralCreateDiamondRequest)b, r);
+				return Read((com.teldefen.game.vo.CGAstralCreateDiamondRequest)value, source);
 			case 33:
-				return Read((com.teldefen.game.vo.CGAstralCreateGoldRequest)b, r);
+				return Read((com.teldefen.game.vo.CGAstralCreateGoldRequest)value, source);
 			case 34:
-				return Read((com.teldefen.game.vo.CGAstralEquipRequest)b, r);
+				return Read((com.teldefen.game.vo.CGAstralEquipRequest)value, source);
 			case 35:
-				return Read((com.teldefen.game.vo.CGAstralExchangeRequest)b, r);
+				return Read((com.teldefen.game.vo.CGAstralExchangeRequest)value, source);
 			case 36:
-				return _36(b, r);
+				return _36(value, source);
 			case 37:
-				return Read((com.teldefen.game.vo.CGAstralMoveRequest)b, r);
+				return Read((com.teldefen.game.vo.CGAstralMoveRequest)value, source);
 			case 38:
-				return Read((com.teldefen.game.vo.CGAstralOTCreateRequest)b, r);
+				return Read((com.teldefen.game.vo.CGAstralOTCreateRequest)value, source);
 			case 39:
-				return Read((com.teldefen.game.vo.CGAstralOTUpgradeRequest)b, r);
+				return Read((com.teldefen.game.vo.CGAstralOTUpgradeRequest)value, source);
 			case 40:
-				return Read((com.teldefen.game.vo.CGAstralPickupRequest)b, r);
+				return Read((com.teldefen.game.vo.CGAstralPickupRequest)value, source);
 			case 41:
-				return Read((com.teldefen.game.vo.CGAstralQuickDiamondRequest)b, r);
+				return Read((com.teldefen.game.vo.CGAstralQuickDiamondRequest)value, source);
 			case 42:
-				return Read((com.teldefen.game.vo.CGAstralQuickGoldRequest)b, r);
+				return Read((com.teldefen.game.vo.CGAstralQuickGoldRequest)value, source);
 			case 43:
-				return Read((com.teldefen.game.vo.CGAstralSplitRequest)b, r);
+				return Read((com.teldefen.game.vo.CGAstralSplitRequest)value, source);
 			case 44:
-				return Read((com.teldefen.game.vo.CGAstralUnequipRequest)b, r);
+				return Read((com.teldefen.game.vo.CGAstralUnequipRequest)value, source);
 			case 45:
-				return Read((com.teldefen.game.vo.CGAstralUpgradeRequest)b, r);
+				return Read((com.teldefen.game.vo.CGAstralUpgradeRequest)value, source);
 			case 46:
-				return Read((com.teldefen.game.vo.CGAvatarDeathPkt)b, r);
+				return Read((com.teldefen.game.vo.CGAvatarDeathPkt)value, source);
 			case 47:
-				return Read((com.teldefen.game.vo.CGAvatarListRequest)b, r);
+				return Read((com.teldefen.game.vo.CGAvatarListRequest)value, source);
 			case 48:
-				return Read((com.teldefen.game.vo.CGAvatarRevivedRequest)b, r);
+				return Read((com.teldefen.game.vo.CGAvatarRevivedRequest)value, source);
 			case 49:
-				return _49(b, r);
+				return _49(value, source);
 			case 50:
-				return Read((com.teldefen.game.vo.CGBagSortCellRequestData)b, r);
+				return Read((com.teldefen.game.vo.CGBagSortCellRequestData)value, source);
 			case 51:
-				return Read((com.teldefen.game.vo.CGBagUnlockCellRequestData)b, r);
+				return Read((com.teldefen.game.vo.CGBagUnlockCellRequestData)value, source);
 			case 52:
-				return Read((com.teldefen.game.vo.CGBillingConsumeRequest)b, r);
+				return Read((com.teldefen.game.vo.CGBillingConsumeRequest)value, source);
 			case 53:
-				return Read((com.teldefen.game.vo.CGBillingVerifyRequest)b, r);
+				return Read((com.teldefen.game.vo.CGBillingVerifyRequest)value, source);
 			case 54:
-				return _54(b, r);
+				return _54(value, source);
 			case 55:
-				return Read((com.teldefen.game.vo.CGBuyDiscountRequest)b, r);
+				return Read((com.teldefen.game.vo.CGBuyDiscountRequest)value, source);
 			case 56:
-				return Read((com.teldefen.game.vo.CGBuyEnergyRequest)b, r);
+				return Read((com.teldefen.game.vo.CGBuyEnergyRequest)value, source);
 			case 57:
-				return Read((com.teldefen.game.vo.CGBuyMinerOpenCountRequest)b, r);
+				return Read((com.teldefen.game.vo.CGBuyMinerOpenCountRequest)value, source);
 			case 58:
-				return Read((com.teldefen.game.vo.CGBuyMinerRobCountRequest)b, r);
+				return Read((com.teldefen.game.vo.CGBuyMinerRobCountRequest)value, source);
 			case 59:
-				return Read((com.teldefen.game.vo.CGBuyPvpTowerCountRequest)b, r);
+				return Read((com.teldefen.game.vo.CGBuyPvpTowerCountRequest)value, source);
 			case 60:
-				return Read((com.teldefen.game.vo.CGBuySubLevelCountRequest)b, r);
+				return Read((com.teldefen.game.vo.CGBuySubLevelCountRequest)value, source);
 			case 61:
-				return _61(b, r);
+				return _61(value, source);
 			case 62:
-				return Read((com.teldefen.game.vo.CGCancelPvpRequestRequest)b, r);
+				return Read((com.teldefen.game.vo.CGCancelPvpRequestRequest)value, source);
 			case 63:
-				return Read((com.teldefen.game.vo.CGChallengeSelfRequest)b, r);
+				return Read((com.teldefen.game.vo.CGChallengeSelfRequest)value, source);
 			case 64:
-				return _64(b, r);
+				return _64(value, source);
 			case 65:
-				return Read((com.teldefen.game.vo.CGChangeNickNameRequest)b, r);
+				return Read((com.teldefen.game.vo.CGChangeNickNameRequest)value, source);
 			case 66:
-				return Read((com.teldefen.game.vo.CGChangeTitleRequest)b, r);
+				return Read((com.teldefen.game.vo.CGChangeTitleRequest)value, source);
 			case 67:
-				return Read((com.teldefen.game.vo.CGChangeWingRequest)b, r);
+				return Read((com.teldefen.game.vo.CGChangeWingRequest)value, source);
 			case 68:
-				return Read((com.teldefen.game.vo.CGChannelGiftRequest)b, r);
+				return Read((com.teldefen.game.vo.CGChannelGiftRequest)value, source);
 			case 69:
-				return _69(b, r);
+				return _69(value, source);
 			case 70:
-				return Read((com.teldefen.game.vo.CGChatRequestData)b, r);
+				return Read((com.teldefen.game.vo.CGChatRequestData)value, source);
 			case 71:
-				return _71(b, r);
+				return _71(value, source);
 			case 72:
-				return Read((com.teldefen.game.vo.CGCheckAvatarParamRequest)b, r);
+				return Read((com.teldefen.game.vo.CGCheckAvatarParamRequest)value, source);
 			case 73:
-				return Read((com.teldefen.game.vo.CGCheckEquipRequest)b, r);
+				return Read((com.teldefen.game.vo.CGCheckEquipRequest)value, source);
 			case 74:
-				return Read((com.teldefen.game.vo.CGCheckMyMinerRequest)b, r);
+				return Read((com.teldefen.game.vo.CGCheckMyMinerRequest)value, source);
 			case 75:
-				return Read((com.teldefen.game.vo.CGCheckUCMemberRequest)b, r);
+				return Read((com.teldefen.game.vo.CGCheckUCMemberRequest)value, source);
 			case 76:
-				return Read((com.teldefen.game.vo.CGCombatActionRequest)b, r);
+				return Read((com.teldefen.game.vo.CGCombatActionRequest)value, source);
 			case 77:
-				return _77(b, r);
+				return _77(value, source);
 			case 78:
-				return Read((com.teldefen.game.vo.CGCombatWithMonsterRequest)b, r);
+				return Read((com.teldefen.game.vo.CGCombatWithMonsterRequest)value, source);
 			case 79:
-				return Read((com.teldefen.game.vo.CGCombatWithWorldBossRequest)b, r);
+				return Read((com.teldefen.game.vo.CGCombatWithWorldBossRequest)value, source);
 			case 80:
-				return Read((com.teldefen.game.vo.CGCommonInviteRequest)b, r);
+				return Read((com.teldefen.game.vo.CGCommonInviteRequest)value, source);
 			case 81:
-				return _81(b, r);
+				return _81(value, source);
 			case 82:
-				return Read((com.teldefen.game.vo.CGCompleteMissionDirectlyRequest)b, r);
+				return Read((com.teldefen.game.vo.CGCompleteMissionDirectlyRequest)value, source);
 			case 83:
-				return Read((com.teldefen.game.vo.CGCompositeRequest)b, r);
+				return Read((com.teldefen.game.vo.CGCompositeRequest)value, source);
 			case 84:
-				return Read((com.teldefen.game.vo.CGCreateAvatarRequestData)b, r);
+				return Read((com.teldefen.game.vo.CGCreateAvatarRequestData)value, source);
 			case 85:
-				return Read((com.teldefen.game.vo.CGCreateOrderRequest)b, r);
+				return Read((com.teldefen.game.vo.CGCreateOrderRequest)value, source);
 			case 86:
-				return _86(b, r);
+				return _86(value, source);
 			case 87:
-				return Read((com.teldefen.game.vo.CGCreateTeamRequest)b, r);
+				return Read((com.teldefen.game.vo.CGCreateTeamRequest)value, source);
 			case 88:
-				return Read((com.teldefen.game.vo.CGDailyCheckRequest)b, r);
+				return Read((com.teldefen.game.vo.CGDailyCheckRequest)value, source);
 			case 89:
-				return Read((com.teldefen.game.vo.CGDailyTaskRewardRequest)b, r);
+				return Read((com.teldefen.game.vo.CGDailyTaskRewardRequest)value, source);
 			case 90:
-				return Read((com.teldefen.game.vo.CGDailyTaskStatusRequest)b, r);
+				return Read((com.teldefen.game.vo.CGDailyTaskStatusRequest)value, source);
 			case 91:
-				return Read((com.teldefen.game.vo.CGDeleteAvatarRequest)b, r);
+				return Read((com.teldefen.game.vo.CGDeleteAvatarRequest)value, source);
 			case 92:
-				return Read((com.teldefen.game.vo.CGDeleteAvatarRequestData)b, r);
+				return Read((com.teldefen.game.vo.CGDeleteAvatarRequestData)value, source);
 			case 93:
-				return Read((com.teldefen.game.vo.CGDeleteFriendRequest)b, r);
+				return Read((com.teldefen.game.vo.CGDeleteFriendRequest)value, source);
 			case 94:
-				return Read((com.teldefen.game.vo.CGDeleteMailRequest)b, r);
+				return Read((com.teldefen.game.vo.CGDeleteMailRequest)value, source);
 			case 95:
-				return Read((com.teldefen.game.vo.CGDisbandTeamRequest)b, r);
+				return Read((com.teldefen.game.vo.CGDisbandTeamRequest)value, source);
 			case 96:
-				return Read((com.teldefen.game.vo.CGDoubleTowerRewardRequest)b, r);
+				return Read((com.teldefen.game.vo.CGDoubleTowerRewardRequest)value, source);
 			case 97:
-				return Read((com.teldefen.game.vo.CGEmbedDiamondRequest)b, r);
+				return Read((com.teldefen.game.vo.CGEmbedDiamondRequest)value, source);
 			case 98:
-				return Read((com.teldefen.game.vo.CGEnterGameRequestData)b, r);
+				return Read((com.teldefen.game.vo.CGEnterGameRequestData)value, source);
 			case 99:
-				return Read((com.teldefen.game.vo.CGEnterLevelRequest)b, r);
+				return Read((com.teldefen.game.vo.CGEnterLevelRequest)value, source);
 			case 100:
-				return Read((com.teldefen.game.vo.CGEnterTowerRequest)b, r);
+				return Read((com.teldefen.game.vo.CGEnterTowerRequest)value, source);
 			case 101:
-				return Read((com.teldefen.game.vo.CGEquipRequest)b, r);
+				return Read((com.teldefen.game.vo.CGEquipRequest)value, source);
 			case 102:
-				return Read((com.teldefen.game.vo.CGEquipSpiritRequest)b, r);
+				return Read((com.teldefen.game.vo.CGEquipSpiritRequest)value, source);
 			case 103:
-				return Read((com.teldefen.game.vo.CGEquipSuitRequest)b, r);
+				return Read((com.teldefen.game.vo.CGEquipSuitRequest)value, source);
 			case 104:
-				return Read((com.teldefen.game.vo.CGExchangeGoldRequest)b, r);
+				return Read((com.teldefen.game.vo.CGExchangeGoldRequest)value, source);
 			case 105:
-				return _105(b, r);
+				return _105(value, source);
 			case 106:
-				return Read((com.teldefen.game.vo.CGExternalActivationRequest)b, r);
+				return Read((com.teldefen.game.vo.CGExternalActivationRequest)value, source);
 			case 107:
-				return Read((com.teldefen.game.vo.CGExtractMailAttachmentRequest)b, r);
+				return Read((com.teldefen.game.vo.CGExtractMailAttachmentRequest)value, source);
 			case 108:
-				return Read((com.teldefen.game.vo.CGFetchArenaRewardRequest)b, r);
+				return Read((com.teldefen.game.vo.CGFetchArenaRewardRequest)value, source);
 			case 109:
-				return Read((com.teldefen.game.vo.CGFetchMainLevelRewardRequest)b, r);
+				return Read((com.teldefen.game.vo.CGFetchMainLevelRewardRequest)value, source);
 			case 110:
-				return Read((com.teldefen.game.vo.CGFetchMinerRequest)b, r);
+				return Read((com.teldefen.game.vo.CGFetchMinerRequest)value, source);
 			case 111:
-				return Read((com.teldefen.game.vo.CGFetchOneDayGiftRequest)b, r);
+				return Read((com.teldefen.game.vo.CGFetchOneDayGiftRequest)value, source);
 			case 112:
-				return Read((com.teldefen.game.vo.CGFetchOneLevelRewardRequest)b, r);
+				return Read((com.teldefen.game.vo.CGFetchOneLevelRewardRequest)value, source);
 			case 113:
-				return Read((com.teldefen.game.vo.CGFetchVipRewardRequest)b, r);
+				return Read((com.teldefen.game.vo.CGFetchVipRewardRequest)value, source);
 			case 114:
-				return Read((com.teldefen.game.vo.CGFriendChatRequest)b, r);
+				return Read((com.teldefen.game.vo.CGFriendChatRequest)value, source);
 			case 115:
-				return Read((com.teldefen.game.vo.CGFriendListRequest)b, r);
+				return Read((com.teldefen.game.vo.CGFriendListRequest)value, source);
 			case 116:
-				return Read((com.teldefen.game.vo.CGGetTokenRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGetTokenRequest)value, source);
 			case 117:
-				return Read((com.teldefen.game.vo.CGGetTransactionIdRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGetTransactionIdRequest)value, source);
 			case 118:
-				return Read((com.teldefen.game.vo.CGGildAnnounceRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildAnnounceRequest)value, source);
 			case 119:
-				return Read((com.teldefen.game.vo.CGGildAuthOpRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildAuthOpRequest)value, source);
 			case 120:
-				return Read((com.teldefen.game.vo.CGGildCancelChangeMasterRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildCancelChangeMasterRequest)value, source);
 			case 121:
-				return Read((com.teldefen.game.vo.CGGildChangeMasterRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildChangeMasterRequest)value, source);
 			case 122:
-				return Read((com.teldefen.game.vo.CGGildCreateRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildCreateRequest)value, source);
 			case 123:
-				return Read((com.teldefen.game.vo.CGGildDevoteRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildDevoteRequest)value, source);
 			case 124:
-				return Read((com.teldefen.game.vo.CGGildForceQuitRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildForceQuitRequest)value, source);
 			case 125:
-				return Read((com.teldefen.game.vo.CGGildJoinAllowRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildJoinAllowRequest)value, source);
 			case 126:
-				return Read((com.teldefen.game.vo.CGGildJoinListRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildJoinListRequest)value, source);
 			case 127:
-				return Read((com.teldefen.game.vo.CGGildJoinRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildJoinRequest)value, source);
 			case 128:
-				return Read((com.teldefen.game.vo.CGGildLearnSkillRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildLearnSkillRequest)value, source);
 			case 129:
-				return Read((com.teldefen.game.vo.CGGildListRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildListRequest)value, source);
 			case 130:
-				return Read((com.teldefen.game.vo.CGGildMateListRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildMateListRequest)value, source);
 			case 131:
-				return Read((com.teldefen.game.vo.CGGildOperatRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildOperatRequest)value, source);
 			case 132:
-				return _132(b, r);
+				return _132(value, source);
 			case 133:
-				return Read((com.teldefen.game.vo.CGGildOpHistoryRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildOpHistoryRequest)value, source);
 			case 134:
-				return Read((com.teldefen.game.vo.CGGildQuitRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildQuitRequest)value, source);
 			case 135:
-				return Read((com.teldefen.game.vo.CGGildSalaryRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildSalaryRequest)value, source);
 			case 136:
-				return Read((com.teldefen.game.vo.CGGildSearchRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildSearchRequest)value, source);
 			case 137:
-				return Read((com.teldefen.game.vo.CGGildStatusRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildStatusRequest)value, source);
 			case 138:
-				return Read((com.teldefen.game.vo.CGGildStudyFocusRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildStudyFocusRequest)value, source);
 			case 139:
-				return Read((com.teldefen.game.vo.CGGildTechListRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildTechListRequest)value, source);
 			case 140:
-				return Read((com.teldefen.game.vo.CGGildTechUpgradeRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGildTechUpgradeRequest)value, source);
 			case 141:
-				return _141(b, r);
+				return _141(value, source);
 			case 142:
-				return Read((com.teldefen.game.vo.CGGodEquipStrengthenRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGodEquipStrengthenRequest)value, source);
 			case 143:
-				return Read((com.teldefen.game.vo.CGGodEquipUpgradeRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGodEquipUpgradeRequest)value, source);
 			case 144:
-				return Read((com.teldefen.game.vo.CGGoldMineRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGoldMineRequest)value, source);
 			case 145:
-				return _145(b, r);
+				return _145(value, source);
 			case 146:
-				return Read((com.teldefen.game.vo.CGGroupShoppingStatusRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGroupShoppingStatusRequest)value, source);
 			case 147:
-				return Read((com.teldefen.game.vo.CGGroupShoppingTakeRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGroupShoppingTakeRequest)value, source);
 			case 148:
-				return Read((com.teldefen.game.vo.CGGuessWhatAnswerRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGuessWhatAnswerRequest)value, source);
 			case 149:
-				return Read((com.teldefen.game.vo.CGGuessWhatStatusRequest)b, r);
+				return Read((com.teldefen.game.vo.CGGuessWhatStatusRequest)value, source);
 			case 150:
-				return Read((com.teldefen.game.vo.CGHeartBeatRequestData)b, r);
+				return Read((com.teldefen.game.vo.CGHeartBeatRequestData)value, source);
 			case 151:
-				return Read((com.teldefen.game.vo.CGInviteeRewardRequest)b, r);
+				return Read((com.teldefen.game.vo.CGInviteeRewardRequest)value, source);
 			case 152:
-				return Read((com.teldefen.game.vo.CGInviterRewardRequest)b, r);
+				return Read((com.teldefen.game.vo.CGInviterRewardRequest)value, source);
 			case 153:
-				return Read((com.teldefen.game.vo.CGJoinTeamRequest)b, r);
+				return Read((com.teldefen.game.vo.CGJoinTeamRequest)value, source);
 			case 154:
-				return Read((com.teldefen.game.vo.CGKickOutTeamRequest)b, r);
+				return Read((com.teldefen.game.vo.CGKickOutTeamRequest)value, source);
 			case 155:
-				return Read((com.teldefen.game.vo.CGKingGameBetrayRequest)b, r);
+				return Read((com.teldefen.game.vo.CGKingGameBetrayRequest)value, source);
 			case 156:
-				return Read((com.teldefen.game.vo.CGKingGameCheckRequest)b, r);
+				return Read((com.teldefen.game.vo.CGKingGameCheckRequest)value, source);
 			case 157:
-				return _157(b, r);
+				return _157(value, source);
 			case 158:
-				return Read((com.teldefen.game.vo.CGKingGameFetchRewardRequest)b, r);
+				return Read((com.teldefen.game.vo.CGKingGameFetchRewardRequest)value, source);
 			case 159:
-				return Read((com.teldefen.game.vo.CGKingGamePrepareRequest)b, r);
+				return Read((com.teldefen.game.vo.CGKingGamePrepareRequest)value, source);
 			case 160:
-				return Read((com.teldefen.game.vo.CGKingGameRequest)b, r);
+				return Read((com.teldefen.game.vo.CGKingGameRequest)value, source);
 			case 161:
-				return Read((com.teldefen.game.vo.CGLevelEndRequest)b, r);
+				return Read((com.teldefen.game.vo.CGLevelEndRequest)value, source);
 			case 162:
-				return Read((com.teldefen.game.vo.CGLifeDiamondRequest)b, r);
+				return Read((com.teldefen.game.vo.CGLifeDiamondRequest)value, source);
 			case 163:
-				return Read((com.teldefen.game.vo.CGLinkPvpServerRequest)b, r);
+				return Read((com.teldefen.game.vo.CGLinkPvpServerRequest)value, source);
 			case 164:
-				return Read((com.teldefen.game.vo.CGListMinerRequest)b, r);
+				return Read((com.teldefen.game.vo.CGListMinerRequest)value, source);
 			case 165:
-				return Read((com.teldefen.game.vo.CGMinerDefenseRequest)b, r);
+				return Read((com.teldefen.game.vo.CGMinerDefenseRequest)value, source);
 			case 166:
-				return Read((com.teldefen.game.vo.CGMonsterDeathRequest)b, r);
+				return Read((com.teldefen.game.vo.CGMonsterDeathRequest)value, source);
 			case 167:
-				return Read((com.teldefen.game.vo.CGMonthlyCheckRequest)b, r);
+				return Read((com.teldefen.game.vo.CGMonthlyCheckRequest)value, source);
 			case 168:
-				return Read((com.teldefen.game.vo.CGMonthlyCheckRetrospectRequest)b, r);
+				return Read((com.teldefen.game.vo.CGMonthlyCheckRetrospectRequest)value, source);
 			case 169:
-				return Read((com.teldefen.game.vo.CGMoveRequestData)b, r);
+				return Read((com.teldefen.game.vo.CGMoveRequestData)value, source);
 			case 170:
-				return Read((com.teldefen.game.vo.CGMultiPKRequest)b, r);
+				return Read((com.teldefen.game.vo.CGMultiPKRequest)value, source);
 			case 171:
-				return Read((com.teldefen.game.vo.CGFenretoAchieveRequest)b, r);
+				return Read((com.teldefen.game.vo.CGFenretoAchieveRequest)value, source);
 			case 172:
-				return Read((com.teldefen.game.vo.CGFenretoInviterRequest)b, r);
+				return Read((com.teldefen.game.vo.CGFenretoInviterRequest)value, source);
 			case 173:
-				return Read((com.teldefen.game.vo.CGFenretoVerifyRequest)b, r);
+				return Read((com.teldefen.game.vo.CGFenretoVerifyRequest)value, source);
 			case 174:
-				return Read((com.teldefen.game.vo.CGNormalShopBuyRequest)b, r);
+				return Read((com.teldefen.game.vo.CGNormalShopBuyRequest)value, source);
 			case 175:
-				return Read((com.teldefen.game.vo.CGNpcInteractionRequest)b, r);
+				return Read((com.teldefen.game.vo.CGNpcInteractionRequest)value, source);
 			case 176:
-				return Read((com.teldefen.game.vo.CGOpenGildTreatRequest)b, r);
+				return Read((com.teldefen.game.vo.CGOpenGildTreatRequest)value, source);
 			case 177:
-				return Read((com.teldefen.game.vo.CGOpenMinerRequest)b, r);
+				return Read((com.teldefen.game.vo.CGOpenMinerRequest)value, source);
 			case 178:
-				return Read((com.teldefen.game.vo.CGPayActivityStateRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPayActivityStateRequest)value, source);
 			case 179:
-				return Read((com.teldefen.game.vo.CGPayActivityStatusRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPayActivityStatusRequest)value, source);
 			case 180:
-				return Read((com.teldefen.game.vo.CGPayActivitySumRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPayActivitySumRequest)value, source);
 			case 181:
-				return Read((com.teldefen.game.vo.CGPayCouponBuyRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPayCouponBuyRequest)value, source);
 			case 182:
-				return Read((com.teldefen.game.vo.CGPayCouponRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPayCouponRequest)value, source);
 			case 183:
-				return Read((com.teldefen.game.vo.CGPayFirstRewardRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPayFirstRewardRequest)value, source);
 			case 184:
-				return Read((com.teldefen.game.vo.CGPayLotter10Request)b, r);
+				return Read((com.teldefen.game.vo.CGPayLotter10Request)value, source);
 			case 185:
-				return Read((com.teldefen.game.vo.CGPayLotteryListRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPayLotteryListRequest)value, source);
 			case 186:
-				return Read((com.teldefen.game.vo.CGPayLotteryLogRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPayLotteryLogRequest)value, source);
 			case 187:
-				return Read((com.teldefen.game.vo.CGPayLotteryRefreshRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPayLotteryRefreshRequest)value, source);
 			case 188:
-				return Read((com.teldefen.game.vo.CGPayLotteryRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPayLotteryRequest)value, source);
 			case 189:
-				return Read((com.teldefen.game.vo.CGPayPlusRewardsRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPayPlusRewardsRequest)value, source);
 			case 190:
-				return Read((com.teldefen.game.vo.CGPickPropRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPickPropRequest)value, source);
 			case 191:
-				return Read((com.teldefen.game.vo.CGPlayerKillRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPlayerKillRequest)value, source);
 			case 192:
-				return Read((com.teldefen.game.vo.CGPvpAvatarRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPvpAvatarRequest)value, source);
 			case 193:
-				return Read((com.teldefen.game.vo.CGPVPBuyHonorFightTimesRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPVPBuyHonorFightTimesRequest)value, source);
 			case 194:
-				return Read((com.teldefen.game.vo.CGPVPForceQuitRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPVPForceQuitRequest)value, source);
 			case 195:
-				return Read((com.teldefen.game.vo.CGPvpReadyRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPvpReadyRequest)value, source);
 			case 196:
-				return Read((com.teldefen.game.vo.CGPVPScoreRewardRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPVPScoreRewardRequest)value, source);
 			case 197:
-				return Read((com.teldefen.game.vo.CGPVPScoreStatusRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPVPScoreStatusRequest)value, source);
 			case 198:
-				return Read((com.teldefen.game.vo.CGPVPStartImmediatelyRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPVPStartImmediatelyRequest)value, source);
 			case 199:
-				return Read((com.teldefen.game.vo.CGPVPStartMatchRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPVPStartMatchRequest)value, source);
 			case 200:
-				return Read((com.teldefen.game.vo.CGPVPStopMatchRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPVPStopMatchRequest)value, source);
 			case 201:
-				return Read((com.teldefen.game.vo.CGPvpTowerRequest)b, r);
+				return Read((com.teldefen.game.vo.CGPvpTowerRequest)value, source);
 			case 202:
-				return Read((com.teldefen.game.vo.CGQueryParamRequest)b, r);
+				return Read((com.teldefen.game.vo.CGQueryParamRequest)value, source);
 			case 203:
-				return Read((com.teldefen.game.vo.CGQuitPvpTowerRequest)b, r);
+				return Read((com.teldefen.game.vo.CGQuitPvpTowerRequest)value, source);
 			case 204:
-				return Read((com.teldefen.game.vo.CGQuitRealPKRequest)b, r);
+				return Read((com.teldefen.game.vo.CGQuitRealPKRequest)value, source);
 			case 205:
-				return Read((com.teldefen.game.vo.CGQuitTeamRequest)b, r);
+				return Read((com.teldefen.game.vo.CGQuitTeamRequest)value, source);
 			case 206:
-				return Read((com.teldefen.game.vo.CGRandomLotteryRequest)b, r);
+				return Read((com.teldefen.game.vo.CGRandomLotteryRequest)value, source);
 			case 207:
-				return Read((com.teldefen.game.vo.CGRandomShopBuyRequest)b, r);
+				return Read((com.teldefen.game.vo.CGRandomShopBuyRequest)value, source);
 			case 208:
-				return Read((com.teldefen.game.vo.CGRandomShopListRequest)b, r);
+				return Read((com.teldefen.game.vo.CGRandomShopListRequest)value, source);
 			case 209:
-				return Read((com.teldefen.game.vo.CGRandomShopRefreshListRequest)b, r);
+				return Read((com.teldefen.game.vo.CGRandomShopRefreshListRequest)value, source);
 			case 210:
-				return Read((com.teldefen.game.vo.CGRandomSuitParamRequest)b, r);
+				return Read((com.teldefen.game.vo.CGRandomSuitParamRequest)value, source);
 			case 211:
-				return Read((com.teldefen.game.vo.CGRealPlayerKillRequest)b, r);
+				return Read((com.teldefen.game.vo.CGRealPlayerKillRequest)value, source);
 			case 212:
-				return Read((com.teldefen.game.vo.CGRealPvpChatRequest)b, r);
+				return Read((com.teldefen.game.vo.CGRealPvpChatRequest)value, source);
 			case 213:
-				return Read((com.teldefen.game.vo.CGRebateStatusRequest)b, r);
+				return Read((com.teldefen.game.vo.CGRebateStatusRequest)value, source);
 			case 214:
-				return Read((com.teldefen.game.vo.CGRebateTakeRequest)b, r);
+				return Read((com.teldefen.game.vo.CGRebateTakeRequest)value, source);
 			case 215:
-				return Read((com.teldefen.game.vo.CGReceiveEnergyGiftRequest)b, r);
+				return Read((com.teldefen.game.vo.CGReceiveEnergyGiftRequest)value, source);
 			case 216:
-				return Read((com.teldefen.game.vo.CGReceiveGildTreatRequest)b, r);
+				return Read((com.teldefen.game.vo.CGReceiveGildTreatRequest)value, source);
 			case 217:
-				return Read((com.teldefen.game.vo.CGReceiveOperationActivityRewardRequest)b, r);
+				return Read((com.teldefen.game.vo.CGReceiveOperationActivityRewardRequest)value, source);
 			case 218:
-				return Read((com.teldefen.game.vo.CGReceivePayActivityRewardRequest)b, r);
+				return Read((com.teldefen.game.vo.CGReceivePayActivityRewardRequest)value, source);
 			case 219:
-				return Read((com.teldefen.game.vo.CGReceiveTitleRewardRequest)b, r);
+				return Read((com.teldefen.game.vo.CGReceiveTitleRewardRequest)value, source);
 			case 220:
-				return Read((com.teldefen.game.vo.CGRecieveLevelStarRewardRequest)b, r);
+				return Read((com.teldefen.game.vo.CGRecieveLevelStarRewardRequest)value, source);
 			case 221:
-				return Read((com.teldefen.game.vo.CGRecoverAvatarRequest)b, r);
+				return Read((com.teldefen.game.vo.CGRecoverAvatarRequest)value, source);
 			case 222:
-				return Read((com.teldefen.game.vo.CGRefreshDailyMissionRequest)b, r);
+				return Read((com.teldefen.game.vo.CGRefreshDailyMissionRequest)value, source);
 			case 223:
-				return Read((com.teldefen.game.vo.CGRefreshMinerQualityRequest)b, r);
+				return Read((com.teldefen.game.vo.CGRefreshMinerQualityRequest)value, source);
 			case 224:
-				return Read((com.teldefen.game.vo.CGResetTowerRequest)b, r);
+				return Read((com.teldefen.game.vo.CGResetTowerRequest)value, source);
 			case 225:
-				return Read((com.teldefen.game.vo.CGResponseInviteRequest)b, r);
+				return Read((com.teldefen.game.vo.CGResponseInviteRequest)value, source);
 			case 226:
-				return _226(b, r);
+				return _226(value, source);
 			case 227:
-				return Read((com.teldefen.game.vo.CGRestorInBattleRequest)b, r);
+				return Read((com.teldefen.game.vo.CGRestorInBattleRequest)value, source);
 			case 228:
-				return Read((com.teldefen.game.vo.CGReturnAvatarPanelRequestData)b, r);
+				return Read((com.teldefen.game.vo.CGReturnAvatarPanelRequestData)value, source);
 			case 229:
-				return Read((com.teldefen.game.vo.CGReturnToGameServerRequest)b, r);
+				return Read((com.teldefen.game.vo.CGReturnToGameServerRequest)value, source);
 			case 230:
-				return Read((com.teldefen.game.vo.CGRobMinerRequest)b, r);
+				return Read((com.teldefen.game.vo.CGRobMinerRequest)value, source);
 			case 231:
-				return Read((com.teldefen.game.vo.CGRushLevelAccRequest)b, r);
+				return Read((com.teldefen.game.vo.CGRushLevelAccRequest)value, source);
 			case 232:
-				return Read((com.teldefen.game.vo.CGRushLevelRequest)b, r);
+				return Read((com.teldefen.game.vo.CGRushLevelRequest)value, source);
 			case 233:
-				return Read((com.teldefen.game.vo.CGSaveSuitRandomParamRequest)b, r);
+				return Read((com.teldefen.game.vo.CGSaveSuitRandomParamRequest)value, source);
 			case 234:
-				return Read((com.teldefen.game.vo.CGSculptureRequest)b, r);
+				return Read((com.teldefen.game.vo.CGSculptureRequest)value, source);
 			case 235:
-				return _235(b, r);
+				return _235(value, source);
 			case 236:
-				return Read((com.teldefen.game.vo.CGSelectAvatarRequestData)b, r);
+				return Read((com.teldefen.game.vo.CGSelectAvatarRequestData)value, source);
 			case 237:
-				return Read((com.teldefen.game.vo.CGSelectMailListRequest)b, r);
+				return Read((com.teldefen.game.vo.CGSelectMailListRequest)value, source);
 			case 238:
-				return Read((com.teldefen.game.vo.CGSelectMailRequest)b, r);
+				return Read((com.teldefen.game.vo.CGSelectMailRequest)value, source);
 			case 239:
-				return Read((com.teldefen.game.vo.CGSellPropRequestData)b, r);
+				return Read((com.teldefen.game.vo.CGSellPropRequestData)value, source);
 			case 240:
-				return Read((com.teldefen.game.vo.CGSendMailRequest)b, r);
+				return Read((com.teldefen.game.vo.CGSendMailRequest)value, source);
 			case 241:
-				return Read((com.teldefen.game.vo.CGServerStartTimeRequest)b, r);
+				return Read((com.teldefen.game.vo.CGServerStartTimeRequest)value, source);
 			case 242:
-				return Read((com.teldefen.game.vo.CGServerTimeRequestData)b, r);
+				return Read((com.teldefen.game.vo.CGServerTimeRequestData)value, source);
 			case 243:
-				return Read((com.teldefen.game.vo.CGSkillStrengthenRequest)b, r);
+				return Read((com.teldefen.game.vo.CGSkillStrengthenRequest)value, source);
 			case 244:
-				return Read((com.teldefen.game.vo.CGSpeedUpMinerRequest)b, r);
+				return Read((com.teldefen.game.vo.CGSpeedUpMinerRequest)value, source);
 			case 245:
-				return _245(b, r);
+				return _245(value, source);
 			case 246:
-				return Read((com.teldefen.game.vo.CGStartDungeonRequest)b, r);
+				return Read((com.teldefen.game.vo.CGStartDungeonRequest)value, source);
 			case 247:
-				return Read((com.teldefen.game.vo.CGStartWorldBossRequest)b, r);
+				return Read((com.teldefen.game.vo.CGStartWorldBossRequest)value, source);
 			case 248:
-				return Read((com.teldefen.game.vo.CGStrenghthenRequest)b, r);
+				return Read((com.teldefen.game.vo.CGStrenghthenRequest)value, source);
 			case 249:
-				return Read((com.teldefen.game.vo.CGSubmitMissionRequest)b, r);
+				return Read((com.teldefen.game.vo.CGSubmitMissionRequest)value, source);
 			case 250:
-				return Read((com.teldefen.game.vo.CGSuitListRequest)b, r);
+				return Read((com.teldefen.game.vo.CGSuitListRequest)value, source);
 			case 251:
-				return Read((com.teldefen.game.vo.CGTeamChatRequest)b, r);
+				return Read((com.teldefen.game.vo.CGTeamChatRequest)value, source);
 			case 252:
-				return Read((com.teldefen.game.vo.CGTeamListRequest)b, r);
+				return Read((com.teldefen.game.vo.CGTeamListRequest)value, source);
 			case 253:
-				return Read((com.teldefen.game.vo.CGTellAvatarRequest)b, r);
+				return Read((com.teldefen.game.vo.CGTellAvatarRequest)value, source);
 			case 254:
-				return Read((com.teldefen.game.vo.CGTellServerPvpTypeRequest)b, r);
+				return Read((com.teldefen.game.vo.CGTellServerPvpTypeRequest)value, source);
 			case 255:
-				return Read((com.teldefen.game.vo.CGTencentGetBalanceRequest)b, r);
+				return Read((com.teldefen.game.vo.CGTencentGetBalanceRequest)value, source);
 			case 256:
-				return _256(b, r);
+				return _256(value, source);
 			case 257:
-				return Read((com.teldefen.game.vo.CGTencentPayMRequest)b, r);
+				return Read((com.teldefen.game.vo.CGTencentPayMRequest)value, source);
 			case 258:
-				return _258(b, r);
+				return _258(value, source);
 			case 259:
-				return Read((com.teldefen.game.vo.CGTopMyRankRequest)b, r);
+				return Read((com.teldefen.game.vo.CGTopMyRankRequest)value, source);
 			case 260:
-				return Read((com.teldefen.game.vo.CGTopRequest)b, r);
+				return Read((com.teldefen.game.vo.CGTopRequest)value, source);
 			case 261:
-				return Read((com.teldefen.game.vo.CGTowerAccRequest)b, r);
+				return Read((com.teldefen.game.vo.CGTowerAccRequest)value, source);
 			case 262:
-				return Read((com.teldefen.game.vo.CGTowerRushRequest)b, r);
+				return Read((com.teldefen.game.vo.CGTowerRushRequest)value, source);
 			case 263:
-				return Read((com.teldefen.game.vo.CGTowerStopRushRequest)b, r);
+				return Read((com.teldefen.game.vo.CGTowerStopRushRequest)value, source);
 			case 264:
-				return Read((com.teldefen.game.vo.CGUnequipRequest)b, r);
+				return Read((com.teldefen.game.vo.CGUnequipRequest)value, source);
 			case 265:
-				return Read((com.teldefen.game.vo.CGUnlockSuitParamRequest)b, r);
+				return Read((com.teldefen.game.vo.CGUnlockSuitParamRequest)value, source);
 			case 266:
-				return Read((com.teldefen.game.vo.CGUpdateOrderRequest)b, r);
+				return Read((com.teldefen.game.vo.CGUpdateOrderRequest)value, source);
 			case 267:
-				return Read((com.teldefen.game.vo.CGUsePropRequestData)b, r);
+				return Read((com.teldefen.game.vo.CGUsePropRequestData)value, source);
 			case 268:
-				return Read((com.teldefen.game.vo.CGUserResponseRequest)b, r);
+				return Read((com.teldefen.game.vo.CGUserResponseRequest)value, source);
 			case 269:
-				return Read((com.teldefen.game.vo.CGValidateSuitRequest)b, r);
+				return Read((com.teldefen.game.vo.CGValidateSuitRequest)value, source);
 			case 270:
-				return Read((com.teldefen.game.vo.CGValidWingCardRequest)b, r);
+				return Read((com.teldefen.game.vo.CGValidWingCardRequest)value, source);
 			case 271:
-				return Read((com.teldefen.game.vo.CGVerifyCertValueRequest)b, r);
+				return Read((com.teldefen.game.vo.CGVerifyCertValueRequest)value, source);
 			case 272:
-				return Read((com.teldefen.game.vo.CGVerifyReceiptRequest)b, r);
+				return Read((com.teldefen.game.vo.CGVerifyReceiptRequest)value, source);
 			case 273:
-				return Read((com.teldefen.game.vo.CGWorldBossBuyBuffRequest)b, r);
+				return Read((com.teldefen.game.vo.CGWorldBossBuyBuffRequest)value, source);
 			case 274:
-				return Read((com.teldefen.game.vo.CGWorldBossDirectInRequest)b, r);
+				return Read((com.teldefen.game.vo.CGWorldBossDirectInRequest)value, source);
 			case 275:
-				return Read((com.teldefen.game.vo.CNRegistAvatarNodeRequest)b, r);
+				return Read((com.teldefen.game.vo.CNRegistAvatarNodeRequest)value, source);
 			case 276:
-				return Read((com.teldefen.game.vo.CommonDataRequest)b, r);
+				return Read((com.teldefen.game.vo.CommonDataRequest)value, source);
 			// Key 578 breaks the nesting order. It sits between GCPVPRewardInform (577) and its
 			// nested PVPRewardItem (579), so nesting alone does not predict a key. Take a key only
 			// from its case label.
 			case 277:
-				return Read((com.teldefen.game.vo.CsGGetInviterCountResult)b, r);
+				return Read((com.teldefen.game.vo.CsGGetInviterCountResult)value, source);
 			case 278:
-				return Read((com.teldefen.game.vo.CsGInviterAddCountResult)b, r);
+				return Read((com.teldefen.game.vo.CsGInviterAddCountResult)value, source);
 			case 279:
-				return _279(b, r);
+				return _279(value, source);
 			case 280:
-				return Read((com.teldefen.game.vo.CsGInviterUpdateResult)b, r);
+				return Read((com.teldefen.game.vo.CsGInviterUpdateResult)value, source);
 			case 281:
-				return _281(b, r);
+				return _281(value, source);
 			case 282:
-				return Read((com.teldefen.game.vo.CsGNewPvpServerInform)b, r);
+				return Read((com.teldefen.game.vo.CsGNewPvpServerInform)value, source);
 			case 283:
-				return _283(b, r);
+				return _283(value, source);
 			case 284:
-				return _284(b, r);
+				return _284(value, source);
 			case 285:
-				return _285(b, r);
+				return _285(value, source);
 			case 286:
-				return _286(b, r);
+				return _286(value, source);
 			case 287:
-				return Read((com.teldefen.game.vo.FriendCell)b, r);
+				return Read((com.teldefen.game.vo.FriendCell)value, source);
 			case 288:
-				return _288(b, r);
+				return _288(value, source);
 			case 289:
-				return Read((com.teldefen.game.vo.GCAccepteMissionResult)b, r);
+				return Read((com.teldefen.game.vo.GCAccepteMissionResult)value, source);
 			case 290:
-				return _290(b, r);
+				return _290(value, source);
 			case 291:
-				return Read((com.teldefen.game.vo.GCActivePointRewardResult)b, r);
+				return Read((com.teldefen.game.vo.GCActivePointRewardResult)value, source);
 			case 292:
-				return _292(b, r);
+				return _292(value, source);
 			case 293:
-				return Read((com.teldefen.game.vo.GCActivePointStatusResult)b, r);
+				return Read((com.teldefen.game.vo.GCActivePointStatusResult)value, source);
 			case 294:
-				return Read((com.teldefen.game.vo.GCActivityInform)b, r);
+				return Read((com.teldefen.game.vo.GCActivityInform)value, source);
 			case 295:
-				return _295(b, r);
+				return _295(value, source);
 			case 296:
-				return Read((com.teldefen.game.vo.GCAdaptMissionResult)b, r);
+				return Read((com.teldefen.game.vo.GCAdaptMissionResult)value, source);
 			case 297:
-				return Read((com.teldefen.game.vo.GCAdaptSuitRandomResult)b, r);
+				return Read((com.teldefen.game.vo.GCAdaptSuitRandomResult)value, source);
 			case 298:
-				return _298(b, r);
+				return _298(value, source);
 			case 299:
-				return Read((com.teldefen.game.vo.GCAddFriendResult)b, r);
+				return Read((com.teldefen.game.vo.GCAddFriendResult)value, source);
 			case 300:
-				return _300(b, r);
+				return _300(value, source);
 			case 301:
-				return Read((com.teldefen.game.vo.GCAnnouncementNotify)b, r);
+				return Read((com.teldefen.game.vo.GCAnnouncementNotify)value, source);
 			case 302:
-				return _302(b, r);
+				return _302(value, source);
 			case 303:
-				return Read((com.teldefen.game.vo.GCAstralCreateDiamondResult)b, r);
+				return Read((com.teldefen.game.vo.GCAstralCreateDiamondResult)value, source);
 			case 304:
-				return _304(b, r);
+				return _304(value, source);
 			case 305:
-				return Read((com.teldefen.game.vo.GCAstralCreateGoldResult)b, r);
+				return Read((com.teldefen.game.vo.GCAstralCreateGoldResult)value, source);
 			case 306:
-				return _306(b, r);
+				return _306(value, source);
 			case 307:
-				return Read((com.teldefen.game.vo.GCAstralEquipCellNumUpdate)b, r);
+				return Read((com.teldefen.game.vo.GCAstralEquipCellNumUpdate)value, source);
 			case 308:
-				return Read((com.teldefen.game.vo.GCAstralEquipResult)b, r);
+				return Read((com.teldefen.game.vo.GCAstralEquipResult)value, source);
 			case 309:
-				return _309(b, r);
+				return _309(value, source);
 			case 310:
-				return Read((com.teldefen.game.vo.GCAstralExchangeResult)b, r);
+				return Read((com.teldefen.game.vo.GCAstralExchangeResult)value, source);
 			case 311:
-				return _311(b, r);
+				return _311(value, source);
 			case 312:
-				return Read((com.teldefen.game.vo.GCAstralMoveResult)b, r);
+				return Read((com.teldefen.game.vo.GCAstralMoveResult)value, source);
 			case 313:
-				return _313(b, r);
+				return _313(value, source);
 			case 314:
-				return Read((com.teldefen.game.vo.GCAstralOTCreateResult)b, r);
+				return Read((com.teldefen.game.vo.GCAstralOTCreateResult)value, source);
 			case 315:
-				return _315(b, r);
+				return _315(value, source);
 			case 316:
-				return Read((com.teldefen.game.vo.GCAstralOTUpgradeResult)b, r);
+				return Read((com.teldefen.game.vo.GCAstralOTUpgradeResult)value, source);
 			case 317:
-				return Read((com.teldefen.game.vo.GCAstralPickupResult)b, r);
+				return Read((com.teldefen.game.vo.GCAstralPickupResult)value, source);
 			case 318:
-				return _318(b, r);
+				return _318(value, source);
 			case 319:
-				return Read((com.teldefen.game.vo.GCAstralPointUpdateInform)b, r);
+				return Read((com.teldefen.game.vo.GCAstralPointUpdateInform)value, source);
 			case 320:
-				return Read((com.teldefen.game.vo.GCAstralQuickDiamondResult)b, r);
+				return Read((com.teldefen.game.vo.GCAstralQuickDiamondResult)value, source);
 			case 321:
-				return _321(b, r);
+				return _321(value, source);
 			case 322:
-				return Read((com.teldefen.game.vo.GCAstralQuickGoldResult)b, r);
+				return Read((com.teldefen.game.vo.GCAstralQuickGoldResult)value, source);
 			case 323:
-				return _323(b, r);
+				return _323(value, source);
 			case 324:
-				return Read((com.teldefen.game.vo.GCAstralSplitResult)b, r);
+				return Read((com.teldefen.game.vo.GCAstralSplitResult)value, source);
 			case 325:
-				return _325(b, r);
+				return _325(value, source);
 			case 326:
-				return Read((com.teldefen.game.vo.GCAstralUnequipResult)b, r);
+				return Read((com.teldefen.game.vo.GCAstralUnequipResult)value, source);
 			case 327:
-				return _327(b, r);
+				return _327(value, source);
 			case 328:
-				return Read((com.teldefen.game.vo.GCAstralUpdateData)b, r);
+				return Read((com.teldefen.game.vo.GCAstralUpdateData)value, source);
 			case 329:
-				return Read((com.teldefen.game.vo.GCAstralUpgradeResult)b, r);
+				return Read((com.teldefen.game.vo.GCAstralUpgradeResult)value, source);
 			case 330:
-				return _330(b, r);
+				return _330(value, source);
 			case 331:
-				return Read((com.teldefen.game.vo.GCAvatarDataListResult)b, r);
+				return Read((com.teldefen.game.vo.GCAvatarDataListResult)value, source);
 			case 332:
-				return Read((com.teldefen.game.vo.GCAvatarDeathInform)b, r);
+				return Read((com.teldefen.game.vo.GCAvatarDeathInform)value, source);
 			case 333:
-				return Read((com.teldefen.game.vo.GCAvatarListNotifyData)b, r);
+				return Read((com.teldefen.game.vo.GCAvatarListNotifyData)value, source);
 			case 334:
-				return Read((com.teldefen.game.vo.GCAvatarListNotifyData.Avatar)b, r);
+				return Read((com.teldefen.game.vo.GCAvatarListNotifyData.Avatar)value, source);
 			case 335:
-				return Read((com.teldefen.game.vo.GCAvatarPickDropInform)b, r);
+				return Read((com.teldefen.game.vo.GCAvatarPickDropInform)value, source);
 			case 336:
-				return Read((com.teldefen.game.vo.GCAvatarRevivedResult)b, r);
+				return Read((com.teldefen.game.vo.GCAvatarRevivedResult)value, source);
 			case 337:
-				return _337(b, r);
+				return _337(value, source);
 			case 338:
-				return Read((com.teldefen.game.vo.GCBagCellUpdateData)b, r);
+				return Read((com.teldefen.game.vo.GCBagCellUpdateData)value, source);
 			case 339:
-				return Read((com.teldefen.game.vo.GCBagCellUpdateData.GCCell)b, r);
+				return Read((com.teldefen.game.vo.GCBagCellUpdateData.GCCell)value, source);
 			case 340:
-				return Read((com.teldefen.game.vo.GCBagUnlockCellResultData)b, r);
+				return Read((com.teldefen.game.vo.GCBagUnlockCellResultData)value, source);
 			case 341:
-				return Read((com.teldefen.game.vo.GCBillingConsumeResult)b, r);
+				return Read((com.teldefen.game.vo.GCBillingConsumeResult)value, source);
 			case 342:
-				return Read((com.teldefen.game.vo.GCBillingVerifyResult)b, r);
+				return Read((com.teldefen.game.vo.GCBillingVerifyResult)value, source);
 			case 343:
-				return Read((com.teldefen.game.vo.GCBuyDiscountResult)b, r);
+				return Read((com.teldefen.game.vo.GCBuyDiscountResult)value, source);
 			case 344:
-				return _344(b, r);
+				return _344(value, source);
 			case 345:
-				return Read((com.teldefen.game.vo.GCBuyEnergyResult)b, r);
+				return Read((com.teldefen.game.vo.GCBuyEnergyResult)value, source);
 			case 346:
-				return _346(b, r);
+				return _346(value, source);
 			case 347:
-				return Read((com.teldefen.game.vo.GCBuyMinerOpenCountResult)b, r);
+				return Read((com.teldefen.game.vo.GCBuyMinerOpenCountResult)value, source);
 			case 348:
-				return _348(b, r);
+				return _348(value, source);
 			case 349:
-				return Read((com.teldefen.game.vo.GCBuyMinerRobCountResult)b, r);
+				return Read((com.teldefen.game.vo.GCBuyMinerRobCountResult)value, source);
 			case 350:
-				return _350(b, r);
+				return _350(value, source);
 			case 351:
-				return Read((com.teldefen.game.vo.GCBuyProductSuccessInform)b, r);
+				return Read((com.teldefen.game.vo.GCBuyProductSuccessInform)value, source);
 			case 352:
-				return Read((com.teldefen.game.vo.GCBuyPvpTowerCountResult)b, r);
+				return Read((com.teldefen.game.vo.GCBuyPvpTowerCountResult)value, source);
 			case 353:
-				return _353(b, r);
+				return _353(value, source);
 			case 354:
-				return Read((com.teldefen.game.vo.GCBuySubLevelCountResult)b, r);
+				return Read((com.teldefen.game.vo.GCBuySubLevelCountResult)value, source);
 			case 355:
-				return _355(b, r);
+				return _355(value, source);
 			case 356:
-				return Read((com.teldefen.game.vo.GCCancelPvpRequestResult)b, r);
+				return Read((com.teldefen.game.vo.GCCancelPvpRequestResult)value, source);
 			case 357:
-				return Read((com.teldefen.game.vo.GCChallengeSelfResult)b, r);
+				return Read((com.teldefen.game.vo.GCChallengeSelfResult)value, source);
 			case 358:
-				return Read((com.teldefen.game.vo.GCChangeNickNameResult)b, r);
+				return Read((com.teldefen.game.vo.GCChangeNickNameResult)value, source);
 			case 359:
-				return _359(b, r);
+				return _359(value, source);
 			case 360:
-				return Read((com.teldefen.game.vo.GCChangeTitleResult)b, r);
+				return Read((com.teldefen.game.vo.GCChangeTitleResult)value, source);
 			case 361:
-				return Read((com.teldefen.game.vo.GCChangeWingResult)b, r);
+				return Read((com.teldefen.game.vo.GCChangeWingResult)value, source);
 			case 362:
-				return _362(b, r);
+				return _362(value, source);
 			case 363:
-				return Read((com.teldefen.game.vo.GCChannelGiftResult)b, r);
+				return Read((com.teldefen.game.vo.GCChannelGiftResult)value, source);
 			case 364:
-				return _364(b, r);
+				return _364(value, source);
 			case 365:
-				return Read((com.teldefen.game.vo.GCChatResultData)b, r);
+				return Read((com.teldefen.game.vo.GCChatResultData)value, source);
 			case 366:
-				return _366(b, r);
+				return _366(value, source);
 			case 367:
-				return Read((com.teldefen.game.vo.GCCheckAvatarParamNotify)b, r);
+				return Read((com.teldefen.game.vo.GCCheckAvatarParamNotify)value, source);
 			case 368:
-				return _368(b, r);
+				return _368(value, source);
 			case 369:
-				return Read((com.teldefen.game.vo.GCCheckAvatarParamResult)b, r);
+				return Read((com.teldefen.game.vo.GCCheckAvatarParamResult)value, source);
 			case 370:
-				return Read((com.teldefen.game.vo.GCCheckEquipResult)b, r);
+				return Read((com.teldefen.game.vo.GCCheckEquipResult)value, source);
 			case 371:
-				return _371(b, r);
+				return _371(value, source);
 			case 372:
-				return Read((com.teldefen.game.vo.GCCheckMyMinerResult)b, r);
+				return Read((com.teldefen.game.vo.GCCheckMyMinerResult)value, source);
 			case 373:
-				return Read((com.teldefen.game.vo.GCCheckUCMemberResult)b, r);
+				return Read((com.teldefen.game.vo.GCCheckUCMemberResult)value, source);
 			case 374:
-				return _374(b, r);
+				return _374(value, source);
 			case 375:
-				return Read((com.teldefen.game.vo.GCCombatActionResult)b, r);
+				return Read((com.teldefen.game.vo.GCCombatActionResult)value, source);
 			case 376:
-				return Read((com.teldefen.game.vo.GCCombatWithWorldBossResult)b, r);
+				return Read((com.teldefen.game.vo.GCCombatWithWorldBossResult)value, source);
 			case 377:
-				return Read((com.teldefen.game.vo.GCCommonInviteNotify)b, r);
+				return Read((com.teldefen.game.vo.GCCommonInviteNotify)value, source);
 			case 378:
-				return Read((com.teldefen.game.vo.GCCommonInviteResult)b, r);
+				return Read((com.teldefen.game.vo.GCCommonInviteResult)value, source);
 			case 379:
-				return _379(b, r);
+				return _379(value, source);
 			case 380:
-				return Read((com.teldefen.game.vo.GCCompleteMissionDirectlyResult)b, r);
+				return Read((com.teldefen.game.vo.GCCompleteMissionDirectlyResult)value, source);
 			case 381:
-				return _381(b, r);
+				return _381(value, source);
 			case 382:
-				return Read((com.teldefen.game.vo.GCCompositeResult)b, r);
+				return Read((com.teldefen.game.vo.GCCompositeResult)value, source);
 			case 383:
-				return _383(b, r);
+				return _383(value, source);
 			case 384:
-				return Read((com.teldefen.game.vo.GCCreateAvatarResultData)b, r);
+				return Read((com.teldefen.game.vo.GCCreateAvatarResultData)value, source);
 			case 385:
-				return _385(b, r);
+				return _385(value, source);
 			case 386:
-				return Read((com.teldefen.game.vo.GCCreateOrderResult)b, r);
+				return Read((com.teldefen.game.vo.GCCreateOrderResult)value, source);
 			case 387:
-				return _387(b, r);
+				return _387(value, source);
 			case 388:
-				return Read((com.teldefen.game.vo.GCCreateTeamResult)b, r);
+				return Read((com.teldefen.game.vo.GCCreateTeamResult)value, source);
 			case 389:
-				return _389(b, r);
+				return _389(value, source);
 			case 390:
-				return Read((com.teldefen.game.vo.GCCurRobberNotify)b, r);
+				return Read((com.teldefen.game.vo.GCCurRobberNotify)value, source);
 			case 391:
-				return Read((com.teldefen.game.vo.GCDailyCheckResult)b, r);
+				return Read((com.teldefen.game.vo.GCDailyCheckResult)value, source);
 			case 392:
-				return Read((com.teldefen.game.vo.GCDailyTaskRewardResult)b, r);
+				return Read((com.teldefen.game.vo.GCDailyTaskRewardResult)value, source);
 			case 393:
-				return _393(b, r);
+				return _393(value, source);
 			case 394:
-				return Read((com.teldefen.game.vo.GCDailyTaskStatusResult)b, r);
+				return Read((com.teldefen.game.vo.GCDailyTaskStatusResult)value, source);
 			case 395:
-				return Read((com.teldefen.game.vo.GCDailyTaskStatusResult.DailyTask)b, r);
+				return Read((com.teldefen.game.vo.GCDailyTaskStatusResult.DailyTask)value, source);
 			case 396:
-				return Read((com.teldefen.game.vo.GCDeleteAvatarResult)b, r);
+				return Read((com.teldefen.game.vo.GCDeleteAvatarResult)value, source);
 			case 397:
-				return _397(b, r);
+				return _397(value, source);
 			case 398:
-				return Read((com.teldefen.game.vo.GCDeleteAvatarResultData)b, r);
+				return Read((com.teldefen.game.vo.GCDeleteAvatarResultData)value, source);
 			case 399:
-				return Read((com.teldefen.game.vo.GCDeleteFriendResult)b, r);
+				return Read((com.teldefen.game.vo.GCDeleteFriendResult)value, source);
 			case 400:
-				return _400(b, r);
+				return _400(value, source);
 			case 401:
-				return Read((com.teldefen.game.vo.GCDeleteMailResult)b, r);
+				return Read((com.teldefen.game.vo.GCDeleteMailResult)value, source);
 			case 402:
-				return Read((com.teldefen.game.vo.GCDisbandTeamResult)b, r);
+				return Read((com.teldefen.game.vo.GCDisbandTeamResult)value, source);
 			case 403:
-				return Read((com.teldefen.game.vo.GCDoubleTowerRewardResult)b, r);
+				return Read((com.teldefen.game.vo.GCDoubleTowerRewardResult)value, source);
 			case 404:
-				return _404(b, r);
+				return _404(value, source);
 			case 405:
-				return Read((com.teldefen.game.vo.GCDropResultInform)b, r);
+				return Read((com.teldefen.game.vo.GCDropResultInform)value, source);
 			case 406:
-				return Read((com.teldefen.game.vo.GCDropResultInform.DropItem)b, r);
+				return Read((com.teldefen.game.vo.GCDropResultInform.DropItem)value, source);
 			case 407:
-				return Read((com.teldefen.game.vo.GCEmbedDiamondResult)b, r);
+				return Read((com.teldefen.game.vo.GCEmbedDiamondResult)value, source);
 			case 408:
-				return _408(b, r);
+				return _408(value, source);
 			case 409:
-				return Read((com.teldefen.game.vo.GCEnterGameResultData)b, r);
+				return Read((com.teldefen.game.vo.GCEnterGameResultData)value, source);
 			case 410:
-				return Read((com.teldefen.game.vo.GCEnterLevelResult)b, r);
+				return Read((com.teldefen.game.vo.GCEnterLevelResult)value, source);
 			case 411:
-				return _411(b, r);
+				return _411(value, source);
 			case 412:
-				return Read((com.teldefen.game.vo.GCEnterTowerResult)b, r);
+				return Read((com.teldefen.game.vo.GCEnterTowerResult)value, source);
 			case 413:
-				return _413(b, r);
+				return _413(value, source);
 			case 414:
-				return Read((com.teldefen.game.vo.GCEquipParamUpdateNotify)b, r);
+				return Read((com.teldefen.game.vo.GCEquipParamUpdateNotify)value, source);
 			case 415:
-				return Read((com.teldefen.game.vo.GCEquipResult)b, r);
+				return Read((com.teldefen.game.vo.GCEquipResult)value, source);
 			case 416:
-				return _416(b, r);
+				return _416(value, source);
 			case 417:
-				return Read((com.teldefen.game.vo.GCEquipSpiritResult)b, r);
+				return Read((com.teldefen.game.vo.GCEquipSpiritResult)value, source);
 			case 418:
-				return Read((com.teldefen.game.vo.GCEquitSuitResult)b, r);
+				return Read((com.teldefen.game.vo.GCEquitSuitResult)value, source);
 			case 419:
-				return Read((com.teldefen.game.vo.GCExchangeGoldResult)b, r);
+				return Read((com.teldefen.game.vo.GCExchangeGoldResult)value, source);
 			case 420:
-				return _420(b, r);
+				return _420(value, source);
 			case 421:
-				return Read((com.teldefen.game.vo.GCExternalActivationResult)b, r);
+				return Read((com.teldefen.game.vo.GCExternalActivationResult)value, source);
 			case 422:
-				return _422(b, r);
+				return _422(value, source);
 			case 423:
-				return Read((com.teldefen.game.vo.GCExtractMailAttachmentResult)b, r);
+				return Read((com.teldefen.game.vo.GCExtractMailAttachmentResult)value, source);
 			case 424:
-				return Read((com.teldefen.game.vo.GCFetchArenaRewardResult)b, r);
+				return Read((com.teldefen.game.vo.GCFetchArenaRewardResult)value, source);
 			case 425:
-				return Read((com.teldefen.game.vo.GCFetchMainLevelRewardResult)b, r);
+				return Read((com.teldefen.game.vo.GCFetchMainLevelRewardResult)value, source);
 			case 426:
-				return Read((com.teldefen.game.vo.GCFetchMinerResult)b, r);
+				return Read((com.teldefen.game.vo.GCFetchMinerResult)value, source);
 			case 427:
-				return _427(b, r);
+				return _427(value, source);
 			case 428:
-				return Read((com.teldefen.game.vo.GCFetchOneDayGiftResult)b, r);
+				return Read((com.teldefen.game.vo.GCFetchOneDayGiftResult)value, source);
 			case 429:
-				return Read((com.teldefen.game.vo.GCFetchOneLevelRewardResult)b, r);
+				return Read((com.teldefen.game.vo.GCFetchOneLevelRewardResult)value, source);
 			case 430:
-				return Read((com.teldefen.game.vo.GCFetchVipRewardResult)b, r);
+				return Read((com.teldefen.game.vo.GCFetchVipRewardResult)value, source);
 			case 431:
-				return _431(b, r);
+				return _431(value, source);
 			case 432:
-				return Read((com.teldefen.game.vo.GCFriendChatResult)b, r);
+				return Read((com.teldefen.game.vo.GCFriendChatResult)value, source);
 			case 433:
-				return _433(b, r);
+				return _433(value, source);
 			case 434:
-				return Read((com.teldefen.game.vo.GCFriendListResult)b, r);
+				return Read((com.teldefen.game.vo.GCFriendListResult)value, source);
 			case 435:
-				return Read((com.teldefen.game.vo.GCFriendStatusNotify)b, r);
+				return Read((com.teldefen.game.vo.GCFriendStatusNotify)value, source);
 			case 436:
-				return Read((com.teldefen.game.vo.GCGameMessage)b, r);
+				return Read((com.teldefen.game.vo.GCGameMessage)value, source);
 			case 437:
-				return Read((com.teldefen.game.vo.GCGetTokenResult)b, r);
+				return Read((com.teldefen.game.vo.GCGetTokenResult)value, source);
 			case 438:
-				return Read((com.teldefen.game.vo.GCGetTransactionIdResult)b, r);
+				return Read((com.teldefen.game.vo.GCGetTransactionIdResult)value, source);
 			case 439:
-				return _439(b, r);
+				return _439(value, source);
 			case 440:
-				return Read((com.teldefen.game.vo.GCGildAnnounceResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildAnnounceResult)value, source);
 			case 441:
-				return _441(b, r);
+				return _441(value, source);
 			case 442:
-				return Read((com.teldefen.game.vo.GCGildAuthOpResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildAuthOpResult)value, source);
 			case 443:
-				return Read((com.teldefen.game.vo.GCGildCancelChangeMasterResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildCancelChangeMasterResult)value, source);
 			case 444:
-				return _444(b, r);
+				return _444(value, source);
 			case 445:
-				return Read((com.teldefen.game.vo.GCGildChangeMasterInform)b, r);
+				return Read((com.teldefen.game.vo.GCGildChangeMasterInform)value, source);
 			case 446:
-				return Read((com.teldefen.game.vo.GCGildChangeMasterResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildChangeMasterResult)value, source);
 			case 447:
-				return _447(b, r);
+				return _447(value, source);
 			case 448:
-				return Read((com.teldefen.game.vo.GCGildCreateResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildCreateResult)value, source);
 			case 449:
-				return Read((com.teldefen.game.vo.GCGildDevoteInform)b, r);
+				return Read((com.teldefen.game.vo.GCGildDevoteInform)value, source);
 			case 450:
-				return Read((com.teldefen.game.vo.GCGildDevoteResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildDevoteResult)value, source);
 			case 451:
-				return Read((com.teldefen.game.vo.GCGildForceQuitResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildForceQuitResult)value, source);
 			case 452:
-				return Read((com.teldefen.game.vo.GCGildJoinAllowResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildJoinAllowResult)value, source);
 			case 453:
-				return Read((com.teldefen.game.vo.GCGildJoinListResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildJoinListResult)value, source);
 			case 454:
-				return Read((com.teldefen.game.vo.GCGildJoinResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildJoinResult)value, source);
 			case 455:
-				return Read((com.teldefen.game.vo.GCGildLearnSkillResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildLearnSkillResult)value, source);
 			case 456:
-				return _456(b, r);
+				return _456(value, source);
 			case 457:
-				return Read((com.teldefen.game.vo.GCGildListResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildListResult)value, source);
 			case 458:
-				return Read((com.teldefen.game.vo.GCGildMateListResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildMateListResult)value, source);
 			case 459:
-				return Read((com.teldefen.game.vo.GCGildOperatResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildOperatResult)value, source);
 			case 460:
-				return Read((com.teldefen.game.vo.GCGildOpHistoryResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildOpHistoryResult)value, source);
 			case 461:
-				return Read((com.teldefen.game.vo.GCGildQuitResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildQuitResult)value, source);
 			case 462:
-				return Read((com.teldefen.game.vo.GCGildSalaryResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildSalaryResult)value, source);
 			case 463:
-				return _463(b, r);
+				return _463(value, source);
 			case 464:
-				return Read((com.teldefen.game.vo.GCGildSearchResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildSearchResult)value, source);
 			case 465:
-				return Read((com.teldefen.game.vo.GCGildStatusResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildStatusResult)value, source);
 			case 466:
-				return Read((com.teldefen.game.vo.GCGildStatusUpdateInform)b, r);
+				return Read((com.teldefen.game.vo.GCGildStatusUpdateInform)value, source);
 			case 467:
-				return _467(b, r);
+				return _467(value, source);
 			case 468:
-				return Read((com.teldefen.game.vo.GCGildStudyFocusResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildStudyFocusResult)value, source);
 			case 469:
-				return _469(b, r);
+				return _469(value, source);
 			case 470:
-				return Read((com.teldefen.game.vo.GCGildTechListResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildTechListResult)value, source);
 			case 471:
-				return Read((com.teldefen.game.vo.GCGildTechListResult.GildTechData)b, r);
+				return Read((com.teldefen.game.vo.GCGildTechListResult.GildTechData)value, source);
 			case 472:
-				return Read((com.teldefen.game.vo.GCGildTechUpgradeResult)b, r);
+				return Read((com.teldefen.game.vo.GCGildTechUpgradeResult)value, source);
 			case 473:
-				return _473(b, r);
+				return _473(value, source);
 			case 474:
-				return Read((com.teldefen.game.vo.GCGildTreatOpenedInform)b, r);
+				return Read((com.teldefen.game.vo.GCGildTreatOpenedInform)value, source);
 			case 475:
-				return Read((com.teldefen.game.vo.GCGodEquipStrengthenResult)b, r);
+				return Read((com.teldefen.game.vo.GCGodEquipStrengthenResult)value, source);
 			case 476:
-				return _476(b, r);
+				return _476(value, source);
 			case 477:
-				return Read((com.teldefen.game.vo.GCGodEquipUpgradeResult)b, r);
+				return Read((com.teldefen.game.vo.GCGodEquipUpgradeResult)value, source);
 			case 478:
-				return _478(b, r);
+				return _478(value, source);
 			case 479:
-				return Read((com.teldefen.game.vo.GCGoldMineResult)b, r);
+				return Read((com.teldefen.game.vo.GCGoldMineResult)value, source);
 			case 480:
-				return _480(b, r);
+				return _480(value, source);
 			case 481:
-				return Read((com.teldefen.game.vo.GCGroupShoppingStatusResult)b, r);
+				return Read((com.teldefen.game.vo.GCGroupShoppingStatusResult)value, source);
 			case 482:
-				return Read((com.teldefen.game.vo.GCGroupShoppingTakeResult)b, r);
+				return Read((com.teldefen.game.vo.GCGroupShoppingTakeResult)value, source);
 			case 483:
-				return _483(b, r);
+				return _483(value, source);
 			case 484:
-				return Read((com.teldefen.game.vo.GCGuessWhatAnswerResult)b, r);
+				return Read((com.teldefen.game.vo.GCGuessWhatAnswerResult)value, source);
 			case 485:
-				return _485(b, r);
+				return _485(value, source);
 			case 486:
-				return _486(b, r);
+				return _486(value, source);
 			case 487:
-				return Read((com.teldefen.game.vo.GCGuessWhatStatusResult)b, r);
+				return Read((com.teldefen.game.vo.GCGuessWhatStatusResult)value, source);
 			case 488:
-				return Read((com.teldefen.game.vo.GCHeartBeatResultData)b, r);
+				return Read((com.teldefen.game.vo.GCHeartBeatResultData)value, source);
 			case 489:
-				return Read((com.teldefen.game.vo.GCInQueueInform)b, r);
+				return Read((com.teldefen.game.vo.GCInQueueInform)value, source);
 			case 490:
-				return Read((com.teldefen.game.vo.GCinviteeRewardResult)b, r);
+				return Read((com.teldefen.game.vo.GCinviteeRewardResult)value, source);
 			case 491:
-				return _491(b, r);
+				return _491(value, source);
 			case 492:
-				return Read((com.teldefen.game.vo.GCinviterRewardResult)b, r);
+				return Read((com.teldefen.game.vo.GCinviterRewardResult)value, source);
 			case 493:
-				return _493(b, r);
+				return _493(value, source);
 			case 494:
-				return Read((com.teldefen.game.vo.GCJoinTeamResult)b, r);
+				return Read((com.teldefen.game.vo.GCJoinTeamResult)value, source);
 			case 495:
-				return _495(b, r);
+				return _495(value, source);
 			case 496:
-				return Read((com.teldefen.game.vo.GCKickOutTeamResult)b, r);
+				return Read((com.teldefen.game.vo.GCKickOutTeamResult)value, source);
 			case 497:
-				return Read((com.teldefen.game.vo.GCKillNumInform)b, r);
+				return Read((com.teldefen.game.vo.GCKillNumInform)value, source);
 			case 498:
-				return Read((com.teldefen.game.vo.GCKingGameBetrayResult)b, r);
+				return Read((com.teldefen.game.vo.GCKingGameBetrayResult)value, source);
 			case 499:
-				return _499(b, r);
+				return _499(value, source);
 			case 500:
-				return Read((com.teldefen.game.vo.GCKingGameCheckResult)b, r);
+				return Read((com.teldefen.game.vo.GCKingGameCheckResult)value, source);
 			case 501:
-				return Read((com.teldefen.game.vo.GCKingGameFetchRewardResult)b, r);
+				return Read((com.teldefen.game.vo.GCKingGameFetchRewardResult)value, source);
 			case 502:
-				return Read((com.teldefen.game.vo.GCKingGamePrepareResult)b, r);
+				return Read((com.teldefen.game.vo.GCKingGamePrepareResult)value, source);
 			case 503:
-				return _503(b, r);
+				return _503(value, source);
 			case 504:
-				return Read((com.teldefen.game.vo.GCKingGameResult)b, r);
+				return Read((com.teldefen.game.vo.GCKingGameResult)value, source);
 			case 505:
-				return _505(b, r);
+				return _505(value, source);
 			case 506:
-				return Read((com.teldefen.game.vo.GCLevelEndResult)b, r);
+				return Read((com.teldefen.game.vo.GCLevelEndResult)value, source);
 			case 507:
-				return Read((com.teldefen.game.vo.GCLifeDiamondResult)b, r);
+				return Read((com.teldefen.game.vo.GCLifeDiamondResult)value, source);
 			case 508:
-				return _508(b, r);
+				return _508(value, source);
 			case 509:
-				return Read((com.teldefen.game.vo.GCLinkPvpServerResult)b, r);
+				return Read((com.teldefen.game.vo.GCLinkPvpServerResult)value, source);
 			case 510:
-				return Read((com.teldefen.game.vo.GCListMinerResult)b, r);
+				return Read((com.teldefen.game.vo.GCListMinerResult)value, source);
 			case 511:
-				return Read((com.teldefen.game.vo.GCMinerDefenseResult)b, r);
+				return Read((com.teldefen.game.vo.GCMinerDefenseResult)value, source);
 			case 512:
-				return _512(b, r);
+				return _512(value, source);
 			case 513:
-				return Read((com.teldefen.game.vo.GCMissionSyncNotify)b, r);
+				return Read((com.teldefen.game.vo.GCMissionSyncNotify)value, source);
 			case 514:
-				return Read((com.teldefen.game.vo.GCMissionUpdate)b, r);
+				return Read((com.teldefen.game.vo.GCMissionUpdate)value, source);
 			case 515:
-				return _515(b, r);
+				return _515(value, source);
 			case 516:
-				return Read((com.teldefen.game.vo.GCMonsterDeathResult)b, r);
+				return Read((com.teldefen.game.vo.GCMonsterDeathResult)value, source);
 			case 517:
-				return Read((com.teldefen.game.vo.GCMonstersInLevel)b, r);
+				return Read((com.teldefen.game.vo.GCMonstersInLevel)value, source);
 			case 518:
-				return Read((com.teldefen.game.vo.GCMonstersInLevel.MonsterCell)b, r);
+				return Read((com.teldefen.game.vo.GCMonstersInLevel.MonsterCell)value, source);
 			case 519:
-				return Read((com.teldefen.game.vo.GCMonthlyCheckResult)b, r);
+				return Read((com.teldefen.game.vo.GCMonthlyCheckResult)value, source);
 			case 520:
-				return Read((com.teldefen.game.vo.GCMonthlyCheckRetrospectResult)b, r);
+				return Read((com.teldefen.game.vo.GCMonthlyCheckRetrospectResult)value, source);
 			case 521:
-				return _521(b, r);
+				return _521(value, source);
 			case 522:
-				return Read((com.teldefen.game.vo.GCMoveResultData)b, r);
+				return Read((com.teldefen.game.vo.GCMoveResultData)value, source);
 			case 523:
-				return Read((com.teldefen.game.vo.GCMoveResultData.GCSyncAvatarInfo)b, r);
+				return Read((com.teldefen.game.vo.GCMoveResultData.GCSyncAvatarInfo)value, source);
 			case 524:
-				return Read((com.teldefen.game.vo.GCMoveResultData.GCSyncNpcInfo)b, r);
+				return Read((com.teldefen.game.vo.GCMoveResultData.GCSyncNpcInfo)value, source);
 			case 525:
-				return Read((com.teldefen.game.vo.GCMultiPkInform)b, r);
+				return Read((com.teldefen.game.vo.GCMultiPkInform)value, source);
 			case 526:
-				return _526(b, r);
+				return _526(value, source);
 			case 527:
-				return Read((com.teldefen.game.vo.GCMultiPkMonster)b, r);
+				return Read((com.teldefen.game.vo.GCMultiPkMonster)value, source);
 			case 528:
-				return Read((com.teldefen.game.vo.GCMultiPKResult)b, r);
+				return Read((com.teldefen.game.vo.GCMultiPKResult)value, source);
 			case 529:
-				return _529(b, r);
+				return _529(value, source);
 			case 530:
-				return Read((com.teldefen.game.vo.GCMultiPkResultNotify)b, r);
+				return Read((com.teldefen.game.vo.GCMultiPkResultNotify)value, source);
 			case 531:
-				return Read((com.teldefen.game.vo.GCMultiPkStartInform)b, r);
+				return Read((com.teldefen.game.vo.GCMultiPkStartInform)value, source);
 			case 532:
-				return Read((com.teldefen.game.vo.GCFenretoAchieveResult)b, r);
+				return Read((com.teldefen.game.vo.GCFenretoAchieveResult)value, source);
 			case 533:
-				return Read((com.teldefen.game.vo.GCFenretoInviterResult)b, r);
+				return Read((com.teldefen.game.vo.GCFenretoInviterResult)value, source);
 			case 534:
-				return _534(b, r);
+				return _534(value, source);
 			case 535:
-				return Read((com.teldefen.game.vo.GCFenretoVerifyResult)b, r);
+				return Read((com.teldefen.game.vo.GCFenretoVerifyResult)value, source);
 			case 536:
-				return Read((com.teldefen.game.vo.GCNewMailNotify)b, r);
+				return Read((com.teldefen.game.vo.GCNewMailNotify)value, source);
 			case 537:
-				return Read((com.teldefen.game.vo.GCNormalShopBuyResult)b, r);
+				return Read((com.teldefen.game.vo.GCNormalShopBuyResult)value, source);
 			case 538:
-				return _538(b, r);
+				return _538(value, source);
 			case 539:
-				return Read((com.teldefen.game.vo.GCNpcInteractionResult)b, r);
+				return Read((com.teldefen.game.vo.GCNpcInteractionResult)value, source);
 			case 540:
-				return Read((com.teldefen.game.vo.GCOpenGildTreatResult)b, r);
+				return Read((com.teldefen.game.vo.GCOpenGildTreatResult)value, source);
 			case 541:
-				return _541(b, r);
+				return _541(value, source);
 			case 542:
-				return Read((com.teldefen.game.vo.GCOpenMinerResult)b, r);
+				return Read((com.teldefen.game.vo.GCOpenMinerResult)value, source);
 			case 543:
-				return _543(b, r);
+				return _543(value, source);
 			case 544:
-				return Read((com.teldefen.game.vo.GCPayActivityStateResult)b, r);
+				return Read((com.teldefen.game.vo.GCPayActivityStateResult)value, source);
 			case 545:
-				return Read((com.teldefen.game.vo.GCPayActivityStatusResult)b, r);
+				return Read((com.teldefen.game.vo.GCPayActivityStatusResult)value, source);
 			case 546:
-				return Read((com.teldefen.game.vo.GCPayActivitySumResult)b, r);
+				return Read((com.teldefen.game.vo.GCPayActivitySumResult)value, source);
 			case 547:
-				return Read((com.teldefen.game.vo.GCPayCouponBuyResult)b, r);
+				return Read((com.teldefen.game.vo.GCPayCouponBuyResult)value, source);
 			case 548:
-				return _548(b, r);
+				return _548(value, source);
 			case 549:
-				return Read((com.teldefen.game.vo.GCPayCouponResult)b, r);
+				return Read((com.teldefen.game.vo.GCPayCouponResult)value, source);
 			case 550:
-				return _550(b, r);
+				return _550(value, source);
 			case 551:
-				return Read((com.teldefen.game.vo.GCPayFirstRewardResult)b, r);
+				return Read((com.teldefen.game.vo.GCPayFirstRewardResult)value, source);
 			case 552:
-				return _552(b, r);
+				return _552(value, source);
 			case 553:
-				return Read((com.teldefen.game.vo.GCPayLotter10Result)b, r);
+				return Read((com.teldefen.game.vo.GCPayLotter10Result)value, source);
 			case 554:
-				return _554(b, r);
+				return _554(value, source);
 			case 555:
-				return Read((com.teldefen.game.vo.GCPayLotteryListResult)b, r);
+				return Read((com.teldefen.game.vo.GCPayLotteryListResult)value, source);
 			case 556:
-				return Read((com.teldefen.game.vo.GCPayLotteryLogResult)b, r);
+				return Read((com.teldefen.game.vo.GCPayLotteryLogResult)value, source);
 			case 557:
-				return Read((com.teldefen.game.vo.GCPayLotteryLogResult.LogData)b, r);
+				return Read((com.teldefen.game.vo.GCPayLotteryLogResult.LogData)value, source);
 			case 558:
-				return Read((com.teldefen.game.vo.GCPayLotteryRefreshResult)b, r);
+				return Read((com.teldefen.game.vo.GCPayLotteryRefreshResult)value, source);
 			case 559:
-				return _559(b, r);
+				return _559(value, source);
 			case 560:
-				return Read((com.teldefen.game.vo.GCPayLotteryResult)b, r);
+				return Read((com.teldefen.game.vo.GCPayLotteryResult)value, source);
 			case 561:
-				return _561(b, r);
+				return _561(value, source);
 			case 562:
-				return Read((com.teldefen.game.vo.GCPayPlusRewardsResult)b, r);
+				return Read((com.teldefen.game.vo.GCPayPlusRewardsResult)value, source);
 			case 563:
-				return _563(b, r);
+				return _563(value, source);
 			case 564:
-				return Read((com.teldefen.game.vo.GCPickPropResult)b, r);
+				return Read((com.teldefen.game.vo.GCPickPropResult)value, source);
 			case 565:
-				return _565(b, r);
+				return _565(value, source);
 			case 566:
-				return Read((com.teldefen.game.vo.GCPlayerKillResult)b, r);
+				return Read((com.teldefen.game.vo.GCPlayerKillResult)value, source);
 			case 567:
-				return Read((com.teldefen.game.vo.GCPVPAvatarInfo)b, r);
+				return Read((com.teldefen.game.vo.GCPVPAvatarInfo)value, source);
 			case 568:
-				return Read((com.teldefen.game.vo.GCPvpAvatarResult)b, r);
+				return Read((com.teldefen.game.vo.GCPvpAvatarResult)value, source);
 			case 569:
-				return Read((com.teldefen.game.vo.GCPvpBehaviorSessionNotify)b, r);
+				return Read((com.teldefen.game.vo.GCPvpBehaviorSessionNotify)value, source);
 			case 570:
-				return Read((com.teldefen.game.vo.GCPVPBuyHonorFightTimesResult)b, r);
+				return Read((com.teldefen.game.vo.GCPVPBuyHonorFightTimesResult)value, source);
 			case 571:
-				return _571(b, r);
+				return _571(value, source);
 			case 572:
-				return Read((com.teldefen.game.vo.GCPVPForceQuitResult)b, r);
+				return Read((com.teldefen.game.vo.GCPVPForceQuitResult)value, source);
 			case 573:
-				return Read((com.teldefen.game.vo.GCPVPHistoryNickName)b, r);
+				return Read((com.teldefen.game.vo.GCPVPHistoryNickName)value, source);
 			case 574:
-				return Read((com.teldefen.game.vo.GCPVPHistoryNickName.PVPNickName)b, r);
+				return Read((com.teldefen.game.vo.GCPVPHistoryNickName.PVPNickName)value, source);
 			case 575:
-				return Read((com.teldefen.game.vo.GCPVPMatchSuccessInform)b, r);
+				return Read((com.teldefen.game.vo.GCPVPMatchSuccessInform)value, source);
 			case 576:
-				return Read((com.teldefen.game.vo.GCPvpReadyResult)b, r);
+				return Read((com.teldefen.game.vo.GCPvpReadyResult)value, source);
 			case 577:
-				return Read((com.teldefen.game.vo.GCPVPRewardInform)b, r);
+				return Read((com.teldefen.game.vo.GCPVPRewardInform)value, source);
 			case 578:
-				return _578(b, r);
+				return _578(value, source);
 			case 579:
-				return Read((com.teldefen.game.vo.GCPVPRewardInform.PVPRewardItem)b, r);
+				return Read((com.teldefen.game.vo.GCPVPRewardInform.PVPRewardItem)value, source);
 			case 580:
-				return Read((com.teldefen.game.vo.GCPVPScoreRewardResult)b, r);
+				return Read((com.teldefen.game.vo.GCPVPScoreRewardResult)value, source);
 			case 581:
-				return _581(b, r);
+				return _581(value, source);
 			case 582:
-				return Read((com.teldefen.game.vo.GCPVPScoreStatusResult)b, r);
+				return Read((com.teldefen.game.vo.GCPVPScoreStatusResult)value, source);
 			case 583:
-				return _583(b, r);
+				return _583(value, source);
 			case 584:
-				return Read((com.teldefen.game.vo.GCPVPScoreStatusResult.PVPScoreStatus)b, r);
+				return Read((com.teldefen.game.vo.GCPVPScoreStatusResult.PVPScoreStatus)value, source);
 			case 585:
-				return Read((com.teldefen.game.vo.GCPVPStartImmediatelyResult)b, r);
+				return Read((com.teldefen.game.vo.GCPVPStartImmediatelyResult)value, source);
 			case 586:
-				return Read((com.teldefen.game.vo.GCPVPStartMatchResult)b, r);
+				return Read((com.teldefen.game.vo.GCPVPStartMatchResult)value, source);
 			case 587:
-				return Read((com.teldefen.game.vo.GCPVPStopMatchResult)b, r);
+				return Read((com.teldefen.game.vo.GCPVPStopMatchResult)value, source);
 			case 588:
-				return Read((com.teldefen.game.vo.GCPvpTowerAvatarRevive)b, r);
+				return Read((com.teldefen.game.vo.GCPvpTowerAvatarRevive)value, source);
 			case 589:
-				return Read((com.teldefen.game.vo.GCPvpTowerResult)b, r);
+				return Read((com.teldefen.game.vo.GCPvpTowerResult)value, source);
 			case 590:
-				return _590(b, r);
+				return _590(value, source);
 			case 591:
-				return Read((com.teldefen.game.vo.GCPvpTowerResultInform)b, r);
+				return Read((com.teldefen.game.vo.GCPvpTowerResultInform)value, source);
 			case 592:
-				return Read((com.teldefen.game.vo.GCQueryParamResult)b, r);
+				return Read((com.teldefen.game.vo.GCQueryParamResult)value, source);
 			case 593:
-				return Read((com.teldefen.game.vo.GCQuitPvpTowerResult)b, r);
+				return Read((com.teldefen.game.vo.GCQuitPvpTowerResult)value, source);
 			case 594:
-				return Read((com.teldefen.game.vo.GCQuitRealPKResult)b, r);
+				return Read((com.teldefen.game.vo.GCQuitRealPKResult)value, source);
 			case 595:
-				return _595(b, r);
+				return _595(value, source);
 			case 596:
-				return Read((com.teldefen.game.vo.GCQuitTeamResult)b, r);
+				return Read((com.teldefen.game.vo.GCQuitTeamResult)value, source);
 			case 597:
-				return Read((com.teldefen.game.vo.GCRandomLotteryResult)b, r);
+				return Read((com.teldefen.game.vo.GCRandomLotteryResult)value, source);
 			case 598:
-				return _598(b, r);
+				return _598(value, source);
 			case 599:
-				return Read((com.teldefen.game.vo.GCRandomShopBuyResult)b, r);
+				return Read((com.teldefen.game.vo.GCRandomShopBuyResult)value, source);
 			case 600:
-				return _600(b, r);
+				return _600(value, source);
 			case 601:
-				return Read((com.teldefen.game.vo.GCRandomShopListResult)b, r);
+				return Read((com.teldefen.game.vo.GCRandomShopListResult)value, source);
 			case 602:
-				return Read((com.teldefen.game.vo.GCRandomShopListResult.PktGoodsData)b, r);
+				return Read((com.teldefen.game.vo.GCRandomShopListResult.PktGoodsData)value, source);
 			case 603:
-				return Read((com.teldefen.game.vo.GCRandomShopRefreshListResult)b, r);
+				return Read((com.teldefen.game.vo.GCRandomShopRefreshListResult)value, source);
 			case 604:
-				return Read((com.teldefen.game.vo.GCRandomSuitParamResult)b, r);
+				return Read((com.teldefen.game.vo.GCRandomSuitParamResult)value, source);
 			case 605:
-				return _605(b, r);
+				return _605(value, source);
 			case 606:
-				return Read((com.teldefen.game.vo.GCRealPlayerKillNotify)b, r);
+				return Read((com.teldefen.game.vo.GCRealPlayerKillNotify)value, source);
 			case 607:
-				return _607(b, r);
+				return _607(value, source);
 			case 608:
-				return Read((com.teldefen.game.vo.GCRealPlayerKillResult)b, r);
+				return Read((com.teldefen.game.vo.GCRealPlayerKillResult)value, source);
 			case 609:
-				return _609(b, r);
+				return _609(value, source);
 			case 610:
-				return Read((com.teldefen.game.vo.GCRebateStatusResult)b, r);
+				return Read((com.teldefen.game.vo.GCRebateStatusResult)value, source);
 			case 611:
-				return Read((com.teldefen.game.vo.GCRebateStatusResult.RebateItem)b, r);
+				return Read((com.teldefen.game.vo.GCRebateStatusResult.RebateItem)value, source);
 			case 612:
-				return Read((com.teldefen.game.vo.GCRebateTakeResult)b, r);
+				return Read((com.teldefen.game.vo.GCRebateTakeResult)value, source);
 			case 613:
-				return Read((com.teldefen.game.vo.GCReceiveEnergyGiftResult)b, r);
+				return Read((com.teldefen.game.vo.GCReceiveEnergyGiftResult)value, source);
 			case 614:
-				return Read((com.teldefen.game.vo.GCReceiveGildTreatResult)b, r);
+				return Read((com.teldefen.game.vo.GCReceiveGildTreatResult)value, source);
 			case 615:
-				return _615(b, r);
+				return _615(value, source);
 			case 616:
-				return Read((com.teldefen.game.vo.GCReceiveItemNotify)b, r);
+				return Read((com.teldefen.game.vo.GCReceiveItemNotify)value, source);
 			case 617:
-				return Read((com.teldefen.game.vo.GCReceiveOperationActivityRewardResult)b, r);
+				return Read((com.teldefen.game.vo.GCReceiveOperationActivityRewardResult)value, source);
 			case 618:
-				return _618(b, r);
+				return _618(value, source);
 			case 619:
-				return Read((com.teldefen.game.vo.GCReceivePayActivityRewardResult)b, r);
+				return Read((com.teldefen.game.vo.GCReceivePayActivityRewardResult)value, source);
 			case 620:
-				return _620(b, r);
+				return _620(value, source);
 			case 621:
-				return Read((com.teldefen.game.vo.GCReceiveTitleRewardResult)b, r);
+				return Read((com.teldefen.game.vo.GCReceiveTitleRewardResult)value, source);
 			case 622:
-				return Read((com.teldefen.game.vo.GCRecieveLevelStarRewardResult)b, r);
+				return Read((com.teldefen.game.vo.GCRecieveLevelStarRewardResult)value, source);
 			case 623:
-				return Read((com.teldefen.game.vo.GCRecoverAvatarResult)b, r);
+				return Read((com.teldefen.game.vo.GCRecoverAvatarResult)value, source);
 			case 624:
-				return _624(b, r);
+				return _624(value, source);
 			case 625:
-				return Read((com.teldefen.game.vo.GCRefreshDailyMissionResult)b, r);
+				return Read((com.teldefen.game.vo.GCRefreshDailyMissionResult)value, source);
 			case 626:
-				return _626(b, r);
+				return _626(value, source);
 			case 627:
-				return Read((com.teldefen.game.vo.GCRefreshMinerQualityResult)b, r);
+				return Read((com.teldefen.game.vo.GCRefreshMinerQualityResult)value, source);
 			case 628:
-				return _628(b, r);
+				return _628(value, source);
 			case 629:
-				return Read((com.teldefen.game.vo.GCResetTowerResult)b, r);
+				return Read((com.teldefen.game.vo.GCResetTowerResult)value, source);
 			case 630:
-				return _630(b, r);
+				return _630(value, source);
 			case 631:
-				return Read((com.teldefen.game.vo.GCResponseInviteNotify)b, r);
+				return Read((com.teldefen.game.vo.GCResponseInviteNotify)value, source);
 			case 632:
-				return Read((com.teldefen.game.vo.GCResponseInviteResult)b, r);
+				return Read((com.teldefen.game.vo.GCResponseInviteResult)value, source);
 			case 633:
-				return _633(b, r);
+				return _633(value, source);
 			case 634:
-				return Read((com.teldefen.game.vo.GCRestorInBattleResult)b, r);
+				return Read((com.teldefen.game.vo.GCRestorInBattleResult)value, source);
 			case 635:
-				return _635(b, r);
+				return _635(value, source);
 			case 636:
-				return Read((com.teldefen.game.vo.GCReturnAvatarPanelResultData)b, r);
+				return Read((com.teldefen.game.vo.GCReturnAvatarPanelResultData)value, source);
 			case 637:
-				return Read((com.teldefen.game.vo.GCReturnToGameServerResult)b, r);
+				return Read((com.teldefen.game.vo.GCReturnToGameServerResult)value, source);
 			case 638:
-				return Read((com.teldefen.game.vo.GCRobberRewardInform)b, r);
+				return Read((com.teldefen.game.vo.GCRobberRewardInform)value, source);
 			case 639:
-				return Read((com.teldefen.game.vo.GCRobberRewardInform.RankCell)b, r);
+				return Read((com.teldefen.game.vo.GCRobberRewardInform.RankCell)value, source);
 			case 640:
-				return Read((com.teldefen.game.vo.GCRobberWinLose)b, r);
+				return Read((com.teldefen.game.vo.GCRobberWinLose)value, source);
 			case 641:
-				return Read((com.teldefen.game.vo.GCRobMinerResult)b, r);
+				return Read((com.teldefen.game.vo.GCRobMinerResult)value, source);
 			case 642:
-				return _642(b, r);
+				return _642(value, source);
 			case 643:
-				return Read((com.teldefen.game.vo.GCRushLevelResult)b, r);
+				return Read((com.teldefen.game.vo.GCRushLevelResult)value, source);
 			case 644:
-				return _644(b, r);
+				return _644(value, source);
 			case 645:
-				return Read((com.teldefen.game.vo.GCSaveSuitRandomParamResult)b, r);
+				return Read((com.teldefen.game.vo.GCSaveSuitRandomParamResult)value, source);
 			case 646:
-				return _646(b, r);
+				return _646(value, source);
 			case 647:
-				return Read((com.teldefen.game.vo.GCSculptureResult)b, r);
+				return Read((com.teldefen.game.vo.GCSculptureResult)value, source);
 			case 648:
-				return _648(b, r);
+				return _648(value, source);
 			case 649:
-				return Read((com.teldefen.game.vo.GCSelectAvatarResultData)b, r);
+				return Read((com.teldefen.game.vo.GCSelectAvatarResultData)value, source);
 			case 650:
-				return _650(b, r);
+				return _650(value, source);
 			case 651:
-				return Read((com.teldefen.game.vo.GCSelectMailListResult)b, r);
+				return Read((com.teldefen.game.vo.GCSelectMailListResult)value, source);
 			case 652:
-				return Read((com.teldefen.game.vo.GCSelectMailListResult.MailListInfo)b, r);
+				return Read((com.teldefen.game.vo.GCSelectMailListResult.MailListInfo)value, source);
 			case 653:
-				return Read((com.teldefen.game.vo.GCSelectMailResult)b, r);
+				return Read((com.teldefen.game.vo.GCSelectMailResult)value, source);
 			case 654:
-				return Read((com.teldefen.game.vo.GCSellPropResultData)b, r);
+				return Read((com.teldefen.game.vo.GCSellPropResultData)value, source);
 			case 655:
-				return _655(b, r);
+				return _655(value, source);
 			case 656:
-				return Read((com.teldefen.game.vo.GCSendMailResult)b, r);
+				return Read((com.teldefen.game.vo.GCSendMailResult)value, source);
 			case 657:
-				return Read((com.teldefen.game.vo.GCServerStartTimeResult)b, r);
+				return Read((com.teldefen.game.vo.GCServerStartTimeResult)value, source);
 			case 658:
-				return Read((com.teldefen.game.vo.GCServerTimeResultData)b, r);
+				return Read((com.teldefen.game.vo.GCServerTimeResultData)value, source);
 			case 659:
-				return Read((com.teldefen.game.vo.GCsGetInviterCountRequest)b, r);
+				return Read((com.teldefen.game.vo.GCsGetInviterCountRequest)value, source);
 			case 660:
-				return Read((com.teldefen.game.vo.GCsInviterAddCountRequest)b, r);
+				return Read((com.teldefen.game.vo.GCsInviterAddCountRequest)value, source);
 			case 661:
-				return Read((com.teldefen.game.vo.GCsInviterUpdateRequest)b, r);
+				return Read((com.teldefen.game.vo.GCsInviterUpdateRequest)value, source);
 			case 662:
-				return _662(b, r);
+				return _662(value, source);
 			case 663:
-				return Read((com.teldefen.game.vo.GCSkillStrengthenResult)b, r);
+				return Read((com.teldefen.game.vo.GCSkillStrengthenResult)value, source);
 			case 664:
-				return _664(b, r);
+				return _664(value, source);
 			case 665:
-				return Read((com.teldefen.game.vo.GCSkillUpdateData)b, r);
+				return Read((com.teldefen.game.vo.GCSkillUpdateData)value, source);
 			case 666:
-				return Read((com.teldefen.game.vo.GCSkillUpdateData.GCSkill)b, r);
+				return Read((com.teldefen.game.vo.GCSkillUpdateData.GCSkill)value, source);
 			case 667:
-				return Read((com.teldefen.game.vo.GCSpeedUpMinerResult)b, r);
+				return Read((com.teldefen.game.vo.GCSpeedUpMinerResult)value, source);
 			case 668:
-				return _668(b, r);
+				return _668(value, source);
 			case 669:
-				return Read((com.teldefen.game.vo.GCStartDungeonResult)b, r);
+				return Read((com.teldefen.game.vo.GCStartDungeonResult)value, source);
 			case 670:
-				return _670(b, r);
+				return _670(value, source);
 			case 671:
-				return Read((com.teldefen.game.vo.GCStartWorldBossResult)b, r);
+				return Read((com.teldefen.game.vo.GCStartWorldBossResult)value, source);
 			case 672:
-				return _672(b, r);
+				return _672(value, source);
 			case 673:
-				return Read((com.teldefen.game.vo.GCStrenghthenResult)b, r);
+				return Read((com.teldefen.game.vo.GCStrenghthenResult)value, source);
 			case 674:
-				return _674(b, r);
+				return _674(value, source);
 			case 675:
-				return Read((com.teldefen.game.vo.GCSubmitMissionResult)b, r);
+				return Read((com.teldefen.game.vo.GCSubmitMissionResult)value, source);
 			case 676:
-				return Read((com.teldefen.game.vo.GCSuitListResult)b, r);
+				return Read((com.teldefen.game.vo.GCSuitListResult)value, source);
 			case 677:
-				return Read((com.teldefen.game.vo.GCSuitListResult.GCSuitWidgetData)b, r);
+				return Read((com.teldefen.game.vo.GCSuitListResult.GCSuitWidgetData)value, source);
 			case 678:
-				return Read((com.teldefen.game.vo.GCTeamleaderChangedNotify)b, r);
+				return Read((com.teldefen.game.vo.GCTeamleaderChangedNotify)value, source);
 			case 679:
-				return Read((com.teldefen.game.vo.GCTeamListResult)b, r);
+				return Read((com.teldefen.game.vo.GCTeamListResult)value, source);
 			case 680:
-				return Read((com.teldefen.game.vo.GCTeammateData)b, r);
+				return Read((com.teldefen.game.vo.GCTeammateData)value, source);
 			case 681:
-				return Read((com.teldefen.game.vo.GCTeamUpdateNotify)b, r);
+				return Read((com.teldefen.game.vo.GCTeamUpdateNotify)value, source);
 			case 682:
-				return _682(b, r);
+				return _682(value, source);
 			case 683:
-				return Read((com.teldefen.game.vo.GCTellAvatarResult)b, r);
+				return Read((com.teldefen.game.vo.GCTellAvatarResult)value, source);
 			case 684:
-				return Read((com.teldefen.game.vo.GCTellServerPvpTypeResult)b, r);
+				return Read((com.teldefen.game.vo.GCTellServerPvpTypeResult)value, source);
 			case 685:
-				return Read((com.teldefen.game.vo.GCTencentGetBalanceResult)b, r);
+				return Read((com.teldefen.game.vo.GCTencentGetBalanceResult)value, source);
 			case 686:
-				return _686(b, r);
+				return _686(value, source);
 			case 687:
-				return Read((com.teldefen.game.vo.GCTencentPayMResult)b, r);
+				return Read((com.teldefen.game.vo.GCTencentPayMResult)value, source);
 			case 688:
-				return _688(b, r);
+				return _688(value, source);
 			case 689:
-				return Read((com.teldefen.game.vo.GCTitleValidInform)b, r);
+				return Read((com.teldefen.game.vo.GCTitleValidInform)value, source);
 			case 690:
-				return Read((com.teldefen.game.vo.GCTopMyRankResult)b, r);
+				return Read((com.teldefen.game.vo.GCTopMyRankResult)value, source);
 			case 691:
-				return Read((com.teldefen.game.vo.GCTopResult)b, r);
+				return Read((com.teldefen.game.vo.GCTopResult)value, source);
 			case 692:
-				return Read((com.teldefen.game.vo.GCTopResult.TopItem)b, r);
+				return Read((com.teldefen.game.vo.GCTopResult.TopItem)value, source);
 			case 693:
-				return Read((com.teldefen.game.vo.GCTowerAccResult)b, r);
+				return Read((com.teldefen.game.vo.GCTowerAccResult)value, source);
 			case 694:
-				return _694(b, r);
+				return _694(value, source);
 			case 695:
-				return Read((com.teldefen.game.vo.GCTowerRushNotify)b, r);
+				return Read((com.teldefen.game.vo.GCTowerRushNotify)value, source);
 			case 696:
-				return Read((com.teldefen.game.vo.GCTowerRushResult)b, r);
+				return Read((com.teldefen.game.vo.GCTowerRushResult)value, source);
 			case 697:
-				return _697(b, r);
+				return _697(value, source);
 			case 698:
-				return Read((com.teldefen.game.vo.GCTowerStopRushResult)b, r);
+				return Read((com.teldefen.game.vo.GCTowerStopRushResult)value, source);
 			case 699:
-				return Read((com.teldefen.game.vo.GCUnequipResult)b, r);
+				return Read((com.teldefen.game.vo.GCUnequipResult)value, source);
 			case 700:
-				return _700(b, r);
+				return _700(value, source);
 			case 701:
-				return Read((com.teldefen.game.vo.GCUpdateAvatarInfoInform)b, r);
+				return Read((com.teldefen.game.vo.GCUpdateAvatarInfoInform)value, source);
 			case 702:
-				return Read((com.teldefen.game.vo.GCUpdateOrderResult)b, r);
+				return Read((com.teldefen.game.vo.GCUpdateOrderResult)value, source);
 			case 703:
-				return Read((com.teldefen.game.vo.GCUsePropResultData)b, r);
+				return Read((com.teldefen.game.vo.GCUsePropResultData)value, source);
 			case 704:
-				return _704(b, r);
+				return _704(value, source);
 			case 705:
-				return Read((com.teldefen.game.vo.GCUsePropResultData.IncomeItem)b, r);
+				return Read((com.teldefen.game.vo.GCUsePropResultData.IncomeItem)value, source);
 			case 706:
-				return Read((com.teldefen.game.vo.GCUserResponseResult)b, r);
+				return Read((com.teldefen.game.vo.GCUserResponseResult)value, source);
 			case 707:
-				return Read((com.teldefen.game.vo.GCValidateSuitResult)b, r);
+				return Read((com.teldefen.game.vo.GCValidateSuitResult)value, source);
 			case 708:
-				return _708(b, r);
+				return _708(value, source);
 			case 709:
-				return Read((com.teldefen.game.vo.GCValidWingCardResult)b, r);
+				return Read((com.teldefen.game.vo.GCValidWingCardResult)value, source);
 			case 710:
-				return _710(b, r);
+				return _710(value, source);
 			case 711:
-				return Read((com.teldefen.game.vo.GCValidWingDataInform)b, r);
+				return Read((com.teldefen.game.vo.GCValidWingDataInform)value, source);
 			case 712:
-				return Read((com.teldefen.game.vo.GCVerifyCertValueResult)b, r);
+				return Read((com.teldefen.game.vo.GCVerifyCertValueResult)value, source);
 			case 713:
-				return _713(b, r);
+				return _713(value, source);
 			case 714:
-				return Read((com.teldefen.game.vo.GCVerifyReceiptResult)b, r);
+				return Read((com.teldefen.game.vo.GCVerifyReceiptResult)value, source);
 			case 715:
-				return Read((com.teldefen.game.vo.GCVerifyResult)b, r);
+				return Read((com.teldefen.game.vo.GCVerifyResult)value, source);
 			case 716:
-				return _716(b, r);
+				return _716(value, source);
 			case 717:
-				return Read((com.teldefen.game.vo.GCWorldBossBuyBuffResult)b, r);
+				return Read((com.teldefen.game.vo.GCWorldBossBuyBuffResult)value, source);
 			case 718:
-				return _718(b, r);
+				return _718(value, source);
 			case 719:
-				return Read((com.teldefen.game.vo.GCWorldBossDeadColdNotify)b, r);
+				return Read((com.teldefen.game.vo.GCWorldBossDeadColdNotify)value, source);
 			case 720:
-				return Read((com.teldefen.game.vo.GCWorldBossDirectInResult)b, r);
+				return Read((com.teldefen.game.vo.GCWorldBossDirectInResult)value, source);
 			case 721:
-				return _721(b, r);
+				return _721(value, source);
 			case 722:
-				return Read((com.teldefen.game.vo.GCWorldBossRankNotify)b, r);
+				return Read((com.teldefen.game.vo.GCWorldBossRankNotify)value, source);
 			case 723:
-				return Read((com.teldefen.game.vo.GCWorldBossRewardNotify)b, r);
+				return Read((com.teldefen.game.vo.GCWorldBossRewardNotify)value, source);
 			case 724:
-				return Read((com.teldefen.game.vo.GildMateCell)b, r);
+				return Read((com.teldefen.game.vo.GildMateCell)value, source);
 			case 725:
-				return Read((com.teldefen.game.vo.GildOpHistory)b, r);
+				return Read((com.teldefen.game.vo.GildOpHistory)value, source);
 			case 726:
-				return Read((com.teldefen.game.vo.GildResult)b, r);
+				return Read((com.teldefen.game.vo.GildResult)value, source);
 			case 727:
-				return _727(b, r);
+				return _727(value, source);
 			case 728:
-				return Read((com.teldefen.game.vo.GildStatus)b, r);
+				return Read((com.teldefen.game.vo.GildStatus)value, source);
 			case 729:
-				return Read((com.teldefen.game.vo.GNRegistNodeServerResult)b, r);
+				return Read((com.teldefen.game.vo.GNRegistNodeServerResult)value, source);
 			case 730:
-				return Read((com.teldefen.game.vo.GNRequestTeamDataResult)b, r);
+				return Read((com.teldefen.game.vo.GNRequestTeamDataResult)value, source);
 			case 731:
-				return Read((com.teldefen.game.vo.GNTeammateData)b, r);
+				return Read((com.teldefen.game.vo.GNTeammateData)value, source);
 			case 732:
-				return Read((com.teldefen.game.vo.ItemInfo)b, r);
+				return Read((com.teldefen.game.vo.ItemInfo)value, source);
 			case 733:
-				return Read((com.teldefen.game.vo.KingGameData)b, r);
+				return Read((com.teldefen.game.vo.KingGameData)value, source);
 			case 734:
-				return Read((com.teldefen.game.vo.MailConstDefine)b, r);
+				return Read((com.teldefen.game.vo.MailConstDefine)value, source);
 			case 735:
-				return _735(b, r);
+				return _735(value, source);
 			case 736:
-				return _736(b, r);
+				return _736(value, source);
 			case 737:
-				return _737(b, r);
+				return _737(value, source);
 			case 738:
-				return _738(b, r);
+				return _738(value, source);
 			case 739:
-				return _739(b, r);
+				return _739(value, source);
 			case 740:
-				return _740(b, r);
+				return _740(value, source);
 			case 741:
-				return Read((com.teldefen.game.vo.MinerLog)b, r);
+				return Read((com.teldefen.game.vo.MinerLog)value, source);
 			case 742:
-				return Read((com.teldefen.game.vo.NCAvatarReceivedInform)b, r);
+				return Read((com.teldefen.game.vo.NCAvatarReceivedInform)value, source);
 			case 743:
-				return Read((com.teldefen.game.vo.NCRegistAvatarNodeResult)b, r);
+				return Read((com.teldefen.game.vo.NCRegistAvatarNodeResult)value, source);
 			case 744:
-				return Read((com.teldefen.game.vo.NGAddPropToBagInform)b, r);
+				return Read((com.teldefen.game.vo.NGAddPropToBagInform)value, source);
 			case 745:
-				return _745(b, r);
+				return _745(value, source);
 			case 746:
-				return Read((com.teldefen.game.vo.NGAvatarCombatStateInform)b, r);
+				return Read((com.teldefen.game.vo.NGAvatarCombatStateInform)value, source);
 			case 747:
-				return Read((com.teldefen.game.vo.NGPvpResultInform)b, r);
+				return Read((com.teldefen.game.vo.NGPvpResultInform)value, source);
 			case 748:
-				return _748(b, r);
+				return _748(value, source);
 			case 749:
-				return Read((com.teldefen.game.vo.NGRegistNodeServerRequest)b, r);
+				return Read((com.teldefen.game.vo.NGRegistNodeServerRequest)value, source);
 			case 750:
-				return Read((com.teldefen.game.vo.NGRequestTeamDataRequest)b, r);
+				return Read((com.teldefen.game.vo.NGRequestTeamDataRequest)value, source);
 			case 751:
-				return Read((com.teldefen.game.vo.OtherMinerCell)b, r);
+				return Read((com.teldefen.game.vo.OtherMinerCell)value, source);
 			case 752:
-				return Read((com.teldefen.game.vo.ParamUpdate)b, r);
+				return Read((com.teldefen.game.vo.ParamUpdate)value, source);
 			case 753:
-				return Read((com.teldefen.game.vo.ParamUpdateList)b, r);
+				return Read((com.teldefen.game.vo.ParamUpdateList)value, source);
 			case 754:
-				return Read((com.teldefen.game.vo.PayActivityState)b, r);
+				return Read((com.teldefen.game.vo.PayActivityState)value, source);
 			case 755:
-				return Read((com.teldefen.game.vo.PvpAvatarInfo)b, r);
+				return Read((com.teldefen.game.vo.PvpAvatarInfo)value, source);
 			case 756:
-				return Read((com.teldefen.game.vo.PvpBehaviorInfo)b, r);
+				return Read((com.teldefen.game.vo.PvpBehaviorInfo)value, source);
 			case 757:
-				return Read((com.teldefen.game.vo.PvpTowerData)b, r);
+				return Read((com.teldefen.game.vo.PvpTowerData)value, source);
 			case 758:
-				return Read((com.teldefen.game.vo.SelectArenaChallengeLogRequest)b, r);
+				return Read((com.teldefen.game.vo.SelectArenaChallengeLogRequest)value, source);
 			case 759:
-				return Read((com.teldefen.game.vo.SelectArenaChallengeLogResult)b, r);
+				return Read((com.teldefen.game.vo.SelectArenaChallengeLogResult)value, source);
 			case 760:
-				return Read((com.teldefen.game.vo.SelectArenaChallengeLogResult.ArenaChallengeLog)b, r);
+				return Read((com.teldefen.game.vo.SelectArenaChallengeLogResult.ArenaChallengeLog)value, source);
 			case 761:
-				return Read((com.teldefen.game.vo.SelectArenaRequest)b, r);
+				return Read((com.teldefen.game.vo.SelectArenaRequest)value, source);
 			case 762:
-				return Read((com.teldefen.game.vo.SelectArenaResult)b, r);
+				return Read((com.teldefen.game.vo.SelectArenaResult)value, source);
 			case 763:
-				return Read((com.teldefen.game.vo.SelectArenaResult.ArenaRankInfo)b, r);
+				return Read((com.teldefen.game.vo.SelectArenaResult.ArenaRankInfo)value, source);
 			case 764:
-				return Read((com.teldefen.game.vo.TeamListData)b, r);
+				return Read((com.teldefen.game.vo.TeamListData)value, source);
 			case 765:
-				return Read((com.teldefen.game.vo.WorldBossRankInfo)b, r);
+				return Read((com.teldefen.game.vo.WorldBossRankInfo)value, source);
 			// The gm block has six keys, 766 to 771. A new gm type moves login and every later
 			// block up by one.
 			case 766:
-				return Read((com.teldefen.gm.vo.GMActivityUpdateInform)b, r);
+				return Read((com.teldefen.gm.vo.GMActivityUpdateInform)value, source);
 			case 767:
-				return Read((com.teldefen.gm.vo.GMKickRequest)b, r);
+				return Read((com.teldefen.gm.vo.GMKickRequest)value, source);
 			case 768:
-				return Read((com.teldefen.gm.vo.GMLockoutRequest)b, r);
+				return Read((com.teldefen.gm.vo.GMLockoutRequest)value, source);
 			case 769:
-				return Read((com.teldefen.gm.vo.GMSendMailRequest)b, r);
+				return Read((com.teldefen.gm.vo.GMSendMailRequest)value, source);
 			case 770:
-				return Read((com.teldefen.gm.vo.GMSendNoticeRequest)b, r);
+				return Read((com.teldefen.gm.vo.GMSendNoticeRequest)value, source);
 			case 771:
-				return Read((com.teldefen.gm.vo.GMUnlockRequest)b, r);
+				return Read((com.teldefen.gm.vo.GMUnlockRequest)value, source);
 			// The login block runs from 772 to 800. Key 772 is the first CL type, which comes
 			// right after the last gm key, 771.
 			case 772:
-				return Read((com.teldefen.login.vo.CLEnterGameRequestData)b, r);
+				return Read((com.teldefen.login.vo.CLEnterGameRequestData)value, source);
 			case 773:
-				return Read((com.teldefen.login.vo.CLGameServerListRequestData)b, r);
+				return Read((com.teldefen.login.vo.CLGameServerListRequestData)value, source);
 			case 774:
-				return Read((com.teldefen.login.vo.CLGetTokenRequest)b, r);
+				return Read((com.teldefen.login.vo.CLGetTokenRequest)value, source);
 			case 775:
-				return Read((com.teldefen.login.vo.CLHeartBeatRequestData)b, r);
+				return Read((com.teldefen.login.vo.CLHeartBeatRequestData)value, source);
 			case 776:
-				return Read((com.teldefen.login.vo.CLLoginRequestData)b, r);
+				return Read((com.teldefen.login.vo.CLLoginRequestData)value, source);
 			case 777:
-				return Read((com.teldefen.login.vo.CLLogoutRequestData)b, r);
+				return Read((com.teldefen.login.vo.CLLogoutRequestData)value, source);
 			case 778:
-				return Read((com.teldefen.login.vo.CLRegistRequestData)b, r);
+				return Read((com.teldefen.login.vo.CLRegistRequestData)value, source);
 			case 779:
-				return Read((com.teldefen.login.vo.CLServerTimeRequestData)b, r);
+				return Read((com.teldefen.login.vo.CLServerTimeRequestData)value, source);
 			case 780:
-				return Read((com.teldefen.login.vo.CLSystemRegistRequestData)b, r);
+				return Read((com.teldefen.login.vo.CLSystemRegistRequestData)value, source);
 			case 781:
-				return Read((com.teldefen.login.vo.CLVerifyCertValueRequest)b, r);
+				return Read((com.teldefen.login.vo.CLVerifyCertValueRequest)value, source);
 			case 782:
-				return _782(b, r);
+				return _782(value, source);
 			case 783:
-				return Read((com.teldefen.login.vo.GLOnlinePlayerNumRequestData)b, r);
+				return Read((com.teldefen.login.vo.GLOnlinePlayerNumRequestData)value, source);
 			case 784:
-				return Read((com.teldefen.login.vo.GLRegistGameServerRequestData)b, r);
+				return Read((com.teldefen.login.vo.GLRegistGameServerRequestData)value, source);
 			case 785:
-				return Read((com.teldefen.login.vo.LCEnterGameResultData)b, r);
+				return Read((com.teldefen.login.vo.LCEnterGameResultData)value, source);
 			case 786:
-				return Read((com.teldefen.login.vo.LCGameServerListResultData)b, r);
+				return Read((com.teldefen.login.vo.LCGameServerListResultData)value, source);
 			case 787:
-				return Read((com.teldefen.login.vo.LCGameServerListResultData.GameServer)b, r);
+				return Read((com.teldefen.login.vo.LCGameServerListResultData.GameServer)value, source);
 			case 788:
-				return Read((com.teldefen.login.vo.LCGetTokenResult)b, r);
+				return Read((com.teldefen.login.vo.LCGetTokenResult)value, source);
 			case 789:
-				return Read((com.teldefen.login.vo.LCHeartBeatResultData)b, r);
+				return Read((com.teldefen.login.vo.LCHeartBeatResultData)value, source);
 			case 790:
-				return Read((com.teldefen.login.vo.LCLoginResultData)b, r);
+				return Read((com.teldefen.login.vo.LCLoginResultData)value, source);
 			case 791:
-				return Read((com.teldefen.login.vo.LCLogoutResultData)b, r);
+				return Read((com.teldefen.login.vo.LCLogoutResultData)value, source);
 			case 792:
-				return Read((com.teldefen.login.vo.LCRegistResultData)b, r);
+				return Read((com.teldefen.login.vo.LCRegistResultData)value, source);
 			case 793:
-				return Read((com.teldefen.login.vo.LCServerTimeResultData)b, r);
+				return Read((com.teldefen.login.vo.LCServerTimeResultData)value, source);
 			case 794:
-				return Read((com.teldefen.login.vo.LCSystemRegistResultData)b, r);
+				return Read((com.teldefen.login.vo.LCSystemRegistResultData)value, source);
 			case 795:
-				return Read((com.teldefen.login.vo.LCTimeInfoData)b, r);
+				return Read((com.teldefen.login.vo.LCTimeInfoData)value, source);
 			case 796:
-				return Read((com.teldefen.login.vo.LCVerifyCertValueResult)b, r);
+				return Read((com.teldefen.login.vo.LCVerifyCertValueResult)value, source);
 			case 797:
-				return _797(b, r);
+				return _797(value, source);
 			case 798:
-				return Read((com.teldefen.login.vo.LGEnterGameNotifyData)b, r);
+				return Read((com.teldefen.login.vo.LGEnterGameNotifyData)value, source);
 			case 799:
-				return Read((com.teldefen.login.vo.LGOnlinePlayerNumResultData)b, r);
+				return Read((com.teldefen.login.vo.LGOnlinePlayerNumResultData)value, source);
 			case 800:
-				return Read((com.teldefen.login.vo.LGRegistGameServerResultData)b, r);
+				return Read((com.teldefen.login.vo.LGRegistGameServerResultData)value, source);
 			// The master block runs from 801 to 839. Here request and result types also carry
 			// GL/LG or GM/MG names.
 			case 801:
-				return Read((com.teldefen.master.vo.GLCheckAmigoOrderRequest)b, r);
+				return Read((com.teldefen.master.vo.GLCheckAmigoOrderRequest)value, source);
 			case 802:
-				return Read((com.teldefen.master.vo.GLCheckOrderRequest)b, r);
+				return Read((com.teldefen.master.vo.GLCheckOrderRequest)value, source);
 			case 803:
-				return Read((com.teldefen.master.vo.GLCheckUCMemberRequest)b, r);
+				return Read((com.teldefen.master.vo.GLCheckUCMemberRequest)value, source);
 			case 804:
-				return Read((com.teldefen.master.vo.GLGetVIVOOrderRequest)b, r);
+				return Read((com.teldefen.master.vo.GLGetVIVOOrderRequest)value, source);
 			case 805:
-				return Read((com.teldefen.master.vo.GLFenretoAchievementRequest)b, r);
+				return Read((com.teldefen.master.vo.GLFenretoAchievementRequest)value, source);
 			case 806:
-				return Read((com.teldefen.master.vo.GLFenretoPushRequest)b, r);
+				return Read((com.teldefen.master.vo.GLFenretoPushRequest)value, source);
 			case 807:
-				return Read((com.teldefen.master.vo.GLRebateStatusRequest)b, r);
+				return Read((com.teldefen.master.vo.GLRebateStatusRequest)value, source);
 			case 808:
-				return Read((com.teldefen.master.vo.GLRebateTakeRequest)b, r);
+				return Read((com.teldefen.master.vo.GLRebateTakeRequest)value, source);
 			case 809:
-				return Read((com.teldefen.master.vo.GLRetriveActivityRequest)b, r);
+				return Read((com.teldefen.master.vo.GLRetriveActivityRequest)value, source);
 			case 810:
-				return Read((com.teldefen.master.vo.GLSendLogRequest)b, r);
+				return Read((com.teldefen.master.vo.GLSendLogRequest)value, source);
 			case 811:
-				return Read((com.teldefen.master.vo.GLTencentGetBalanceRequest)b, r);
+				return Read((com.teldefen.master.vo.GLTencentGetBalanceRequest)value, source);
 			case 812:
-				return _812(b, r);
+				return _812(value, source);
 			case 813:
-				return Read((com.teldefen.master.vo.GLTencentPayMRequest)b, r);
+				return Read((com.teldefen.master.vo.GLTencentPayMRequest)value, source);
 			case 814:
-				return _814(b, r);
+				return _814(value, source);
 			case 815:
-				return Read((com.teldefen.master.vo.GLVerifyReceiptRequest)b, r);
+				return Read((com.teldefen.master.vo.GLVerifyReceiptRequest)value, source);
 			case 816:
-				return Read((com.teldefen.master.vo.GMExternalActivationRequest)b, r);
+				return Read((com.teldefen.master.vo.GMExternalActivationRequest)value, source);
 			case 817:
-				return Read((com.teldefen.master.vo.GMLotteryRequest)b, r);
+				return Read((com.teldefen.master.vo.GMLotteryRequest)value, source);
 			case 818:
-				return Read((com.teldefen.master.vo.LGCheckAmigoOrderResult)b, r);
+				return Read((com.teldefen.master.vo.LGCheckAmigoOrderResult)value, source);
 			case 819:
-				return Read((com.teldefen.master.vo.LGCheckOrderResult)b, r);
+				return Read((com.teldefen.master.vo.LGCheckOrderResult)value, source);
 			case 820:
-				return Read((com.teldefen.master.vo.LGCheckUCMemberResult)b, r);
+				return Read((com.teldefen.master.vo.LGCheckUCMemberResult)value, source);
 			case 821:
-				return _821(b, r);
+				return _821(value, source);
 			case 822:
-				return Read((com.teldefen.master.vo.LGGetVIVOOrderResult)b, r);
+				return Read((com.teldefen.master.vo.LGGetVIVOOrderResult)value, source);
 			case 823:
-				return Read((com.teldefen.master.vo.LGFenretoAchievementResult)b, r);
+				return Read((com.teldefen.master.vo.LGFenretoAchievementResult)value, source);
 			case 824:
-				return _824(b, r);
+				return _824(value, source);
 			case 825:
-				return Read((com.teldefen.master.vo.LGFenretoPushResult)b, r);
+				return Read((com.teldefen.master.vo.LGFenretoPushResult)value, source);
 			case 826:
-				return _826(b, r);
+				return _826(value, source);
 			case 827:
-				return Read((com.teldefen.master.vo.LGRebateStatusResult)b, r);
+				return Read((com.teldefen.master.vo.LGRebateStatusResult)value, source);
 			case 828:
-				return Read((com.teldefen.master.vo.LGRebateTakeResult)b, r);
+				return Read((com.teldefen.master.vo.LGRebateTakeResult)value, source);
 			case 829:
-				return Read((com.teldefen.master.vo.LGRetriveActivityResult)b, r);
+				return Read((com.teldefen.master.vo.LGRetriveActivityResult)value, source);
 			case 830:
-				return Read((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)b, r);
+				return Read((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)value, source);
 			case 831:
-				return Read((com.teldefen.master.vo.LGSendLogResult)b, r);
+				return Read((com.teldefen.master.vo.LGSendLogResult)value, source);
 			case 832:
-				return Read((com.teldefen.master.vo.LGTencentGetBalanceResult)b, r);
+				return Read((com.teldefen.master.vo.LGTencentGetBalanceResult)value, source);
 			case 833:
-				return _833(b, r);
+				return _833(value, source);
 			case 834:
-				return Read((com.teldefen.master.vo.LGTencentPayMResult)b, r);
+				return Read((com.teldefen.master.vo.LGTencentPayMResult)value, source);
 			case 835:
-				return _835(b, r);
+				return _835(value, source);
 			case 836:
-				return Read((com.teldefen.master.vo.LGVerifyReceiptResult)b, r);
+				return Read((com.teldefen.master.vo.LGVerifyReceiptResult)value, source);
 			case 837:
-				return Read((com.teldefen.master.vo.MGExternalActivationResult)b, r);
+				return Read((com.teldefen.master.vo.MGExternalActivationResult)value, source);
 			case 838:
-				return _838(b, r);
+				return _838(value, source);
 			case 839:
-				return Read((com.teldefen.master.vo.MGLotteryResult)b, r);
+				return Read((com.teldefen.master.vo.MGLotteryResult)value, source);
 			// The pay block ends the table at 860. A new pay type put after the last one would
 			// take key 861 and shift nothing.
 			case 840:
-				return Read((com.teldefen.pay.vo.GPBillingConsumeRequest)b, r);
+				return Read((com.teldefen.pay.vo.GPBillingConsumeRequest)value, source);
 			// Keys 841, 851 and 855 are nested data types. Each one comes after its outer request
 			// or result, with call-by-key cases in between.
 			case 841:
-				return Read((com.teldefen.pay.vo.GPBillingConsumeRequest.ConsumeData)b, r);
+				return Read((com.teldefen.pay.vo.GPBillingConsumeRequest.ConsumeData)value, source);
 			case 842:
-				return _842(b, r);
+				return _842(value, source);
 			case 843:
-				return Read((com.teldefen.pay.vo.GPBillingVerifyRequest)b, r);
+				return Read((com.teldefen.pay.vo.GPBillingVerifyRequest)value, source);
 			case 844:
-				return _844(b, r);
+				return _844(value, source);
 			case 845:
-				return _845(b, r);
+				return _845(value, source);
 			case 846:
-				return Read((com.teldefen.pay.vo.GPCheckAmigoOrderRequest)b, r);
+				return Read((com.teldefen.pay.vo.GPCheckAmigoOrderRequest)value, source);
 			case 847:
-				return Read((com.teldefen.pay.vo.GPGetTransactionIdRequest)b, r);
+				return Read((com.teldefen.pay.vo.GPGetTransactionIdRequest)value, source);
 			case 848:
-				return Read((com.teldefen.pay.vo.PGBillingConsumeResult)b, r);
+				return Read((com.teldefen.pay.vo.PGBillingConsumeResult)value, source);
 			case 849:
-				return _849(b, r);
+				return _849(value, source);
 			case 850:
-				return _850(b, r);
+				return _850(value, source);
 			case 851:
-				return Read((com.teldefen.pay.vo.PGBillingConsumeResult.ResultData)b, r);
+				return Read((com.teldefen.pay.vo.PGBillingConsumeResult.ResultData)value, source);
 			case 852:
-				return Read((com.teldefen.pay.vo.PGBillingVerifyResult)b, r);
+				return Read((com.teldefen.pay.vo.PGBillingVerifyResult)value, source);
 			case 853:
-				return _853(b, r);
+				return _853(value, source);
 			case 854:
-				return _854(b, r);
+				return _854(value, source);
 			case 855:
-				return Read((com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData)b, r);
+				return Read((com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData)value, source);
 			case 856:
-				return _856(b, r);
+				return _856(value, source);
 			case 857:
-				return Read((com.teldefen.pay.vo.PGCheckAmigoOrderResult)b, r);
+				return Read((com.teldefen.pay.vo.PGCheckAmigoOrderResult)value, source);
 			case 858:
-				return Read((com.teldefen.pay.vo.PGGetTransactionIdResult)b, r);
+				return Read((com.teldefen.pay.vo.PGGetTransactionIdResult)value, source);
 			case 859:
-				return _859(b, r);
+				return _859(value, source);
 			case 860:
-				return Read((com.teldefen.pay.vo.PGPaySuccessInformRequest)b, r);
+				return Read((com.teldefen.pay.vo.PGPaySuccessInformRequest)value, source);
 			// An unknown key gives null and does not throw. The caller must treat a null result as
-			// a message it could not read, since b is not filled in that case.
+			// a message it could not read, since value is not filled in that case.
 			default:
 				return null;
 		}
