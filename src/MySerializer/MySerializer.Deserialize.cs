@@ -35,11 +35,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 				return Read((com.teldefen.dbcache.vo.DGSelectDataRequest)value, source);
 			case 6:
 				return Read((com.teldefen.dbcache.vo.DGSelectMaxIDResult)value, source);
-			// Some keys call a member whose name is the key itself instead of a Read overload.
-			// These are left out of the typed Read pattern, and the number in the name must change
-			// together with the case label.
+			// Enum keys call ReadEnum followed by the key instead of a Read overload. These are left
+			// out of the typed Read pattern, and the number in the name must change together with
+			// the case label.
 			case 7:
-				return _7(value, source);
+				return ReadEnum7(value, source);
 			case 8:
 				return Read((com.teldefen.dbcache.vo.GDCommonDataRequest)value, source);
 			case 9:
@@ -55,13 +55,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 13:
 				return Read((com.teldefen.game.vo.ArenaChallengeNotify)value, source);
 			case 14:
-				return _14(value, source);
+				return ReadEnum14(value, source);
 			case 15:
 				return Read((com.teldefen.game.vo.ArenaChallengeRequest)value, source);
 			case 16:
 				return Read((com.teldefen.game.vo.ArenaChallengeResult)value, source);
 			case 17:
-				return _17(value, source);
+				return ReadEnum17(value, source);
 			case 18:
 				return Read((com.teldefen.game.vo.AstralItemInfo)value, source);
 			case 19:
@@ -71,13 +71,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 21:
 				return Read((com.teldefen.game.vo.BuyArenaCoolDownResult)value, source);
 			case 22:
-				return _22(value, source);
+				return ReadEnum22(value, source);
 			case 23:
 				return Read((com.teldefen.game.vo.BuyArenaNumRequest)value, source);
 			case 24:
 				return Read((com.teldefen.game.vo.BuyArenaNumResult)value, source);
 			case 25:
-				return _25(value, source);
+				return ReadEnum25(value, source);
 			// Inside the game block, CG names come before Cs, then Dun, then GC, then the others.
 			// Only that ordering decides where a new game type gets its key.
 			case 26:
@@ -101,7 +101,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 35:
 				return Read((com.teldefen.game.vo.CGAstralExchangeRequest)value, source);
 			case 36:
-				return _36(value, source);
+				return ReadEnum36(value, source);
 			case 37:
 				return Read((com.teldefen.game.vo.CGAstralMoveRequest)value, source);
 			case 38:
@@ -127,7 +127,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 48:
 				return Read((com.teldefen.game.vo.CGAvatarRevivedRequest)value, source);
 			case 49:
-				return _49(value, source);
+				return ReadEnum49(value, source);
 			case 50:
 				return Read((com.teldefen.game.vo.CGBagSortCellRequestData)value, source);
 			case 51:
@@ -137,7 +137,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 53:
 				return Read((com.teldefen.game.vo.CGBillingVerifyRequest)value, source);
 			case 54:
-				return _54(value, source);
+				return ReadEnum54(value, source);
 			case 55:
 				return Read((com.teldefen.game.vo.CGBuyDiscountRequest)value, source);
 			case 56:
@@ -151,13 +151,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 60:
 				return Read((com.teldefen.game.vo.CGBuySubLevelCountRequest)value, source);
 			case 61:
-				return _61(value, source);
+				return ReadEnum61(value, source);
 			case 62:
 				return Read((com.teldefen.game.vo.CGCancelPvpRequestRequest)value, source);
 			case 63:
 				return Read((com.teldefen.game.vo.CGChallengeSelfRequest)value, source);
 			case 64:
-				return _64(value, source);
+				return ReadEnum64(value, source);
 			case 65:
 				return Read((com.teldefen.game.vo.CGChangeNickNameRequest)value, source);
 			case 66:
@@ -167,11 +167,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 68:
 				return Read((com.teldefen.game.vo.CGChannelGiftRequest)value, source);
 			case 69:
-				return _69(value, source);
+				return ReadEnum69(value, source);
 			case 70:
 				return Read((com.teldefen.game.vo.CGChatRequestData)value, source);
 			case 71:
-				return _71(value, source);
+				return ReadEnum71(value, source);
 			case 72:
 				return Read((com.teldefen.game.vo.CGCheckAvatarParamRequest)value, source);
 			case 73:
@@ -183,7 +183,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 76:
 				return Read((com.teldefen.game.vo.CGCombatActionRequest)value, source);
 			case 77:
-				return _77(value, source);
+				return ReadEnum77(value, source);
 			case 78:
 				return Read((com.teldefen.game.vo.CGCombatWithMonsterRequest)value, source);
 			case 79:
@@ -191,7 +191,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 80:
 				return Read((com.teldefen.game.vo.CGCommonInviteRequest)value, source);
 			case 81:
-				return _81(value, source);
+				return ReadEnum81(value, source);
 			case 82:
 				return Read((com.teldefen.game.vo.CGCompleteMissionDirectlyRequest)value, source);
 			case 83:
@@ -201,7 +201,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 85:
 				return Read((com.teldefen.game.vo.CGCreateOrderRequest)value, source);
 			case 86:
-				return _86(value, source);
+				return ReadEnum86(value, source);
 			case 87:
 				return Read((com.teldefen.game.vo.CGCreateTeamRequest)value, source);
 			case 88:
@@ -239,7 +239,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 104:
 				return Read((com.teldefen.game.vo.CGExchangeGoldRequest)value, source);
 			case 105:
-				return _105(value, source);
+				return ReadEnum105(value, source);
 			case 106:
 				return Read((com.teldefen.game.vo.CGExternalActivationRequest)value, source);
 			case 107:
@@ -293,7 +293,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 131:
 				return Read((com.teldefen.game.vo.CGGildOperatRequest)value, source);
 			case 132:
-				return _132(value, source);
+				return ReadEnum132(value, source);
 			case 133:
 				return Read((com.teldefen.game.vo.CGGildOpHistoryRequest)value, source);
 			case 134:
@@ -311,7 +311,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 140:
 				return Read((com.teldefen.game.vo.CGGildTechUpgradeRequest)value, source);
 			case 141:
-				return _141(value, source);
+				return ReadEnum141(value, source);
 			case 142:
 				return Read((com.teldefen.game.vo.CGGodEquipStrengthenRequest)value, source);
 			case 143:
@@ -319,7 +319,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 144:
 				return Read((com.teldefen.game.vo.CGGoldMineRequest)value, source);
 			case 145:
-				return _145(value, source);
+				return ReadEnum145(value, source);
 			case 146:
 				return Read((com.teldefen.game.vo.CGGroupShoppingStatusRequest)value, source);
 			case 147:
@@ -343,7 +343,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 156:
 				return Read((com.teldefen.game.vo.CGKingGameCheckRequest)value, source);
 			case 157:
-				return _157(value, source);
+				return ReadEnum157(value, source);
 			case 158:
 				return Read((com.teldefen.game.vo.CGKingGameFetchRewardRequest)value, source);
 			case 159:
@@ -481,7 +481,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 225:
 				return Read((com.teldefen.game.vo.CGResponseInviteRequest)value, source);
 			case 226:
-				return _226(value, source);
+				return ReadEnum226(value, source);
 			case 227:
 				return Read((com.teldefen.game.vo.CGRestorInBattleRequest)value, source);
 			case 228:
@@ -499,7 +499,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 234:
 				return Read((com.teldefen.game.vo.CGSculptureRequest)value, source);
 			case 235:
-				return _235(value, source);
+				return ReadEnum235(value, source);
 			case 236:
 				return Read((com.teldefen.game.vo.CGSelectAvatarRequestData)value, source);
 			case 237:
@@ -519,7 +519,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 244:
 				return Read((com.teldefen.game.vo.CGSpeedUpMinerRequest)value, source);
 			case 245:
-				return _245(value, source);
+				return ReadEnum245(value, source);
 			case 246:
 				return Read((com.teldefen.game.vo.CGStartDungeonRequest)value, source);
 			case 247:
@@ -541,11 +541,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 255:
 				return Read((com.teldefen.game.vo.CGTencentGetBalanceRequest)value, source);
 			case 256:
-				return _256(value, source);
+				return ReadEnum256(value, source);
 			case 257:
 				return Read((com.teldefen.game.vo.CGTencentPayMRequest)value, source);
 			case 258:
-				return _258(value, source);
+				return ReadEnum258(value, source);
 			case 259:
 				return Read((com.teldefen.game.vo.CGTopMyRankRequest)value, source);
 			case 260:
@@ -590,109 +590,109 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 278:
 				return Read((com.teldefen.game.vo.CsGInviterAddCountResult)value, source);
 			case 279:
-				return _279(value, source);
+				return ReadEnum279(value, source);
 			case 280:
 				return Read((com.teldefen.game.vo.CsGInviterUpdateResult)value, source);
 			case 281:
-				return _281(value, source);
+				return ReadEnum281(value, source);
 			case 282:
 				return Read((com.teldefen.game.vo.CsGNewPvpServerInform)value, source);
 			case 283:
-				return _283(value, source);
+				return ReadEnum283(value, source);
 			case 284:
-				return _284(value, source);
+				return ReadEnum284(value, source);
 			case 285:
-				return _285(value, source);
+				return ReadEnum285(value, source);
 			case 286:
-				return _286(value, source);
+				return ReadEnum286(value, source);
 			case 287:
 				return Read((com.teldefen.game.vo.FriendCell)value, source);
 			case 288:
-				return _288(value, source);
+				return ReadEnum288(value, source);
 			case 289:
 				return Read((com.teldefen.game.vo.GCAccepteMissionResult)value, source);
 			case 290:
-				return _290(value, source);
+				return ReadEnum290(value, source);
 			case 291:
 				return Read((com.teldefen.game.vo.GCActivePointRewardResult)value, source);
 			case 292:
-				return _292(value, source);
+				return ReadEnum292(value, source);
 			case 293:
 				return Read((com.teldefen.game.vo.GCActivePointStatusResult)value, source);
 			case 294:
 				return Read((com.teldefen.game.vo.GCActivityInform)value, source);
 			case 295:
-				return _295(value, source);
+				return ReadEnum295(value, source);
 			case 296:
 				return Read((com.teldefen.game.vo.GCAdaptMissionResult)value, source);
 			case 297:
 				return Read((com.teldefen.game.vo.GCAdaptSuitRandomResult)value, source);
 			case 298:
-				return _298(value, source);
+				return ReadEnum298(value, source);
 			case 299:
 				return Read((com.teldefen.game.vo.GCAddFriendResult)value, source);
 			case 300:
-				return _300(value, source);
+				return ReadEnum300(value, source);
 			case 301:
 				return Read((com.teldefen.game.vo.GCAnnouncementNotify)value, source);
 			case 302:
-				return _302(value, source);
+				return ReadEnum302(value, source);
 			case 303:
 				return Read((com.teldefen.game.vo.GCAstralCreateDiamondResult)value, source);
 			case 304:
-				return _304(value, source);
+				return ReadEnum304(value, source);
 			case 305:
 				return Read((com.teldefen.game.vo.GCAstralCreateGoldResult)value, source);
 			case 306:
-				return _306(value, source);
+				return ReadEnum306(value, source);
 			case 307:
 				return Read((com.teldefen.game.vo.GCAstralEquipCellNumUpdate)value, source);
 			case 308:
 				return Read((com.teldefen.game.vo.GCAstralEquipResult)value, source);
 			case 309:
-				return _309(value, source);
+				return ReadEnum309(value, source);
 			case 310:
 				return Read((com.teldefen.game.vo.GCAstralExchangeResult)value, source);
 			case 311:
-				return _311(value, source);
+				return ReadEnum311(value, source);
 			case 312:
 				return Read((com.teldefen.game.vo.GCAstralMoveResult)value, source);
 			case 313:
-				return _313(value, source);
+				return ReadEnum313(value, source);
 			case 314:
 				return Read((com.teldefen.game.vo.GCAstralOTCreateResult)value, source);
 			case 315:
-				return _315(value, source);
+				return ReadEnum315(value, source);
 			case 316:
 				return Read((com.teldefen.game.vo.GCAstralOTUpgradeResult)value, source);
 			case 317:
 				return Read((com.teldefen.game.vo.GCAstralPickupResult)value, source);
 			case 318:
-				return _318(value, source);
+				return ReadEnum318(value, source);
 			case 319:
 				return Read((com.teldefen.game.vo.GCAstralPointUpdateInform)value, source);
 			case 320:
 				return Read((com.teldefen.game.vo.GCAstralQuickDiamondResult)value, source);
 			case 321:
-				return _321(value, source);
+				return ReadEnum321(value, source);
 			case 322:
 				return Read((com.teldefen.game.vo.GCAstralQuickGoldResult)value, source);
 			case 323:
-				return _323(value, source);
+				return ReadEnum323(value, source);
 			case 324:
 				return Read((com.teldefen.game.vo.GCAstralSplitResult)value, source);
 			case 325:
-				return _325(value, source);
+				return ReadEnum325(value, source);
 			case 326:
 				return Read((com.teldefen.game.vo.GCAstralUnequipResult)value, source);
 			case 327:
-				return _327(value, source);
+				return ReadEnum327(value, source);
 			case 328:
 				return Read((com.teldefen.game.vo.GCAstralUpdateData)value, source);
 			case 329:
 				return Read((com.teldefen.game.vo.GCAstralUpgradeResult)value, source);
 			case 330:
-				return _330(value, source);
+				return ReadEnum330(value, source);
 			case 331:
 				return Read((com.teldefen.game.vo.GCAvatarDataListResult)value, source);
 			case 332:
@@ -706,7 +706,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 336:
 				return Read((com.teldefen.game.vo.GCAvatarRevivedResult)value, source);
 			case 337:
-				return _337(value, source);
+				return ReadEnum337(value, source);
 			case 338:
 				return Read((com.teldefen.game.vo.GCBagCellUpdateData)value, source);
 			case 339:
@@ -720,29 +720,29 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 343:
 				return Read((com.teldefen.game.vo.GCBuyDiscountResult)value, source);
 			case 344:
-				return _344(value, source);
+				return ReadEnum344(value, source);
 			case 345:
 				return Read((com.teldefen.game.vo.GCBuyEnergyResult)value, source);
 			case 346:
-				return _346(value, source);
+				return ReadEnum346(value, source);
 			case 347:
 				return Read((com.teldefen.game.vo.GCBuyMinerOpenCountResult)value, source);
 			case 348:
-				return _348(value, source);
+				return ReadEnum348(value, source);
 			case 349:
 				return Read((com.teldefen.game.vo.GCBuyMinerRobCountResult)value, source);
 			case 350:
-				return _350(value, source);
+				return ReadEnum350(value, source);
 			case 351:
 				return Read((com.teldefen.game.vo.GCBuyProductSuccessInform)value, source);
 			case 352:
 				return Read((com.teldefen.game.vo.GCBuyPvpTowerCountResult)value, source);
 			case 353:
-				return _353(value, source);
+				return ReadEnum353(value, source);
 			case 354:
 				return Read((com.teldefen.game.vo.GCBuySubLevelCountResult)value, source);
 			case 355:
-				return _355(value, source);
+				return ReadEnum355(value, source);
 			case 356:
 				return Read((com.teldefen.game.vo.GCCancelPvpRequestResult)value, source);
 			case 357:
@@ -750,37 +750,37 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 358:
 				return Read((com.teldefen.game.vo.GCChangeNickNameResult)value, source);
 			case 359:
-				return _359(value, source);
+				return ReadEnum359(value, source);
 			case 360:
 				return Read((com.teldefen.game.vo.GCChangeTitleResult)value, source);
 			case 361:
 				return Read((com.teldefen.game.vo.GCChangeWingResult)value, source);
 			case 362:
-				return _362(value, source);
+				return ReadEnum362(value, source);
 			case 363:
 				return Read((com.teldefen.game.vo.GCChannelGiftResult)value, source);
 			case 364:
-				return _364(value, source);
+				return ReadEnum364(value, source);
 			case 365:
 				return Read((com.teldefen.game.vo.GCChatResultData)value, source);
 			case 366:
-				return _366(value, source);
+				return ReadEnum366(value, source);
 			case 367:
 				return Read((com.teldefen.game.vo.GCCheckAvatarParamNotify)value, source);
 			case 368:
-				return _368(value, source);
+				return ReadEnum368(value, source);
 			case 369:
 				return Read((com.teldefen.game.vo.GCCheckAvatarParamResult)value, source);
 			case 370:
 				return Read((com.teldefen.game.vo.GCCheckEquipResult)value, source);
 			case 371:
-				return _371(value, source);
+				return ReadEnum371(value, source);
 			case 372:
 				return Read((com.teldefen.game.vo.GCCheckMyMinerResult)value, source);
 			case 373:
 				return Read((com.teldefen.game.vo.GCCheckUCMemberResult)value, source);
 			case 374:
-				return _374(value, source);
+				return ReadEnum374(value, source);
 			case 375:
 				return Read((com.teldefen.game.vo.GCCombatActionResult)value, source);
 			case 376:
@@ -790,27 +790,27 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 378:
 				return Read((com.teldefen.game.vo.GCCommonInviteResult)value, source);
 			case 379:
-				return _379(value, source);
+				return ReadEnum379(value, source);
 			case 380:
 				return Read((com.teldefen.game.vo.GCCompleteMissionDirectlyResult)value, source);
 			case 381:
-				return _381(value, source);
+				return ReadEnum381(value, source);
 			case 382:
 				return Read((com.teldefen.game.vo.GCCompositeResult)value, source);
 			case 383:
-				return _383(value, source);
+				return ReadEnum383(value, source);
 			case 384:
 				return Read((com.teldefen.game.vo.GCCreateAvatarResultData)value, source);
 			case 385:
-				return _385(value, source);
+				return ReadEnum385(value, source);
 			case 386:
 				return Read((com.teldefen.game.vo.GCCreateOrderResult)value, source);
 			case 387:
-				return _387(value, source);
+				return ReadEnum387(value, source);
 			case 388:
 				return Read((com.teldefen.game.vo.GCCreateTeamResult)value, source);
 			case 389:
-				return _389(value, source);
+				return ReadEnum389(value, source);
 			case 390:
 				return Read((com.teldefen.game.vo.GCCurRobberNotify)value, source);
 			case 391:
@@ -818,7 +818,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 392:
 				return Read((com.teldefen.game.vo.GCDailyTaskRewardResult)value, source);
 			case 393:
-				return _393(value, source);
+				return ReadEnum393(value, source);
 			case 394:
 				return Read((com.teldefen.game.vo.GCDailyTaskStatusResult)value, source);
 			case 395:
@@ -826,13 +826,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 396:
 				return Read((com.teldefen.game.vo.GCDeleteAvatarResult)value, source);
 			case 397:
-				return _397(value, source);
+				return ReadEnum397(value, source);
 			case 398:
 				return Read((com.teldefen.game.vo.GCDeleteAvatarResultData)value, source);
 			case 399:
 				return Read((com.teldefen.game.vo.GCDeleteFriendResult)value, source);
 			case 400:
-				return _400(value, source);
+				return ReadEnum400(value, source);
 			case 401:
 				return Read((com.teldefen.game.vo.GCDeleteMailResult)value, source);
 			case 402:
@@ -840,7 +840,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 403:
 				return Read((com.teldefen.game.vo.GCDoubleTowerRewardResult)value, source);
 			case 404:
-				return _404(value, source);
+				return ReadEnum404(value, source);
 			case 405:
 				return Read((com.teldefen.game.vo.GCDropResultInform)value, source);
 			case 406:
@@ -848,23 +848,23 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 407:
 				return Read((com.teldefen.game.vo.GCEmbedDiamondResult)value, source);
 			case 408:
-				return _408(value, source);
+				return ReadEnum408(value, source);
 			case 409:
 				return Read((com.teldefen.game.vo.GCEnterGameResultData)value, source);
 			case 410:
 				return Read((com.teldefen.game.vo.GCEnterLevelResult)value, source);
 			case 411:
-				return _411(value, source);
+				return ReadEnum411(value, source);
 			case 412:
 				return Read((com.teldefen.game.vo.GCEnterTowerResult)value, source);
 			case 413:
-				return _413(value, source);
+				return ReadEnum413(value, source);
 			case 414:
 				return Read((com.teldefen.game.vo.GCEquipParamUpdateNotify)value, source);
 			case 415:
 				return Read((com.teldefen.game.vo.GCEquipResult)value, source);
 			case 416:
-				return _416(value, source);
+				return ReadEnum416(value, source);
 			case 417:
 				return Read((com.teldefen.game.vo.GCEquipSpiritResult)value, source);
 			case 418:
@@ -872,11 +872,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 419:
 				return Read((com.teldefen.game.vo.GCExchangeGoldResult)value, source);
 			case 420:
-				return _420(value, source);
+				return ReadEnum420(value, source);
 			case 421:
 				return Read((com.teldefen.game.vo.GCExternalActivationResult)value, source);
 			case 422:
-				return _422(value, source);
+				return ReadEnum422(value, source);
 			case 423:
 				return Read((com.teldefen.game.vo.GCExtractMailAttachmentResult)value, source);
 			case 424:
@@ -886,7 +886,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 426:
 				return Read((com.teldefen.game.vo.GCFetchMinerResult)value, source);
 			case 427:
-				return _427(value, source);
+				return ReadEnum427(value, source);
 			case 428:
 				return Read((com.teldefen.game.vo.GCFetchOneDayGiftResult)value, source);
 			case 429:
@@ -894,11 +894,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 430:
 				return Read((com.teldefen.game.vo.GCFetchVipRewardResult)value, source);
 			case 431:
-				return _431(value, source);
+				return ReadEnum431(value, source);
 			case 432:
 				return Read((com.teldefen.game.vo.GCFriendChatResult)value, source);
 			case 433:
-				return _433(value, source);
+				return ReadEnum433(value, source);
 			case 434:
 				return Read((com.teldefen.game.vo.GCFriendListResult)value, source);
 			case 435:
@@ -910,23 +910,23 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 438:
 				return Read((com.teldefen.game.vo.GCGetTransactionIdResult)value, source);
 			case 439:
-				return _439(value, source);
+				return ReadEnum439(value, source);
 			case 440:
 				return Read((com.teldefen.game.vo.GCGildAnnounceResult)value, source);
 			case 441:
-				return _441(value, source);
+				return ReadEnum441(value, source);
 			case 442:
 				return Read((com.teldefen.game.vo.GCGildAuthOpResult)value, source);
 			case 443:
 				return Read((com.teldefen.game.vo.GCGildCancelChangeMasterResult)value, source);
 			case 444:
-				return _444(value, source);
+				return ReadEnum444(value, source);
 			case 445:
 				return Read((com.teldefen.game.vo.GCGildChangeMasterInform)value, source);
 			case 446:
 				return Read((com.teldefen.game.vo.GCGildChangeMasterResult)value, source);
 			case 447:
-				return _447(value, source);
+				return ReadEnum447(value, source);
 			case 448:
 				return Read((com.teldefen.game.vo.GCGildCreateResult)value, source);
 			case 449:
@@ -944,7 +944,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 455:
 				return Read((com.teldefen.game.vo.GCGildLearnSkillResult)value, source);
 			case 456:
-				return _456(value, source);
+				return ReadEnum456(value, source);
 			case 457:
 				return Read((com.teldefen.game.vo.GCGildListResult)value, source);
 			case 458:
@@ -958,7 +958,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 462:
 				return Read((com.teldefen.game.vo.GCGildSalaryResult)value, source);
 			case 463:
-				return _463(value, source);
+				return ReadEnum463(value, source);
 			case 464:
 				return Read((com.teldefen.game.vo.GCGildSearchResult)value, source);
 			case 465:
@@ -966,11 +966,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 466:
 				return Read((com.teldefen.game.vo.GCGildStatusUpdateInform)value, source);
 			case 467:
-				return _467(value, source);
+				return ReadEnum467(value, source);
 			case 468:
 				return Read((com.teldefen.game.vo.GCGildStudyFocusResult)value, source);
 			case 469:
-				return _469(value, source);
+				return ReadEnum469(value, source);
 			case 470:
 				return Read((com.teldefen.game.vo.GCGildTechListResult)value, source);
 			case 471:
@@ -978,33 +978,33 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 472:
 				return Read((com.teldefen.game.vo.GCGildTechUpgradeResult)value, source);
 			case 473:
-				return _473(value, source);
+				return ReadEnum473(value, source);
 			case 474:
 				return Read((com.teldefen.game.vo.GCGildTreatOpenedInform)value, source);
 			case 475:
 				return Read((com.teldefen.game.vo.GCGodEquipStrengthenResult)value, source);
 			case 476:
-				return _476(value, source);
+				return ReadEnum476(value, source);
 			case 477:
 				return Read((com.teldefen.game.vo.GCGodEquipUpgradeResult)value, source);
 			case 478:
-				return _478(value, source);
+				return ReadEnum478(value, source);
 			case 479:
 				return Read((com.teldefen.game.vo.GCGoldMineResult)value, source);
 			case 480:
-				return _480(value, source);
+				return ReadEnum480(value, source);
 			case 481:
 				return Read((com.teldefen.game.vo.GCGroupShoppingStatusResult)value, source);
 			case 482:
 				return Read((com.teldefen.game.vo.GCGroupShoppingTakeResult)value, source);
 			case 483:
-				return _483(value, source);
+				return ReadEnum483(value, source);
 			case 484:
 				return Read((com.teldefen.game.vo.GCGuessWhatAnswerResult)value, source);
 			case 485:
-				return _485(value, source);
+				return ReadEnum485(value, source);
 			case 486:
-				return _486(value, source);
+				return ReadEnum486(value, source);
 			case 487:
 				return Read((com.teldefen.game.vo.GCGuessWhatStatusResult)value, source);
 			case 488:
@@ -1014,15 +1014,15 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 490:
 				return Read((com.teldefen.game.vo.GCinviteeRewardResult)value, source);
 			case 491:
-				return _491(value, source);
+				return ReadEnum491(value, source);
 			case 492:
 				return Read((com.teldefen.game.vo.GCinviterRewardResult)value, source);
 			case 493:
-				return _493(value, source);
+				return ReadEnum493(value, source);
 			case 494:
 				return Read((com.teldefen.game.vo.GCJoinTeamResult)value, source);
 			case 495:
-				return _495(value, source);
+				return ReadEnum495(value, source);
 			case 496:
 				return Read((com.teldefen.game.vo.GCKickOutTeamResult)value, source);
 			case 497:
@@ -1030,7 +1030,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 498:
 				return Read((com.teldefen.game.vo.GCKingGameBetrayResult)value, source);
 			case 499:
-				return _499(value, source);
+				return ReadEnum499(value, source);
 			case 500:
 				return Read((com.teldefen.game.vo.GCKingGameCheckResult)value, source);
 			case 501:
@@ -1038,17 +1038,17 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 502:
 				return Read((com.teldefen.game.vo.GCKingGamePrepareResult)value, source);
 			case 503:
-				return _503(value, source);
+				return ReadEnum503(value, source);
 			case 504:
 				return Read((com.teldefen.game.vo.GCKingGameResult)value, source);
 			case 505:
-				return _505(value, source);
+				return ReadEnum505(value, source);
 			case 506:
 				return Read((com.teldefen.game.vo.GCLevelEndResult)value, source);
 			case 507:
 				return Read((com.teldefen.game.vo.GCLifeDiamondResult)value, source);
 			case 508:
-				return _508(value, source);
+				return ReadEnum508(value, source);
 			case 509:
 				return Read((com.teldefen.game.vo.GCLinkPvpServerResult)value, source);
 			case 510:
@@ -1056,13 +1056,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 511:
 				return Read((com.teldefen.game.vo.GCMinerDefenseResult)value, source);
 			case 512:
-				return _512(value, source);
+				return ReadEnum512(value, source);
 			case 513:
 				return Read((com.teldefen.game.vo.GCMissionSyncNotify)value, source);
 			case 514:
 				return Read((com.teldefen.game.vo.GCMissionUpdate)value, source);
 			case 515:
-				return _515(value, source);
+				return ReadEnum515(value, source);
 			case 516:
 				return Read((com.teldefen.game.vo.GCMonsterDeathResult)value, source);
 			case 517:
@@ -1074,7 +1074,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 520:
 				return Read((com.teldefen.game.vo.GCMonthlyCheckRetrospectResult)value, source);
 			case 521:
-				return _521(value, source);
+				return ReadEnum521(value, source);
 			case 522:
 				return Read((com.teldefen.game.vo.GCMoveResultData)value, source);
 			case 523:
@@ -1084,13 +1084,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 525:
 				return Read((com.teldefen.game.vo.GCMultiPkInform)value, source);
 			case 526:
-				return _526(value, source);
+				return ReadEnum526(value, source);
 			case 527:
 				return Read((com.teldefen.game.vo.GCMultiPkMonster)value, source);
 			case 528:
 				return Read((com.teldefen.game.vo.GCMultiPKResult)value, source);
 			case 529:
-				return _529(value, source);
+				return ReadEnum529(value, source);
 			case 530:
 				return Read((com.teldefen.game.vo.GCMultiPkResultNotify)value, source);
 			case 531:
@@ -1100,7 +1100,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 533:
 				return Read((com.teldefen.game.vo.GCFenretoInviterResult)value, source);
 			case 534:
-				return _534(value, source);
+				return ReadEnum534(value, source);
 			case 535:
 				return Read((com.teldefen.game.vo.GCFenretoVerifyResult)value, source);
 			case 536:
@@ -1108,17 +1108,17 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 537:
 				return Read((com.teldefen.game.vo.GCNormalShopBuyResult)value, source);
 			case 538:
-				return _538(value, source);
+				return ReadEnum538(value, source);
 			case 539:
 				return Read((com.teldefen.game.vo.GCNpcInteractionResult)value, source);
 			case 540:
 				return Read((com.teldefen.game.vo.GCOpenGildTreatResult)value, source);
 			case 541:
-				return _541(value, source);
+				return ReadEnum541(value, source);
 			case 542:
 				return Read((com.teldefen.game.vo.GCOpenMinerResult)value, source);
 			case 543:
-				return _543(value, source);
+				return ReadEnum543(value, source);
 			case 544:
 				return Read((com.teldefen.game.vo.GCPayActivityStateResult)value, source);
 			case 545:
@@ -1128,19 +1128,19 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 547:
 				return Read((com.teldefen.game.vo.GCPayCouponBuyResult)value, source);
 			case 548:
-				return _548(value, source);
+				return ReadEnum548(value, source);
 			case 549:
 				return Read((com.teldefen.game.vo.GCPayCouponResult)value, source);
 			case 550:
-				return _550(value, source);
+				return ReadEnum550(value, source);
 			case 551:
 				return Read((com.teldefen.game.vo.GCPayFirstRewardResult)value, source);
 			case 552:
-				return _552(value, source);
+				return ReadEnum552(value, source);
 			case 553:
 				return Read((com.teldefen.game.vo.GCPayLotter10Result)value, source);
 			case 554:
-				return _554(value, source);
+				return ReadEnum554(value, source);
 			case 555:
 				return Read((com.teldefen.game.vo.GCPayLotteryListResult)value, source);
 			case 556:
@@ -1150,19 +1150,19 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 558:
 				return Read((com.teldefen.game.vo.GCPayLotteryRefreshResult)value, source);
 			case 559:
-				return _559(value, source);
+				return ReadEnum559(value, source);
 			case 560:
 				return Read((com.teldefen.game.vo.GCPayLotteryResult)value, source);
 			case 561:
-				return _561(value, source);
+				return ReadEnum561(value, source);
 			case 562:
 				return Read((com.teldefen.game.vo.GCPayPlusRewardsResult)value, source);
 			case 563:
-				return _563(value, source);
+				return ReadEnum563(value, source);
 			case 564:
 				return Read((com.teldefen.game.vo.GCPickPropResult)value, source);
 			case 565:
-				return _565(value, source);
+				return ReadEnum565(value, source);
 			case 566:
 				return Read((com.teldefen.game.vo.GCPlayerKillResult)value, source);
 			case 567:
@@ -1174,7 +1174,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 570:
 				return Read((com.teldefen.game.vo.GCPVPBuyHonorFightTimesResult)value, source);
 			case 571:
-				return _571(value, source);
+				return ReadEnum571(value, source);
 			case 572:
 				return Read((com.teldefen.game.vo.GCPVPForceQuitResult)value, source);
 			case 573:
@@ -1188,17 +1188,17 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 577:
 				return Read((com.teldefen.game.vo.GCPVPRewardInform)value, source);
 			case 578:
-				return _578(value, source);
+				return ReadEnum578(value, source);
 			case 579:
 				return Read((com.teldefen.game.vo.GCPVPRewardInform.PVPRewardItem)value, source);
 			case 580:
 				return Read((com.teldefen.game.vo.GCPVPScoreRewardResult)value, source);
 			case 581:
-				return _581(value, source);
+				return ReadEnum581(value, source);
 			case 582:
 				return Read((com.teldefen.game.vo.GCPVPScoreStatusResult)value, source);
 			case 583:
-				return _583(value, source);
+				return ReadEnum583(value, source);
 			case 584:
 				return Read((com.teldefen.game.vo.GCPVPScoreStatusResult.PVPScoreStatus)value, source);
 			case 585:
@@ -1212,7 +1212,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 589:
 				return Read((com.teldefen.game.vo.GCPvpTowerResult)value, source);
 			case 590:
-				return _590(value, source);
+				return ReadEnum590(value, source);
 			case 591:
 				return Read((com.teldefen.game.vo.GCPvpTowerResultInform)value, source);
 			case 592:
@@ -1222,17 +1222,17 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 594:
 				return Read((com.teldefen.game.vo.GCQuitRealPKResult)value, source);
 			case 595:
-				return _595(value, source);
+				return ReadEnum595(value, source);
 			case 596:
 				return Read((com.teldefen.game.vo.GCQuitTeamResult)value, source);
 			case 597:
 				return Read((com.teldefen.game.vo.GCRandomLotteryResult)value, source);
 			case 598:
-				return _598(value, source);
+				return ReadEnum598(value, source);
 			case 599:
 				return Read((com.teldefen.game.vo.GCRandomShopBuyResult)value, source);
 			case 600:
-				return _600(value, source);
+				return ReadEnum600(value, source);
 			case 601:
 				return Read((com.teldefen.game.vo.GCRandomShopListResult)value, source);
 			case 602:
@@ -1242,15 +1242,15 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 604:
 				return Read((com.teldefen.game.vo.GCRandomSuitParamResult)value, source);
 			case 605:
-				return _605(value, source);
+				return ReadEnum605(value, source);
 			case 606:
 				return Read((com.teldefen.game.vo.GCRealPlayerKillNotify)value, source);
 			case 607:
-				return _607(value, source);
+				return ReadEnum607(value, source);
 			case 608:
 				return Read((com.teldefen.game.vo.GCRealPlayerKillResult)value, source);
 			case 609:
-				return _609(value, source);
+				return ReadEnum609(value, source);
 			case 610:
 				return Read((com.teldefen.game.vo.GCRebateStatusResult)value, source);
 			case 611:
@@ -1262,17 +1262,17 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 614:
 				return Read((com.teldefen.game.vo.GCReceiveGildTreatResult)value, source);
 			case 615:
-				return _615(value, source);
+				return ReadEnum615(value, source);
 			case 616:
 				return Read((com.teldefen.game.vo.GCReceiveItemNotify)value, source);
 			case 617:
 				return Read((com.teldefen.game.vo.GCReceiveOperationActivityRewardResult)value, source);
 			case 618:
-				return _618(value, source);
+				return ReadEnum618(value, source);
 			case 619:
 				return Read((com.teldefen.game.vo.GCReceivePayActivityRewardResult)value, source);
 			case 620:
-				return _620(value, source);
+				return ReadEnum620(value, source);
 			case 621:
 				return Read((com.teldefen.game.vo.GCReceiveTitleRewardResult)value, source);
 			case 622:
@@ -1280,29 +1280,29 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 623:
 				return Read((com.teldefen.game.vo.GCRecoverAvatarResult)value, source);
 			case 624:
-				return _624(value, source);
+				return ReadEnum624(value, source);
 			case 625:
 				return Read((com.teldefen.game.vo.GCRefreshDailyMissionResult)value, source);
 			case 626:
-				return _626(value, source);
+				return ReadEnum626(value, source);
 			case 627:
 				return Read((com.teldefen.game.vo.GCRefreshMinerQualityResult)value, source);
 			case 628:
-				return _628(value, source);
+				return ReadEnum628(value, source);
 			case 629:
 				return Read((com.teldefen.game.vo.GCResetTowerResult)value, source);
 			case 630:
-				return _630(value, source);
+				return ReadEnum630(value, source);
 			case 631:
 				return Read((com.teldefen.game.vo.GCResponseInviteNotify)value, source);
 			case 632:
 				return Read((com.teldefen.game.vo.GCResponseInviteResult)value, source);
 			case 633:
-				return _633(value, source);
+				return ReadEnum633(value, source);
 			case 634:
 				return Read((com.teldefen.game.vo.GCRestorInBattleResult)value, source);
 			case 635:
-				return _635(value, source);
+				return ReadEnum635(value, source);
 			case 636:
 				return Read((com.teldefen.game.vo.GCReturnAvatarPanelResultData)value, source);
 			case 637:
@@ -1316,23 +1316,23 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 641:
 				return Read((com.teldefen.game.vo.GCRobMinerResult)value, source);
 			case 642:
-				return _642(value, source);
+				return ReadEnum642(value, source);
 			case 643:
 				return Read((com.teldefen.game.vo.GCRushLevelResult)value, source);
 			case 644:
-				return _644(value, source);
+				return ReadEnum644(value, source);
 			case 645:
 				return Read((com.teldefen.game.vo.GCSaveSuitRandomParamResult)value, source);
 			case 646:
-				return _646(value, source);
+				return ReadEnum646(value, source);
 			case 647:
 				return Read((com.teldefen.game.vo.GCSculptureResult)value, source);
 			case 648:
-				return _648(value, source);
+				return ReadEnum648(value, source);
 			case 649:
 				return Read((com.teldefen.game.vo.GCSelectAvatarResultData)value, source);
 			case 650:
-				return _650(value, source);
+				return ReadEnum650(value, source);
 			case 651:
 				return Read((com.teldefen.game.vo.GCSelectMailListResult)value, source);
 			case 652:
@@ -1342,7 +1342,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 654:
 				return Read((com.teldefen.game.vo.GCSellPropResultData)value, source);
 			case 655:
-				return _655(value, source);
+				return ReadEnum655(value, source);
 			case 656:
 				return Read((com.teldefen.game.vo.GCSendMailResult)value, source);
 			case 657:
@@ -1356,11 +1356,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 661:
 				return Read((com.teldefen.game.vo.GCsInviterUpdateRequest)value, source);
 			case 662:
-				return _662(value, source);
+				return ReadEnum662(value, source);
 			case 663:
 				return Read((com.teldefen.game.vo.GCSkillStrengthenResult)value, source);
 			case 664:
-				return _664(value, source);
+				return ReadEnum664(value, source);
 			case 665:
 				return Read((com.teldefen.game.vo.GCSkillUpdateData)value, source);
 			case 666:
@@ -1368,19 +1368,19 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 667:
 				return Read((com.teldefen.game.vo.GCSpeedUpMinerResult)value, source);
 			case 668:
-				return _668(value, source);
+				return ReadEnum668(value, source);
 			case 669:
 				return Read((com.teldefen.game.vo.GCStartDungeonResult)value, source);
 			case 670:
-				return _670(value, source);
+				return ReadEnum670(value, source);
 			case 671:
 				return Read((com.teldefen.game.vo.GCStartWorldBossResult)value, source);
 			case 672:
-				return _672(value, source);
+				return ReadEnum672(value, source);
 			case 673:
 				return Read((com.teldefen.game.vo.GCStrenghthenResult)value, source);
 			case 674:
-				return _674(value, source);
+				return ReadEnum674(value, source);
 			case 675:
 				return Read((com.teldefen.game.vo.GCSubmitMissionResult)value, source);
 			case 676:
@@ -1396,7 +1396,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 681:
 				return Read((com.teldefen.game.vo.GCTeamUpdateNotify)value, source);
 			case 682:
-				return _682(value, source);
+				return ReadEnum682(value, source);
 			case 683:
 				return Read((com.teldefen.game.vo.GCTellAvatarResult)value, source);
 			case 684:
@@ -1404,11 +1404,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 685:
 				return Read((com.teldefen.game.vo.GCTencentGetBalanceResult)value, source);
 			case 686:
-				return _686(value, source);
+				return ReadEnum686(value, source);
 			case 687:
 				return Read((com.teldefen.game.vo.GCTencentPayMResult)value, source);
 			case 688:
-				return _688(value, source);
+				return ReadEnum688(value, source);
 			case 689:
 				return Read((com.teldefen.game.vo.GCTitleValidInform)value, source);
 			case 690:
@@ -1420,19 +1420,19 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 693:
 				return Read((com.teldefen.game.vo.GCTowerAccResult)value, source);
 			case 694:
-				return _694(value, source);
+				return ReadEnum694(value, source);
 			case 695:
 				return Read((com.teldefen.game.vo.GCTowerRushNotify)value, source);
 			case 696:
 				return Read((com.teldefen.game.vo.GCTowerRushResult)value, source);
 			case 697:
-				return _697(value, source);
+				return ReadEnum697(value, source);
 			case 698:
 				return Read((com.teldefen.game.vo.GCTowerStopRushResult)value, source);
 			case 699:
 				return Read((com.teldefen.game.vo.GCUnequipResult)value, source);
 			case 700:
-				return _700(value, source);
+				return ReadEnum700(value, source);
 			case 701:
 				return Read((com.teldefen.game.vo.GCUpdateAvatarInfoInform)value, source);
 			case 702:
@@ -1440,7 +1440,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 703:
 				return Read((com.teldefen.game.vo.GCUsePropResultData)value, source);
 			case 704:
-				return _704(value, source);
+				return ReadEnum704(value, source);
 			case 705:
 				return Read((com.teldefen.game.vo.GCUsePropResultData.IncomeItem)value, source);
 			case 706:
@@ -1448,33 +1448,33 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 707:
 				return Read((com.teldefen.game.vo.GCValidateSuitResult)value, source);
 			case 708:
-				return _708(value, source);
+				return ReadEnum708(value, source);
 			case 709:
 				return Read((com.teldefen.game.vo.GCValidWingCardResult)value, source);
 			case 710:
-				return _710(value, source);
+				return ReadEnum710(value, source);
 			case 711:
 				return Read((com.teldefen.game.vo.GCValidWingDataInform)value, source);
 			case 712:
 				return Read((com.teldefen.game.vo.GCVerifyCertValueResult)value, source);
 			case 713:
-				return _713(value, source);
+				return ReadEnum713(value, source);
 			case 714:
 				return Read((com.teldefen.game.vo.GCVerifyReceiptResult)value, source);
 			case 715:
 				return Read((com.teldefen.game.vo.GCVerifyResult)value, source);
 			case 716:
-				return _716(value, source);
+				return ReadEnum716(value, source);
 			case 717:
 				return Read((com.teldefen.game.vo.GCWorldBossBuyBuffResult)value, source);
 			case 718:
-				return _718(value, source);
+				return ReadEnum718(value, source);
 			case 719:
 				return Read((com.teldefen.game.vo.GCWorldBossDeadColdNotify)value, source);
 			case 720:
 				return Read((com.teldefen.game.vo.GCWorldBossDirectInResult)value, source);
 			case 721:
-				return _721(value, source);
+				return ReadEnum721(value, source);
 			case 722:
 				return Read((com.teldefen.game.vo.GCWorldBossRankNotify)value, source);
 			case 723:
@@ -1486,7 +1486,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 726:
 				return Read((com.teldefen.game.vo.GildResult)value, source);
 			case 727:
-				return _727(value, source);
+				return ReadEnum727(value, source);
 			case 728:
 				return Read((com.teldefen.game.vo.GildStatus)value, source);
 			case 729:
@@ -1502,17 +1502,17 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 734:
 				return Read((com.teldefen.game.vo.MailConstDefine)value, source);
 			case 735:
-				return _735(value, source);
+				return ReadEnum735(value, source);
 			case 736:
-				return _736(value, source);
+				return ReadEnum736(value, source);
 			case 737:
-				return _737(value, source);
+				return ReadEnum737(value, source);
 			case 738:
-				return _738(value, source);
+				return ReadEnum738(value, source);
 			case 739:
-				return _739(value, source);
+				return ReadEnum739(value, source);
 			case 740:
-				return _740(value, source);
+				return ReadEnum740(value, source);
 			case 741:
 				return Read((com.teldefen.game.vo.MinerLog)value, source);
 			case 742:
@@ -1522,13 +1522,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 744:
 				return Read((com.teldefen.game.vo.NGAddPropToBagInform)value, source);
 			case 745:
-				return _745(value, source);
+				return ReadEnum745(value, source);
 			case 746:
 				return Read((com.teldefen.game.vo.NGAvatarCombatStateInform)value, source);
 			case 747:
 				return Read((com.teldefen.game.vo.NGPvpResultInform)value, source);
 			case 748:
-				return _748(value, source);
+				return ReadEnum748(value, source);
 			case 749:
 				return Read((com.teldefen.game.vo.NGRegistNodeServerRequest)value, source);
 			case 750:
@@ -1600,7 +1600,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 781:
 				return Read((com.teldefen.login.vo.CLVerifyCertValueRequest)value, source);
 			case 782:
-				return _782(value, source);
+				return ReadEnum782(value, source);
 			case 783:
 				return Read((com.teldefen.login.vo.GLOnlinePlayerNumRequestData)value, source);
 			case 784:
@@ -1630,7 +1630,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 796:
 				return Read((com.teldefen.login.vo.LCVerifyCertValueResult)value, source);
 			case 797:
-				return _797(value, source);
+				return ReadEnum797(value, source);
 			case 798:
 				return Read((com.teldefen.login.vo.LGEnterGameNotifyData)value, source);
 			case 799:
@@ -1662,11 +1662,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 811:
 				return Read((com.teldefen.master.vo.GLTencentGetBalanceRequest)value, source);
 			case 812:
-				return _812(value, source);
+				return ReadEnum812(value, source);
 			case 813:
 				return Read((com.teldefen.master.vo.GLTencentPayMRequest)value, source);
 			case 814:
-				return _814(value, source);
+				return ReadEnum814(value, source);
 			case 815:
 				return Read((com.teldefen.master.vo.GLVerifyReceiptRequest)value, source);
 			case 816:
@@ -1680,17 +1680,17 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 820:
 				return Read((com.teldefen.master.vo.LGCheckUCMemberResult)value, source);
 			case 821:
-				return _821(value, source);
+				return ReadEnum821(value, source);
 			case 822:
 				return Read((com.teldefen.master.vo.LGGetVIVOOrderResult)value, source);
 			case 823:
 				return Read((com.teldefen.master.vo.LGFenretoAchievementResult)value, source);
 			case 824:
-				return _824(value, source);
+				return ReadEnum824(value, source);
 			case 825:
 				return Read((com.teldefen.master.vo.LGFenretoPushResult)value, source);
 			case 826:
-				return _826(value, source);
+				return ReadEnum826(value, source);
 			case 827:
 				return Read((com.teldefen.master.vo.LGRebateStatusResult)value, source);
 			case 828:
@@ -1704,17 +1704,17 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 832:
 				return Read((com.teldefen.master.vo.LGTencentGetBalanceResult)value, source);
 			case 833:
-				return _833(value, source);
+				return ReadEnum833(value, source);
 			case 834:
 				return Read((com.teldefen.master.vo.LGTencentPayMResult)value, source);
 			case 835:
-				return _835(value, source);
+				return ReadEnum835(value, source);
 			case 836:
 				return Read((com.teldefen.master.vo.LGVerifyReceiptResult)value, source);
 			case 837:
 				return Read((com.teldefen.master.vo.MGExternalActivationResult)value, source);
 			case 838:
-				return _838(value, source);
+				return ReadEnum838(value, source);
 			case 839:
 				return Read((com.teldefen.master.vo.MGLotteryResult)value, source);
 			// The pay block ends the table at 860. A new pay type put after the last one would
@@ -1726,13 +1726,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 841:
 				return Read((com.teldefen.pay.vo.GPBillingConsumeRequest.ConsumeData)value, source);
 			case 842:
-				return _842(value, source);
+				return ReadEnum842(value, source);
 			case 843:
 				return Read((com.teldefen.pay.vo.GPBillingVerifyRequest)value, source);
 			case 844:
-				return _844(value, source);
+				return ReadEnum844(value, source);
 			case 845:
-				return _845(value, source);
+				return ReadEnum845(value, source);
 			case 846:
 				return Read((com.teldefen.pay.vo.GPCheckAmigoOrderRequest)value, source);
 			case 847:
@@ -1740,27 +1740,27 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			case 848:
 				return Read((com.teldefen.pay.vo.PGBillingConsumeResult)value, source);
 			case 849:
-				return _849(value, source);
+				return ReadEnum849(value, source);
 			case 850:
-				return _850(value, source);
+				return ReadEnum850(value, source);
 			case 851:
 				return Read((com.teldefen.pay.vo.PGBillingConsumeResult.ResultData)value, source);
 			case 852:
 				return Read((com.teldefen.pay.vo.PGBillingVerifyResult)value, source);
 			case 853:
-				return _853(value, source);
+				return ReadEnum853(value, source);
 			case 854:
-				return _854(value, source);
+				return ReadEnum854(value, source);
 			case 855:
 				return Read((com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData)value, source);
 			case 856:
-				return _856(value, source);
+				return ReadEnum856(value, source);
 			case 857:
 				return Read((com.teldefen.pay.vo.PGCheckAmigoOrderResult)value, source);
 			case 858:
 				return Read((com.teldefen.pay.vo.PGGetTransactionIdResult)value, source);
 			case 859:
-				return _859(value, source);
+				return ReadEnum859(value, source);
 			case 860:
 				return Read((com.teldefen.pay.vo.PGPaySuccessInformRequest)value, source);
 			// An unknown key gives null and does not throw. The caller must treat a null result as

@@ -5,7 +5,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// boxed GCOpenGildTreatResult.EResult or its underlying integral type. A boxed value of an
     /// unrelated type makes the unboxing cast throw InvalidCastException before anything is read.
     /// </summary>
-    internal static object _541(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum541(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             // The cast does more than unbox. It fixes the static argument type, and that type
             // picks which Read overload runs. If this cast names a different enum, the value is
@@ -18,10 +18,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         return Read(default(com.teldefen.game.vo.GCOpenGildTreatResult.EResult), reader);
     }
     /// <summary>
-    /// Same pattern as _541 for GCOpenMinerResult.EResult. A null value falls back to the zero
+    /// Same pattern as ReadEnum541 for GCOpenMinerResult.EResult. A null value falls back to the zero
     /// value of the enum.
     /// </summary>
-    internal static object _543(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum543(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCOpenMinerResult.EResult)(value)), reader);
         }
@@ -31,7 +31,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// Same pattern for GCPayCouponBuyResult.EResult. The type in the cast and the type in
     /// default(...) must stay identical.
     /// </summary>
-    internal static object _548(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum548(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCPayCouponBuyResult.EResult)(value)), reader);
         }
@@ -41,7 +41,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// Same pattern for GCPayCouponResult.EResult. This is a separate enum from the coupon-buy
     /// result above, so each method needs its own overload.
     /// </summary>
-    internal static object _550(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum550(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCPayCouponResult.EResult)(value)), reader);
         }
@@ -51,7 +51,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// Same pattern for GCPayFirstRewardResult.EPayFirstRewardResult. Null input reads with the
     /// zero value as the existing value.
     /// </summary>
-    internal static object _552(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum552(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCPayFirstRewardResult.EPayFirstRewardResult)(value)), reader);
         }
@@ -60,7 +60,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCPayLotter10Result.EResult. The name is used as the type declares it.
     /// </summary>
-    internal static object _554(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum554(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCPayLotter10Result.EResult)(value)), reader);
         }
@@ -69,7 +69,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCPayLotteryRefreshResult.EResult.
     /// </summary>
-    internal static object _559(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum559(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCPayLotteryRefreshResult.EResult)(value)), reader);
         }
@@ -78,7 +78,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCPayLotteryResult.EResult.
     /// </summary>
-    internal static object _561(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum561(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCPayLotteryResult.EResult)(value)), reader);
         }
@@ -87,7 +87,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCPayPlusRewardsResult.EResult.
     /// </summary>
-    internal static object _563(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum563(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCPayPlusRewardsResult.EResult)(value)), reader);
         }
@@ -96,7 +96,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCPickPropResult.EResult.
     /// </summary>
-    internal static object _565(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum565(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCPickPropResult.EResult)(value)), reader);
         }
@@ -105,7 +105,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCPVPBuyHonorFightTimesResult.EResult.
     /// </summary>
-    internal static object _571(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum571(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCPVPBuyHonorFightTimesResult.EResult)(value)), reader);
         }
@@ -115,7 +115,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// Same pattern for GCPVPRewardInform.EPVPResult. Here the enum is a notification kind rather
     /// than an EResult, but it is read in the same way.
     /// </summary>
-    internal static object _578(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum578(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCPVPRewardInform.EPVPResult)(value)), reader);
         }
@@ -124,7 +124,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCPVPScoreRewardResult.EPVPScoreRewardResult.
     /// </summary>
-    internal static object _581(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum581(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCPVPScoreRewardResult.EPVPScoreRewardResult)(value)), reader);
         }
@@ -133,7 +133,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCPVPScoreStatusResult.EPSType.
     /// </summary>
-    internal static object _583(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum583(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCPVPScoreStatusResult.EPSType)(value)), reader);
         }
@@ -142,7 +142,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCPvpTowerResult.EResult.
     /// </summary>
-    internal static object _590(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum590(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCPvpTowerResult.EResult)(value)), reader);
         }
@@ -151,7 +151,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCQuitRealPKResult.EResult.
     /// </summary>
-    internal static object _595(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum595(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCQuitRealPKResult.EResult)(value)), reader);
         }
@@ -160,7 +160,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCRandomLotteryResult.EResult.
     /// </summary>
-    internal static object _598(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum598(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCRandomLotteryResult.EResult)(value)), reader);
         }
@@ -169,7 +169,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCRandomShopBuyResult.EResult.
     /// </summary>
-    internal static object _600(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum600(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCRandomShopBuyResult.EResult)(value)), reader);
         }
@@ -178,7 +178,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCRandomSuitParamResult.EResult.
     /// </summary>
-    internal static object _605(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum605(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCRandomSuitParamResult.EResult)(value)), reader);
         }
@@ -187,7 +187,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCRealPlayerKillNotify.EType.
     /// </summary>
-    internal static object _607(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum607(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCRealPlayerKillNotify.EType)(value)), reader);
         }
@@ -196,7 +196,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCRealPlayerKillResult.EResult.
     /// </summary>
-    internal static object _609(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum609(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCRealPlayerKillResult.EResult)(value)), reader);
         }
@@ -204,9 +204,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     }
     /// <summary>
     /// Same pattern for GCReceiveGildTreatResult.EResult. It is paired with the open-treat result
-    /// in _541, but the enum types differ, so they are not interchangeable.
+    /// in ReadEnum541, but the enum types differ, so they are not interchangeable.
     /// </summary>
-    internal static object _615(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum615(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCReceiveGildTreatResult.EResult)(value)), reader);
         }
@@ -215,7 +215,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCReceiveOperationActivityRewardResult.EResult.
     /// </summary>
-    internal static object _618(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum618(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCReceiveOperationActivityRewardResult.EResult)(value)), reader);
         }
@@ -224,7 +224,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCReceivePayActivityRewardResult.EResult.
     /// </summary>
-    internal static object _620(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum620(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCReceivePayActivityRewardResult.EResult)(value)), reader);
         }
@@ -233,7 +233,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCRecoverAvatarResult.EResult.
     /// </summary>
-    internal static object _624(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum624(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCRecoverAvatarResult.EResult)(value)), reader);
         }
@@ -242,7 +242,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCRefreshDailyMissionResult.EResult.
     /// </summary>
-    internal static object _626(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum626(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCRefreshDailyMissionResult.EResult)(value)), reader);
         }
@@ -251,7 +251,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCRefreshMinerQualityResult.EResult.
     /// </summary>
-    internal static object _628(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum628(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCRefreshMinerQualityResult.EResult)(value)), reader);
         }
@@ -260,7 +260,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCResetTowerResult.EResult.
     /// </summary>
-    internal static object _630(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum630(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCResetTowerResult.EResult)(value)), reader);
         }
@@ -269,7 +269,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCResponseInviteResult.EResult.
     /// </summary>
-    internal static object _633(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum633(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCResponseInviteResult.EResult)(value)), reader);
         }
@@ -278,7 +278,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCRestorInBattleResult.EResult. The name is used as the type declares it.
     /// </summary>
-    internal static object _635(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum635(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCRestorInBattleResult.EResult)(value)), reader);
         }
@@ -287,7 +287,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCRobMinerResult.EResult.
     /// </summary>
-    internal static object _642(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum642(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCRobMinerResult.EResult)(value)), reader);
         }
@@ -296,7 +296,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCRushLevelResult.EResult.
     /// </summary>
-    internal static object _644(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum644(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCRushLevelResult.EResult)(value)), reader);
         }
@@ -305,7 +305,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCSaveSuitRandomParamResult.EResult.
     /// </summary>
-    internal static object _646(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum646(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCSaveSuitRandomParamResult.EResult)(value)), reader);
         }
@@ -314,7 +314,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCSculptureResult.EResult.
     /// </summary>
-    internal static object _648(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum648(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCSculptureResult.EResult)(value)), reader);
         }
@@ -323,7 +323,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCSelectAvatarResultData.EResult.
     /// </summary>
-    internal static object _650(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum650(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCSelectAvatarResultData.EResult)(value)), reader);
         }
@@ -332,7 +332,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCSellPropResultData.EResult.
     /// </summary>
-    internal static object _655(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum655(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCSellPropResultData.EResult)(value)), reader);
         }
@@ -342,7 +342,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// Same pattern for GCsInviterUpdateRequest.EType. The lowercase "s" is part of the type name,
     /// so the spelling must match exactly.
     /// </summary>
-    internal static object _662(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum662(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCsInviterUpdateRequest.EType)(value)), reader);
         }
@@ -351,7 +351,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCSkillStrengthenResult.EResult.
     /// </summary>
-    internal static object _664(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum664(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCSkillStrengthenResult.EResult)(value)), reader);
         }
@@ -360,7 +360,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCSpeedUpMinerResult.EResult.
     /// </summary>
-    internal static object _668(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum668(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCSpeedUpMinerResult.EResult)(value)), reader);
         }
@@ -369,7 +369,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCStartDungeonResult.EResult.
     /// </summary>
-    internal static object _670(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum670(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCStartDungeonResult.EResult)(value)), reader);
         }
@@ -378,7 +378,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCStartWorldBossResult.EResult.
     /// </summary>
-    internal static object _672(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum672(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCStartWorldBossResult.EResult)(value)), reader);
         }
@@ -388,7 +388,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// Same pattern for GCStrenghthenResult.EResult. The type name is spelled as declared and is
     /// distinct from GCSkillStrengthenResult.
     /// </summary>
-    internal static object _674(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum674(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCStrenghthenResult.EResult)(value)), reader);
         }
@@ -397,7 +397,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCTeamUpdateNotify.EUpdateType.
     /// </summary>
-    internal static object _682(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum682(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCTeamUpdateNotify.EUpdateType)(value)), reader);
         }
@@ -406,7 +406,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCTencentGetBalanceResult.EType.
     /// </summary>
-    internal static object _686(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum686(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCTencentGetBalanceResult.EType)(value)), reader);
         }
@@ -415,7 +415,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCTencentPayMResult.EType.
     /// </summary>
-    internal static object _688(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum688(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCTencentPayMResult.EType)(value)), reader);
         }
@@ -424,7 +424,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCTowerAccResult.EResult.
     /// </summary>
-    internal static object _694(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum694(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCTowerAccResult.EResult)(value)), reader);
         }
@@ -433,7 +433,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCTowerRushResult.EResult.
     /// </summary>
-    internal static object _697(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum697(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCTowerRushResult.EResult)(value)), reader);
         }
@@ -442,7 +442,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCUnequipResult.EResult.
     /// </summary>
-    internal static object _700(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum700(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCUnequipResult.EResult)(value)), reader);
         }
@@ -451,7 +451,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCUsePropResultData.EUsePropResult.
     /// </summary>
-    internal static object _704(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum704(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCUsePropResultData.EUsePropResult)(value)), reader);
         }
@@ -460,7 +460,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCValidateSuitResult.EResult.
     /// </summary>
-    internal static object _708(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum708(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCValidateSuitResult.EResult)(value)), reader);
         }
@@ -469,7 +469,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCValidWingCardResult.EResult.
     /// </summary>
-    internal static object _710(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum710(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCValidWingCardResult.EResult)(value)), reader);
         }
@@ -477,9 +477,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     }
     /// <summary>
     /// Same pattern for the game-side GCVerifyCertValueResult.EResult. The login-side
-    /// LCVerifyCertValueResult.EResult in _797 is a separate type with its own overload.
+    /// LCVerifyCertValueResult.EResult in ReadEnum797 is a separate type with its own overload.
     /// </summary>
-    internal static object _713(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum713(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCVerifyCertValueResult.EResult)(value)), reader);
         }
@@ -488,7 +488,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCVerifyResult.EResCode.
     /// </summary>
-    internal static object _716(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum716(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCVerifyResult.EResCode)(value)), reader);
         }
@@ -497,7 +497,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCWorldBossBuyBuffResult.EResult.
     /// </summary>
-    internal static object _718(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum718(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCWorldBossBuyBuffResult.EResult)(value)), reader);
         }
@@ -506,7 +506,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GCWorldBossDirectInResult.EResult.
     /// </summary>
-    internal static object _721(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum721(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GCWorldBossDirectInResult.EResult)(value)), reader);
         }
@@ -516,7 +516,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// Same pattern for GildResult.EResult. This enum is nested in GildResult, not in a GC message
     /// type.
     /// </summary>
-    internal static object _727(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum727(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.GildResult.EResult)(value)), reader);
         }
@@ -526,7 +526,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// The six MailConstDefine methods that follow are numbered consecutively, one per nested enum.
     /// Each still needs its own cast so that it selects its own Read overload.
     /// </summary>
-    internal static object _735(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum735(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.MailConstDefine.EDeleteResult)(value)), reader);
         }
@@ -535,7 +535,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for MailConstDefine.EExtractResult.
     /// </summary>
-    internal static object _736(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum736(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.MailConstDefine.EExtractResult)(value)), reader);
         }
@@ -545,7 +545,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// Same pattern for MailConstDefine.EMailState. This is a state value, and null input yields
     /// the zero state.
     /// </summary>
-    internal static object _737(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum737(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.MailConstDefine.EMailState)(value)), reader);
         }
@@ -554,7 +554,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for MailConstDefine.EMailType.
     /// </summary>
-    internal static object _738(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum738(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.MailConstDefine.EMailType)(value)), reader);
         }
@@ -563,7 +563,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for MailConstDefine.ESelectResult.
     /// </summary>
-    internal static object _739(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum739(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.MailConstDefine.ESelectResult)(value)), reader);
         }
@@ -572,7 +572,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for MailConstDefine.ESendResult.
     /// </summary>
-    internal static object _740(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum740(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.MailConstDefine.ESendResult)(value)), reader);
         }
@@ -581,7 +581,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for NGAddPropToBagInform.EType.
     /// </summary>
-    internal static object _745(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum745(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.NGAddPropToBagInform.EType)(value)), reader);
         }
@@ -590,7 +590,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for NGPvpResultInform.EType.
     /// </summary>
-    internal static object _748(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum748(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.game.vo.NGPvpResultInform.EType)(value)), reader);
         }
@@ -600,7 +600,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// Same pattern for the login namespace's top-level EPartnerID. Unlike most enums here, it is
     /// not nested inside a message type.
     /// </summary>
-    internal static object _782(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum782(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.login.vo.EPartnerID)(value)), reader);
         }
@@ -609,7 +609,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for LCVerifyCertValueResult.EResult in the login namespace.
     /// </summary>
-    internal static object _797(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum797(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.login.vo.LCVerifyCertValueResult.EResult)(value)), reader);
         }
@@ -619,7 +619,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// Same pattern for GLTencentGetBalanceRequest.EType in the master namespace. Types with the
     /// same short name in the game namespace are distinct and need their own overload.
     /// </summary>
-    internal static object _812(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum812(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.master.vo.GLTencentGetBalanceRequest.EType)(value)), reader);
         }
@@ -628,7 +628,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GLTencentPayMRequest.EType.
     /// </summary>
-    internal static object _814(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum814(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.master.vo.GLTencentPayMRequest.EType)(value)), reader);
         }
@@ -637,7 +637,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for LGCheckUCMemberResult.EType.
     /// </summary>
-    internal static object _821(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum821(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.master.vo.LGCheckUCMemberResult.EType)(value)), reader);
         }
@@ -646,7 +646,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for LGFenretoAchievementResult.EResult.
     /// </summary>
-    internal static object _824(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum824(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.master.vo.LGFenretoAchievementResult.EResult)(value)), reader);
         }
@@ -655,7 +655,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for LGFenretoPushResult.EResult.
     /// </summary>
-    internal static object _826(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum826(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.master.vo.LGFenretoPushResult.EResult)(value)), reader);
         }
@@ -664,7 +664,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for LGTencentGetBalanceResult.EType.
     /// </summary>
-    internal static object _833(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum833(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.master.vo.LGTencentGetBalanceResult.EType)(value)), reader);
         }
@@ -673,7 +673,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for LGTencentPayMResult.EType.
     /// </summary>
-    internal static object _835(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum835(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.master.vo.LGTencentPayMResult.EType)(value)), reader);
         }
@@ -682,7 +682,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for MGExternalActivationResult.EResult.
     /// </summary>
-    internal static object _838(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum838(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.master.vo.MGExternalActivationResult.EResult)(value)), reader);
         }
@@ -691,7 +691,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GPBillingConsumeRequest.EUserType in the pay namespace.
     /// </summary>
-    internal static object _842(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum842(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.pay.vo.GPBillingConsumeRequest.EUserType)(value)), reader);
         }
@@ -701,7 +701,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// Same pattern for GPBillingVerifyRequest.EUserType. It has the same short name as the consume
     /// request's enum but is a different type.
     /// </summary>
-    internal static object _844(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum844(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.pay.vo.GPBillingVerifyRequest.EUserType)(value)), reader);
         }
@@ -710,17 +710,17 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for GPBillingVerifyRequest.EVerifyType.
     /// </summary>
-    internal static object _845(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum845(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType)(value)), reader);
         }
         return Read(default(com.teldefen.pay.vo.GPBillingVerifyRequest.EVerifyType), reader);
     }
     /// <summary>
-    /// Same pattern for PGBillingConsumeResult.EResCode. This type also has an EResult in _850, and
+    /// Same pattern for PGBillingConsumeResult.EResCode. This type also has an EResult in ReadEnum850, and
     /// the two must not be swapped.
     /// </summary>
-    internal static object _849(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum849(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.pay.vo.PGBillingConsumeResult.EResCode)(value)), reader);
         }
@@ -729,7 +729,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for PGBillingConsumeResult.EResult.
     /// </summary>
-    internal static object _850(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum850(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.pay.vo.PGBillingConsumeResult.EResult)(value)), reader);
         }
@@ -738,7 +738,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for PGBillingVerifyResult.EResCode.
     /// </summary>
-    internal static object _853(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum853(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.pay.vo.PGBillingVerifyResult.EResCode)(value)), reader);
         }
@@ -747,7 +747,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for PGBillingVerifyResult.EUserType.
     /// </summary>
-    internal static object _854(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum854(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.pay.vo.PGBillingVerifyResult.EUserType)(value)), reader);
         }
@@ -757,7 +757,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// Same pattern for an enum nested two levels deep, PGBillingVerifyResult.VerifyData.EResult.
     /// The full nesting path must appear in both the cast and the default.
     /// </summary>
-    internal static object _856(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum856(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.pay.vo.PGBillingVerifyResult.VerifyData.EResult)(value)), reader);
         }
@@ -766,7 +766,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Same pattern for PGGetTransactionIdResult.EResCode.
     /// </summary>
-    internal static object _859(object value, ProtoBuf.ProtoReader reader) {
+    internal static object ReadEnum859(object value, ProtoBuf.ProtoReader reader) {
         if ((value != null)) {
             return Read(((com.teldefen.pay.vo.PGGetTransactionIdResult.EResCode)(value)), reader);
         }
