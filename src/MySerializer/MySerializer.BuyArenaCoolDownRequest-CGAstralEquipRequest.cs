@@ -132,21 +132,21 @@ public sealed partial class MySerializer : TypeModel
         // The field header goes into dest before the value is checked, so an out-of-range value
         // throws after the header has already been written.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        if ((int)instance == (int)0)
+        if ((int)instance == 0)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
-        else if ((int)instance == (int)1)
+        else if ((int)instance == 1)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
-        else if ((int)instance == (int)2)
+        else if ((int)instance == 2)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         }
-        else if ((int)instance == (int)2048)
+        else if ((int)instance == 2048)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)2048, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(2048, dest);
         }
         else
         {
@@ -297,21 +297,21 @@ public sealed partial class MySerializer : TypeModel
     private static void Write(com.teldefen.game.vo.BuyArenaNumResult.ENumResult instance, ProtoBuf.ProtoWriter dest)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        if ((int)instance == (int)0)
+        if ((int)instance == 0)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
-        else if ((int)instance == (int)1)
+        else if ((int)instance == 1)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
-        else if ((int)instance == (int)2)
+        else if ((int)instance == 2)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         }
-        else if ((int)instance == (int)2048)
+        else if ((int)instance == 2048)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)2048, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(2048, dest);
         }
         else
         {
@@ -659,25 +659,25 @@ public sealed partial class MySerializer : TypeModel
         {
             case 1:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
 
             case 2:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 }
 
             case 3:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 }
 
             case 4:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 }
 

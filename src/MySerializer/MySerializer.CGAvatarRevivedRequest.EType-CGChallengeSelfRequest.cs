@@ -84,7 +84,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // Written unconditionally, so a count of 0 still costs two bytes (08 00). A negative count
         // is sign-extended to a ten-byte varint, as protobuf int32 encoding requires.
         var tmp30 = obj.iUnlockCount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp30, dest);
 
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
@@ -97,7 +97,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {
             switch(num)
             {
-                case (int)1:
+                case 1:
                  { 
                     if(obj == null)
                     {
@@ -159,7 +159,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if(tmp2 != "")
             {
                 //-- string field.
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp2, dest);
             }
         }
@@ -170,7 +170,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if(tmp0 != "")
             {
                 //-- string field.
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp0, dest);
             }
         }
@@ -181,7 +181,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if(tmp1 != "")
             {
                 //-- string field.
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp1, dest);
             }
         }
@@ -196,7 +196,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {
             switch(num)
             {
-                case (int)1:
+                case 1:
                  { 
                     if(obj == null)
                     {
@@ -218,7 +218,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 
                     break; 
                 }
-                case (int)2:
+                case 2:
                  { 
                     if(obj == null)
                     {
@@ -238,7 +238,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 
                     break; 
                 }
-                case (int)3:
+                case 3:
                  { 
                     if(obj == null)
                     {
@@ -301,7 +301,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if(tmp9 != "")
             {
                 //-- string field.
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp9, dest);
             }
         }
@@ -312,7 +312,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if(tmp12 != "")
             {
                 //-- string field.
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp12, dest);
             }
         }
@@ -323,7 +323,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if(tmp10 != "")
             {
                 //-- string field.
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp10, dest);
             }
         }
@@ -334,7 +334,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if(tmp11 != "")
             {
                 //-- string field.
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp11, dest);
             }
         }
@@ -345,7 +345,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // tag 0x28 (field 5, varint) followed by 0x02.
         if(tmp13 != (com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.PU))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             switch(tmp13)
             {
                 case (com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.PU):
@@ -373,7 +373,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {
             switch(num)
             {
-                case (int)1:
+                case 1:
                  { 
                     if(obj == null)
                     {
@@ -393,7 +393,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 
                     break; 
                 }
-                case (int)2:
+                case 2:
                  { 
                     if(obj == null)
                     {
@@ -413,7 +413,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 
                     break; 
                 }
-                case (int)3:
+                case 3:
                  { 
                     if(obj == null)
                     {
@@ -433,7 +433,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 
                     break; 
                 }
-                case (int)4:
+                case 4:
                  { 
                     if(obj == null)
                     {
@@ -453,7 +453,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 
                     break; 
                 }
-                case (int)5:
+                case 5:
                  { 
                     if(obj == null)
                     {
@@ -514,7 +514,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
             case com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.PU:
@@ -558,16 +558,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         }
 
         var tmp23 = obj.discountID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp23, dest);
 
         var tmp24 = obj.buyCount;
         // buyCount is omitted when 0, but discountID is written even when 0. For example,
         // discountID 7 with buyCount 0 gives 08 07. With buyCount 2 it gives 08 07 10 02.
-        if(tmp24 != (int)0)
+        if(tmp24 != 0)
         {
             //-- optional field.
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp24, dest);
         }
 
@@ -581,7 +581,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {
             switch(num)
             {
-                case (int)1:
+                case 1:
                  { 
                     if(obj == null)
                     {
@@ -596,7 +596,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 
                     break; 
                 }
-                case (int)2:
+                case 2:
                  { 
                     if(obj == null)
                     {
@@ -786,7 +786,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // The wire numbers for this enum are 1 and 3. No member maps to 2. Any EType member not
         // listed throws instead of being written as some other number.
         var tmp26 = obj.eType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(tmp26)
         {
             case (com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.Elite):
@@ -803,7 +803,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // count is written even when 0, unlike buyCount in CGBuyDiscountRequest. A reader
         // therefore always sees field 2 from this writer.
         var tmp27 = obj.count;
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp27, dest);
 
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
@@ -819,7 +819,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {
             switch(num)
             {
-                case (int)1:
+                case 1:
                  { 
                     if(obj == null)
                     {
@@ -845,7 +845,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     tmp28.eType = tmp;
                     break; 
                 }
-                case (int)2:
+                case 2:
                  { 
                     if(obj == null)
                     {
@@ -889,7 +889,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(com.teldefen.game.vo.CGBuySubLevelCountRequest.EType value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
             case com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.Elite:
@@ -969,7 +969,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // Wire numbers 1, 2 and 3 map to easy, normal and hard. Field 1 is written for
         // every value, since none is treated as a default. For example, hard gives 08 03.
         var tmp29 = obj.eType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(tmp29)
         {
             case (com.teldefen.game.vo.CGChallengeSelfRequest.EType.easy):

@@ -186,7 +186,7 @@ return instance;
 		int num2 = instance.count;
 		// A count of 1 is left off the wire, so the receiving side must treat a missing field 2 as
 		// 1. A count of 3 adds the bytes 10 03 after goodsID.
-		if(num2 != ((int)1)) 
+		if(num2 != (1)) 
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
@@ -596,10 +596,10 @@ return instance;
 			switch (eType)
 			{ 
 				case ENumPayLottery.Common:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break; 
 				case ENumPayLottery.Gem:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				default:
 					ProtoWriter.ThrowEnumException(dest, eType);
@@ -678,10 +678,10 @@ return instance;
 			switch (eType)
 			{ 
 				case ENumPayLottery.Common:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break; 
 				case ENumPayLottery.Gem:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				default:
 					ProtoWriter.ThrowEnumException(dest, eType);
@@ -756,10 +756,10 @@ return instance;
 			switch (eType)
 			{ 
 				case ENumPayLottery.Common:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break; 
 				case ENumPayLottery.Gem:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				default:
 					ProtoWriter.ThrowEnumException(dest, eType);

@@ -16,8 +16,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     // Wire numbers are spelled out case by case rather than cast from the enum. Reordering or
     // renumbering the C# members therefore does not change what is sent, but each new member needs
     // its own case here and in every reader.
-    case global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.Rune: ProtoWriter.WriteInt32((int) 1, dest); break;
-    case global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.Money: ProtoWriter.WriteInt32((int) 2, dest); break;
+    case global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.Rune: ProtoWriter.WriteInt32(1, dest); break;
+    case global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.Money: ProtoWriter.WriteInt32(2, dest); break;
     // An enum value outside the listed members throws before any value bytes follow the header
     // already written. No undefined number ever reaches the wire.
     default: ProtoWriter.ThrowEnumException(dest, enum1); break;
@@ -103,8 +103,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType enum1 = val;
     switch(enum1) {
-    case global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.Rune: ProtoWriter.WriteInt32((int) 1, dest); break;
-    case global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.Money: ProtoWriter.WriteInt32((int) 2, dest); break;
+    case global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.Rune: ProtoWriter.WriteInt32(1, dest); break;
+    case global::com.teldefen.game.vo.CGSculptureRequest.ESculptureType.Money: ProtoWriter.WriteInt32(2, dest); break;
     default: ProtoWriter.ThrowEnumException(dest, enum1); break;
     }
     
@@ -434,8 +434,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType enum1 = val1;
     switch(enum1) {
     // Normal and Super map to wire values 1 and 2. Any other value throws during writing.
-    case global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.Normal: ProtoWriter.WriteInt32((int) 1, dest); break;
-    case global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.Super: ProtoWriter.WriteInt32((int) 2, dest); break;
+    case global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.Normal: ProtoWriter.WriteInt32(1, dest); break;
+    case global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.Super: ProtoWriter.WriteInt32(2, dest); break;
     default: ProtoWriter.ThrowEnumException(dest, enum1); break;
     }
     
@@ -474,8 +474,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType enum1 = val;
     switch(enum1) {
-    case global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.Normal: ProtoWriter.WriteInt32((int) 1, dest); break;
-    case global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.Super: ProtoWriter.WriteInt32((int) 2, dest); break;
+    case global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.Normal: ProtoWriter.WriteInt32(1, dest); break;
+    case global::com.teldefen.game.vo.CGSpeedUpMinerRequest.EType.Super: ProtoWriter.WriteInt32(2, dest); break;
     default: ProtoWriter.ThrowEnumException(dest, enum1); break;
     }
     

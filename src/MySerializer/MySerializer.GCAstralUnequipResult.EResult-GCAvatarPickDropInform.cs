@@ -5,8 +5,8 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(value)
         {
-            case global::com.teldefen.game.vo.GCAstralUnequipResult.EResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-            case global::com.teldefen.game.vo.GCAstralUnequipResult.EResult.Fail: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+            case global::com.teldefen.game.vo.GCAstralUnequipResult.EResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case global::com.teldefen.game.vo.GCAstralUnequipResult.EResult.Fail: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
             // This is reached for any value outside the named members, for example an integer cast
             // to the enum. It throws instead of writing an undefined number.
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
@@ -52,7 +52,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(splitValue, writer);}
         System.Collections.Generic.List<global::com.teldefen.game.vo.AstralItemInfo> astrals = obj.vAstrals;
         if(astrals != null) {
-            for(int index = (int)0; index < astrals.Count; index++) {
+            for(int index = 0; index < astrals.Count; index++) {
                 global::com.teldefen.game.vo.AstralItemInfo item = astrals[index];
                 // Each entry is written as its own length-delimited field, not packed. The tag
                 // byte is (5 << 3) | 2 = 0x2A. StartSubItem and EndSubItem add the length prefix
@@ -71,7 +71,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         int field;
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
         // loop. Field numbers are always positive.
-        while((field = reader.ReadFieldHeader()) > (int)0) {
+        while((field = reader.ReadFieldHeader()) > 0) {
             switch(field)
             {
                 case 1: {
@@ -140,15 +140,15 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(result)
         {
-            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.Fail: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.InitiativeAstralCanNotUpgrade: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.Fail: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.InitiativeAstralCanNotUpgrade: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, result); break;
         }
         }
         System.Collections.Generic.List<global::com.teldefen.game.vo.AstralItemInfo> updateAstrals = obj.updateAstrals;
         if(updateAstrals != null) {
-            for(int index = (int)0; index < updateAstrals.Count; index++) {
+            for(int index = 0; index < updateAstrals.Count; index++) {
                 global::com.teldefen.game.vo.AstralItemInfo item = updateAstrals[index];
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -160,7 +160,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
     }
     private static global::com.teldefen.game.vo.GCAstralUpgradeResult Read(global::com.teldefen.game.vo.GCAstralUpgradeResult obj, global::ProtoBuf.ProtoReader reader) {
         int field;
-        while((field = reader.ReadFieldHeader()) > (int)0) {
+        while((field = reader.ReadFieldHeader()) > 0) {
             switch(field)
             {
                 case 1: {
@@ -208,9 +208,9 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(value)
         {
-            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.Fail: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.InitiativeAstralCanNotUpgrade: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.Success: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.Fail: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case global::com.teldefen.game.vo.GCAstralUpgradeResult.EResult.InitiativeAstralCanNotUpgrade: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
         }
     }
@@ -234,7 +234,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         // index positions carry across the wire.
         System.Collections.Generic.List<global::com.teldefen.game.vo.AvatarData> avatarDataList = obj.m_AvatarDataList;
         if(avatarDataList != null) {
-            for(int index = (int)0; index < avatarDataList.Count; index++) {
+            for(int index = 0; index < avatarDataList.Count; index++) {
                 global::com.teldefen.game.vo.AvatarData item = avatarDataList[index];
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -246,7 +246,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
     }
     private static global::com.teldefen.game.vo.GCAvatarDataListResult Read(global::com.teldefen.game.vo.GCAvatarDataListResult obj, global::ProtoBuf.ProtoReader reader) {
         int field;
-        while((field = reader.ReadFieldHeader()) > (int)0) {
+        while((field = reader.ReadFieldHeader()) > 0) {
             switch(field)
             {
                 case 1: {
@@ -290,7 +290,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
     }
     private static global::com.teldefen.game.vo.GCAvatarDeathInform Read(global::com.teldefen.game.vo.GCAvatarDeathInform obj, global::ProtoBuf.ProtoReader reader) {
         int field;
-        while((field = reader.ReadFieldHeader()) > (int)0) {
+        while((field = reader.ReadFieldHeader()) > 0) {
             switch(field)
             {
                 case 1: {
@@ -316,7 +316,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         if (object.ReferenceEquals(((object)obj).GetType(), typeof(global::com.teldefen.game.vo.GCAvatarListNotifyData)) == false) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCAvatarListNotifyData), ((object)obj).GetType());
         System.Collections.Generic.List<global::com.teldefen.game.vo.GCAvatarListNotifyData.Avatar> avatarList = obj.avatarList;
         if(avatarList != null) {
-            for(int index = (int)0; index < avatarList.Count; index++) {
+            for(int index = 0; index < avatarList.Count; index++) {
                 global::com.teldefen.game.vo.GCAvatarListNotifyData.Avatar item = avatarList[index];
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -328,7 +328,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
     }
     private static global::com.teldefen.game.vo.GCAvatarListNotifyData Read(global::com.teldefen.game.vo.GCAvatarListNotifyData obj, global::ProtoBuf.ProtoReader reader) {
         int field;
-        while((field = reader.ReadFieldHeader()) > (int)0) {
+        while((field = reader.ReadFieldHeader()) > 0) {
             switch(field)
             {
                 case 1: {
@@ -400,7 +400,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
     }
     private static global::com.teldefen.game.vo.GCAvatarListNotifyData.Avatar Read(global::com.teldefen.game.vo.GCAvatarListNotifyData.Avatar obj, global::ProtoBuf.ProtoReader reader) {
         int field;
-        while((field = reader.ReadFieldHeader()) > (int)0) {
+        while((field = reader.ReadFieldHeader()) > 0) {
             switch(field)
             {
                 case 1: {

@@ -123,7 +123,7 @@ public sealed partial class MySerializer : TypeModel
 		long itemID = value.itemID;
 		// Zero is the skip value. An itemID of 0 is not written, and the reader leaves the field
 		// at its default, so 0 and absent mean the same.
-		if (itemID != (long)0)
+		if (itemID != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(itemID, writer);

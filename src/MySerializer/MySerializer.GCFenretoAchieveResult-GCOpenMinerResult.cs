@@ -41,10 +41,10 @@ public sealed partial class MySerializer : TypeModel
                 switch(val = obj.eResult)
                 {
                 case global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.Success:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
                 case global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.Failed:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                 default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
@@ -109,10 +109,10 @@ public sealed partial class MySerializer : TypeModel
                 switch(val)
                 {
                 case global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.Success:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
                 case global::com.teldefen.game.vo.GCFenretoInviterResult.EResult.Failed:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                 default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
@@ -253,25 +253,25 @@ public sealed partial class MySerializer : TypeModel
                 switch(val = obj.eResult)
                 {
                 case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.Success:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
                 case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughGold:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                 case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughMoney:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
                 case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.FullBag:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
                 case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.Fail:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
                 case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughPrestige:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                         break;
                 case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughItem:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                         break;
                 default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
@@ -339,25 +339,25 @@ public sealed partial class MySerializer : TypeModel
                 switch(val)
                 {
                 case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.Success:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
                 case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughGold:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                 case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughMoney:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
                 case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.FullBag:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
                 case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.Fail:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
                 case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughPrestige:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                         break;
                 case global::com.teldefen.game.vo.GCNormalShopBuyResult.EResult.NotEnoughItem:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                         break;
                 default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
@@ -451,30 +451,30 @@ public sealed partial class MySerializer : TypeModel
                 switch(val = obj.eResult)
                 {
                 case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.Success:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
                 case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.Failed:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                 // DontHavePcoin (3) and InsufficientPcoin (8) are separate codes. Merging them
                 // would change how the receiver reads the result.
                 case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.NotEnoughMoney:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
                 case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.LowVIPLevel:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
                 case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.HasOpened:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
                 case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.LowGildLevel:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                         break;
                 case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.NotEnoughGildPoint:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                         break;
                 case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.AlreadyReceivedTreat:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                         break;
                 default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
@@ -545,28 +545,28 @@ public sealed partial class MySerializer : TypeModel
                 switch(val)
                 {
                 case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.Success:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
                 case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.Failed:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                 case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.NotEnoughMoney:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
                 case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.LowVIPLevel:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
                 case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.HasOpened:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
                 case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.LowGildLevel:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                         break;
                 case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.NotEnoughGildPoint:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                         break;
                 case global::com.teldefen.game.vo.GCOpenGildTreatResult.EResult.AlreadyReceivedTreat:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                         break;
                 default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
@@ -628,13 +628,13 @@ public sealed partial class MySerializer : TypeModel
                 switch(val = obj.eResult)
                 {
                 case global::com.teldefen.game.vo.GCOpenMinerResult.EResult.Success:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
                 case global::com.teldefen.game.vo.GCOpenMinerResult.EResult.NotEnoughCount:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                 case global::com.teldefen.game.vo.GCOpenMinerResult.EResult.AlreadyOpened:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                        ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
                 default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);

@@ -159,95 +159,95 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     switch (vEResult) {
       case global::com.teldefen.game.vo.GildResult.EResult.Success:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NotEnoughGold:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.AlreadyInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NotInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.GildFull:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NoSuchGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NoRight:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.Offline:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NotInQueue:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.CreateSucc:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.AuthFull:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.TargetNotInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NotEoughItem:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NotEoughMoney:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.GildNotEoughMoney:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.QuitCold:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.MasterCannotQuit:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.InvalidGildName:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.TargetAlreadyInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.MaxJoinGildCount:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.GildCreateLowLevel:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.GildJoinLowLevel:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.FundFull:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
         break;
       // An enum value that is not one of the listed members, such as an out-of-range cast, makes
       // the write fail rather than emit a code the reader would reject.
@@ -410,95 +410,95 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     switch (vEResult) {
       case global::com.teldefen.game.vo.GildResult.EResult.Success:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NotEnoughGold:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.AlreadyInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NotInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.GildFull:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NoSuchGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NoRight:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.Offline:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NotInQueue:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.CreateSucc:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.AuthFull:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.TargetNotInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NotEoughItem:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NotEoughMoney:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.GildNotEoughMoney:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.QuitCold:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.MasterCannotQuit:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.InvalidGildName:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.TargetAlreadyInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.MaxJoinGildCount:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.GildCreateLowLevel:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.GildJoinLowLevel:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.FundFull:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
         break;
       // An undefined enum value throws instead of writing an unreadable code.
       default:
@@ -678,95 +678,95 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     switch (vEResult) {
       case global::com.teldefen.game.vo.GildResult.EResult.Success:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NotEnoughGold:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.AlreadyInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NotInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.GildFull:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NoSuchGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NoRight:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.Offline:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NotInQueue:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.CreateSucc:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.AuthFull:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.TargetNotInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NotEoughItem:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.NotEoughMoney:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.GildNotEoughMoney:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.QuitCold:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.MasterCannotQuit:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.InvalidGildName:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.TargetAlreadyInGild:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.MaxJoinGildCount:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.GildCreateLowLevel:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.GildJoinLowLevel:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
         break;
       case global::com.teldefen.game.vo.GildResult.EResult.FundFull:
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
         break;
       // An undefined enum value throws.
       default:

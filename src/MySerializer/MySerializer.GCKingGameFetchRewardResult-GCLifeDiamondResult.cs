@@ -67,7 +67,7 @@ public sealed partial class MySerializer : TypeModel
             // reordering or renumbering enum members leaves the format unchanged. Any value
             // outside the four cases throws. For example, YouAreKing is sent as the
             // bytes 0x08 0x04 (tag for field 1, varint 4).
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);switch(val){case GCKingGamePrepareResult.EResult.Success:ProtoWriter.WriteInt32((int)1, writer); break;case GCKingGamePrepareResult.EResult.LowLevel:ProtoWriter.WriteInt32((int)2, writer); break;case GCKingGamePrepareResult.EResult.TimeOut:ProtoWriter.WriteInt32((int)3, writer); break;case GCKingGamePrepareResult.EResult.YouAreKing:ProtoWriter.WriteInt32((int)4, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);switch(val){case GCKingGamePrepareResult.EResult.Success:ProtoWriter.WriteInt32(1, writer); break;case GCKingGamePrepareResult.EResult.LowLevel:ProtoWriter.WriteInt32(2, writer); break;case GCKingGamePrepareResult.EResult.TimeOut:ProtoWriter.WriteInt32(3, writer); break;case GCKingGamePrepareResult.EResult.YouAreKing:ProtoWriter.WriteInt32(4, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
             // A zero preparedCount is left off the wire. The reader then keeps whatever
             // preparedCount the new object starts with.
             var bPrepared = obj.preparedCount;if(bPrepared != (int)default) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(bPrepared, writer);}
@@ -85,7 +85,7 @@ public sealed partial class MySerializer : TypeModel
                     // Only wire values 1 to 4 are accepted; anything else throws instead of
                     // producing an unnamed enum value. Keep this table in step with the one in
                     // Write.
-                    case 1: if (obj == null) {GCKingGamePrepareResult __newObj0 = new GCKingGamePrepareResult(); ProtoReader.NoteObject(__newObj0, reader); obj = __newObj0;} var typedVal0 = obj; switch(valTemp = reader.ReadInt32()) { case (int)1: typedVal0.eResult = GCKingGamePrepareResult.EResult.Success; break;case (int)2: typedVal0.eResult = GCKingGamePrepareResult.EResult.LowLevel; break;case (int)3: typedVal0.eResult = GCKingGamePrepareResult.EResult.TimeOut; break;case (int)4: typedVal0.eResult = GCKingGamePrepareResult.EResult.YouAreKing; break;default: reader.ThrowEnumException(typeof(GCKingGamePrepareResult.EResult), valTemp); break;} break;
+                    case 1: if (obj == null) {GCKingGamePrepareResult __newObj0 = new GCKingGamePrepareResult(); ProtoReader.NoteObject(__newObj0, reader); obj = __newObj0;} var typedVal0 = obj; switch(valTemp = reader.ReadInt32()) { case 1: typedVal0.eResult = GCKingGamePrepareResult.EResult.Success; break;case 2: typedVal0.eResult = GCKingGamePrepareResult.EResult.LowLevel; break;case 3: typedVal0.eResult = GCKingGamePrepareResult.EResult.TimeOut; break;case 4: typedVal0.eResult = GCKingGamePrepareResult.EResult.YouAreKing; break;default: reader.ThrowEnumException(typeof(GCKingGamePrepareResult.EResult), valTemp); break;} break;
                     case 2:
                         if (obj == null) {GCKingGamePrepareResult __newObj0 = new GCKingGamePrepareResult(); ProtoReader.NoteObject(__newObj0, reader); obj = __newObj0;}
                         obj.preparedCount = reader.ReadInt32(); break;
@@ -111,7 +111,7 @@ public sealed partial class MySerializer : TypeModel
             var val = obj;
             // Writes the enum on its own as field 1, using the same 1 to 4 mapping as the eResult
             // field above.
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);switch(val){case GCKingGamePrepareResult.EResult.Success:ProtoWriter.WriteInt32((int)1, writer); break;case GCKingGamePrepareResult.EResult.LowLevel:ProtoWriter.WriteInt32((int)2, writer); break;case GCKingGamePrepareResult.EResult.TimeOut:ProtoWriter.WriteInt32((int)3, writer); break;case GCKingGamePrepareResult.EResult.YouAreKing:ProtoWriter.WriteInt32((int)4, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);switch(val){case GCKingGamePrepareResult.EResult.Success:ProtoWriter.WriteInt32(1, writer); break;case GCKingGamePrepareResult.EResult.LowLevel:ProtoWriter.WriteInt32(2, writer); break;case GCKingGamePrepareResult.EResult.TimeOut:ProtoWriter.WriteInt32(3, writer); break;case GCKingGamePrepareResult.EResult.YouAreKing:ProtoWriter.WriteInt32(4, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
         }
         
         private static GCKingGamePrepareResult.EResult Read(GCKingGamePrepareResult.EResult obj, ProtoReader reader)
@@ -120,7 +120,7 @@ public sealed partial class MySerializer : TypeModel
             int rawVal;
             // An unmapped wire value throws, so the default assigned to valTemp is never returned
             // for bad input.
-            switch(rawVal = reader.ReadInt32()) { case (int)1: valTemp = GCKingGamePrepareResult.EResult.Success; break;case (int)2: valTemp = GCKingGamePrepareResult.EResult.LowLevel; break;case (int)3: valTemp = GCKingGamePrepareResult.EResult.TimeOut; break;case (int)4: valTemp = GCKingGamePrepareResult.EResult.YouAreKing; break;default: reader.ThrowEnumException(typeof(GCKingGamePrepareResult.EResult), rawVal); break;}
+            switch(rawVal = reader.ReadInt32()) { case 1: valTemp = GCKingGamePrepareResult.EResult.Success; break;case 2: valTemp = GCKingGamePrepareResult.EResult.LowLevel; break;case 3: valTemp = GCKingGamePrepareResult.EResult.TimeOut; break;case 4: valTemp = GCKingGamePrepareResult.EResult.YouAreKing; break;default: reader.ThrowEnumException(typeof(GCKingGamePrepareResult.EResult), rawVal); break;}
             return valTemp;
         }
         private static void Write(GCKingGameResult obj, ProtoWriter writer)
@@ -129,7 +129,7 @@ public sealed partial class MySerializer : TypeModel
             var val = obj.eSection;
             // eSection uses wire values 1 to 5; any other value throws before the rest of the
             // message is written.
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);switch(val){case GCKingGameResult.ESection.Prepare:ProtoWriter.WriteInt32((int)1, writer); break;case GCKingGameResult.ESection.Eight:ProtoWriter.WriteInt32((int)2, writer); break;case GCKingGameResult.ESection.Four:ProtoWriter.WriteInt32((int)3, writer); break;case GCKingGameResult.ESection.Two:ProtoWriter.WriteInt32((int)4, writer); break;case GCKingGameResult.ESection.Final:ProtoWriter.WriteInt32((int)5, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);switch(val){case GCKingGameResult.ESection.Prepare:ProtoWriter.WriteInt32(1, writer); break;case GCKingGameResult.ESection.Eight:ProtoWriter.WriteInt32(2, writer); break;case GCKingGameResult.ESection.Four:ProtoWriter.WriteInt32(3, writer); break;case GCKingGameResult.ESection.Two:ProtoWriter.WriteInt32(4, writer); break;case GCKingGameResult.ESection.Final:ProtoWriter.WriteInt32(5, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
             var lData = obj.lData;if(lData!=null) {
                 var __siblings0 = lData;
                 foreach(var __item0 in __siblings0) {
@@ -179,7 +179,7 @@ public sealed partial class MySerializer : TypeModel
                 switch (fieldNumber)
                 {
                     // Wire values 1 to 5 map to the five sections; anything else throws.
-                    case 1: if (obj == null) {GCKingGameResult __newObj0 = new GCKingGameResult(); ProtoReader.NoteObject(__newObj0, reader); obj = __newObj0;} var typedVal0 = obj; switch(valTemp = reader.ReadInt32()) { case (int)1: typedVal0.eSection = GCKingGameResult.ESection.Prepare; break;case (int)2: typedVal0.eSection = GCKingGameResult.ESection.Eight; break;case (int)3: typedVal0.eSection = GCKingGameResult.ESection.Four; break;case (int)4: typedVal0.eSection = GCKingGameResult.ESection.Two; break;case (int)5: typedVal0.eSection = GCKingGameResult.ESection.Final; break;default: reader.ThrowEnumException(typeof(GCKingGameResult.ESection), valTemp); break;} break;
+                    case 1: if (obj == null) {GCKingGameResult __newObj0 = new GCKingGameResult(); ProtoReader.NoteObject(__newObj0, reader); obj = __newObj0;} var typedVal0 = obj; switch(valTemp = reader.ReadInt32()) { case 1: typedVal0.eSection = GCKingGameResult.ESection.Prepare; break;case 2: typedVal0.eSection = GCKingGameResult.ESection.Eight; break;case 3: typedVal0.eSection = GCKingGameResult.ESection.Four; break;case 4: typedVal0.eSection = GCKingGameResult.ESection.Two; break;case 5: typedVal0.eSection = GCKingGameResult.ESection.Final; break;default: reader.ThrowEnumException(typeof(GCKingGameResult.ESection), valTemp); break;} break;
                     case 2:
                         if (obj == null) {GCKingGameResult __newObj0 = new GCKingGameResult(); ProtoReader.NoteObject(__newObj0, reader); obj = __newObj0;}
                         // Consumes this entry and every directly following entry with the same
@@ -255,7 +255,7 @@ public sealed partial class MySerializer : TypeModel
         {
             var val = obj;
             // Same 1 to 5 mapping as the eSection field in the message writer.
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);switch(val){case GCKingGameResult.ESection.Prepare:ProtoWriter.WriteInt32((int)1, writer); break;case GCKingGameResult.ESection.Eight:ProtoWriter.WriteInt32((int)2, writer); break;case GCKingGameResult.ESection.Four:ProtoWriter.WriteInt32((int)3, writer); break;case GCKingGameResult.ESection.Two:ProtoWriter.WriteInt32((int)4, writer); break;case GCKingGameResult.ESection.Final:ProtoWriter.WriteInt32((int)5, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);switch(val){case GCKingGameResult.ESection.Prepare:ProtoWriter.WriteInt32(1, writer); break;case GCKingGameResult.ESection.Eight:ProtoWriter.WriteInt32(2, writer); break;case GCKingGameResult.ESection.Four:ProtoWriter.WriteInt32(3, writer); break;case GCKingGameResult.ESection.Two:ProtoWriter.WriteInt32(4, writer); break;case GCKingGameResult.ESection.Final:ProtoWriter.WriteInt32(5, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
         }
         
         private static GCKingGameResult.ESection Read(GCKingGameResult.ESection obj, ProtoReader reader)
@@ -263,7 +263,7 @@ public sealed partial class MySerializer : TypeModel
             var valTemp = default(GCKingGameResult.ESection);
             int rawVal;
             // Unmapped wire values throw rather than returning the default section.
-            switch(rawVal = reader.ReadInt32()) { case (int)1: valTemp = GCKingGameResult.ESection.Prepare; break;case (int)2: valTemp = GCKingGameResult.ESection.Eight; break;case (int)3: valTemp = GCKingGameResult.ESection.Four; break;case (int)4: valTemp = GCKingGameResult.ESection.Two; break;case (int)5: valTemp = GCKingGameResult.ESection.Final; break;default: reader.ThrowEnumException(typeof(GCKingGameResult.ESection), rawVal); break;}
+            switch(rawVal = reader.ReadInt32()) { case 1: valTemp = GCKingGameResult.ESection.Prepare; break;case 2: valTemp = GCKingGameResult.ESection.Eight; break;case 3: valTemp = GCKingGameResult.ESection.Four; break;case 4: valTemp = GCKingGameResult.ESection.Two; break;case 5: valTemp = GCKingGameResult.ESection.Final; break;default: reader.ThrowEnumException(typeof(GCKingGameResult.ESection), rawVal); break;}
             return valTemp;
         }
         private static void Write(GCLevelEndResult obj, ProtoWriter writer)
@@ -324,7 +324,7 @@ public sealed partial class MySerializer : TypeModel
             var val = obj.eResult;
             // eResult is always written; only the three mapped values 1 to 3 are allowed, and
             // anything else throws.
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);switch(val){case GCLifeDiamondResult.EResult.Success:ProtoWriter.WriteInt32((int)1, writer); break;case GCLifeDiamondResult.EResult.HaveNoCard:ProtoWriter.WriteInt32((int)2, writer); break;case GCLifeDiamondResult.EResult.RepeatedRequest:ProtoWriter.WriteInt32((int)3, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);switch(val){case GCLifeDiamondResult.EResult.Success:ProtoWriter.WriteInt32(1, writer); break;case GCLifeDiamondResult.EResult.HaveNoCard:ProtoWriter.WriteInt32(2, writer); break;case GCLifeDiamondResult.EResult.RepeatedRequest:ProtoWriter.WriteInt32(3, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
             ProtoWriter.AppendExtensionData(obj, writer);
         }
         
@@ -337,7 +337,7 @@ public sealed partial class MySerializer : TypeModel
                 switch (fieldNumber)
                 {
                     // Wire values outside 1 to 3 throw; this table must match the one in Write.
-                    case 1: if (obj == null) {GCLifeDiamondResult __newObj0 = new GCLifeDiamondResult(); ProtoReader.NoteObject(__newObj0, reader); obj = __newObj0;} var typedVal0 = obj; switch(valTemp = reader.ReadInt32()) { case (int)1: typedVal0.eResult = GCLifeDiamondResult.EResult.Success; break;case (int)2: typedVal0.eResult = GCLifeDiamondResult.EResult.HaveNoCard; break;case (int)3: typedVal0.eResult = GCLifeDiamondResult.EResult.RepeatedRequest; break;default: reader.ThrowEnumException(typeof(GCLifeDiamondResult.EResult), valTemp); break;} break;
+                    case 1: if (obj == null) {GCLifeDiamondResult __newObj0 = new GCLifeDiamondResult(); ProtoReader.NoteObject(__newObj0, reader); obj = __newObj0;} var typedVal0 = obj; switch(valTemp = reader.ReadInt32()) { case 1: typedVal0.eResult = GCLifeDiamondResult.EResult.Success; break;case 2: typedVal0.eResult = GCLifeDiamondResult.EResult.HaveNoCard; break;case 3: typedVal0.eResult = GCLifeDiamondResult.EResult.RepeatedRequest; break;default: reader.ThrowEnumException(typeof(GCLifeDiamondResult.EResult), valTemp); break;} break;
                     default:
                         if (obj == null) {
                             GCLifeDiamondResult __newObj = new GCLifeDiamondResult();

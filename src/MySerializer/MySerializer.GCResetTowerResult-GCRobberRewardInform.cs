@@ -63,11 +63,11 @@ using com.teldefen.game.vo;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj)
             {
-                case com.teldefen.game.vo.GCResetTowerResult.EResult.Success: ProtoWriter.WriteInt32((int)1, writer); break;
-                case com.teldefen.game.vo.GCResetTowerResult.EResult.NotEnoughMoney: ProtoWriter.WriteInt32((int)2, writer); break;
-                case com.teldefen.game.vo.GCResetTowerResult.EResult.NoNeed: ProtoWriter.WriteInt32((int)3, writer); break;
-                case com.teldefen.game.vo.GCResetTowerResult.EResult.InRush: ProtoWriter.WriteInt32((int)4, writer); break;
-                case com.teldefen.game.vo.GCResetTowerResult.EResult.Fail: ProtoWriter.WriteInt32((int)5, writer); break;
+                case com.teldefen.game.vo.GCResetTowerResult.EResult.Success: ProtoWriter.WriteInt32(1, writer); break;
+                case com.teldefen.game.vo.GCResetTowerResult.EResult.NotEnoughMoney: ProtoWriter.WriteInt32(2, writer); break;
+                case com.teldefen.game.vo.GCResetTowerResult.EResult.NoNeed: ProtoWriter.WriteInt32(3, writer); break;
+                case com.teldefen.game.vo.GCResetTowerResult.EResult.InRush: ProtoWriter.WriteInt32(4, writer); break;
+                case com.teldefen.game.vo.GCResetTowerResult.EResult.Fail: ProtoWriter.WriteInt32(5, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, (object)obj); break;
             }
         }
@@ -102,8 +102,8 @@ using com.teldefen.game.vo;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (tmpEnum)
                 {
-                    case com.teldefen.game.vo.CGResponseInviteRequest.EType.refuse: ProtoWriter.WriteInt32((int)1, writer); break;
-                    case com.teldefen.game.vo.CGResponseInviteRequest.EType.accept: ProtoWriter.WriteInt32((int)2, writer); break;
+                    case com.teldefen.game.vo.CGResponseInviteRequest.EType.refuse: ProtoWriter.WriteInt32(1, writer); break;
+                    case com.teldefen.game.vo.CGResponseInviteRequest.EType.accept: ProtoWriter.WriteInt32(2, writer); break;
                     default: ProtoWriter.ThrowEnumException(writer, (object)tmpEnum); break;
                 }
             }
@@ -114,8 +114,8 @@ using com.teldefen.game.vo;
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch (tmpEnum)
                 {
-                    case com.teldefen.game.vo.CGCommonInviteRequest.EType.pvp: ProtoWriter.WriteInt32((int)1, writer); break;
-                    case com.teldefen.game.vo.CGCommonInviteRequest.EType.team: ProtoWriter.WriteInt32((int)2, writer); break;
+                    case com.teldefen.game.vo.CGCommonInviteRequest.EType.pvp: ProtoWriter.WriteInt32(1, writer); break;
+                    case com.teldefen.game.vo.CGCommonInviteRequest.EType.team: ProtoWriter.WriteInt32(2, writer); break;
                     default: ProtoWriter.ThrowEnumException(writer, (object)tmpEnum); break;
                 }
             }
@@ -206,13 +206,13 @@ using com.teldefen.game.vo;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (tmpEnum)
                 {
-                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.Success: ProtoWriter.WriteInt32((int)1, writer); break;
-                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.Offline: ProtoWriter.WriteInt32((int)2, writer); break;
-                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.OutOfTime: ProtoWriter.WriteInt32((int)3, writer); break;
-                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.Failed: ProtoWriter.WriteInt32((int)4, writer); break;
-                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.AlreadyInTeam: ProtoWriter.WriteInt32((int)5, writer); break;
-                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.NoSuchTeam: ProtoWriter.WriteInt32((int)6, writer); break;
-                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.TeamInBattle: ProtoWriter.WriteInt32((int)7, writer); break;
+                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.Success: ProtoWriter.WriteInt32(1, writer); break;
+                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.Offline: ProtoWriter.WriteInt32(2, writer); break;
+                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.OutOfTime: ProtoWriter.WriteInt32(3, writer); break;
+                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.Failed: ProtoWriter.WriteInt32(4, writer); break;
+                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.AlreadyInTeam: ProtoWriter.WriteInt32(5, writer); break;
+                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.NoSuchTeam: ProtoWriter.WriteInt32(6, writer); break;
+                    case com.teldefen.game.vo.GCResponseInviteResult.EResult.TeamInBattle: ProtoWriter.WriteInt32(7, writer); break;
                     default: ProtoWriter.ThrowEnumException(writer, (object)tmpEnum); break;
                 }
             }
@@ -267,13 +267,13 @@ using com.teldefen.game.vo;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj)
             {
-                case com.teldefen.game.vo.GCResponseInviteResult.EResult.Success: ProtoWriter.WriteInt32((int)1, writer); break;
-                case com.teldefen.game.vo.GCResponseInviteResult.EResult.Offline: ProtoWriter.WriteInt32((int)2, writer); break;
-                case com.teldefen.game.vo.GCResponseInviteResult.EResult.OutOfTime: ProtoWriter.WriteInt32((int)3, writer); break;
-                case com.teldefen.game.vo.GCResponseInviteResult.EResult.Failed: ProtoWriter.WriteInt32((int)4, writer); break;
-                case com.teldefen.game.vo.GCResponseInviteResult.EResult.AlreadyInTeam: ProtoWriter.WriteInt32((int)5, writer); break;
-                case com.teldefen.game.vo.GCResponseInviteResult.EResult.NoSuchTeam: ProtoWriter.WriteInt32((int)6, writer); break;
-                case com.teldefen.game.vo.GCResponseInviteResult.EResult.TeamInBattle: ProtoWriter.WriteInt32((int)7, writer); break;
+                case com.teldefen.game.vo.GCResponseInviteResult.EResult.Success: ProtoWriter.WriteInt32(1, writer); break;
+                case com.teldefen.game.vo.GCResponseInviteResult.EResult.Offline: ProtoWriter.WriteInt32(2, writer); break;
+                case com.teldefen.game.vo.GCResponseInviteResult.EResult.OutOfTime: ProtoWriter.WriteInt32(3, writer); break;
+                case com.teldefen.game.vo.GCResponseInviteResult.EResult.Failed: ProtoWriter.WriteInt32(4, writer); break;
+                case com.teldefen.game.vo.GCResponseInviteResult.EResult.AlreadyInTeam: ProtoWriter.WriteInt32(5, writer); break;
+                case com.teldefen.game.vo.GCResponseInviteResult.EResult.NoSuchTeam: ProtoWriter.WriteInt32(6, writer); break;
+                case com.teldefen.game.vo.GCResponseInviteResult.EResult.TeamInBattle: ProtoWriter.WriteInt32(7, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, (object)obj); break;
             }
         }
@@ -309,9 +309,9 @@ using com.teldefen.game.vo;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (tmpEnum)
                 {
-                    case com.teldefen.game.vo.GCRestorInBattleResult.EResult.Success: ProtoWriter.WriteInt32((int)1, writer); break;
-                    case com.teldefen.game.vo.GCRestorInBattleResult.EResult.NotEnoughMoney: ProtoWriter.WriteInt32((int)2, writer); break;
-                    case com.teldefen.game.vo.GCRestorInBattleResult.EResult.NotEnoughTime: ProtoWriter.WriteInt32((int)3, writer); break;
+                    case com.teldefen.game.vo.GCRestorInBattleResult.EResult.Success: ProtoWriter.WriteInt32(1, writer); break;
+                    case com.teldefen.game.vo.GCRestorInBattleResult.EResult.NotEnoughMoney: ProtoWriter.WriteInt32(2, writer); break;
+                    case com.teldefen.game.vo.GCRestorInBattleResult.EResult.NotEnoughTime: ProtoWriter.WriteInt32(3, writer); break;
                     default: ProtoWriter.ThrowEnumException(writer, (object)tmpEnum); break;
                 }
             }
@@ -361,9 +361,9 @@ using com.teldefen.game.vo;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj)
             {
-                case com.teldefen.game.vo.GCRestorInBattleResult.EResult.Success: ProtoWriter.WriteInt32((int)1, writer); break;
-                case com.teldefen.game.vo.GCRestorInBattleResult.EResult.NotEnoughMoney: ProtoWriter.WriteInt32((int)2, writer); break;
-                case com.teldefen.game.vo.GCRestorInBattleResult.EResult.NotEnoughTime: ProtoWriter.WriteInt32((int)3, writer); break;
+                case com.teldefen.game.vo.GCRestorInBattleResult.EResult.Success: ProtoWriter.WriteInt32(1, writer); break;
+                case com.teldefen.game.vo.GCRestorInBattleResult.EResult.NotEnoughMoney: ProtoWriter.WriteInt32(2, writer); break;
+                case com.teldefen.game.vo.GCRestorInBattleResult.EResult.NotEnoughTime: ProtoWriter.WriteInt32(3, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, (object)obj); break;
             }
         }

@@ -172,7 +172,7 @@ public sealed partial class MySerializer : TypeModel
             int num = obj.suitLevel;
             // Only -1 is left out, so a level of 0 is still written. Other negative levels take
             // 10-byte varints, because protobuf sign-extends negative int32 values.
-            if (num != (int)(-1))
+            if (num != -1)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);

@@ -17,10 +17,10 @@ public sealed partial class MySerializer : TypeModel
         switch((int)val)
         {
             case 1:
-                ProtoWriter.WriteInt32((int)1, dest);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
             case 2:
-                ProtoWriter.WriteInt32((int)2, dest);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(dest, val);
@@ -88,10 +88,10 @@ public sealed partial class MySerializer : TypeModel
         switch((int)obj)
         {
             case 1:
-                ProtoWriter.WriteInt32((int)1, dest);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
             case 2:
-                ProtoWriter.WriteInt32((int)2, dest);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(dest, obj);
@@ -130,34 +130,34 @@ public sealed partial class MySerializer : TypeModel
         switch((int)val)
         {
             case 0:
-                ProtoWriter.WriteInt32((int)0, dest);
+                ProtoWriter.WriteInt32(0, dest);
                 break;
             case 1:
-                ProtoWriter.WriteInt32((int)1, dest);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
             case 2:
-                ProtoWriter.WriteInt32((int)2, dest);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
             case 3:
-                ProtoWriter.WriteInt32((int)3, dest);
+                ProtoWriter.WriteInt32(3, dest);
                 break;
             case 4:
-                ProtoWriter.WriteInt32((int)4, dest);
+                ProtoWriter.WriteInt32(4, dest);
                 break;
             case 5:
-                ProtoWriter.WriteInt32((int)5, dest);
+                ProtoWriter.WriteInt32(5, dest);
                 break;
             case 6:
-                ProtoWriter.WriteInt32((int)6, dest);
+                ProtoWriter.WriteInt32(6, dest);
                 break;
             case 7:
-                ProtoWriter.WriteInt32((int)7, dest);
+                ProtoWriter.WriteInt32(7, dest);
                 break;
             case 8:
-                ProtoWriter.WriteInt32((int)8, dest);
+                ProtoWriter.WriteInt32(8, dest);
                 break;
             case 9:
-                ProtoWriter.WriteInt32((int)9, dest);
+                ProtoWriter.WriteInt32(9, dest);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(dest, val);
@@ -323,34 +323,34 @@ public sealed partial class MySerializer : TypeModel
         switch((int)obj)
         {
             case 0:
-                ProtoWriter.WriteInt32((int)0, dest);
+                ProtoWriter.WriteInt32(0, dest);
                 break;
             case 1:
-                ProtoWriter.WriteInt32((int)1, dest);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
             case 2:
-                ProtoWriter.WriteInt32((int)2, dest);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
             case 3:
-                ProtoWriter.WriteInt32((int)3, dest);
+                ProtoWriter.WriteInt32(3, dest);
                 break;
             case 4:
-                ProtoWriter.WriteInt32((int)4, dest);
+                ProtoWriter.WriteInt32(4, dest);
                 break;
             case 5:
-                ProtoWriter.WriteInt32((int)5, dest);
+                ProtoWriter.WriteInt32(5, dest);
                 break;
             case 6:
-                ProtoWriter.WriteInt32((int)6, dest);
+                ProtoWriter.WriteInt32(6, dest);
                 break;
             case 7:
-                ProtoWriter.WriteInt32((int)7, dest);
+                ProtoWriter.WriteInt32(7, dest);
                 break;
             case 8:
-                ProtoWriter.WriteInt32((int)8, dest);
+                ProtoWriter.WriteInt32(8, dest);
                 break;
             case 9:
-                ProtoWriter.WriteInt32((int)9, dest);
+                ProtoWriter.WriteInt32(9, dest);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(dest, obj);
@@ -496,19 +496,19 @@ public sealed partial class MySerializer : TypeModel
         switch((int)val)
         {
             case 1:
-                ProtoWriter.WriteInt32((int)1, dest);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
             case 2:
-                ProtoWriter.WriteInt32((int)2, dest);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
             case 3:
-                ProtoWriter.WriteInt32((int)3, dest);
+                ProtoWriter.WriteInt32(3, dest);
                 break;
             case 4:
-                ProtoWriter.WriteInt32((int)4, dest);
+                ProtoWriter.WriteInt32(4, dest);
                 break;
             case 5:
-                ProtoWriter.WriteInt32((int)5, dest);
+                ProtoWriter.WriteInt32(5, dest);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(dest, val);
@@ -572,19 +572,19 @@ public sealed partial class MySerializer : TypeModel
         switch((int)obj)
         {
             case 1:
-                ProtoWriter.WriteInt32((int)1, dest);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
             case 2:
-                ProtoWriter.WriteInt32((int)2, dest);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
             case 3:
-                ProtoWriter.WriteInt32((int)3, dest);
+                ProtoWriter.WriteInt32(3, dest);
                 break;
             case 4:
-                ProtoWriter.WriteInt32((int)4, dest);
+                ProtoWriter.WriteInt32(4, dest);
                 break;
             case 5:
-                ProtoWriter.WriteInt32((int)5, dest);
+                ProtoWriter.WriteInt32(5, dest);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(dest, obj);

@@ -9,7 +9,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int value = (source.ReadInt32());
         switch (value)
         {
-            case (int)0: result = (com.teldefen.master.vo.LGCheckUCMemberResult.EType)0; break;
+            case 0: result = (com.teldefen.master.vo.LGCheckUCMemberResult.EType)0; break;
             case 1: result = (com.teldefen.master.vo.LGCheckUCMemberResult.EType)1; break;
             case 2: result = (com.teldefen.master.vo.LGCheckUCMemberResult.EType)2; break;
             // ThrowEnumException always throws. The assignment after it is there only for C#
@@ -40,23 +40,23 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {
             if (!((text == "")))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(text, dest);
             }
         }
         // Zero is the protobuf default and is omitted. Example: iAvatarID 300 gives header (2 <<
         // 3) | 0 = 0x10, then the varint 0xAC 0x02. A negative value takes a 10-byte varint,
         // because this encoding is not zigzag.
-        if ((avatarId = (((com.teldefen.master.vo.LGGetVIVOOrderResult)obj).iAvatarID)) != (long)0)
+        if ((avatarId = (((com.teldefen.master.vo.LGGetVIVOOrderResult)obj).iAvatarID)) != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(avatarId, dest);
         }
         if ((text = (((com.teldefen.master.vo.LGGetVIVOOrderResult)obj).sVIVOSign)) != null)
         {
             if (!((text == "")))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(text, dest);
             }
         }
@@ -64,7 +64,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {
             if (!((text == "")))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(text, dest);
             }
         }
@@ -86,7 +86,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {
             switch (field)
             {
-                case (int)1:
+                case 1:
                     // The instance is created lazily on the first field and registered with the
                     // reader through NoteObject before any member is set.
                     if ((obj == (com.teldefen.master.vo.LGGetVIVOOrderResult)null))
@@ -98,12 +98,12 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                         ((com.teldefen.master.vo.LGGetVIVOOrderResult)obj).sVIVOOrderID = orderId;
                     }
                     break;
-                case (int)2:
+                case 2:
                     if ((obj == (com.teldefen.master.vo.LGGetVIVOOrderResult)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGGetVIVOOrderResult)(obj = (com.teldefen.master.vo.LGGetVIVOOrderResult)new com.teldefen.master.vo.LGGetVIVOOrderResult())), source);
                     ((com.teldefen.master.vo.LGGetVIVOOrderResult)obj).iAvatarID = (source.ReadInt64());
                     break;
-                case (int)3:
+                case 3:
                     if ((obj == (com.teldefen.master.vo.LGGetVIVOOrderResult)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGGetVIVOOrderResult)(obj = (com.teldefen.master.vo.LGGetVIVOOrderResult)new com.teldefen.master.vo.LGGetVIVOOrderResult())), source);
                     string sign;
@@ -112,7 +112,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                         ((com.teldefen.master.vo.LGGetVIVOOrderResult)obj).sVIVOSign = sign;
                     }
                     break;
-                case (int)4:
+                case 4:
                     if ((obj == (com.teldefen.master.vo.LGGetVIVOOrderResult)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGGetVIVOOrderResult)(obj = (com.teldefen.master.vo.LGGetVIVOOrderResult)new com.teldefen.master.vo.LGGetVIVOOrderResult())), source);
                     string orderNumber;
@@ -147,11 +147,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // Only 0 and 1 are valid; any other value throws in the switch below.
         if ((value = (((com.teldefen.master.vo.LGFenretoAchievementResult)obj).result)) != (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)0: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-                case (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)1: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                case (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)value); break;
             }
         }
@@ -164,14 +164,14 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {
             switch (field)
             {
-                case (int)1:
+                case 1:
                     if ((obj == (com.teldefen.master.vo.LGFenretoAchievementResult)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGFenretoAchievementResult)(obj = (com.teldefen.master.vo.LGFenretoAchievementResult)new com.teldefen.master.vo.LGFenretoAchievementResult())), source);
                     com.teldefen.master.vo.LGFenretoAchievementResult.EResult result;
                     int rawValue;
                     switch ((rawValue = (source.ReadInt32())))
                     {
-                        case (int)0: result = (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)0; break;
+                        case 0: result = (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)0; break;
                         case 1: result = (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)1; break;
                         // Only 0 and 1 are accepted. The assignment after the throw exists only to
                         // satisfy definite assignment.
@@ -197,11 +197,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.teldefen.master.vo.LGFenretoAchievementResult.EResult obj, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-            case (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)0: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)1: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+            case (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)obj); break;
         }
     }
@@ -215,7 +215,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int value = (source.ReadInt32());
         switch (value)
         {
-            case (int)0: result = (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)0; break;
+            case 0: result = (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)0; break;
             case 1: result = (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)1; break;
             default: source.ThrowEnumException(typeof(com.teldefen.master.vo.LGFenretoAchievementResult.EResult), value); result = default(com.teldefen.master.vo.LGFenretoAchievementResult.EResult); break;
         }
@@ -233,11 +233,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         com.teldefen.master.vo.LGFenretoPushResult.EResult value;
         if ((value = (((com.teldefen.master.vo.LGFenretoPushResult)obj).result)) != (com.teldefen.master.vo.LGFenretoPushResult.EResult)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case (com.teldefen.master.vo.LGFenretoPushResult.EResult)0: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-                case (com.teldefen.master.vo.LGFenretoPushResult.EResult)1: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                case (com.teldefen.master.vo.LGFenretoPushResult.EResult)0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case (com.teldefen.master.vo.LGFenretoPushResult.EResult)1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)value); break;
             }
         }
@@ -250,14 +250,14 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {
             switch (field)
             {
-                case (int)1:
+                case 1:
                     if ((obj == (com.teldefen.master.vo.LGFenretoPushResult)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGFenretoPushResult)(obj = (com.teldefen.master.vo.LGFenretoPushResult)new com.teldefen.master.vo.LGFenretoPushResult())), source);
                     com.teldefen.master.vo.LGFenretoPushResult.EResult result;
                     int rawValue;
                     switch ((rawValue = (source.ReadInt32())))
                     {
-                        case (int)0: result = (com.teldefen.master.vo.LGFenretoPushResult.EResult)0; break;
+                        case 0: result = (com.teldefen.master.vo.LGFenretoPushResult.EResult)0; break;
                         case 1: result = (com.teldefen.master.vo.LGFenretoPushResult.EResult)1; break;
                         default: source.ThrowEnumException(typeof(com.teldefen.master.vo.LGFenretoPushResult.EResult), rawValue); result = default(com.teldefen.master.vo.LGFenretoPushResult.EResult); break;
                     }
@@ -277,11 +277,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(com.teldefen.master.vo.LGFenretoPushResult.EResult obj, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-            case (com.teldefen.master.vo.LGFenretoPushResult.EResult)0: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case (com.teldefen.master.vo.LGFenretoPushResult.EResult)1: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case (com.teldefen.master.vo.LGFenretoPushResult.EResult)0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+            case (com.teldefen.master.vo.LGFenretoPushResult.EResult)1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)obj); break;
         }
     }
@@ -294,7 +294,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int value = (source.ReadInt32());
         switch (value)
         {
-            case (int)0: result = (com.teldefen.master.vo.LGFenretoPushResult.EResult)0; break;
+            case 0: result = (com.teldefen.master.vo.LGFenretoPushResult.EResult)0; break;
             case 1: result = (com.teldefen.master.vo.LGFenretoPushResult.EResult)1; break;
             default: source.ThrowEnumException(typeof(com.teldefen.master.vo.LGFenretoPushResult.EResult), value); result = default(com.teldefen.master.vo.LGFenretoPushResult.EResult); break;
         }
@@ -316,34 +316,34 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // iPartner and iServer share one local, but each test reads its member fresh, so no value
         // carries over between fields. A negative int32 is sign-extended and takes a 10-byte
         // varint.
-        if ((number = (((com.teldefen.master.vo.LGRebateStatusResult)obj).iPartner)) != (int)0)
+        if ((number = (((com.teldefen.master.vo.LGRebateStatusResult)obj).iPartner)) != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(number, dest);
         }
         if ((username = (((com.teldefen.master.vo.LGRebateStatusResult)obj).sUsername)) != null)
         {
             if (!((username == "")))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(username, dest);
             }
         }
-        if ((number = (((com.teldefen.master.vo.LGRebateStatusResult)obj).iServer)) != (int)0)
+        if ((number = (((com.teldefen.master.vo.LGRebateStatusResult)obj).iServer)) != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(number, dest);
         }
-        if ((avatarId = (((com.teldefen.master.vo.LGRebateStatusResult)obj).iAvatarID)) != (long)0)
+        if ((avatarId = (((com.teldefen.master.vo.LGRebateStatusResult)obj).iAvatarID)) != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(avatarId, dest);
         }
         if ((resultText = (((com.teldefen.master.vo.LGRebateStatusResult)obj).sResult)) != null)
         {
             if (!((resultText == "")))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(resultText, dest);
             }
         }
@@ -356,12 +356,12 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {
             switch (field)
             {
-                case (int)1:
+                case 1:
                     if ((obj == (com.teldefen.master.vo.LGRebateStatusResult)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateStatusResult)(obj = (com.teldefen.master.vo.LGRebateStatusResult)new com.teldefen.master.vo.LGRebateStatusResult())), source);
                     ((com.teldefen.master.vo.LGRebateStatusResult)obj).iPartner = (source.ReadInt32());
                     break;
-                case (int)2:
+                case 2:
                     if ((obj == (com.teldefen.master.vo.LGRebateStatusResult)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateStatusResult)(obj = (com.teldefen.master.vo.LGRebateStatusResult)new com.teldefen.master.vo.LGRebateStatusResult())), source);
                     string username;
@@ -370,17 +370,17 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                         ((com.teldefen.master.vo.LGRebateStatusResult)obj).sUsername = username;
                     }
                     break;
-                case (int)3:
+                case 3:
                     if ((obj == (com.teldefen.master.vo.LGRebateStatusResult)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateStatusResult)(obj = (com.teldefen.master.vo.LGRebateStatusResult)new com.teldefen.master.vo.LGRebateStatusResult())), source);
                     ((com.teldefen.master.vo.LGRebateStatusResult)obj).iServer = (source.ReadInt32());
                     break;
-                case (int)4:
+                case 4:
                     if ((obj == (com.teldefen.master.vo.LGRebateStatusResult)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateStatusResult)(obj = (com.teldefen.master.vo.LGRebateStatusResult)new com.teldefen.master.vo.LGRebateStatusResult())), source);
                     ((com.teldefen.master.vo.LGRebateStatusResult)obj).iAvatarID = (source.ReadInt64());
                     break;
-                case (int)5:
+                case 5:
                     if ((obj == (com.teldefen.master.vo.LGRebateStatusResult)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateStatusResult)(obj = (com.teldefen.master.vo.LGRebateStatusResult)new com.teldefen.master.vo.LGRebateStatusResult())), source);
                     string resultText;
@@ -413,47 +413,47 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         string username;
         long avatarId;
         bool ok;
-        if ((number = (((com.teldefen.master.vo.LGRebateTakeResult)obj).iPartner)) != (int)0)
+        if ((number = (((com.teldefen.master.vo.LGRebateTakeResult)obj).iPartner)) != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(number, dest);
         }
         if ((username = (((com.teldefen.master.vo.LGRebateTakeResult)obj).sUsername)) != null)
         {
             if (!((username == "")))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(username, dest);
             }
         }
-        if ((number = (((com.teldefen.master.vo.LGRebateTakeResult)obj).iServer)) != (int)0)
+        if ((number = (((com.teldefen.master.vo.LGRebateTakeResult)obj).iServer)) != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(number, dest);
         }
-        if ((avatarId = (((com.teldefen.master.vo.LGRebateTakeResult)obj).iAvatarID)) != (long)0)
+        if ((avatarId = (((com.teldefen.master.vo.LGRebateTakeResult)obj).iAvatarID)) != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(avatarId, dest);
         }
         // iProductID 0 is omitted like the other integer fields. Example: 5 is written as 0x28
         // 0x05, since (5 << 3) | 0 = 0x28.
-        if ((number = (((com.teldefen.master.vo.LGRebateTakeResult)obj).iProductID)) != (int)0)
+        if ((number = (((com.teldefen.master.vo.LGRebateTakeResult)obj).iProductID)) != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(number, dest);
         }
         // A count of 0 is not written, so a zero count and a missing count read back the same.
-        if ((number = (((com.teldefen.master.vo.LGRebateTakeResult)obj).iCount)) != (int)0)
+        if ((number = (((com.teldefen.master.vo.LGRebateTakeResult)obj).iCount)) != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)6, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(number, dest);
         }
         // false is the default and is skipped. true is written as header 0x38, which is (7 << 3) |
         // 0, followed by the byte 0x01.
         if ((ok = (((com.teldefen.master.vo.LGRebateTakeResult)obj).bOK)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)7, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(ok, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(((com.teldefen.master.vo.LGRebateTakeResult)obj), dest);
@@ -465,12 +465,12 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {
             switch (field)
             {
-                case (int)1:
+                case 1:
                     if ((obj == (com.teldefen.master.vo.LGRebateTakeResult)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateTakeResult)(obj = (com.teldefen.master.vo.LGRebateTakeResult)new com.teldefen.master.vo.LGRebateTakeResult())), source);
                     ((com.teldefen.master.vo.LGRebateTakeResult)obj).iPartner = (source.ReadInt32());
                     break;
-                case (int)2:
+                case 2:
                     if ((obj == (com.teldefen.master.vo.LGRebateTakeResult)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateTakeResult)(obj = (com.teldefen.master.vo.LGRebateTakeResult)new com.teldefen.master.vo.LGRebateTakeResult())), source);
                     string username;
@@ -479,27 +479,27 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                         ((com.teldefen.master.vo.LGRebateTakeResult)obj).sUsername = username;
                     }
                     break;
-                case (int)3:
+                case 3:
                     if ((obj == (com.teldefen.master.vo.LGRebateTakeResult)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateTakeResult)(obj = (com.teldefen.master.vo.LGRebateTakeResult)new com.teldefen.master.vo.LGRebateTakeResult())), source);
                     ((com.teldefen.master.vo.LGRebateTakeResult)obj).iServer = (source.ReadInt32());
                     break;
-                case (int)4:
+                case 4:
                     if ((obj == (com.teldefen.master.vo.LGRebateTakeResult)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateTakeResult)(obj = (com.teldefen.master.vo.LGRebateTakeResult)new com.teldefen.master.vo.LGRebateTakeResult())), source);
                     ((com.teldefen.master.vo.LGRebateTakeResult)obj).iAvatarID = (source.ReadInt64());
                     break;
-                case (int)5:
+                case 5:
                     if ((obj == (com.teldefen.master.vo.LGRebateTakeResult)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateTakeResult)(obj = (com.teldefen.master.vo.LGRebateTakeResult)new com.teldefen.master.vo.LGRebateTakeResult())), source);
                     ((com.teldefen.master.vo.LGRebateTakeResult)obj).iProductID = (source.ReadInt32());
                     break;
-                case (int)6:
+                case 6:
                     if ((obj == (com.teldefen.master.vo.LGRebateTakeResult)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateTakeResult)(obj = (com.teldefen.master.vo.LGRebateTakeResult)new com.teldefen.master.vo.LGRebateTakeResult())), source);
                     ((com.teldefen.master.vo.LGRebateTakeResult)obj).iCount = (source.ReadInt32());
                     break;
-                case (int)7:
+                case 7:
                     if ((obj == (com.teldefen.master.vo.LGRebateTakeResult)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateTakeResult)(obj = (com.teldefen.master.vo.LGRebateTakeResult)new com.teldefen.master.vo.LGRebateTakeResult())), source);
                     ((com.teldefen.master.vo.LGRebateTakeResult)obj).bOK = (source.ReadBoolean());
@@ -536,7 +536,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 while ((enumerator.MoveNext()))
                 {
                     com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem item = (com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)enumerator.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                     // Each item is a length-delimited sub-message under field 1, and its length is
                     // filled in once EndSubItem knows the body size. Example: an item with only
                     // iActivityID 5 has the body 0x08 0x05, so the whole entry is 0x0A 0x02 0x08
@@ -560,7 +560,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {
             switch (field)
             {
-                case (int)1:
+                case 1:
                     if ((obj == (com.teldefen.master.vo.LGRetriveActivityResult)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRetriveActivityResult)(obj = (com.teldefen.master.vo.LGRetriveActivityResult)new com.teldefen.master.vo.LGRetriveActivityResult())), source);
                     System.Collections.Generic.List<com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem> activities;
@@ -613,21 +613,21 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int activityId;
         long startTime;
         long endTime;
-        if ((activityId = (((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)obj).iActivityID)) != (int)0)
+        if ((activityId = (((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)obj).iActivityID)) != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(activityId, dest);
         }
         // The start and end values are sent as plain int64 varints. A 0 is omitted and reads back
         // as 0 only when the constructor leaves it at 0.
-        if ((startTime = (((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)obj).iStartTime)) != (long)0)
+        if ((startTime = (((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)obj).iStartTime)) != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(startTime, dest);
         }
-        if ((endTime = (((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)obj).iEndTime)) != (long)0)
+        if ((endTime = (((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)obj).iEndTime)) != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(endTime, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)obj), dest);
@@ -643,17 +643,17 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {
             switch (field)
             {
-                case (int)1:
+                case 1:
                     if ((obj == (com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)(obj = (com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)new com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem())), source);
                     ((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)obj).iActivityID = (source.ReadInt32());
                     break;
-                case (int)2:
+                case 2:
                     if ((obj == (com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)(obj = (com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)new com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem())), source);
                     ((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)obj).iStartTime = (source.ReadInt64());
                     break;
-                case (int)3:
+                case 3:
                     if ((obj == (com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)null))
                         ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)(obj = (com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)new com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem())), source);
                     ((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)obj).iEndTime = (source.ReadInt64());

@@ -16,13 +16,13 @@ namespace com.teldefen.game.vo
         private long _avatarID;
         private long _equipID;
 
-        [ProtoMember((int)1, IsRequired = true, Name=@"avatarID", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(1, IsRequired = true, Name=@"avatarID", DataFormat = DataFormat.TwosComplement)]
         public long avatarID{
             get{ return _avatarID; }
             set{ _avatarID = value; }
         }
 
-        [ProtoMember((int)2, IsRequired = true, Name=@"equipID", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(2, IsRequired = true, Name=@"equipID", DataFormat = DataFormat.TwosComplement)]
         public long equipID{
             get{ return _equipID; }
             set{ _equipID = value; }

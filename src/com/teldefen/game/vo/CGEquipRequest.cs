@@ -15,7 +15,7 @@ namespace com.teldefen.game.vo
         /// </summary>
         private long _itemID;
 
-        [ProtoMember((int)1, IsRequired = true, Name=@"itemID", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(1, IsRequired = true, Name=@"itemID", DataFormat = DataFormat.TwosComplement)]
         public long itemID{
             get{ return _itemID; }
             set{ _itemID = value; }

@@ -16,13 +16,13 @@ namespace com.teldefen.game.vo
         private int _iQuestionID;
         private bool _bAnswer;
 
-        [ProtoMember((int)1, IsRequired = true, Name=@"iQuestionID", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(1, IsRequired = true, Name=@"iQuestionID", DataFormat = DataFormat.TwosComplement)]
         public int iQuestionID{
             get{ return _iQuestionID; }
             set{ _iQuestionID = value; }
         }
 
-        [ProtoMember((int)2, IsRequired = true, Name=@"bAnswer", DataFormat = DataFormat.Default)]
+        [ProtoMember(2, IsRequired = true, Name=@"bAnswer", DataFormat = DataFormat.Default)]
         public bool bAnswer{
             get{ return _bAnswer; }
             set{ _bAnswer = value; }

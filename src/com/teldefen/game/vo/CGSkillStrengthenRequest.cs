@@ -11,7 +11,7 @@ namespace com.teldefen.game.vo {
         /// Defaults to 1 with a matching DefaultValue, so a request that omits iCount means one
         /// strengthen, and sending 1 writes nothing.
         /// </summary>
-        private int _iCount = (int)1;
+        private int _iCount = 1;
 
         private global::ProtoBuf.IExtension extensionObject;
 
@@ -24,7 +24,7 @@ namespace com.teldefen.game.vo {
         /// <summary>
         /// Changing this default alters what older senders' omitted field means on read.
         /// </summary>
-        [global::System.ComponentModel.DefaultValue((int)1)]
+        [global::System.ComponentModel.DefaultValue(1)]
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"iCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int iCount
         {

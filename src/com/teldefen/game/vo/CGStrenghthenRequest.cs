@@ -18,14 +18,14 @@ namespace com.teldefen.game.vo
         /// </summary>
         private int _count = 1;
 
-        [ProtoMember((int)1, IsRequired = true, Name=@"itemID", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(1, IsRequired = true, Name=@"itemID", DataFormat = DataFormat.TwosComplement)]
         public long itemID{
             get{ return _itemID; }
             set{ _itemID = value; }
         }
 
         [DefaultValue(1)]
-        [ProtoMember((int)2, IsRequired = false, Name=@"count", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(2, IsRequired = false, Name=@"count", DataFormat = DataFormat.TwosComplement)]
         public int count{
             get{ return _count; }
             set{ _count = value; }

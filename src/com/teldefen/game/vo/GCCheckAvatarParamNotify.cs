@@ -44,19 +44,19 @@ namespace com.teldefen.game.vo
         /// Required field: protobuf-net writes it even when null or empty and throws on deserialize
         /// if it is absent.
         /// </summary>
-        [ProtoMember((int)1, IsRequired = true, Name=@"avatarName", DataFormat = DataFormat.Default)]
+        [ProtoMember(1, IsRequired = true, Name=@"avatarName", DataFormat = DataFormat.Default)]
         public string avatarName{
             get{ return _avatarName; }
             set{ _avatarName = value; }
         }
 
-        [ProtoMember((int)2, IsRequired = true, Name=@"avatarLv", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(2, IsRequired = true, Name=@"avatarLv", DataFormat = DataFormat.TwosComplement)]
         public int avatarLv{
             get{ return _avatarLv; }
             set{ _avatarLv = value; }
         }
 
-        [ProtoMember((int)3, IsRequired = true, Name=@"avatarContentID", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(3, IsRequired = true, Name=@"avatarContentID", DataFormat = DataFormat.TwosComplement)]
         public int avatarContentID{
             get{ return _avatarContentID; }
             set{ _avatarContentID = value; }
@@ -67,7 +67,7 @@ namespace com.teldefen.game.vo
         /// </summary>
         private readonly List<int> _lSuitIDs = new List<int>();
 
-        [ProtoMember((int)4, Name=@"lSuitIDs", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(4, Name=@"lSuitIDs", DataFormat = DataFormat.TwosComplement)]
         public List<int> lSuitIDs{get{ return _lSuitIDs;}}
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace com.teldefen.game.vo
         /// zero stat and an absent stat read back the same.
         /// </summary>
         [DefaultValue(default(int))]
-        [ProtoMember((int)5, IsRequired = false, Name=@"battlePower", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(5, IsRequired = false, Name=@"battlePower", DataFormat = DataFormat.TwosComplement)]
         public int battlePower{
             get{ return _battlePower; }
             set{ _battlePower = value; }
@@ -86,85 +86,85 @@ namespace com.teldefen.game.vo
         /// </summary>
         private readonly List<long> _lEquips = new List<long>();
 
-        [ProtoMember((int)6, Name=@"lEquips", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(6, Name=@"lEquips", DataFormat = DataFormat.TwosComplement)]
         public List<long> lEquips{get{ return _lEquips;}}
         private readonly List<long> _lEquipContents = new List<long>();
 
-        [ProtoMember((int)7, Name=@"lEquipContents", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(7, Name=@"lEquipContents", DataFormat = DataFormat.TwosComplement)]
         public List<long> lEquipContents{get{ return _lEquipContents;}}
 
         [DefaultValue(default(int))]
-        [ProtoMember((int)8, IsRequired = false, Name=@"phyatt", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(8, IsRequired = false, Name=@"phyatt", DataFormat = DataFormat.TwosComplement)]
         public int phyatt{
             get{ return _phyatt; }
             set{ _phyatt = value; }
         }
 
         [DefaultValue(default(int))]
-        [ProtoMember((int)9, IsRequired = false, Name=@"phydef", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(9, IsRequired = false, Name=@"phydef", DataFormat = DataFormat.TwosComplement)]
         public int phydef{
             get{ return _phydef; }
             set{ _phydef = value; }
         }
 
         [DefaultValue(default(int))]
-        [ProtoMember((int)10, IsRequired = false, Name=@"skiatt", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(10, IsRequired = false, Name=@"skiatt", DataFormat = DataFormat.TwosComplement)]
         public int skiatt{
             get{ return _skiatt; }
             set{ _skiatt = value; }
         }
 
         [DefaultValue(default(int))]
-        [ProtoMember((int)11, IsRequired = false, Name=@"skidef", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(11, IsRequired = false, Name=@"skidef", DataFormat = DataFormat.TwosComplement)]
         public int skidef{
             get{ return _skidef; }
             set{ _skidef = value; }
         }
 
         [DefaultValue(default(int))]
-        [ProtoMember((int)12, IsRequired = false, Name=@"hp", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(12, IsRequired = false, Name=@"hp", DataFormat = DataFormat.TwosComplement)]
         public int hp{
             get{ return _hp; }
             set{ _hp = value; }
         }
 
         [DefaultValue(default(long))]
-        [ProtoMember((int)13, IsRequired = false, Name=@"avatarID", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(13, IsRequired = false, Name=@"avatarID", DataFormat = DataFormat.TwosComplement)]
         public long avatarID{
             get{ return _avatarID; }
             set{ _avatarID = value; }
         }
 
         [DefaultValue(default(int))]
-        [ProtoMember((int)14, IsRequired = false, Name=@"trudam", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(14, IsRequired = false, Name=@"trudam", DataFormat = DataFormat.TwosComplement)]
         public int trudam{
             get{ return _trudam; }
             set{ _trudam = value; }
         }
 
         [DefaultValue(default(int))]
-        [ProtoMember((int)15, IsRequired = false, Name=@"crit", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(15, IsRequired = false, Name=@"crit", DataFormat = DataFormat.TwosComplement)]
         public int crit{
             get{ return _crit; }
             set{ _crit = value; }
         }
 
         [DefaultValue(default(int))]
-        [ProtoMember((int)16, IsRequired = false, Name=@"crires", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(16, IsRequired = false, Name=@"crires", DataFormat = DataFormat.TwosComplement)]
         public int crires{
             get{ return _crires; }
             set{ _crires = value; }
         }
 
         [DefaultValue(default(int))]
-        [ProtoMember((int)17, IsRequired = false, Name=@"reddam", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(17, IsRequired = false, Name=@"reddam", DataFormat = DataFormat.TwosComplement)]
         public int reddam{
             get{ return _reddam; }
             set{ _reddam = value; }
         }
 
         [DefaultValue(default(int))]
-        [ProtoMember((int)18, IsRequired = false, Name=@"critdam", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(18, IsRequired = false, Name=@"critdam", DataFormat = DataFormat.TwosComplement)]
         public int critdam{
             get{ return _critdam; }
             set{ _critdam = value; }
@@ -174,7 +174,7 @@ namespace com.teldefen.game.vo
         /// Nested messages default to null, so a reader must check skillUpdateData before use.
         /// </summary>
         [DefaultValue(null)]
-        [ProtoMember((int)19, IsRequired = false, Name=@"skillUpdateData", DataFormat = DataFormat.Default)]
+        [ProtoMember(19, IsRequired = false, Name=@"skillUpdateData", DataFormat = DataFormat.Default)]
         public com.teldefen.game.vo.GCSkillUpdateData skillUpdateData{
             get{ return _skillUpdateData; }
             set{ _skillUpdateData = value; }
@@ -185,21 +185,21 @@ namespace com.teldefen.game.vo
         /// Teammate, not as unknown.
         /// </summary>
         [DefaultValue(GCCheckAvatarParamNotify.ECamp.Teammate)]
-        [ProtoMember((int)20, IsRequired = false, Name=@"eCamp", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(20, IsRequired = false, Name=@"eCamp", DataFormat = DataFormat.TwosComplement)]
         public GCCheckAvatarParamNotify.ECamp eCamp{
             get{ return _eCamp; }
             set{ _eCamp = value; }
         }
 
         [DefaultValue(default(int))]
-        [ProtoMember((int)21, IsRequired = false, Name=@"randomSeedsCursor", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(21, IsRequired = false, Name=@"randomSeedsCursor", DataFormat = DataFormat.TwosComplement)]
         public int randomSeedsCursor{
             get{ return _randomSeedsCursor; }
             set{ _randomSeedsCursor = value; }
         }
 
         [DefaultValue(default(int))]
-        [ProtoMember((int)22, IsRequired = false, Name=@"curhp", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(22, IsRequired = false, Name=@"curhp", DataFormat = DataFormat.TwosComplement)]
         public int curhp{
             get{ return _curhp; }
             set{ _curhp = value; }
@@ -209,14 +209,14 @@ namespace com.teldefen.game.vo
         /// Null when the sender leaves it out.
         /// </summary>
         [DefaultValue(null)]
-        [ProtoMember((int)23, IsRequired = false, Name=@"paramList", DataFormat = DataFormat.Default)]
+        [ProtoMember(23, IsRequired = false, Name=@"paramList", DataFormat = DataFormat.Default)]
         public com.teldefen.game.vo.ParamUpdateList paramList{
             get{ return _paramList; }
             set{ _paramList = value; }
         }
 
         [DefaultValue(default(int))]
-        [ProtoMember((int)24, IsRequired = false, Name=@"suitLevel1", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(24, IsRequired = false, Name=@"suitLevel1", DataFormat = DataFormat.TwosComplement)]
         public int suitLevel1{
             get{ return _suitLevel1; }
             set{ _suitLevel1 = value; }
@@ -228,14 +228,14 @@ namespace com.teldefen.game.vo
         private string _gildName = "";
 
         [DefaultValue("")]
-        [ProtoMember((int)25, IsRequired = false, Name=@"gildName", DataFormat = DataFormat.Default)]
+        [ProtoMember(25, IsRequired = false, Name=@"gildName", DataFormat = DataFormat.Default)]
         public string gildName{
             get{ return _gildName; }
             set{ _gildName = value; }
         }
 
         [DefaultValue(default(int))]
-        [ProtoMember((int)26, IsRequired = false, Name=@"titleID", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(26, IsRequired = false, Name=@"titleID", DataFormat = DataFormat.TwosComplement)]
         public int titleID{
             get{ return _titleID; }
             set{ _titleID = value; }

@@ -20,7 +20,7 @@ namespace com.teldefen.game.vo
         private GCCheckEquipResult.EResult _eResult;
         private long _itemID;
 
-        [ProtoMember((int)1, IsRequired = true, Name=@"eResult", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(1, IsRequired = true, Name=@"eResult", DataFormat = DataFormat.TwosComplement)]
         public GCCheckEquipResult.EResult eResult{
             get{ return _eResult; }
             set{ _eResult = value; }
@@ -31,7 +31,7 @@ namespace com.teldefen.game.vo
         /// told apart.
         /// </summary>
         [DefaultValue(default(long))]
-        [ProtoMember((int)2, IsRequired = false, Name=@"itemID", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(2, IsRequired = false, Name=@"itemID", DataFormat = DataFormat.TwosComplement)]
         public long itemID{
             get{ return _itemID; }
             set{ _itemID = value; }
@@ -41,7 +41,7 @@ namespace com.teldefen.game.vo
         /// </summary>
         private readonly List<com.teldefen.game.vo.ParamUpdate> _paramUpdates = new List<com.teldefen.game.vo.ParamUpdate>();
 
-        [ProtoMember((int)3, Name=@"paramUpdates", DataFormat = DataFormat.Default)]
+        [ProtoMember(3, Name=@"paramUpdates", DataFormat = DataFormat.Default)]
         public List<com.teldefen.game.vo.ParamUpdate> paramUpdates{get{ return _paramUpdates;}}
         private IExtension extensionObject;
 

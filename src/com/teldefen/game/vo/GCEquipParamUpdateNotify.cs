@@ -18,13 +18,13 @@ namespace com.teldefen.game.vo
         private long _itemID;
         private bool _isMine;
 
-        [ProtoMember((int)1, IsRequired = true, Name=@"itemID", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(1, IsRequired = true, Name=@"itemID", DataFormat = DataFormat.TwosComplement)]
         public long itemID{
             get{ return _itemID; }
             set{ _itemID = value; }
         }
 
-        [ProtoMember((int)2, IsRequired = true, Name=@"isMine", DataFormat = DataFormat.Default)]
+        [ProtoMember(2, IsRequired = true, Name=@"isMine", DataFormat = DataFormat.Default)]
         public bool isMine{
             get{ return _isMine; }
             set{ _isMine = value; }
@@ -34,7 +34,7 @@ namespace com.teldefen.game.vo
         /// </summary>
         private readonly List<com.teldefen.game.vo.ParamUpdate> _paramUpdates = new List<com.teldefen.game.vo.ParamUpdate>();
 
-        [ProtoMember((int)3, Name=@"paramUpdates", DataFormat = DataFormat.Default)]
+        [ProtoMember(3, Name=@"paramUpdates", DataFormat = DataFormat.Default)]
         public List<com.teldefen.game.vo.ParamUpdate> paramUpdates{get{ return _paramUpdates;}}
         private IExtension extensionObject;
 

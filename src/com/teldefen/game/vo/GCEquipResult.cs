@@ -17,7 +17,7 @@ namespace com.teldefen.game.vo
         private GCEquipResult.EResult _eResult;
         private long _equipID;
 
-        [ProtoMember((int)1, IsRequired = true, Name=@"eResult", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(1, IsRequired = true, Name=@"eResult", DataFormat = DataFormat.TwosComplement)]
         public GCEquipResult.EResult eResult{
             get{ return _eResult; }
             set{ _eResult = value; }
@@ -27,7 +27,7 @@ namespace com.teldefen.game.vo
         /// Optional and 0 when absent, so readers should check eResult before using it.
         /// </summary>
         [DefaultValue(default(long))]
-        [ProtoMember((int)2, IsRequired = false, Name=@"equipID", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(2, IsRequired = false, Name=@"equipID", DataFormat = DataFormat.TwosComplement)]
         public long equipID{
             get{ return _equipID; }
             set{ _equipID = value; }

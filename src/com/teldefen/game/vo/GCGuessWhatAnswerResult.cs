@@ -23,21 +23,21 @@ namespace com.teldefen.game.vo
         private GCGuessWhatAnswerResult.EGuessWhatRewardType _eRewardType = GCGuessWhatAnswerResult.EGuessWhatRewardType.Exp;
         private int _iRewardValue;
 
-        [ProtoMember((int)1, IsRequired = true, Name=@"eResult", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(1, IsRequired = true, Name=@"eResult", DataFormat = DataFormat.TwosComplement)]
         public GCGuessWhatAnswerResult.EGuessWhatAnswerResult eResult{
             get{ return _eResult; }
             set{ _eResult = value; }
         }
 
         [DefaultValue(GCGuessWhatAnswerResult.EGuessWhatRewardType.Exp)]
-        [ProtoMember((int)2, IsRequired = false, Name=@"eRewardType", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(2, IsRequired = false, Name=@"eRewardType", DataFormat = DataFormat.TwosComplement)]
         public GCGuessWhatAnswerResult.EGuessWhatRewardType eRewardType{
             get{ return _eRewardType; }
             set{ _eRewardType = value; }
         }
 
         [DefaultValue(default(int))]
-        [ProtoMember((int)3, IsRequired = false, Name=@"iRewardValue", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(3, IsRequired = false, Name=@"iRewardValue", DataFormat = DataFormat.TwosComplement)]
         public int iRewardValue{
             get{ return _iRewardValue; }
             set{ _iRewardValue = value; }

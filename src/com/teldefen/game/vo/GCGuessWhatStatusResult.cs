@@ -20,7 +20,7 @@ namespace com.teldefen.game.vo
         private string _sQuestions = "";
 
         [DefaultValue("")]
-        [ProtoMember((int)1, IsRequired = false, Name=@"sQuestions", DataFormat = DataFormat.Default)]
+        [ProtoMember(1, IsRequired = false, Name=@"sQuestions", DataFormat = DataFormat.Default)]
         public string sQuestions{
             get{ return _sQuestions; }
             set{ _sQuestions = value; }
@@ -30,14 +30,14 @@ namespace com.teldefen.game.vo
         /// Both counts default to 0 and are skipped when 0, so a missing field reads as 0.
         /// </summary>
         [DefaultValue(default(int))]
-        [ProtoMember((int)2, IsRequired = false, Name=@"iAnswerQuestionNum", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(2, IsRequired = false, Name=@"iAnswerQuestionNum", DataFormat = DataFormat.TwosComplement)]
         public int iAnswerQuestionNum{
             get{ return _iAnswerQuestionNum; }
             set{ _iAnswerQuestionNum = value; }
         }
 
         [DefaultValue(default(int))]
-        [ProtoMember((int)3, IsRequired = false, Name=@"iCorrectQuestionNum", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(3, IsRequired = false, Name=@"iCorrectQuestionNum", DataFormat = DataFormat.TwosComplement)]
         public int iCorrectQuestionNum{
             get{ return _iCorrectQuestionNum; }
             set{ _iCorrectQuestionNum = value; }
@@ -47,7 +47,7 @@ namespace com.teldefen.game.vo
         /// The unit is not fixed here; 0 is also what an absent value reads as.
         /// </summary>
         [DefaultValue(default(int))]
-        [ProtoMember((int)4, IsRequired = false, Name=@"iColdTime", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(4, IsRequired = false, Name=@"iColdTime", DataFormat = DataFormat.TwosComplement)]
         public int iColdTime{
             get{ return _iColdTime; }
             set{ _iColdTime = value; }

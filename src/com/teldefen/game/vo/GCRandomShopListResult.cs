@@ -18,7 +18,7 @@ namespace com.teldefen.game.vo
         /// </summary>
         private readonly List<GCRandomShopListResult.PktGoodsData> _lGoodsData = new List<GCRandomShopListResult.PktGoodsData>();
 
-        [ProtoMember((int)1, Name=@"lGoodsData", DataFormat = DataFormat.Default)]
+        [ProtoMember(1, Name=@"lGoodsData", DataFormat = DataFormat.Default)]
         public List<GCRandomShopListResult.PktGoodsData> lGoodsData{get{ return _lGoodsData;}}
         private IExtension extensionObject;
 
@@ -38,14 +38,14 @@ namespace com.teldefen.game.vo
             private int _goodsID;
             private bool _bSoldOut;
 
-            [ProtoMember((int)1, IsRequired = true, Name=@"goodsID", DataFormat = DataFormat.TwosComplement)]
+            [ProtoMember(1, IsRequired = true, Name=@"goodsID", DataFormat = DataFormat.TwosComplement)]
             public int goodsID{
                 get{ return _goodsID; }
                 set{ _goodsID = value; }
             }
 
             [DefaultValue(false)]
-            [ProtoMember((int)2, IsRequired = false, Name=@"bSoldOut", DataFormat = DataFormat.Default)]
+            [ProtoMember(2, IsRequired = false, Name=@"bSoldOut", DataFormat = DataFormat.Default)]
             public bool bSoldOut{
                 get{ return _bSoldOut; }
                 set{ _bSoldOut = value; }

@@ -31,12 +31,12 @@ namespace com.teldefen.game.vo {
             /// Starts at 1 to match DefaultValue(1): a quality of 1 is not written and a missing
             /// value reads as 1, not 0.
             /// </summary>
-            private int _iQuality = (int)1;
+            private int _iQuality = 1;
 
             /// <summary>
             /// Same rule as quality: level 1 is omitted on the wire and restored as 1 on read.
             /// </summary>
-            private int _iLevel = (int)1;
+            private int _iLevel = 1;
 
             /// <summary>
             /// Defaults to 0; a zero count is not sent.
@@ -60,14 +60,14 @@ namespace com.teldefen.game.vo {
             /// This must stay equal to the initializer above, or a value of 1 would be dropped on
             /// write yet read back as 0.
             /// </summary>
-            [global::System.ComponentModel.DefaultValue((int)1)]
+            [global::System.ComponentModel.DefaultValue(1)]
             [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"iQuality", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public int iQuality
             {
                 get { return _iQuality; }
                 set { _iQuality = value; }
             }
-            [global::System.ComponentModel.DefaultValue((int)1)]
+            [global::System.ComponentModel.DefaultValue(1)]
             [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"iLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
             public int iLevel
             {

@@ -15,7 +15,7 @@ namespace com.teldefen.game.vo
         /// </summary>
         private GCStrenghthenResult.EResult _eResult;
 
-        [ProtoMember((int)1, IsRequired = true, Name=@"eResult", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(1, IsRequired = true, Name=@"eResult", DataFormat = DataFormat.TwosComplement)]
         public GCStrenghthenResult.EResult eResult{
             get{ return _eResult; }
             set{ _eResult = value; }

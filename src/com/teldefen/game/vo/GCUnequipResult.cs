@@ -17,13 +17,13 @@ namespace com.teldefen.game.vo
         private long _itemID;
         private GCUnequipResult.EResult _eResult;
 
-        [ProtoMember((int)1, IsRequired = true, Name=@"itemID", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(1, IsRequired = true, Name=@"itemID", DataFormat = DataFormat.TwosComplement)]
         public long itemID{
             get{ return _itemID; }
             set{ _itemID = value; }
         }
 
-        [ProtoMember((int)2, IsRequired = true, Name=@"eResult", DataFormat = DataFormat.TwosComplement)]
+        [ProtoMember(2, IsRequired = true, Name=@"eResult", DataFormat = DataFormat.TwosComplement)]
         public GCUnequipResult.EResult eResult{
             get{ return _eResult; }
             set{ _eResult = value; }

@@ -45,9 +45,9 @@ namespace com.teldefen.game.vo {
         /// Starts at -1 to match its DefaultValue; -1 is omitted on the wire, so a missing
         /// suitLevel reads back as -1, while 0 is sent explicitly.
         /// </summary>
-        private int _suitLevel = (int)-1;
+        private int _suitLevel = -1;
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"suitLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int suitLevel
         {
             get { return _suitLevel; }

@@ -78,7 +78,7 @@ namespace com.teldefen.game.vo {
     /// </summary>
     private int _suitID;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"suitID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int suitID
     {
       get { return _suitID; }
@@ -211,7 +211,7 @@ namespace com.teldefen.game.vo {
     /// </summary>
     private int _suitID;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"suitID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int suitID
     {
       get { return _suitID; }
@@ -527,7 +527,7 @@ namespace com.teldefen.game.vo {
     
     private int _iProductID;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"iProductID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int iProductID
     {
       get { return _iProductID; }
@@ -597,7 +597,7 @@ namespace com.teldefen.game.vo {
     
     private int _iType;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"iType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int iType
     {
       get { return _iType; }
@@ -609,7 +609,7 @@ namespace com.teldefen.game.vo {
     /// </summary>
     private int _iResult;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"iResult", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int iResult
     {
       get { return _iResult; }
@@ -654,7 +654,7 @@ namespace com.teldefen.game.vo {
     
     private int _level;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int level
     {
       get { return _level; }
@@ -663,7 +663,7 @@ namespace com.teldefen.game.vo {
 
     private int _contentID;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"contentID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int contentID
     {
       get { return _contentID; }
@@ -672,7 +672,7 @@ namespace com.teldefen.game.vo {
 
     private int _suitID1;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"suitID1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int suitID1
     {
       get { return _suitID1; }
@@ -681,7 +681,7 @@ namespace com.teldefen.game.vo {
 
     private int _suitID2;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"suitID2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int suitID2
     {
       get { return _suitID2; }
@@ -690,7 +690,7 @@ namespace com.teldefen.game.vo {
 
     private int _suitID3;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"suitID3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int suitID3
     {
       get { return _suitID3; }
@@ -712,7 +712,7 @@ namespace com.teldefen.game.vo {
     /// </summary>
     private int _suitID1Level;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"suitID1Level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int suitID1Level
     {
       get { return _suitID1Level; }

@@ -469,9 +469,9 @@ namespace com.teldefen.game.vo {
     /// For example, count = 3 is written as field 2, while count = 1 produces no field 2 at all.
     /// Setting 0 is written explicitly, because 0 differs from the default.
     /// </summary>
-    private int _count = (int)1;
+    private int _count = 1;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)1)]
+    [global::System.ComponentModel.DefaultValue(1)]
     public int count {
       get { return _count; }
       set { _count = value; }
