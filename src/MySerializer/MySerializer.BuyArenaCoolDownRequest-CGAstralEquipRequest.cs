@@ -166,19 +166,19 @@ public sealed partial class MySerializer : TypeModel
         int num = source.ReadInt32();
         if (num == 0)
         {
-            tempResult = (com.teldefen.game.vo.BuyArenaCoolDownResult.ECoolDownResult)0;
+            tempResult = com.teldefen.game.vo.BuyArenaCoolDownResult.ECoolDownResult.Succ;
         }
         else if (num == 1)
         {
-            tempResult = (com.teldefen.game.vo.BuyArenaCoolDownResult.ECoolDownResult)1;
+            tempResult = com.teldefen.game.vo.BuyArenaCoolDownResult.ECoolDownResult.GoldNotEnough;
         }
         else if (num == 2)
         {
-            tempResult = (com.teldefen.game.vo.BuyArenaCoolDownResult.ECoolDownResult)2;
+            tempResult = com.teldefen.game.vo.BuyArenaCoolDownResult.ECoolDownResult.CoolDownOver;
         }
         else if (num == 2048)
         {
-            tempResult = (com.teldefen.game.vo.BuyArenaCoolDownResult.ECoolDownResult)2048;
+            tempResult = com.teldefen.game.vo.BuyArenaCoolDownResult.ECoolDownResult.SystemError;
         }
         else
         {
@@ -328,19 +328,19 @@ public sealed partial class MySerializer : TypeModel
         int num = source.ReadInt32();
         if (num == 0)
         {
-            tempResult = (com.teldefen.game.vo.BuyArenaNumResult.ENumResult)0;
+            tempResult = com.teldefen.game.vo.BuyArenaNumResult.ENumResult.Succ;
         }
         else if (num == 1)
         {
-            tempResult = (com.teldefen.game.vo.BuyArenaNumResult.ENumResult)1;
+            tempResult = com.teldefen.game.vo.BuyArenaNumResult.ENumResult.GoldNotEnough;
         }
         else if (num == 2)
         {
-            tempResult = (com.teldefen.game.vo.BuyArenaNumResult.ENumResult)2;
+            tempResult = com.teldefen.game.vo.BuyArenaNumResult.ENumResult.VIPLimit;
         }
         else if (num == 2048)
         {
-            tempResult = (com.teldefen.game.vo.BuyArenaNumResult.ENumResult)2048;
+            tempResult = com.teldefen.game.vo.BuyArenaNumResult.ENumResult.SystemError;
         }
         else
         {
@@ -745,19 +745,19 @@ public sealed partial class MySerializer : TypeModel
                         // of falling back to a default.
                         if (num2 == 1)
                         {
-                            tempReadValue = (com.teldefen.game.vo.FriendCell.EType)1;
+                            tempReadValue = com.teldefen.game.vo.FriendCell.EType.Friend;
                         }
                         else if (num2 == 2)
                         {
-                            tempReadValue = (com.teldefen.game.vo.FriendCell.EType)2;
+                            tempReadValue = com.teldefen.game.vo.FriendCell.EType.Black;
                         }
                         else if (num2 == 3)
                         {
-                            tempReadValue = (com.teldefen.game.vo.FriendCell.EType)3;
+                            tempReadValue = com.teldefen.game.vo.FriendCell.EType.Temp;
                         }
                         else if (num2 == 4)
                         {
-                            tempReadValue = (com.teldefen.game.vo.FriendCell.EType)4;
+                            tempReadValue = com.teldefen.game.vo.FriendCell.EType.Num;
                         }
                         else
                         {

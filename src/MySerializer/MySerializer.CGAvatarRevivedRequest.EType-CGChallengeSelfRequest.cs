@@ -343,15 +343,15 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // PU is treated as the default and is never put on the wire. A reader that finds no
         // field 5 keeps whatever eVerifyType the constructor set. Only RM produces bytes here:
         // tag 0x28 (field 5, varint) followed by 0x02.
-        if(tmp13 != (com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.PU))
+        if(tmp13 != com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.PU)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             switch(tmp13)
             {
-                case (com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.PU):
+                case com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.PU:
                  { ProtoBuf.ProtoWriter.WriteInt32(1, dest);
  break; }
-                case (com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.RM):
+                case com.teldefen.game.vo.CGBillingVerifyRequest.EVerifyType.RM:
                  { ProtoBuf.ProtoWriter.WriteInt32(2, dest);
  break; }
                 default:
@@ -789,10 +789,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(tmp26)
         {
-            case (com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.Elite):
+            case com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.Elite:
              { ProtoBuf.ProtoWriter.WriteInt32(1, dest);
  break; }
-            case (com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.Devil):
+            case com.teldefen.game.vo.CGBuySubLevelCountRequest.EType.Devil:
              { ProtoBuf.ProtoWriter.WriteInt32(3, dest);
  break; }
             default:
@@ -972,13 +972,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(tmp29)
         {
-            case (com.teldefen.game.vo.CGChallengeSelfRequest.EType.easy):
+            case com.teldefen.game.vo.CGChallengeSelfRequest.EType.easy:
              { ProtoBuf.ProtoWriter.WriteInt32(1, dest);
  break; }
-            case (com.teldefen.game.vo.CGChallengeSelfRequest.EType.normal):
+            case com.teldefen.game.vo.CGChallengeSelfRequest.EType.normal:
              { ProtoBuf.ProtoWriter.WriteInt32(2, dest);
  break; }
-            case (com.teldefen.game.vo.CGChallengeSelfRequest.EType.hard):
+            case com.teldefen.game.vo.CGChallengeSelfRequest.EType.hard:
              { ProtoBuf.ProtoWriter.WriteInt32(3, dest);
  break; }
             default:

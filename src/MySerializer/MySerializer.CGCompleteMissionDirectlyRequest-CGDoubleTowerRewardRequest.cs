@@ -701,16 +701,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                         // included, goes to ThrowEnumException.
                         switch (num2) {
                             case 1:
-                            result = (com.teldefen.game.vo.FriendCell.EType.Friend);
+                            result = com.teldefen.game.vo.FriendCell.EType.Friend;
                             break;
                             case 2:
-                            result = (com.teldefen.game.vo.FriendCell.EType.Black);
+                            result = com.teldefen.game.vo.FriendCell.EType.Black;
                             break;
                             case 3:
-                            result = (com.teldefen.game.vo.FriendCell.EType.Temp);
+                            result = com.teldefen.game.vo.FriendCell.EType.Temp;
                             break;
                             case 4:
-                            result = (com.teldefen.game.vo.FriendCell.EType.Num);
+                            result = com.teldefen.game.vo.FriendCell.EType.Num;
                             break;
                             default:
                             source.ThrowEnumException(typeof(com.teldefen.game.vo.FriendCell.EType), num2);

@@ -96,11 +96,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     switch(key)
                     {
                         case 1:
-                            type = ((com.teldefen.game.vo.CGKingGameCheckRequest.EType) 1);
+                            type = com.teldefen.game.vo.CGKingGameCheckRequest.EType.Flower;
                             break;
                         
                         case 2:
-                            type = ((com.teldefen.game.vo.CGKingGameCheckRequest.EType) 2);
+                            type = com.teldefen.game.vo.CGKingGameCheckRequest.EType.Egg;
                             break;
                         
                         default:
@@ -169,11 +169,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         switch(key)
         {
             case 1:
-                type = ((com.teldefen.game.vo.CGKingGameCheckRequest.EType) 1);
+                type = com.teldefen.game.vo.CGKingGameCheckRequest.EType.Flower;
                 break;
             
             case 2:
-                type = ((com.teldefen.game.vo.CGKingGameCheckRequest.EType) 2);
+                type = com.teldefen.game.vo.CGKingGameCheckRequest.EType.Egg;
                 break;
             
             default:

@@ -51,10 +51,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                         source.ThrowEnumException(typeof(com.teldefen.game.vo.ENumPayLottery), enumValue);
                         break;
                     case 1:
-                        eType = (com.teldefen.game.vo.ENumPayLottery)1;
+                        eType = com.teldefen.game.vo.ENumPayLottery.Common;
                         break;
                     case 2:
-                        eType = (com.teldefen.game.vo.ENumPayLottery)2;
+                        eType = com.teldefen.game.vo.ENumPayLottery.Gem;
                         break;
                 }
                 // If field 1 appears more than once, each occurrence overwrites the last, so the
@@ -89,7 +89,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         com.teldefen.game.vo.ENumPayLottery eType = instance.eType;
         // The value 1 is never written. A reader leaves eType untouched when field 1 is absent, so
         // 1 comes back only if the receiving instance already holds 1.
-        if (eType != (com.teldefen.game.vo.ENumPayLottery)1)
+        if (eType != com.teldefen.game.vo.ENumPayLottery.Common)
         {
             // Field 1 with varint wire type gives the tag byte (1 << 3) | 0 = 0x08.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -101,10 +101,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)value);
                     break;
-                case (com.teldefen.game.vo.ENumPayLottery)1:
+                case com.teldefen.game.vo.ENumPayLottery.Common:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case (com.teldefen.game.vo.ENumPayLottery)2:
+                case com.teldefen.game.vo.ENumPayLottery.Gem:
                     // The value 2 goes out as the two bytes 08 02.
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
@@ -150,10 +150,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                         source.ThrowEnumException(typeof(com.teldefen.game.vo.ENumPayLottery), enumValue);
                         break;
                     case 1:
-                        eType = (com.teldefen.game.vo.ENumPayLottery)1;
+                        eType = com.teldefen.game.vo.ENumPayLottery.Common;
                         break;
                     case 2:
-                        eType = (com.teldefen.game.vo.ENumPayLottery)2;
+                        eType = com.teldefen.game.vo.ENumPayLottery.Gem;
                         break;
                 }
                 // Last occurrence wins, and eType is left unchanged when field 1 is missing.
@@ -181,7 +181,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         }
         com.teldefen.game.vo.ENumPayLottery eType = instance.eType;
         // With eType equal to 1 and no extension data, the whole message is zero bytes.
-        if (eType != (com.teldefen.game.vo.ENumPayLottery)1)
+        if (eType != com.teldefen.game.vo.ENumPayLottery.Common)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             com.teldefen.game.vo.ENumPayLottery value = eType;
@@ -190,10 +190,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)value);
                     break;
-                case (com.teldefen.game.vo.ENumPayLottery)1:
+                case com.teldefen.game.vo.ENumPayLottery.Common:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case (com.teldefen.game.vo.ENumPayLottery)2:
+                case com.teldefen.game.vo.ENumPayLottery.Gem:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
             }
@@ -237,10 +237,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                         source.ThrowEnumException(typeof(com.teldefen.game.vo.ENumPayLottery), enumValue);
                         break;
                     case 1:
-                        eType = (com.teldefen.game.vo.ENumPayLottery)1;
+                        eType = com.teldefen.game.vo.ENumPayLottery.Common;
                         break;
                     case 2:
-                        eType = (com.teldefen.game.vo.ENumPayLottery)2;
+                        eType = com.teldefen.game.vo.ENumPayLottery.Gem;
                         break;
                 }
                 target.eType = eType;

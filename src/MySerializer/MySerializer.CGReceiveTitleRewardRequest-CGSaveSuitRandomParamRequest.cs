@@ -323,10 +323,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 				switch (requestValue)
 				{
 				case 1:
-					requestTarget.eRequest = (com.teldefen.game.vo.CGCommonInviteRequest.EType)1;
+					requestTarget.eRequest = com.teldefen.game.vo.CGCommonInviteRequest.EType.pvp;
 					break;
 				case 2:
-					requestTarget.eRequest = (com.teldefen.game.vo.CGCommonInviteRequest.EType)2;
+					requestTarget.eRequest = com.teldefen.game.vo.CGCommonInviteRequest.EType.team;
 					break;
 				default:
 					source.ThrowEnumException(typeof(com.teldefen.game.vo.CGCommonInviteRequest.EType), requestValue);
@@ -345,10 +345,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 				switch (typeValue)
 				{
 				case 1:
-					typeTarget.eType = (com.teldefen.game.vo.CGResponseInviteRequest.EType)1;
+					typeTarget.eType = com.teldefen.game.vo.CGResponseInviteRequest.EType.refuse;
 					break;
 				case 2:
-					typeTarget.eType = (com.teldefen.game.vo.CGResponseInviteRequest.EType)2;
+					typeTarget.eType = com.teldefen.game.vo.CGResponseInviteRequest.EType.accept;
 					break;
 				default:
 					source.ThrowEnumException(typeof(com.teldefen.game.vo.CGResponseInviteRequest.EType), typeValue);
@@ -414,9 +414,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		switch (number)
 		{
 		case 1:
-			return (com.teldefen.game.vo.CGResponseInviteRequest.EType)1;
+			return com.teldefen.game.vo.CGResponseInviteRequest.EType.refuse;
 		case 2:
-			return (com.teldefen.game.vo.CGResponseInviteRequest.EType)2;
+			return com.teldefen.game.vo.CGResponseInviteRequest.EType.accept;
 		default:
 			source.ThrowEnumException(typeof(com.teldefen.game.vo.CGResponseInviteRequest.EType), number);
 			return default(com.teldefen.game.vo.CGResponseInviteRequest.EType);

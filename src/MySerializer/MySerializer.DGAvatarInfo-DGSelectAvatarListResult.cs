@@ -113,70 +113,70 @@ public sealed partial class MySerializer:TypeModel {
 		// Only values 1 to 22 are accepted. Any other value throws, including 0, which is the
 		// default of an unset eType.
 		switch(requestType){
-			case(com.teldefen.dbcache.vo.EDBRequestType)1:
+			case com.teldefen.dbcache.vo.EDBRequestType.CreateAvatar:
 				ProtoWriter.WriteInt32(1,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)2:
+			case com.teldefen.dbcache.vo.EDBRequestType.SelectAvatar:
 				ProtoWriter.WriteInt32(2,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)3:
+			case com.teldefen.dbcache.vo.EDBRequestType.UpdateAvatarInfo:
 				ProtoWriter.WriteInt32(3,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)4:
+			case com.teldefen.dbcache.vo.EDBRequestType.InsertData:
 				ProtoWriter.WriteInt32(4,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)5:
+			case com.teldefen.dbcache.vo.EDBRequestType.UpdateData:
 				ProtoWriter.WriteInt32(5,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)6:
+			case com.teldefen.dbcache.vo.EDBRequestType.SelectMultiData:
 				ProtoWriter.WriteInt32(6,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)7:
+			case com.teldefen.dbcache.vo.EDBRequestType.SelectMailList:
 				ProtoWriter.WriteInt32(7,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)8:
+			case com.teldefen.dbcache.vo.EDBRequestType.CreateMail:
 				ProtoWriter.WriteInt32(8,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)9:
+			case com.teldefen.dbcache.vo.EDBRequestType.UpdateMail:
 				ProtoWriter.WriteInt32(9,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)10:
+			case com.teldefen.dbcache.vo.EDBRequestType.SelectMail:
 				ProtoWriter.WriteInt32(10,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)11:
+			case com.teldefen.dbcache.vo.EDBRequestType.DeleteMail:
 				ProtoWriter.WriteInt32(11,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)12:
+			case com.teldefen.dbcache.vo.EDBRequestType.OverdueMailClear:
 				ProtoWriter.WriteInt32(12,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)13:
+			case com.teldefen.dbcache.vo.EDBRequestType.SelectTopData:
 				ProtoWriter.WriteInt32(13,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)14:
+			case com.teldefen.dbcache.vo.EDBRequestType.UpdateTopData:
 				ProtoWriter.WriteInt32(14,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)15:
+			case com.teldefen.dbcache.vo.EDBRequestType.UpdateTopSuitData:
 				ProtoWriter.WriteInt32(15,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)16:
+			case com.teldefen.dbcache.vo.EDBRequestType.CreateTopData:
 				ProtoWriter.WriteInt32(16,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)17:
+			case com.teldefen.dbcache.vo.EDBRequestType.SelectAvatarRank:
 				ProtoWriter.WriteInt32(17,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)18:
+			case com.teldefen.dbcache.vo.EDBRequestType.SelectOrderMaxID:
 				ProtoWriter.WriteInt32(18,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)19:
+			case com.teldefen.dbcache.vo.EDBRequestType.CreateOrderData:
 				ProtoWriter.WriteInt32(19,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)20:
+			case com.teldefen.dbcache.vo.EDBRequestType.UpdateOrderData:
 				ProtoWriter.WriteInt32(20,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)21:
+			case com.teldefen.dbcache.vo.EDBRequestType.SelectInitOrderData:
 				ProtoWriter.WriteInt32(21,writer);
 				break;
-			case(com.teldefen.dbcache.vo.EDBRequestType)22:
+			case com.teldefen.dbcache.vo.EDBRequestType.SelectAvatarOrderData:
 				ProtoWriter.WriteInt32(22,writer);
 				break;
 			default:
@@ -240,49 +240,49 @@ public sealed partial class MySerializer:TypeModel {
 					// fails.
 					switch(rawType){
 						case 1:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)1; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.CreateAvatar; break;
 						case 2:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)2; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.SelectAvatar; break;
 						case 3:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)3; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.UpdateAvatarInfo; break;
 						case 4:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)4; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.InsertData; break;
 						case 5:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)5; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.UpdateData; break;
 						case 6:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)6; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.SelectMultiData; break;
 						case 7:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)7; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.SelectMailList; break;
 						case 8:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)8; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.CreateMail; break;
 						case 9:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)9; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.UpdateMail; break;
 						case 10:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)10; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.SelectMail; break;
 						case 11:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)11; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.DeleteMail; break;
 						case 12:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)12; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.OverdueMailClear; break;
 						case 13:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)13; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.SelectTopData; break;
 						case 14:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)14; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.UpdateTopData; break;
 						case 15:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)15; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.UpdateTopSuitData; break;
 						case 16:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)16; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.CreateTopData; break;
 						case 17:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)17; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.SelectAvatarRank; break;
 						case 18:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)18; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.SelectOrderMaxID; break;
 						case 19:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)19; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.CreateOrderData; break;
 						case 20:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)20; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.UpdateOrderData; break;
 						case 21:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)21; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.SelectInitOrderData; break;
 						case 22:
-							requestType=(com.teldefen.dbcache.vo.EDBRequestType)22; break;
+							requestType=com.teldefen.dbcache.vo.EDBRequestType.SelectAvatarOrderData; break;
 						default:
 							reader.ThrowEnumException(typeof(com.teldefen.dbcache.vo.EDBRequestType),rawType); break;
 					}

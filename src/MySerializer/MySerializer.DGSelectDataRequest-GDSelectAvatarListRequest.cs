@@ -130,28 +130,28 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch(obj)
         {
-            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateAvatar: ProtoWriter.WriteInt32((Int32) 1, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatar: ProtoWriter.WriteInt32((Int32) 2, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateAvatarInfo: ProtoWriter.WriteInt32((Int32) 3, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.InsertData: ProtoWriter.WriteInt32((Int32) 4, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateData: ProtoWriter.WriteInt32((Int32) 5, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectMultiData: ProtoWriter.WriteInt32((Int32) 6, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectMailList: ProtoWriter.WriteInt32((Int32) 7, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateMail: ProtoWriter.WriteInt32((Int32) 8, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateMail: ProtoWriter.WriteInt32((Int32) 9, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectMail: ProtoWriter.WriteInt32((Int32) 10, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.DeleteMail: ProtoWriter.WriteInt32((Int32) 11, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.OverdueMailClear: ProtoWriter.WriteInt32((Int32) 12, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectTopData: ProtoWriter.WriteInt32((Int32) 13, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateTopData: ProtoWriter.WriteInt32((Int32) 14, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateTopSuitData: ProtoWriter.WriteInt32((Int32) 15, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateTopData: ProtoWriter.WriteInt32((Int32) 16, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatarRank: ProtoWriter.WriteInt32((Int32) 17, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectOrderMaxID: ProtoWriter.WriteInt32((Int32) 18, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateOrderData: ProtoWriter.WriteInt32((Int32) 19, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateOrderData: ProtoWriter.WriteInt32((Int32) 20, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectInitOrderData: ProtoWriter.WriteInt32((Int32) 21, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatarOrderData: ProtoWriter.WriteInt32((Int32) 22, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateAvatar: ProtoWriter.WriteInt32(1, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatar: ProtoWriter.WriteInt32(2, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateAvatarInfo: ProtoWriter.WriteInt32(3, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.InsertData: ProtoWriter.WriteInt32(4, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateData: ProtoWriter.WriteInt32(5, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectMultiData: ProtoWriter.WriteInt32(6, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectMailList: ProtoWriter.WriteInt32(7, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateMail: ProtoWriter.WriteInt32(8, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateMail: ProtoWriter.WriteInt32(9, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectMail: ProtoWriter.WriteInt32(10, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.DeleteMail: ProtoWriter.WriteInt32(11, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.OverdueMailClear: ProtoWriter.WriteInt32(12, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectTopData: ProtoWriter.WriteInt32(13, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateTopData: ProtoWriter.WriteInt32(14, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateTopSuitData: ProtoWriter.WriteInt32(15, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateTopData: ProtoWriter.WriteInt32(16, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatarRank: ProtoWriter.WriteInt32(17, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectOrderMaxID: ProtoWriter.WriteInt32(18, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateOrderData: ProtoWriter.WriteInt32(19, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateOrderData: ProtoWriter.WriteInt32(20, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectInitOrderData: ProtoWriter.WriteInt32(21, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatarOrderData: ProtoWriter.WriteInt32(22, writer); break;
             // Any value outside the 22 listed members throws here, including
             // default(EDBRequestType) if it is not one of them.
             default: ProtoWriter.ThrowEnumException(writer, obj); break;
@@ -207,28 +207,28 @@ public sealed partial class MySerializer : TypeModel
         // This repeats the EDBRequestType table above. Any change must be made in all four places.
         switch(val)
         {
-            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateAvatar: ProtoWriter.WriteInt32((Int32) 1, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatar: ProtoWriter.WriteInt32((Int32) 2, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateAvatarInfo: ProtoWriter.WriteInt32((Int32) 3, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.InsertData: ProtoWriter.WriteInt32((Int32) 4, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateData: ProtoWriter.WriteInt32((Int32) 5, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectMultiData: ProtoWriter.WriteInt32((Int32) 6, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectMailList: ProtoWriter.WriteInt32((Int32) 7, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateMail: ProtoWriter.WriteInt32((Int32) 8, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateMail: ProtoWriter.WriteInt32((Int32) 9, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectMail: ProtoWriter.WriteInt32((Int32) 10, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.DeleteMail: ProtoWriter.WriteInt32((Int32) 11, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.OverdueMailClear: ProtoWriter.WriteInt32((Int32) 12, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectTopData: ProtoWriter.WriteInt32((Int32) 13, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateTopData: ProtoWriter.WriteInt32((Int32) 14, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateTopSuitData: ProtoWriter.WriteInt32((Int32) 15, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateTopData: ProtoWriter.WriteInt32((Int32) 16, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatarRank: ProtoWriter.WriteInt32((Int32) 17, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectOrderMaxID: ProtoWriter.WriteInt32((Int32) 18, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateOrderData: ProtoWriter.WriteInt32((Int32) 19, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateOrderData: ProtoWriter.WriteInt32((Int32) 20, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectInitOrderData: ProtoWriter.WriteInt32((Int32) 21, writer); break;
-            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatarOrderData: ProtoWriter.WriteInt32((Int32) 22, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateAvatar: ProtoWriter.WriteInt32(1, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatar: ProtoWriter.WriteInt32(2, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateAvatarInfo: ProtoWriter.WriteInt32(3, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.InsertData: ProtoWriter.WriteInt32(4, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateData: ProtoWriter.WriteInt32(5, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectMultiData: ProtoWriter.WriteInt32(6, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectMailList: ProtoWriter.WriteInt32(7, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateMail: ProtoWriter.WriteInt32(8, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateMail: ProtoWriter.WriteInt32(9, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectMail: ProtoWriter.WriteInt32(10, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.DeleteMail: ProtoWriter.WriteInt32(11, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.OverdueMailClear: ProtoWriter.WriteInt32(12, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectTopData: ProtoWriter.WriteInt32(13, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateTopData: ProtoWriter.WriteInt32(14, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateTopSuitData: ProtoWriter.WriteInt32(15, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateTopData: ProtoWriter.WriteInt32(16, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatarRank: ProtoWriter.WriteInt32(17, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectOrderMaxID: ProtoWriter.WriteInt32(18, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.CreateOrderData: ProtoWriter.WriteInt32(19, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.UpdateOrderData: ProtoWriter.WriteInt32(20, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectInitOrderData: ProtoWriter.WriteInt32(21, writer); break;
+            case global::com.teldefen.dbcache.vo.EDBRequestType.SelectAvatarOrderData: ProtoWriter.WriteInt32(22, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, val); break;
         }
         int num = obj.dbRequestID;

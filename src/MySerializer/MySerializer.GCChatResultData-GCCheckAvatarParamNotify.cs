@@ -31,25 +31,25 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
                 // matching case here and in the writer.
                 switch (rawValue) {
                 case 1:
-                    nextEnumValue = (global::com.teldefen.game.vo.GCChatResultData.EResult)1;
+                    nextEnumValue = global::com.teldefen.game.vo.GCChatResultData.EResult.Success;
                     break;
                 case 2:
-                    nextEnumValue = (global::com.teldefen.game.vo.GCChatResultData.EResult)2;
+                    nextEnumValue = global::com.teldefen.game.vo.GCChatResultData.EResult.TooLong;
                     break;
                 case 3:
-                    nextEnumValue = (global::com.teldefen.game.vo.GCChatResultData.EResult)3;
+                    nextEnumValue = global::com.teldefen.game.vo.GCChatResultData.EResult.Offline;
                     break;
                 case 4:
-                    nextEnumValue = (global::com.teldefen.game.vo.GCChatResultData.EResult)4;
+                    nextEnumValue = global::com.teldefen.game.vo.GCChatResultData.EResult.Forbidden;
                     break;
                 case 5:
-                    nextEnumValue = (global::com.teldefen.game.vo.GCChatResultData.EResult)5;
+                    nextEnumValue = global::com.teldefen.game.vo.GCChatResultData.EResult.NotInTeam;
                     break;
                 case 6:
-                    nextEnumValue = (global::com.teldefen.game.vo.GCChatResultData.EResult)6;
+                    nextEnumValue = global::com.teldefen.game.vo.GCChatResultData.EResult.InCold;
                     break;
                 case 7:
-                    nextEnumValue = (global::com.teldefen.game.vo.GCChatResultData.EResult)7;
+                    nextEnumValue = global::com.teldefen.game.vo.GCChatResultData.EResult.NotInGild;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCChatResultData.EResult), rawValue);
@@ -68,19 +68,19 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
                 // EChannel accepts 0 to 4. Unlike EResult, zero is a valid value here.
                 switch (rawValue) {
                 case 0:
-                    nextChannelValue = (global::com.teldefen.game.vo.CGChatRequestData.EChannel)0;
+                    nextChannelValue = global::com.teldefen.game.vo.CGChatRequestData.EChannel.system;
                     break;
                 case 1:
-                    nextChannelValue = (global::com.teldefen.game.vo.CGChatRequestData.EChannel)1;
+                    nextChannelValue = global::com.teldefen.game.vo.CGChatRequestData.EChannel.world;
                     break;
                 case 2:
-                    nextChannelValue = (global::com.teldefen.game.vo.CGChatRequestData.EChannel)2;
+                    nextChannelValue = global::com.teldefen.game.vo.CGChatRequestData.EChannel.team;
                     break;
                 case 3:
-                    nextChannelValue = (global::com.teldefen.game.vo.CGChatRequestData.EChannel)3;
+                    nextChannelValue = global::com.teldefen.game.vo.CGChatRequestData.EChannel.personal;
                     break;
                 case 4:
-                    nextChannelValue = (global::com.teldefen.game.vo.CGChatRequestData.EChannel)4;
+                    nextChannelValue = global::com.teldefen.game.vo.CGChatRequestData.EChannel.gild;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.CGChatRequestData.EChannel), rawValue);
@@ -176,25 +176,25 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::com.teldefen.game.vo.GCChatResultData.EResult value, global::ProtoBuf.ProtoWriter writer) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value) {
-        case (global::com.teldefen.game.vo.GCChatResultData.EResult)1:
+        case global::com.teldefen.game.vo.GCChatResultData.EResult.Success:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case (global::com.teldefen.game.vo.GCChatResultData.EResult)2:
+        case global::com.teldefen.game.vo.GCChatResultData.EResult.TooLong:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-        case (global::com.teldefen.game.vo.GCChatResultData.EResult)3:
+        case global::com.teldefen.game.vo.GCChatResultData.EResult.Offline:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-        case (global::com.teldefen.game.vo.GCChatResultData.EResult)4:
+        case global::com.teldefen.game.vo.GCChatResultData.EResult.Forbidden:
             global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-        case (global::com.teldefen.game.vo.GCChatResultData.EResult)5:
+        case global::com.teldefen.game.vo.GCChatResultData.EResult.NotInTeam:
             global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-        case (global::com.teldefen.game.vo.GCChatResultData.EResult)6:
+        case global::com.teldefen.game.vo.GCChatResultData.EResult.InCold:
             global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-        case (global::com.teldefen.game.vo.GCChatResultData.EResult)7:
+        case global::com.teldefen.game.vo.GCChatResultData.EResult.NotInGild:
             global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
         default:
@@ -212,25 +212,25 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         int rawValue = source.ReadInt32();
         switch (rawValue) {
         case 1:
-            result = (global::com.teldefen.game.vo.GCChatResultData.EResult)1;
+            result = global::com.teldefen.game.vo.GCChatResultData.EResult.Success;
             break;
         case 2:
-            result = (global::com.teldefen.game.vo.GCChatResultData.EResult)2;
+            result = global::com.teldefen.game.vo.GCChatResultData.EResult.TooLong;
             break;
         case 3:
-            result = (global::com.teldefen.game.vo.GCChatResultData.EResult)3;
+            result = global::com.teldefen.game.vo.GCChatResultData.EResult.Offline;
             break;
         case 4:
-            result = (global::com.teldefen.game.vo.GCChatResultData.EResult)4;
+            result = global::com.teldefen.game.vo.GCChatResultData.EResult.Forbidden;
             break;
         case 5:
-            result = (global::com.teldefen.game.vo.GCChatResultData.EResult)5;
+            result = global::com.teldefen.game.vo.GCChatResultData.EResult.NotInTeam;
             break;
         case 6:
-            result = (global::com.teldefen.game.vo.GCChatResultData.EResult)6;
+            result = global::com.teldefen.game.vo.GCChatResultData.EResult.InCold;
             break;
         case 7:
-            result = (global::com.teldefen.game.vo.GCChatResultData.EResult)7;
+            result = global::com.teldefen.game.vo.GCChatResultData.EResult.NotInGild;
             break;
         default:
             source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCChatResultData.EResult), rawValue);
@@ -363,16 +363,16 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp eCamp;
         // Camp 0 is the default and is not written. The reader leaves eCamp at its default when
         // field 20 is absent. Values outside 0 to 2 throw.
-        if ((eCamp = obj.eCamp) != (global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp)0) {
+        if ((eCamp = obj.eCamp) != global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp.Teammate) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
             switch (eCamp) {
-            case (global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp)0:
+            case global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp.Teammate:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case (global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp)1:
+            case global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp.Monster:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case (global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp)2:
+            case global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp.Enemy:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -678,13 +678,13 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
                 int rawValue = reader.ReadInt32();
                 switch (rawValue) {
                 case 0:
-                    nextEnumValue = (global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp)0;
+                    nextEnumValue = global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp.Teammate;
                     break;
                 case 1:
-                    nextEnumValue = (global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp)1;
+                    nextEnumValue = global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp.Monster;
                     break;
                 case 2:
-                    nextEnumValue = (global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp)2;
+                    nextEnumValue = global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp.Enemy;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCCheckAvatarParamNotify.ECamp), rawValue);

@@ -34,13 +34,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     switch(tmp001)
                     {
                         case 1:
-                            tmp000 = (com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult)1;
+                            tmp000 = com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult.Success;
                         break;
                         case 2:
-                            tmp000 = (com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult)2;
+                            tmp000 = com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult.NotEnoughBag;
                         break;
                         case 3:
-                            tmp000 = (com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult)3;
+                            tmp000 = com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult.Failed;
                         break;
                     default:
                         source.ThrowEnumException(typeof(com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult),tmp001);
@@ -88,13 +88,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,dest);
         switch(obj)
         {
-            case (com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult)1:
+            case com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult.Success:
                 ProtoBuf.ProtoWriter.WriteInt32(1,dest);
             break;
-            case (com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult)2:
+            case com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult.NotEnoughBag:
                 ProtoBuf.ProtoWriter.WriteInt32(2,dest);
             break;
-            case (com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult)3:
+            case com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult.Failed:
                 ProtoBuf.ProtoWriter.WriteInt32(3,dest);
             break;
         default:
@@ -113,13 +113,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         switch(value)
         {
             case 1:
-                result = ((com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult)1);
+                result = com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult.Success;
             break;
             case 2:
-                result = ((com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult)2);
+                result = com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult.NotEnoughBag;
             break;
             case 3:
-                result = ((com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult)3);
+                result = com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult.Failed;
             break;
         default:
             source.ThrowEnumException(typeof(com.teldefen.game.vo.GCDailyTaskRewardResult.EDTRewardResult), value);
@@ -312,10 +312,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,dest);
         switch(obj.eResult)
         {
-            case (com.teldefen.game.vo.GCDeleteAvatarResult.EResult)1:
+            case com.teldefen.game.vo.GCDeleteAvatarResult.EResult.Success:
                 ProtoBuf.ProtoWriter.WriteInt32(1,dest);
             break;
-            case (com.teldefen.game.vo.GCDeleteAvatarResult.EResult)2:
+            case com.teldefen.game.vo.GCDeleteAvatarResult.EResult.AlreadyDeleted:
                 ProtoBuf.ProtoWriter.WriteInt32(2,dest);
             break;
         default:
@@ -351,10 +351,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     switch(tmp004)
                     {
                         case 1:
-                            tmp003 = (com.teldefen.game.vo.GCDeleteAvatarResult.EResult)1;
+                            tmp003 = com.teldefen.game.vo.GCDeleteAvatarResult.EResult.Success;
                         break;
                         case 2:
-                            tmp003 = (com.teldefen.game.vo.GCDeleteAvatarResult.EResult)2;
+                            tmp003 = com.teldefen.game.vo.GCDeleteAvatarResult.EResult.AlreadyDeleted;
                         break;
                     default:
                         source.ThrowEnumException(typeof(com.teldefen.game.vo.GCDeleteAvatarResult.EResult),tmp004);
@@ -398,10 +398,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,dest);
         switch(obj)
         {
-            case (com.teldefen.game.vo.GCDeleteAvatarResult.EResult)1:
+            case com.teldefen.game.vo.GCDeleteAvatarResult.EResult.Success:
                 ProtoBuf.ProtoWriter.WriteInt32(1,dest);
             break;
-            case (com.teldefen.game.vo.GCDeleteAvatarResult.EResult)2:
+            case com.teldefen.game.vo.GCDeleteAvatarResult.EResult.AlreadyDeleted:
                 ProtoBuf.ProtoWriter.WriteInt32(2,dest);
             break;
         default:
@@ -416,10 +416,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         switch(value)
         {
             case 1:
-                result = ((com.teldefen.game.vo.GCDeleteAvatarResult.EResult)1);
+                result = com.teldefen.game.vo.GCDeleteAvatarResult.EResult.Success;
             break;
             case 2:
-                result = ((com.teldefen.game.vo.GCDeleteAvatarResult.EResult)2);
+                result = com.teldefen.game.vo.GCDeleteAvatarResult.EResult.AlreadyDeleted;
             break;
         default:
             source.ThrowEnumException(typeof(com.teldefen.game.vo.GCDeleteAvatarResult.EResult), value);
@@ -489,13 +489,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,dest);
         switch(obj.eResult)
         {
-            case (com.teldefen.game.vo.GCDeleteFriendResult.EResult)1:
+            case com.teldefen.game.vo.GCDeleteFriendResult.EResult.Success:
                 ProtoBuf.ProtoWriter.WriteInt32(1,dest);
             break;
-            case (com.teldefen.game.vo.GCDeleteFriendResult.EResult)2:
+            case com.teldefen.game.vo.GCDeleteFriendResult.EResult.NotYourFriend:
                 ProtoBuf.ProtoWriter.WriteInt32(2,dest);
             break;
-            case (com.teldefen.game.vo.GCDeleteFriendResult.EResult)3:
+            case com.teldefen.game.vo.GCDeleteFriendResult.EResult.NotInBlack:
                 ProtoBuf.ProtoWriter.WriteInt32(3,dest);
             break;
         default:
@@ -528,13 +528,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     switch(tmp006)
                     {
                         case 1:
-                            tmp005 = (com.teldefen.game.vo.GCDeleteFriendResult.EResult)1;
+                            tmp005 = com.teldefen.game.vo.GCDeleteFriendResult.EResult.Success;
                         break;
                         case 2:
-                            tmp005 = (com.teldefen.game.vo.GCDeleteFriendResult.EResult)2;
+                            tmp005 = com.teldefen.game.vo.GCDeleteFriendResult.EResult.NotYourFriend;
                         break;
                         case 3:
-                            tmp005 = (com.teldefen.game.vo.GCDeleteFriendResult.EResult)3;
+                            tmp005 = com.teldefen.game.vo.GCDeleteFriendResult.EResult.NotInBlack;
                         break;
                     default:
                         source.ThrowEnumException(typeof(com.teldefen.game.vo.GCDeleteFriendResult.EResult),tmp006);
@@ -574,13 +574,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,dest);
         switch(obj)
         {
-            case (com.teldefen.game.vo.GCDeleteFriendResult.EResult)1:
+            case com.teldefen.game.vo.GCDeleteFriendResult.EResult.Success:
                 ProtoBuf.ProtoWriter.WriteInt32(1,dest);
             break;
-            case (com.teldefen.game.vo.GCDeleteFriendResult.EResult)2:
+            case com.teldefen.game.vo.GCDeleteFriendResult.EResult.NotYourFriend:
                 ProtoBuf.ProtoWriter.WriteInt32(2,dest);
             break;
-            case (com.teldefen.game.vo.GCDeleteFriendResult.EResult)3:
+            case com.teldefen.game.vo.GCDeleteFriendResult.EResult.NotInBlack:
                 ProtoBuf.ProtoWriter.WriteInt32(3,dest);
             break;
         default:
@@ -595,13 +595,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         switch(value)
         {
             case 1:
-                result = ((com.teldefen.game.vo.GCDeleteFriendResult.EResult)1);
+                result = com.teldefen.game.vo.GCDeleteFriendResult.EResult.Success;
             break;
             case 2:
-                result = ((com.teldefen.game.vo.GCDeleteFriendResult.EResult)2);
+                result = com.teldefen.game.vo.GCDeleteFriendResult.EResult.NotYourFriend;
             break;
             case 3:
-                result = ((com.teldefen.game.vo.GCDeleteFriendResult.EResult)3);
+                result = com.teldefen.game.vo.GCDeleteFriendResult.EResult.NotInBlack;
             break;
         default:
             source.ThrowEnumException(typeof(com.teldefen.game.vo.GCDeleteFriendResult.EResult), value);
@@ -754,19 +754,19 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,dest);
         switch(obj.eResult)
         {
-            case (com.teldefen.game.vo.GCDoubleTowerRewardResult.EResult)1:
+            case com.teldefen.game.vo.GCDoubleTowerRewardResult.EResult.Success:
                 ProtoBuf.ProtoWriter.WriteInt32(1,dest);
             break;
-            case (com.teldefen.game.vo.GCDoubleTowerRewardResult.EResult)2:
+            case com.teldefen.game.vo.GCDoubleTowerRewardResult.EResult.NotEnoughMoney:
                 ProtoBuf.ProtoWriter.WriteInt32(2,dest);
             break;
-            case (com.teldefen.game.vo.GCDoubleTowerRewardResult.EResult)3:
+            case com.teldefen.game.vo.GCDoubleTowerRewardResult.EResult.AlreadyDoubled:
                 ProtoBuf.ProtoWriter.WriteInt32(3,dest);
             break;
-            case (com.teldefen.game.vo.GCDoubleTowerRewardResult.EResult)4:
+            case com.teldefen.game.vo.GCDoubleTowerRewardResult.EResult.InRush:
                 ProtoBuf.ProtoWriter.WriteInt32(4,dest);
             break;
-            case (com.teldefen.game.vo.GCDoubleTowerRewardResult.EResult)5:
+            case com.teldefen.game.vo.GCDoubleTowerRewardResult.EResult.Fail:
                 ProtoBuf.ProtoWriter.WriteInt32(5,dest);
             break;
         default:

@@ -74,91 +74,91 @@ public sealed partial class MySerializer : TypeModel
                 int rawValue = reader.ReadInt32();
                 if (rawValue == 1)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)1;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.Success;
                 }
                 else if (rawValue == 2)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)2;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.NotEnoughGold;
                 }
                 else if (rawValue == 3)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)3;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.AlreadyInGild;
                 }
                 else if (rawValue == 4)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)4;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.NotInGild;
                 }
                 else if (rawValue == 5)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)5;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.GildFull;
                 }
                 else if (rawValue == 6)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)6;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.NoSuchGild;
                 }
                 else if (rawValue == 7)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)7;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.NoRight;
                 }
                 else if (rawValue == 8)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)8;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.Offline;
                 }
                 else if (rawValue == 9)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)9;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.NotInQueue;
                 }
                 else if (rawValue == 10)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)10;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.CreateSucc;
                 }
                 else if (rawValue == 11)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)11;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.AuthFull;
                 }
                 else if (rawValue == 12)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)12;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.TargetNotInGild;
                 }
                 else if (rawValue == 13)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)13;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.NotEoughItem;
                 }
                 else if (rawValue == 14)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)14;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.NotEoughMoney;
                 }
                 else if (rawValue == 15)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)15;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.GildNotEoughMoney;
                 }
                 else if (rawValue == 16)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)16;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.QuitCold;
                 }
                 else if (rawValue == 17)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)17;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.MasterCannotQuit;
                 }
                 else if (rawValue == 18)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)18;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.InvalidGildName;
                 }
                 else if (rawValue == 19)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)19;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.TargetAlreadyInGild;
                 }
                 else if (rawValue == 20)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)20;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.MaxJoinGildCount;
                 }
                 else if (rawValue == 21)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)21;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.GildCreateLowLevel;
                 }
                 else if (rawValue == 22)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)22;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.GildJoinLowLevel;
                 }
                 else
                 {
@@ -169,7 +169,7 @@ public sealed partial class MySerializer : TypeModel
                         reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.GildResult.EResult), rawValue);
                     }
 
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)23;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.FundFull;
                 }
 
                 target.eResult = eResult;
@@ -188,7 +188,7 @@ public sealed partial class MySerializer : TypeModel
                 int rawValue = reader.ReadInt32();
                 if (rawValue == 1)
                 {
-                    eType = (global::com.teldefen.game.vo.CGGildOperatRequest.EType)1;
+                    eType = global::com.teldefen.game.vo.CGGildOperatRequest.EType.LevelUp;
                 }
                 else
                 {
@@ -197,7 +197,7 @@ public sealed partial class MySerializer : TypeModel
                         reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.CGGildOperatRequest.EType), rawValue);
                     }
 
-                    eType = (global::com.teldefen.game.vo.CGGildOperatRequest.EType)2;
+                    eType = global::com.teldefen.game.vo.CGGildOperatRequest.EType.SkillLevelUp;
                 }
 
                 target.eType = eType;
@@ -323,91 +323,91 @@ public sealed partial class MySerializer : TypeModel
         // The result is written even when it holds its default value, unlike the integer fields
         // elsewhere that are skipped when zero.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)1)
+        if (eResult == global::com.teldefen.game.vo.GildResult.EResult.Success)
         {
             ProtoWriter.WriteInt32(1, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)2)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.NotEnoughGold)
         {
             ProtoWriter.WriteInt32(2, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)3)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.AlreadyInGild)
         {
             ProtoWriter.WriteInt32(3, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)4)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.NotInGild)
         {
             ProtoWriter.WriteInt32(4, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)5)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.GildFull)
         {
             ProtoWriter.WriteInt32(5, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)6)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.NoSuchGild)
         {
             ProtoWriter.WriteInt32(6, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)7)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.NoRight)
         {
             ProtoWriter.WriteInt32(7, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)8)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.Offline)
         {
             ProtoWriter.WriteInt32(8, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)9)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.NotInQueue)
         {
             ProtoWriter.WriteInt32(9, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)10)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.CreateSucc)
         {
             ProtoWriter.WriteInt32(10, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)11)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.AuthFull)
         {
             ProtoWriter.WriteInt32(11, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)12)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.TargetNotInGild)
         {
             ProtoWriter.WriteInt32(12, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)13)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.NotEoughItem)
         {
             ProtoWriter.WriteInt32(13, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)14)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.NotEoughMoney)
         {
             ProtoWriter.WriteInt32(14, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)15)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.GildNotEoughMoney)
         {
             ProtoWriter.WriteInt32(15, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)16)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.QuitCold)
         {
             ProtoWriter.WriteInt32(16, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)17)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.MasterCannotQuit)
         {
             ProtoWriter.WriteInt32(17, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)18)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.InvalidGildName)
         {
             ProtoWriter.WriteInt32(18, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)19)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.TargetAlreadyInGild)
         {
             ProtoWriter.WriteInt32(19, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)20)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.MaxJoinGildCount)
         {
             ProtoWriter.WriteInt32(20, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)21)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.GildCreateLowLevel)
         {
             ProtoWriter.WriteInt32(21, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GildResult.EResult)22)
+        else if (eResult == global::com.teldefen.game.vo.GildResult.EResult.GildJoinLowLevel)
         {
             ProtoWriter.WriteInt32(22, writer);
         }
@@ -415,7 +415,7 @@ public sealed partial class MySerializer : TypeModel
         {
             // An enum value outside 1 to 23, including an unset 0, makes the write throw after the
             // field header was already emitted, so the writer's output is not usable after that.
-            if (eResult != (global::com.teldefen.game.vo.GildResult.EResult)23)
+            if (eResult != global::com.teldefen.game.vo.GildResult.EResult.FundFull)
             {
                 ProtoWriter.ThrowEnumException(writer, eResult);
             }
@@ -459,91 +459,91 @@ public sealed partial class MySerializer : TypeModel
                 int rawValue = reader.ReadInt32();
                 if (rawValue == 1)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)1;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.Success;
                 }
                 else if (rawValue == 2)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)2;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.NotEnoughGold;
                 }
                 else if (rawValue == 3)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)3;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.AlreadyInGild;
                 }
                 else if (rawValue == 4)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)4;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.NotInGild;
                 }
                 else if (rawValue == 5)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)5;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.GildFull;
                 }
                 else if (rawValue == 6)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)6;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.NoSuchGild;
                 }
                 else if (rawValue == 7)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)7;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.NoRight;
                 }
                 else if (rawValue == 8)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)8;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.Offline;
                 }
                 else if (rawValue == 9)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)9;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.NotInQueue;
                 }
                 else if (rawValue == 10)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)10;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.CreateSucc;
                 }
                 else if (rawValue == 11)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)11;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.AuthFull;
                 }
                 else if (rawValue == 12)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)12;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.TargetNotInGild;
                 }
                 else if (rawValue == 13)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)13;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.NotEoughItem;
                 }
                 else if (rawValue == 14)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)14;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.NotEoughMoney;
                 }
                 else if (rawValue == 15)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)15;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.GildNotEoughMoney;
                 }
                 else if (rawValue == 16)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)16;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.QuitCold;
                 }
                 else if (rawValue == 17)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)17;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.MasterCannotQuit;
                 }
                 else if (rawValue == 18)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)18;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.InvalidGildName;
                 }
                 else if (rawValue == 19)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)19;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.TargetAlreadyInGild;
                 }
                 else if (rawValue == 20)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)20;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.MaxJoinGildCount;
                 }
                 else if (rawValue == 21)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)21;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.GildCreateLowLevel;
                 }
                 else if (rawValue == 22)
                 {
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)22;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.GildJoinLowLevel;
                 }
                 else
                 {
@@ -552,7 +552,7 @@ public sealed partial class MySerializer : TypeModel
                         reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.GildResult.EResult), rawValue);
                     }
 
-                    eResult = (global::com.teldefen.game.vo.GildResult.EResult)23;
+                    eResult = global::com.teldefen.game.vo.GildResult.EResult.FundFull;
                 }
 
                 target.eResult = eResult;
@@ -580,11 +580,11 @@ public sealed partial class MySerializer : TypeModel
         // one.
         global::com.teldefen.game.vo.GCGildSalaryResult.EResult eResult = instance.eResult;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (eResult == (global::com.teldefen.game.vo.GCGildSalaryResult.EResult)1)
+        if (eResult == global::com.teldefen.game.vo.GCGildSalaryResult.EResult.Success)
         {
             ProtoWriter.WriteInt32(1, writer);
         }
-        else if (eResult == (global::com.teldefen.game.vo.GCGildSalaryResult.EResult)2)
+        else if (eResult == global::com.teldefen.game.vo.GCGildSalaryResult.EResult.AlreadyTaken)
         {
             ProtoWriter.WriteInt32(2, writer);
         }
@@ -592,7 +592,7 @@ public sealed partial class MySerializer : TypeModel
         {
             // Values other than 1, 2 or 3 throw, so an instance whose result was never set cannot
             // be serialized.
-            if (eResult != (global::com.teldefen.game.vo.GCGildSalaryResult.EResult)3)
+            if (eResult != global::com.teldefen.game.vo.GCGildSalaryResult.EResult.Failed)
             {
                 ProtoWriter.ThrowEnumException(writer, eResult);
             }
@@ -632,11 +632,11 @@ public sealed partial class MySerializer : TypeModel
                 int rawValue = reader.ReadInt32();
                 if (rawValue == 1)
                 {
-                    eResult = (global::com.teldefen.game.vo.GCGildSalaryResult.EResult)1;
+                    eResult = global::com.teldefen.game.vo.GCGildSalaryResult.EResult.Success;
                 }
                 else if (rawValue == 2)
                 {
-                    eResult = (global::com.teldefen.game.vo.GCGildSalaryResult.EResult)2;
+                    eResult = global::com.teldefen.game.vo.GCGildSalaryResult.EResult.AlreadyTaken;
                 }
                 else
                 {
@@ -645,7 +645,7 @@ public sealed partial class MySerializer : TypeModel
                         reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCGildSalaryResult.EResult), rawValue);
                     }
 
-                    eResult = (global::com.teldefen.game.vo.GCGildSalaryResult.EResult)3;
+                    eResult = global::com.teldefen.game.vo.GCGildSalaryResult.EResult.Failed;
                 }
 
                 target.eResult = eResult;
@@ -669,17 +669,17 @@ public sealed partial class MySerializer : TypeModel
     private static void Write(global::com.teldefen.game.vo.GCGildSalaryResult.EResult value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (value == (global::com.teldefen.game.vo.GCGildSalaryResult.EResult)1)
+        if (value == global::com.teldefen.game.vo.GCGildSalaryResult.EResult.Success)
         {
             ProtoWriter.WriteInt32(1, writer);
         }
-        else if (value == (global::com.teldefen.game.vo.GCGildSalaryResult.EResult)2)
+        else if (value == global::com.teldefen.game.vo.GCGildSalaryResult.EResult.AlreadyTaken)
         {
             ProtoWriter.WriteInt32(2, writer);
         }
         else
         {
-            if (value != (global::com.teldefen.game.vo.GCGildSalaryResult.EResult)3)
+            if (value != global::com.teldefen.game.vo.GCGildSalaryResult.EResult.Failed)
             {
                 ProtoWriter.ThrowEnumException(writer, value);
             }
@@ -698,11 +698,11 @@ public sealed partial class MySerializer : TypeModel
         int rawValue = reader.ReadInt32();
         if (rawValue == 1)
         {
-            result = (global::com.teldefen.game.vo.GCGildSalaryResult.EResult)1;
+            result = global::com.teldefen.game.vo.GCGildSalaryResult.EResult.Success;
         }
         else if (rawValue == 2)
         {
-            result = (global::com.teldefen.game.vo.GCGildSalaryResult.EResult)2;
+            result = global::com.teldefen.game.vo.GCGildSalaryResult.EResult.AlreadyTaken;
         }
         else
         {
@@ -711,7 +711,7 @@ public sealed partial class MySerializer : TypeModel
                 reader.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCGildSalaryResult.EResult), rawValue);
             }
 
-            result = (global::com.teldefen.game.vo.GCGildSalaryResult.EResult)3;
+            result = global::com.teldefen.game.vo.GCGildSalaryResult.EResult.Failed;
         }
 
         return result;
@@ -921,17 +921,17 @@ public sealed partial class MySerializer : TypeModel
         // As with the other enums, only 1 to 3 are writable; an unset 0 throws.
         global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType eType = instance.eType;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (eType == (global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType)1)
+        if (eType == global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.Exp)
         {
             ProtoWriter.WriteInt32(1, writer);
         }
-        else if (eType == (global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType)2)
+        else if (eType == global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.Level)
         {
             ProtoWriter.WriteInt32(2, writer);
         }
         else
         {
-            if (eType != (global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType)3)
+            if (eType != global::com.teldefen.game.vo.GCGildStatusUpdateInform.EType.Fund)
             {
                 ProtoWriter.ThrowEnumException(writer, eType);
             }

@@ -93,42 +93,42 @@ public sealed partial class MySerializer : TypeModel
 			// Result 1 is never written. When field 1 is absent, Read does not assign eResult, so
 			// a value of 1 comes back only as whatever the new instance already holds. Changing
 			// this skipped value or the type's initial eResult breaks that pairing.
-			if (val != (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)1)
+			if (val != com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.Success)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				switch (val)
 				{
-					case (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)1:
+					case com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.Success:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 						break;
 					}
-					case (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)2:
+					case com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.NotEnoughGold:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 						break;
 					}
-					case (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)3:
+					case com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.NotEnoughProp:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 						break;
 					}
-					case (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)4:
+					case com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.BeMaxLevel:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 						break;
 					}
-					case (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)5:
+					case com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.Failed:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 						break;
 					}
-					case (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)6:
+					case com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.Lose:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 						break;
 					}
-					case (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)7:
+					case com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.MustLessThanAvatarLevel:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 						break;
@@ -186,37 +186,37 @@ public sealed partial class MySerializer : TypeModel
 						{
 							case 1:
 							{
-								val = (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)1;
+								val = com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.Success;
 								break;
 							}
 							case 2:
 							{
-								val = (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)2;
+								val = com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.NotEnoughGold;
 								break;
 							}
 							case 3:
 							{
-								val = (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)3;
+								val = com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.NotEnoughProp;
 								break;
 							}
 							case 4:
 							{
-								val = (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)4;
+								val = com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.BeMaxLevel;
 								break;
 							}
 							case 5:
 							{
-								val = (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)5;
+								val = com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.Failed;
 								break;
 							}
 							case 6:
 							{
-								val = (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)6;
+								val = com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.Lose;
 								break;
 							}
 							case 7:
 							{
-								val = (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)7;
+								val = com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.MustLessThanAvatarLevel;
 								break;
 							}
 							default:
@@ -274,37 +274,37 @@ public sealed partial class MySerializer : TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		switch (val)
 		{
-			case (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)1:
+			case com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.Success:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			}
-			case (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)2:
+			case com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.NotEnoughGold:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			}
-			case (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)3:
+			case com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.NotEnoughProp:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
 			}
-			case (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)4:
+			case com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.BeMaxLevel:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			}
-			case (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)5:
+			case com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.Failed:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 				break;
 			}
-			case (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)6:
+			case com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.Lose:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 				break;
 			}
-			case (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)7:
+			case com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.MustLessThanAvatarLevel:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 				break;
@@ -328,37 +328,37 @@ public sealed partial class MySerializer : TypeModel
 		{
 			case 1:
 			{
-				value = (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)1;
+				value = com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.Success;
 				break;
 			}
 			case 2:
 			{
-				value = (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)2;
+				value = com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.NotEnoughGold;
 				break;
 			}
 			case 3:
 			{
-				value = (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)3;
+				value = com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.NotEnoughProp;
 				break;
 			}
 			case 4:
 			{
-				value = (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)4;
+				value = com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.BeMaxLevel;
 				break;
 			}
 			case 5:
 			{
-				value = (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)5;
+				value = com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.Failed;
 				break;
 			}
 			case 6:
 			{
-				value = (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)6;
+				value = com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.Lose;
 				break;
 			}
 			case 7:
 			{
-				value = (com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult)7;
+				value = com.teldefen.game.vo.GCGodEquipStrengthenResult.EGodEquipStrengthenResult.MustLessThanAvatarLevel;
 				break;
 			}
 			default:
@@ -387,37 +387,37 @@ public sealed partial class MySerializer : TypeModel
 			val = (instance.eResult);
 			// As in the strengthen result, code 1 is left off the wire. A reader that sees no
 			// field 1 keeps the eResult the new instance already holds.
-			if (val != (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)1)
+			if (val != com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.Success)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				switch (val)
 				{
-					case (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)1:
+					case com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.Success:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 						break;
 					}
-					case (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)2:
+					case com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.NotEnoughGold:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 						break;
 					}
-					case (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)3:
+					case com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.NotEnoughProp:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 						break;
 					}
-					case (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)4:
+					case com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.NotEnoughLevel:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 						break;
 					}
-					case (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)5:
+					case com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.SystemFailed:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 						break;
 					}
-					case (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)6:
+					case com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.NotEnoughAvatarLevel:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 						break;
@@ -459,32 +459,32 @@ public sealed partial class MySerializer : TypeModel
 						{
 							case 1:
 							{
-								val = (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)1;
+								val = com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.Success;
 								break;
 							}
 							case 2:
 							{
-								val = (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)2;
+								val = com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.NotEnoughGold;
 								break;
 							}
 							case 3:
 							{
-								val = (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)3;
+								val = com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.NotEnoughProp;
 								break;
 							}
 							case 4:
 							{
-								val = (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)4;
+								val = com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.NotEnoughLevel;
 								break;
 							}
 							case 5:
 							{
-								val = (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)5;
+								val = com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.SystemFailed;
 								break;
 							}
 							case 6:
 							{
-								val = (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)6;
+								val = com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.NotEnoughAvatarLevel;
 								break;
 							}
 							default:
@@ -527,32 +527,32 @@ public sealed partial class MySerializer : TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		switch (val)
 		{
-			case (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)1:
+			case com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.Success:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			}
-			case (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)2:
+			case com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.NotEnoughGold:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			}
-			case (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)3:
+			case com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.NotEnoughProp:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
 			}
-			case (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)4:
+			case com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.NotEnoughLevel:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			}
-			case (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)5:
+			case com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.SystemFailed:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 				break;
 			}
-			case (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)6:
+			case com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.NotEnoughAvatarLevel:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 				break;
@@ -576,32 +576,32 @@ public sealed partial class MySerializer : TypeModel
 		{
 			case 1:
 			{
-				value = (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)1;
+				value = com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.Success;
 				break;
 			}
 			case 2:
 			{
-				value = (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)2;
+				value = com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.NotEnoughGold;
 				break;
 			}
 			case 3:
 			{
-				value = (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)3;
+				value = com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.NotEnoughProp;
 				break;
 			}
 			case 4:
 			{
-				value = (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)4;
+				value = com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.NotEnoughLevel;
 				break;
 			}
 			case 5:
 			{
-				value = (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)5;
+				value = com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.SystemFailed;
 				break;
 			}
 			case 6:
 			{
-				value = (com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult)6;
+				value = com.teldefen.game.vo.GCGodEquipUpgradeResult.EGodEquipUpgradeResult.NotEnoughAvatarLevel;
 				break;
 			}
 			default:
@@ -633,37 +633,37 @@ public sealed partial class MySerializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (val)
 			{
-				case (com.teldefen.game.vo.GCGoldMineResult.EResult)1:
+				case com.teldefen.game.vo.GCGoldMineResult.EResult.OpenSuccess:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				}
-				case (com.teldefen.game.vo.GCGoldMineResult.EResult)2:
+				case com.teldefen.game.vo.GCGoldMineResult.EResult.JoinSuccess:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				}
-				case (com.teldefen.game.vo.GCGoldMineResult.EResult)3:
+				case com.teldefen.game.vo.GCGoldMineResult.EResult.Opened:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
 				}
-				case (com.teldefen.game.vo.GCGoldMineResult.EResult)4:
+				case com.teldefen.game.vo.GCGoldMineResult.EResult.Joined:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
 				}
-				case (com.teldefen.game.vo.GCGoldMineResult.EResult)5:
+				case com.teldefen.game.vo.GCGoldMineResult.EResult.NotEnoughMoney:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
 				}
-				case (com.teldefen.game.vo.GCGoldMineResult.EResult)6:
+				case com.teldefen.game.vo.GCGoldMineResult.EResult.NotOpened:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
 				}
-				case (com.teldefen.game.vo.GCGoldMineResult.EResult)7:
+				case com.teldefen.game.vo.GCGoldMineResult.EResult.LowVip:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
@@ -714,37 +714,37 @@ public sealed partial class MySerializer : TypeModel
 						{
 							case 1:
 							{
-								val = (com.teldefen.game.vo.GCGoldMineResult.EResult)1;
+								val = com.teldefen.game.vo.GCGoldMineResult.EResult.OpenSuccess;
 								break;
 							}
 							case 2:
 							{
-								val = (com.teldefen.game.vo.GCGoldMineResult.EResult)2;
+								val = com.teldefen.game.vo.GCGoldMineResult.EResult.JoinSuccess;
 								break;
 							}
 							case 3:
 							{
-								val = (com.teldefen.game.vo.GCGoldMineResult.EResult)3;
+								val = com.teldefen.game.vo.GCGoldMineResult.EResult.Opened;
 								break;
 							}
 							case 4:
 							{
-								val = (com.teldefen.game.vo.GCGoldMineResult.EResult)4;
+								val = com.teldefen.game.vo.GCGoldMineResult.EResult.Joined;
 								break;
 							}
 							case 5:
 							{
-								val = (com.teldefen.game.vo.GCGoldMineResult.EResult)5;
+								val = com.teldefen.game.vo.GCGoldMineResult.EResult.NotEnoughMoney;
 								break;
 							}
 							case 6:
 							{
-								val = (com.teldefen.game.vo.GCGoldMineResult.EResult)6;
+								val = com.teldefen.game.vo.GCGoldMineResult.EResult.NotOpened;
 								break;
 							}
 							case 7:
 							{
-								val = (com.teldefen.game.vo.GCGoldMineResult.EResult)7;
+								val = com.teldefen.game.vo.GCGoldMineResult.EResult.LowVip;
 								break;
 							}
 							default:
@@ -798,37 +798,37 @@ public sealed partial class MySerializer : TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		switch (val)
 		{
-			case (com.teldefen.game.vo.GCGoldMineResult.EResult)1:
+			case com.teldefen.game.vo.GCGoldMineResult.EResult.OpenSuccess:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			}
-			case (com.teldefen.game.vo.GCGoldMineResult.EResult)2:
+			case com.teldefen.game.vo.GCGoldMineResult.EResult.JoinSuccess:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			}
-			case (com.teldefen.game.vo.GCGoldMineResult.EResult)3:
+			case com.teldefen.game.vo.GCGoldMineResult.EResult.Opened:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
 			}
-			case (com.teldefen.game.vo.GCGoldMineResult.EResult)4:
+			case com.teldefen.game.vo.GCGoldMineResult.EResult.Joined:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			}
-			case (com.teldefen.game.vo.GCGoldMineResult.EResult)5:
+			case com.teldefen.game.vo.GCGoldMineResult.EResult.NotEnoughMoney:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 				break;
 			}
-			case (com.teldefen.game.vo.GCGoldMineResult.EResult)6:
+			case com.teldefen.game.vo.GCGoldMineResult.EResult.NotOpened:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 				break;
 			}
-			case (com.teldefen.game.vo.GCGoldMineResult.EResult)7:
+			case com.teldefen.game.vo.GCGoldMineResult.EResult.LowVip:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 				break;
@@ -852,37 +852,37 @@ public sealed partial class MySerializer : TypeModel
 		{
 			case 1:
 			{
-				value = (com.teldefen.game.vo.GCGoldMineResult.EResult)1;
+				value = com.teldefen.game.vo.GCGoldMineResult.EResult.OpenSuccess;
 				break;
 			}
 			case 2:
 			{
-				value = (com.teldefen.game.vo.GCGoldMineResult.EResult)2;
+				value = com.teldefen.game.vo.GCGoldMineResult.EResult.JoinSuccess;
 				break;
 			}
 			case 3:
 			{
-				value = (com.teldefen.game.vo.GCGoldMineResult.EResult)3;
+				value = com.teldefen.game.vo.GCGoldMineResult.EResult.Opened;
 				break;
 			}
 			case 4:
 			{
-				value = (com.teldefen.game.vo.GCGoldMineResult.EResult)4;
+				value = com.teldefen.game.vo.GCGoldMineResult.EResult.Joined;
 				break;
 			}
 			case 5:
 			{
-				value = (com.teldefen.game.vo.GCGoldMineResult.EResult)5;
+				value = com.teldefen.game.vo.GCGoldMineResult.EResult.NotEnoughMoney;
 				break;
 			}
 			case 6:
 			{
-				value = (com.teldefen.game.vo.GCGoldMineResult.EResult)6;
+				value = com.teldefen.game.vo.GCGoldMineResult.EResult.NotOpened;
 				break;
 			}
 			case 7:
 			{
-				value = (com.teldefen.game.vo.GCGoldMineResult.EResult)7;
+				value = com.teldefen.game.vo.GCGoldMineResult.EResult.LowVip;
 				break;
 			}
 			default:

@@ -12,17 +12,17 @@ public sealed partial class MySerializer : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
-			case (com.teldefen.game.vo.GCLifeDiamondResult.EResult)1:
+			case com.teldefen.game.vo.GCLifeDiamondResult.EResult.Success:
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
 			break;
-			case (com.teldefen.game.vo.GCLifeDiamondResult.EResult)2:
+			case com.teldefen.game.vo.GCLifeDiamondResult.EResult.HaveNoCard:
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			}
 			break;
-			case (com.teldefen.game.vo.GCLifeDiamondResult.EResult)3:
+			case com.teldefen.game.vo.GCLifeDiamondResult.EResult.RepeatedRequest:
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			}
@@ -47,17 +47,17 @@ public sealed partial class MySerializer : TypeModel
 		{
 			case 1:
 			{
-				result = (com.teldefen.game.vo.GCLifeDiamondResult.EResult)1;
+				result = com.teldefen.game.vo.GCLifeDiamondResult.EResult.Success;
 			}
 			break;
 			case 2:
 			{
-				result = (com.teldefen.game.vo.GCLifeDiamondResult.EResult)2;
+				result = com.teldefen.game.vo.GCLifeDiamondResult.EResult.HaveNoCard;
 			}
 			break;
 			case 3:
 			{
-				result = (com.teldefen.game.vo.GCLifeDiamondResult.EResult)3;
+				result = com.teldefen.game.vo.GCLifeDiamondResult.EResult.RepeatedRequest;
 			}
 			break;
 			default:
@@ -282,17 +282,17 @@ public sealed partial class MySerializer : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (result)
 		{
-			case (com.teldefen.game.vo.GCMinerDefenseResult.EResult)1:
+			case com.teldefen.game.vo.GCMinerDefenseResult.EResult.Success:
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
 			break;
-			case (com.teldefen.game.vo.GCMinerDefenseResult.EResult)2:
+			case com.teldefen.game.vo.GCMinerDefenseResult.EResult.NotEnoughMoney:
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			}
 			break;
-			case (com.teldefen.game.vo.GCMinerDefenseResult.EResult)3:
+			case com.teldefen.game.vo.GCMinerDefenseResult.EResult.NoNeed:
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			}
@@ -329,17 +329,17 @@ public sealed partial class MySerializer : TypeModel
 					{
 						case 1:
 						{
-							result = (com.teldefen.game.vo.GCMinerDefenseResult.EResult)1;
+							result = com.teldefen.game.vo.GCMinerDefenseResult.EResult.Success;
 						}
 						break;
 						case 2:
 						{
-							result = (com.teldefen.game.vo.GCMinerDefenseResult.EResult)2;
+							result = com.teldefen.game.vo.GCMinerDefenseResult.EResult.NotEnoughMoney;
 						}
 						break;
 						case 3:
 						{
-							result = (com.teldefen.game.vo.GCMinerDefenseResult.EResult)3;
+							result = com.teldefen.game.vo.GCMinerDefenseResult.EResult.NoNeed;
 						}
 						break;
 						default:
@@ -377,17 +377,17 @@ public sealed partial class MySerializer : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
-			case (com.teldefen.game.vo.GCMinerDefenseResult.EResult)1:
+			case com.teldefen.game.vo.GCMinerDefenseResult.EResult.Success:
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
 			break;
-			case (com.teldefen.game.vo.GCMinerDefenseResult.EResult)2:
+			case com.teldefen.game.vo.GCMinerDefenseResult.EResult.NotEnoughMoney:
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			}
 			break;
-			case (com.teldefen.game.vo.GCMinerDefenseResult.EResult)3:
+			case com.teldefen.game.vo.GCMinerDefenseResult.EResult.NoNeed:
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			}
@@ -407,17 +407,17 @@ public sealed partial class MySerializer : TypeModel
 		{
 			case 1:
 			{
-				result = (com.teldefen.game.vo.GCMinerDefenseResult.EResult)1;
+				result = com.teldefen.game.vo.GCMinerDefenseResult.EResult.Success;
 			}
 			break;
 			case 2:
 			{
-				result = (com.teldefen.game.vo.GCMinerDefenseResult.EResult)2;
+				result = com.teldefen.game.vo.GCMinerDefenseResult.EResult.NotEnoughMoney;
 			}
 			break;
 			case 3:
 			{
-				result = (com.teldefen.game.vo.GCMinerDefenseResult.EResult)3;
+				result = com.teldefen.game.vo.GCMinerDefenseResult.EResult.NoNeed;
 			}
 			break;
 			default:
@@ -538,27 +538,27 @@ public sealed partial class MySerializer : TypeModel
 		// has already been written.
 		switch (operation)
 		{
-			case (com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation)1:
+			case com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation.AddAccepted:
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
 			break;
-			case (com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation)2:
+			case com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation.UpdateAccepted:
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			}
 			break;
-			case (com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation)3:
+			case com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation.RemoveAccepted:
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			}
 			break;
-			case (com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation)4:
+			case com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation.AddAcceptable:
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			}
 			break;
-			case (com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation)5:
+			case com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation.RemoveAcceptable:
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			}
@@ -628,27 +628,27 @@ public sealed partial class MySerializer : TypeModel
 					{
 						case 1:
 						{
-							operation = (com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation)1;
+							operation = com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation.AddAccepted;
 						}
 						break;
 						case 2:
 						{
-							operation = (com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation)2;
+							operation = com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation.UpdateAccepted;
 						}
 						break;
 						case 3:
 						{
-							operation = (com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation)3;
+							operation = com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation.RemoveAccepted;
 						}
 						break;
 						case 4:
 						{
-							operation = (com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation)4;
+							operation = com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation.AddAcceptable;
 						}
 						break;
 						case 5:
 						{
-							operation = (com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation)5;
+							operation = com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation.RemoveAcceptable;
 						}
 						break;
 						default:
@@ -712,27 +712,27 @@ public sealed partial class MySerializer : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (value)
 		{
-			case (com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation)1:
+			case com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation.AddAccepted:
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
 			break;
-			case (com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation)2:
+			case com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation.UpdateAccepted:
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			}
 			break;
-			case (com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation)3:
+			case com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation.RemoveAccepted:
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			}
 			break;
-			case (com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation)4:
+			case com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation.AddAcceptable:
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			}
 			break;
-			case (com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation)5:
+			case com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation.RemoveAcceptable:
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			}
@@ -752,27 +752,27 @@ public sealed partial class MySerializer : TypeModel
 		{
 			case 1:
 			{
-				result = (com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation)1;
+				result = com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation.AddAccepted;
 			}
 			break;
 			case 2:
 			{
-				result = (com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation)2;
+				result = com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation.UpdateAccepted;
 			}
 			break;
 			case 3:
 			{
-				result = (com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation)3;
+				result = com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation.RemoveAccepted;
 			}
 			break;
 			case 4:
 			{
-				result = (com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation)4;
+				result = com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation.AddAcceptable;
 			}
 			break;
 			case 5:
 			{
-				result = (com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation)5;
+				result = com.teldefen.game.vo.GCMissionUpdate.EGCMissionUpdateOperation.RemoveAcceptable;
 			}
 			break;
 			default:

@@ -53,10 +53,10 @@ public sealed partial class MySerializer : TypeModel
                             reader.ThrowEnumException(typeof(GCPickPropResult.EResult), value);
                             break;
                         case 1:
-                            result = (GCPickPropResult.EResult)1;
+                            result = GCPickPropResult.EResult.Success;
                             break;
                         case 2:
-                            result = (GCPickPropResult.EResult)2;
+                            result = GCPickPropResult.EResult.Fail;
                             break;
                     }
                     target.eResult = result;
@@ -86,10 +86,10 @@ public sealed partial class MySerializer : TypeModel
             default:
                 ProtoWriter.ThrowEnumException(writer, obj);
                 break;
-            case (GCPickPropResult.EResult)1:
+            case GCPickPropResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case (GCPickPropResult.EResult)2:
+            case GCPickPropResult.EResult.Fail:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
         }
@@ -109,10 +109,10 @@ public sealed partial class MySerializer : TypeModel
                 reader.ThrowEnumException(typeof(GCPickPropResult.EResult), value);
                 break;
             case 1:
-                result = (GCPickPropResult.EResult)1;
+                result = GCPickPropResult.EResult.Success;
                 break;
             case 2:
-                result = (GCPickPropResult.EResult)2;
+                result = GCPickPropResult.EResult.Fail;
                 break;
         }
         return result;
@@ -655,7 +655,7 @@ public sealed partial class MySerializer : TypeModel
         // A value of 1 is never written. On read, an absent field 1 leaves eResult at whatever the
         // receiving object already holds, so round-tripping 1 depends on that object's initial
         // value.
-        if (eResult != (GCPVPBuyHonorFightTimesResult.EResult)1)
+        if (eResult != GCPVPBuyHonorFightTimesResult.EResult.Success)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Accepted values are 1 to 4. Anything else, including 0, throws after the header has
@@ -665,16 +665,16 @@ public sealed partial class MySerializer : TypeModel
                 default:
                     ProtoWriter.ThrowEnumException(writer, eResult);
                     break;
-                case (GCPVPBuyHonorFightTimesResult.EResult)1:
+                case GCPVPBuyHonorFightTimesResult.EResult.Success:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case (GCPVPBuyHonorFightTimesResult.EResult)2:
+                case GCPVPBuyHonorFightTimesResult.EResult.Fail:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case (GCPVPBuyHonorFightTimesResult.EResult)3:
+                case GCPVPBuyHonorFightTimesResult.EResult.NotEnoughDiamond:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case (GCPVPBuyHonorFightTimesResult.EResult)4:
+                case GCPVPBuyHonorFightTimesResult.EResult.NotEnoughTimes:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
             }
@@ -718,16 +718,16 @@ public sealed partial class MySerializer : TypeModel
                             reader.ThrowEnumException(typeof(GCPVPBuyHonorFightTimesResult.EResult), value);
                             break;
                         case 1:
-                            result = (GCPVPBuyHonorFightTimesResult.EResult)1;
+                            result = GCPVPBuyHonorFightTimesResult.EResult.Success;
                             break;
                         case 2:
-                            result = (GCPVPBuyHonorFightTimesResult.EResult)2;
+                            result = GCPVPBuyHonorFightTimesResult.EResult.Fail;
                             break;
                         case 3:
-                            result = (GCPVPBuyHonorFightTimesResult.EResult)3;
+                            result = GCPVPBuyHonorFightTimesResult.EResult.NotEnoughDiamond;
                             break;
                         case 4:
-                            result = (GCPVPBuyHonorFightTimesResult.EResult)4;
+                            result = GCPVPBuyHonorFightTimesResult.EResult.NotEnoughTimes;
                             break;
                     }
                     target.eResult = result;
@@ -755,16 +755,16 @@ public sealed partial class MySerializer : TypeModel
             default:
                 ProtoWriter.ThrowEnumException(writer, obj);
                 break;
-            case (GCPVPBuyHonorFightTimesResult.EResult)1:
+            case GCPVPBuyHonorFightTimesResult.EResult.Success:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case (GCPVPBuyHonorFightTimesResult.EResult)2:
+            case GCPVPBuyHonorFightTimesResult.EResult.Fail:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case (GCPVPBuyHonorFightTimesResult.EResult)3:
+            case GCPVPBuyHonorFightTimesResult.EResult.NotEnoughDiamond:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case (GCPVPBuyHonorFightTimesResult.EResult)4:
+            case GCPVPBuyHonorFightTimesResult.EResult.NotEnoughTimes:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
         }
@@ -783,16 +783,16 @@ public sealed partial class MySerializer : TypeModel
                 reader.ThrowEnumException(typeof(GCPVPBuyHonorFightTimesResult.EResult), value);
                 break;
             case 1:
-                result = (GCPVPBuyHonorFightTimesResult.EResult)1;
+                result = GCPVPBuyHonorFightTimesResult.EResult.Success;
                 break;
             case 2:
-                result = (GCPVPBuyHonorFightTimesResult.EResult)2;
+                result = GCPVPBuyHonorFightTimesResult.EResult.Fail;
                 break;
             case 3:
-                result = (GCPVPBuyHonorFightTimesResult.EResult)3;
+                result = GCPVPBuyHonorFightTimesResult.EResult.NotEnoughDiamond;
                 break;
             case 4:
-                result = (GCPVPBuyHonorFightTimesResult.EResult)4;
+                result = GCPVPBuyHonorFightTimesResult.EResult.NotEnoughTimes;
                 break;
         }
         return result;

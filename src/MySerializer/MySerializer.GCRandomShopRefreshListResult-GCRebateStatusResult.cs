@@ -65,34 +65,34 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (eResult)
         {
-            case (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)1:
+            case com.teldefen.game.vo.GCRandomSuitParamResult.EResult.Success:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)2:
+            case com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotEnoughGold:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)3:
+            case com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotEnoughPrestige:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)4:
+            case com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotEnoughItem:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)5:
+            case com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotValidSuit:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)6:
+            case com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotEnoughMoney:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)7:
+            case com.teldefen.game.vo.GCRandomSuitParamResult.EResult.SlotFull:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
-            case (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)8:
+            case com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotSaved:
                 ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
-            case (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)9:
+            case com.teldefen.game.vo.GCRandomSuitParamResult.EResult.AtLeastUnlockOne:
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
-            case (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)10:
+            case com.teldefen.game.vo.GCRandomSuitParamResult.EResult.LowLevel:
                 ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
             default:
@@ -170,34 +170,34 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                         switch (raw)
                         {
                             case 1:
-                                eResult = (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)1;
+                                eResult = com.teldefen.game.vo.GCRandomSuitParamResult.EResult.Success;
                                 break;
                             case 2:
-                                eResult = (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)2;
+                                eResult = com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotEnoughGold;
                                 break;
                             case 3:
-                                eResult = (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)3;
+                                eResult = com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotEnoughPrestige;
                                 break;
                             case 4:
-                                eResult = (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)4;
+                                eResult = com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotEnoughItem;
                                 break;
                             case 5:
-                                eResult = (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)5;
+                                eResult = com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotValidSuit;
                                 break;
                             case 6:
-                                eResult = (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)6;
+                                eResult = com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotEnoughMoney;
                                 break;
                             case 7:
-                                eResult = (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)7;
+                                eResult = com.teldefen.game.vo.GCRandomSuitParamResult.EResult.SlotFull;
                                 break;
                             case 8:
-                                eResult = (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)8;
+                                eResult = com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotSaved;
                                 break;
                             case 9:
-                                eResult = (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)9;
+                                eResult = com.teldefen.game.vo.GCRandomSuitParamResult.EResult.AtLeastUnlockOne;
                                 break;
                             case 10:
-                                eResult = (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)10;
+                                eResult = com.teldefen.game.vo.GCRandomSuitParamResult.EResult.LowLevel;
                                 break;
                             default:
                                 // ThrowEnumException is expected to throw. If it returned, eResult
@@ -321,34 +321,34 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)1:
+            case com.teldefen.game.vo.GCRandomSuitParamResult.EResult.Success:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)2:
+            case com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotEnoughGold:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)3:
+            case com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotEnoughPrestige:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)4:
+            case com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotEnoughItem:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)5:
+            case com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotValidSuit:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)6:
+            case com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotEnoughMoney:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)7:
+            case com.teldefen.game.vo.GCRandomSuitParamResult.EResult.SlotFull:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
-            case (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)8:
+            case com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotSaved:
                 ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
-            case (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)9:
+            case com.teldefen.game.vo.GCRandomSuitParamResult.EResult.AtLeastUnlockOne:
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
-            case (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)10:
+            case com.teldefen.game.vo.GCRandomSuitParamResult.EResult.LowLevel:
                 ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
             default:
@@ -368,34 +368,34 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         switch (raw)
         {
             case 1:
-                result = (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)1;
+                result = com.teldefen.game.vo.GCRandomSuitParamResult.EResult.Success;
                 break;
             case 2:
-                result = (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)2;
+                result = com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotEnoughGold;
                 break;
             case 3:
-                result = (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)3;
+                result = com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotEnoughPrestige;
                 break;
             case 4:
-                result = (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)4;
+                result = com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotEnoughItem;
                 break;
             case 5:
-                result = (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)5;
+                result = com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotValidSuit;
                 break;
             case 6:
-                result = (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)6;
+                result = com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotEnoughMoney;
                 break;
             case 7:
-                result = (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)7;
+                result = com.teldefen.game.vo.GCRandomSuitParamResult.EResult.SlotFull;
                 break;
             case 8:
-                result = (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)8;
+                result = com.teldefen.game.vo.GCRandomSuitParamResult.EResult.NotSaved;
                 break;
             case 9:
-                result = (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)9;
+                result = com.teldefen.game.vo.GCRandomSuitParamResult.EResult.AtLeastUnlockOne;
                 break;
             case 10:
-                result = (com.teldefen.game.vo.GCRandomSuitParamResult.EResult)10;
+                result = com.teldefen.game.vo.GCRandomSuitParamResult.EResult.LowLevel;
                 break;
             default:
                 reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCRandomSuitParamResult.EResult), raw);
@@ -443,18 +443,18 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // EType 1 is never written. Read leaves eType untouched when field 5 is absent, so a value
         // of 1 only survives a round trip if a new instance already starts with eType 1. Values 2
         // and 3 go out as 28 02 and 28 03.
-        if (eType != (com.teldefen.game.vo.GCRealPlayerKillNotify.EType)1)
+        if (eType != com.teldefen.game.vo.GCRealPlayerKillNotify.EType.PvpCommon)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             switch (eType)
             {
-                case (com.teldefen.game.vo.GCRealPlayerKillNotify.EType)1:
+                case com.teldefen.game.vo.GCRealPlayerKillNotify.EType.PvpCommon:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case (com.teldefen.game.vo.GCRealPlayerKillNotify.EType)2:
+                case com.teldefen.game.vo.GCRealPlayerKillNotify.EType.PvpMatch:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case (com.teldefen.game.vo.GCRealPlayerKillNotify.EType)3:
+                case com.teldefen.game.vo.GCRealPlayerKillNotify.EType.PvpRob:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -550,13 +550,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                         switch (raw)
                         {
                             case 1:
-                                eType = (com.teldefen.game.vo.GCRealPlayerKillNotify.EType)1;
+                                eType = com.teldefen.game.vo.GCRealPlayerKillNotify.EType.PvpCommon;
                                 break;
                             case 2:
-                                eType = (com.teldefen.game.vo.GCRealPlayerKillNotify.EType)2;
+                                eType = com.teldefen.game.vo.GCRealPlayerKillNotify.EType.PvpMatch;
                                 break;
                             case 3:
-                                eType = (com.teldefen.game.vo.GCRealPlayerKillNotify.EType)3;
+                                eType = com.teldefen.game.vo.GCRealPlayerKillNotify.EType.PvpRob;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCRealPlayerKillNotify.EType), raw);
@@ -592,13 +592,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case (com.teldefen.game.vo.GCRealPlayerKillNotify.EType)1:
+            case com.teldefen.game.vo.GCRealPlayerKillNotify.EType.PvpCommon:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case (com.teldefen.game.vo.GCRealPlayerKillNotify.EType)2:
+            case com.teldefen.game.vo.GCRealPlayerKillNotify.EType.PvpMatch:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case (com.teldefen.game.vo.GCRealPlayerKillNotify.EType)3:
+            case com.teldefen.game.vo.GCRealPlayerKillNotify.EType.PvpRob:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
@@ -617,13 +617,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         switch (raw)
         {
             case 1:
-                result = (com.teldefen.game.vo.GCRealPlayerKillNotify.EType)1;
+                result = com.teldefen.game.vo.GCRealPlayerKillNotify.EType.PvpCommon;
                 break;
             case 2:
-                result = (com.teldefen.game.vo.GCRealPlayerKillNotify.EType)2;
+                result = com.teldefen.game.vo.GCRealPlayerKillNotify.EType.PvpMatch;
                 break;
             case 3:
-                result = (com.teldefen.game.vo.GCRealPlayerKillNotify.EType)3;
+                result = com.teldefen.game.vo.GCRealPlayerKillNotify.EType.PvpRob;
                 break;
             default:
                 reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCRealPlayerKillNotify.EType), raw);
@@ -646,16 +646,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (eResult)
         {
-            case (com.teldefen.game.vo.GCRealPlayerKillResult.EResult)1:
+            case com.teldefen.game.vo.GCRealPlayerKillResult.EResult.Success:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case (com.teldefen.game.vo.GCRealPlayerKillResult.EResult)2:
+            case com.teldefen.game.vo.GCRealPlayerKillResult.EResult.Offline:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case (com.teldefen.game.vo.GCRealPlayerKillResult.EResult)3:
+            case com.teldefen.game.vo.GCRealPlayerKillResult.EResult.Busy:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case (com.teldefen.game.vo.GCRealPlayerKillResult.EResult)4:
+            case com.teldefen.game.vo.GCRealPlayerKillResult.EResult.Refused:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
@@ -690,16 +690,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                         switch (raw)
                         {
                             case 1:
-                                eResult = (com.teldefen.game.vo.GCRealPlayerKillResult.EResult)1;
+                                eResult = com.teldefen.game.vo.GCRealPlayerKillResult.EResult.Success;
                                 break;
                             case 2:
-                                eResult = (com.teldefen.game.vo.GCRealPlayerKillResult.EResult)2;
+                                eResult = com.teldefen.game.vo.GCRealPlayerKillResult.EResult.Offline;
                                 break;
                             case 3:
-                                eResult = (com.teldefen.game.vo.GCRealPlayerKillResult.EResult)3;
+                                eResult = com.teldefen.game.vo.GCRealPlayerKillResult.EResult.Busy;
                                 break;
                             case 4:
-                                eResult = (com.teldefen.game.vo.GCRealPlayerKillResult.EResult)4;
+                                eResult = com.teldefen.game.vo.GCRealPlayerKillResult.EResult.Refused;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCRealPlayerKillResult.EResult), raw);
@@ -734,16 +734,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case (com.teldefen.game.vo.GCRealPlayerKillResult.EResult)1:
+            case com.teldefen.game.vo.GCRealPlayerKillResult.EResult.Success:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case (com.teldefen.game.vo.GCRealPlayerKillResult.EResult)2:
+            case com.teldefen.game.vo.GCRealPlayerKillResult.EResult.Offline:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case (com.teldefen.game.vo.GCRealPlayerKillResult.EResult)3:
+            case com.teldefen.game.vo.GCRealPlayerKillResult.EResult.Busy:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case (com.teldefen.game.vo.GCRealPlayerKillResult.EResult)4:
+            case com.teldefen.game.vo.GCRealPlayerKillResult.EResult.Refused:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
@@ -762,16 +762,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         switch (raw)
         {
             case 1:
-                result = (com.teldefen.game.vo.GCRealPlayerKillResult.EResult)1;
+                result = com.teldefen.game.vo.GCRealPlayerKillResult.EResult.Success;
                 break;
             case 2:
-                result = (com.teldefen.game.vo.GCRealPlayerKillResult.EResult)2;
+                result = com.teldefen.game.vo.GCRealPlayerKillResult.EResult.Offline;
                 break;
             case 3:
-                result = (com.teldefen.game.vo.GCRealPlayerKillResult.EResult)3;
+                result = com.teldefen.game.vo.GCRealPlayerKillResult.EResult.Busy;
                 break;
             case 4:
-                result = (com.teldefen.game.vo.GCRealPlayerKillResult.EResult)4;
+                result = com.teldefen.game.vo.GCRealPlayerKillResult.EResult.Refused;
                 break;
             default:
                 reader.ThrowEnumException(typeof(com.teldefen.game.vo.GCRealPlayerKillResult.EResult), raw);

@@ -53,10 +53,10 @@ public sealed partial class MySerializer : TypeModel
                         switch(value)
                         {
                             case 1:
-                                val = (global::com.teldefen.game.vo.GCinviterRewardResult.EResult)1;
+                                val = global::com.teldefen.game.vo.GCinviterRewardResult.EResult.Success;
                                 break;
                             case 2:
-                                val = (global::com.teldefen.game.vo.GCinviterRewardResult.EResult)2;
+                                val = global::com.teldefen.game.vo.GCinviterRewardResult.EResult.Failed;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCinviterRewardResult.EResult), value);
@@ -109,10 +109,10 @@ public sealed partial class MySerializer : TypeModel
         switch(value)
         {
             case 1:
-                result = (global::com.teldefen.game.vo.GCinviterRewardResult.EResult)1;
+                result = global::com.teldefen.game.vo.GCinviterRewardResult.EResult.Success;
                 break;
             case 2:
-                result = (global::com.teldefen.game.vo.GCinviterRewardResult.EResult)2;
+                result = global::com.teldefen.game.vo.GCinviterRewardResult.EResult.Failed;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCinviterRewardResult.EResult), value);
@@ -219,34 +219,34 @@ public sealed partial class MySerializer : TypeModel
                         switch(value)
                         {
                             case 0:
-                                val = (global::com.teldefen.game.vo.GCJoinTeamResult.EResult)0;
+                                val = global::com.teldefen.game.vo.GCJoinTeamResult.EResult.Success;
                                 break;
                             case 1:
-                                val = (global::com.teldefen.game.vo.GCJoinTeamResult.EResult)1;
+                                val = global::com.teldefen.game.vo.GCJoinTeamResult.EResult.TeamFull;
                                 break;
                             case 2:
-                                val = (global::com.teldefen.game.vo.GCJoinTeamResult.EResult)2;
+                                val = global::com.teldefen.game.vo.GCJoinTeamResult.EResult.InvalidPassword;
                                 break;
                             case 3:
-                                val = (global::com.teldefen.game.vo.GCJoinTeamResult.EResult)3;
+                                val = global::com.teldefen.game.vo.GCJoinTeamResult.EResult.AlreadyInTeam;
                                 break;
                             case 4:
-                                val = (global::com.teldefen.game.vo.GCJoinTeamResult.EResult)4;
+                                val = global::com.teldefen.game.vo.GCJoinTeamResult.EResult.lowLevel;
                                 break;
                             case 5:
-                                val = (global::com.teldefen.game.vo.GCJoinTeamResult.EResult)5;
+                                val = global::com.teldefen.game.vo.GCJoinTeamResult.EResult.notEnoughEnergy;
                                 break;
                             case 6:
-                                val = (global::com.teldefen.game.vo.GCJoinTeamResult.EResult)6;
+                                val = global::com.teldefen.game.vo.GCJoinTeamResult.EResult.NotUnlockLevel;
                                 break;
                             case 7:
-                                val = (global::com.teldefen.game.vo.GCJoinTeamResult.EResult)7;
+                                val = global::com.teldefen.game.vo.GCJoinTeamResult.EResult.notEnoughLevelValidTime;
                                 break;
                             case 8:
-                                val = (global::com.teldefen.game.vo.GCJoinTeamResult.EResult)8;
+                                val = global::com.teldefen.game.vo.GCJoinTeamResult.EResult.NoSuchTeam;
                                 break;
                             case 9:
-                                val = (global::com.teldefen.game.vo.GCJoinTeamResult.EResult)9;
+                                val = global::com.teldefen.game.vo.GCJoinTeamResult.EResult.TeamInBattle;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCJoinTeamResult.EResult), value);
@@ -367,34 +367,34 @@ public sealed partial class MySerializer : TypeModel
         switch(value)
         {
             case 0:
-                result = (global::com.teldefen.game.vo.GCJoinTeamResult.EResult)0;
+                result = global::com.teldefen.game.vo.GCJoinTeamResult.EResult.Success;
                 break;
             case 1:
-                result = (global::com.teldefen.game.vo.GCJoinTeamResult.EResult)1;
+                result = global::com.teldefen.game.vo.GCJoinTeamResult.EResult.TeamFull;
                 break;
             case 2:
-                result = (global::com.teldefen.game.vo.GCJoinTeamResult.EResult)2;
+                result = global::com.teldefen.game.vo.GCJoinTeamResult.EResult.InvalidPassword;
                 break;
             case 3:
-                result = (global::com.teldefen.game.vo.GCJoinTeamResult.EResult)3;
+                result = global::com.teldefen.game.vo.GCJoinTeamResult.EResult.AlreadyInTeam;
                 break;
             case 4:
-                result = (global::com.teldefen.game.vo.GCJoinTeamResult.EResult)4;
+                result = global::com.teldefen.game.vo.GCJoinTeamResult.EResult.lowLevel;
                 break;
             case 5:
-                result = (global::com.teldefen.game.vo.GCJoinTeamResult.EResult)5;
+                result = global::com.teldefen.game.vo.GCJoinTeamResult.EResult.notEnoughEnergy;
                 break;
             case 6:
-                result = (global::com.teldefen.game.vo.GCJoinTeamResult.EResult)6;
+                result = global::com.teldefen.game.vo.GCJoinTeamResult.EResult.NotUnlockLevel;
                 break;
             case 7:
-                result = (global::com.teldefen.game.vo.GCJoinTeamResult.EResult)7;
+                result = global::com.teldefen.game.vo.GCJoinTeamResult.EResult.notEnoughLevelValidTime;
                 break;
             case 8:
-                result = (global::com.teldefen.game.vo.GCJoinTeamResult.EResult)8;
+                result = global::com.teldefen.game.vo.GCJoinTeamResult.EResult.NoSuchTeam;
                 break;
             case 9:
-                result = (global::com.teldefen.game.vo.GCJoinTeamResult.EResult)9;
+                result = global::com.teldefen.game.vo.GCJoinTeamResult.EResult.TeamInBattle;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCJoinTeamResult.EResult), value);
@@ -532,19 +532,19 @@ public sealed partial class MySerializer : TypeModel
                         switch(value)
                         {
                             case 1:
-                                val = (global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult)1;
+                                val = global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult.Success;
                                 break;
                             case 2:
-                                val = (global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult)2;
+                                val = global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult.LowVipLevel;
                                 break;
                             case 3:
-                                val = (global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult)3;
+                                val = global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult.NotEnoughMoney;
                                 break;
                             case 4:
-                                val = (global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult)4;
+                                val = global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult.InCold;
                                 break;
                             case 5:
-                                val = (global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult)5;
+                                val = global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult.NoKing;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult), value);
@@ -601,19 +601,19 @@ public sealed partial class MySerializer : TypeModel
         switch(value)
         {
             case 1:
-                result = (global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult)1;
+                result = global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult.Success;
                 break;
             case 2:
-                result = (global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult)2;
+                result = global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult.LowVipLevel;
                 break;
             case 3:
-                result = (global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult)3;
+                result = global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult.NotEnoughMoney;
                 break;
             case 4:
-                result = (global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult)4;
+                result = global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult.InCold;
                 break;
             case 5:
-                result = (global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult)5;
+                result = global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult.NoKing;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::com.teldefen.game.vo.GCKingGameBetrayResult.EResult), value);

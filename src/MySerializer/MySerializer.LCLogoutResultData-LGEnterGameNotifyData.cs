@@ -28,55 +28,55 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 			// Only codes 0 through 48 are accepted. Any other value, such as 49 or -1, throws
 			// before iPartnerID is assigned, so an out-of-range code never reaches the object.
 			// This list must stay in step with the matching switch in the enter-game writer.
-			if (rawValue == 0) partnerId = (com.teldefen.login.vo.EPartnerID)0;
-			else if (rawValue == 1) partnerId = (com.teldefen.login.vo.EPartnerID)1;
-			else if (rawValue == 2) partnerId = (com.teldefen.login.vo.EPartnerID)2;
-			else if (rawValue == 3) partnerId = (com.teldefen.login.vo.EPartnerID)3;
-			else if (rawValue == 4) partnerId = (com.teldefen.login.vo.EPartnerID)4;
-			else if (rawValue == 5) partnerId = (com.teldefen.login.vo.EPartnerID)5;
-			else if (rawValue == 6) partnerId = (com.teldefen.login.vo.EPartnerID)6;
-			else if (rawValue == 7) partnerId = (com.teldefen.login.vo.EPartnerID)7;
-			else if (rawValue == 8) partnerId = (com.teldefen.login.vo.EPartnerID)8;
-			else if (rawValue == 9) partnerId = (com.teldefen.login.vo.EPartnerID)9;
-			else if (rawValue == 10) partnerId = (com.teldefen.login.vo.EPartnerID)10;
-			else if (rawValue == 11) partnerId = (com.teldefen.login.vo.EPartnerID)11;
-			else if (rawValue == 12) partnerId = (com.teldefen.login.vo.EPartnerID)12;
-			else if (rawValue == 13) partnerId = (com.teldefen.login.vo.EPartnerID)13;
-			else if (rawValue == 14) partnerId = (com.teldefen.login.vo.EPartnerID)14;
-			else if (rawValue == 15) partnerId = (com.teldefen.login.vo.EPartnerID)15;
-			else if (rawValue == 16) partnerId = (com.teldefen.login.vo.EPartnerID)16;
-			else if (rawValue == 17) partnerId = (com.teldefen.login.vo.EPartnerID)17;
-			else if (rawValue == 18) partnerId = (com.teldefen.login.vo.EPartnerID)18;
-			else if (rawValue == 19) partnerId = (com.teldefen.login.vo.EPartnerID)19;
-			else if (rawValue == 20) partnerId = (com.teldefen.login.vo.EPartnerID)20;
-			else if (rawValue == 21) partnerId = (com.teldefen.login.vo.EPartnerID)21;
-			else if (rawValue == 22) partnerId = (com.teldefen.login.vo.EPartnerID)22;
-			else if (rawValue == 23) partnerId = (com.teldefen.login.vo.EPartnerID)23;
-			else if (rawValue == 24) partnerId = (com.teldefen.login.vo.EPartnerID)24;
-			else if (rawValue == 25) partnerId = (com.teldefen.login.vo.EPartnerID)25;
-			else if (rawValue == 26) partnerId = (com.teldefen.login.vo.EPartnerID)26;
-			else if (rawValue == 27) partnerId = (com.teldefen.login.vo.EPartnerID)27;
-			else if (rawValue == 28) partnerId = (com.teldefen.login.vo.EPartnerID)28;
-			else if (rawValue == 29) partnerId = (com.teldefen.login.vo.EPartnerID)29;
-			else if (rawValue == 30) partnerId = (com.teldefen.login.vo.EPartnerID)30;
-			else if (rawValue == 31) partnerId = (com.teldefen.login.vo.EPartnerID)31;
-			else if (rawValue == 32) partnerId = (com.teldefen.login.vo.EPartnerID)32;
-			else if (rawValue == 33) partnerId = (com.teldefen.login.vo.EPartnerID)33;
-			else if (rawValue == 34) partnerId = (com.teldefen.login.vo.EPartnerID)34;
-			else if (rawValue == 35) partnerId = (com.teldefen.login.vo.EPartnerID)35;
-			else if (rawValue == 36) partnerId = (com.teldefen.login.vo.EPartnerID)36;
-			else if (rawValue == 37) partnerId = (com.teldefen.login.vo.EPartnerID)37;
-			else if (rawValue == 38) partnerId = (com.teldefen.login.vo.EPartnerID)38;
-			else if (rawValue == 39) partnerId = (com.teldefen.login.vo.EPartnerID)39;
-			else if (rawValue == 40) partnerId = (com.teldefen.login.vo.EPartnerID)40;
-			else if (rawValue == 41) partnerId = (com.teldefen.login.vo.EPartnerID)41;
-			else if (rawValue == 42) partnerId = (com.teldefen.login.vo.EPartnerID)42;
-			else if (rawValue == 43) partnerId = (com.teldefen.login.vo.EPartnerID)43;
-			else if (rawValue == 44) partnerId = (com.teldefen.login.vo.EPartnerID)44;
-			else if (rawValue == 45) partnerId = (com.teldefen.login.vo.EPartnerID)45;
-			else if (rawValue == 46) partnerId = (com.teldefen.login.vo.EPartnerID)46;
-			else if (rawValue == 47) partnerId = (com.teldefen.login.vo.EPartnerID)47;
-			else if (rawValue == 48) partnerId = (com.teldefen.login.vo.EPartnerID)48;
+			if (rawValue == 0) partnerId = com.teldefen.login.vo.EPartnerID.Test;
+			else if (rawValue == 1) partnerId = com.teldefen.login.vo.EPartnerID.CommonGame;
+			else if (rawValue == 2) partnerId = com.teldefen.login.vo.EPartnerID.Game360;
+			else if (rawValue == 3) partnerId = com.teldefen.login.vo.EPartnerID.DCN;
+			else if (rawValue == 4) partnerId = com.teldefen.login.vo.EPartnerID.UC;
+			else if (rawValue == 5) partnerId = com.teldefen.login.vo.EPartnerID.ND91;
+			else if (rawValue == 6) partnerId = com.teldefen.login.vo.EPartnerID.PP;
+			else if (rawValue == 7) partnerId = com.teldefen.login.vo.EPartnerID.TBT;
+			else if (rawValue == 8) partnerId = com.teldefen.login.vo.EPartnerID.KY;
+			else if (rawValue == 9) partnerId = com.teldefen.login.vo.EPartnerID.AppStore;
+			else if (rawValue == 10) partnerId = com.teldefen.login.vo.EPartnerID.ITools;
+			else if (rawValue == 11) partnerId = com.teldefen.login.vo.EPartnerID.BF;
+			else if (rawValue == 12) partnerId = com.teldefen.login.vo.EPartnerID.AiSi;
+			else if (rawValue == 13) partnerId = com.teldefen.login.vo.EPartnerID.HaiMa;
+			else if (rawValue == 14) partnerId = com.teldefen.login.vo.EPartnerID.PingGuoYuan;
+			else if (rawValue == 15) partnerId = com.teldefen.login.vo.EPartnerID.DKA;
+			else if (rawValue == 16) partnerId = com.teldefen.login.vo.EPartnerID.ND91A;
+			else if (rawValue == 17) partnerId = com.teldefen.login.vo.EPartnerID.WDJA;
+			else if (rawValue == 18) partnerId = com.teldefen.login.vo.EPartnerID.DCNA;
+			else if (rawValue == 19) partnerId = com.teldefen.login.vo.EPartnerID.UCA;
+			else if (rawValue == 20) partnerId = com.teldefen.login.vo.EPartnerID.XiaoMiA;
+			else if (rawValue == 21) partnerId = com.teldefen.login.vo.EPartnerID.Game360A;
+			else if (rawValue == 22) partnerId = com.teldefen.login.vo.EPartnerID.XY;
+			else if (rawValue == 23) partnerId = com.teldefen.login.vo.EPartnerID.QTLD;
+			else if (rawValue == 24) partnerId = com.teldefen.login.vo.EPartnerID.Andriod;
+			else if (rawValue == 25) partnerId = com.teldefen.login.vo.EPartnerID.MZW;
+			else if (rawValue == 26) partnerId = com.teldefen.login.vo.EPartnerID.YWA;
+			else if (rawValue == 27) partnerId = com.teldefen.login.vo.EPartnerID.JinLiA;
+			else if (rawValue == 28) partnerId = com.teldefen.login.vo.EPartnerID.KuPaiA;
+			else if (rawValue == 29) partnerId = com.teldefen.login.vo.EPartnerID.BuBuGaoA;
+			else if (rawValue == 30) partnerId = com.teldefen.login.vo.EPartnerID.OppoA;
+			else if (rawValue == 31) partnerId = com.teldefen.login.vo.EPartnerID.LXA;
+			else if (rawValue == 32) partnerId = com.teldefen.login.vo.EPartnerID.PingGuoYuan91;
+			else if (rawValue == 33) partnerId = com.teldefen.login.vo.EPartnerID.YouLongA;
+			else if (rawValue == 34) partnerId = com.teldefen.login.vo.EPartnerID.YouKuA;
+			else if (rawValue == 35) partnerId = com.teldefen.login.vo.EPartnerID.SinaA;
+			else if (rawValue == 36) partnerId = com.teldefen.login.vo.EPartnerID.KuGouA;
+			else if (rawValue == 37) partnerId = com.teldefen.login.vo.EPartnerID.AnZhiA;
+			else if (rawValue == 38) partnerId = com.teldefen.login.vo.EPartnerID.PPSA;
+			else if (rawValue == 39) partnerId = com.teldefen.login.vo.EPartnerID.Game37A;
+			else if (rawValue == 40) partnerId = com.teldefen.login.vo.EPartnerID.DuowanA;
+			else if (rawValue == 41) partnerId = com.teldefen.login.vo.EPartnerID.QidianA;
+			else if (rawValue == 42) partnerId = com.teldefen.login.vo.EPartnerID.HuaWeiA;
+			else if (rawValue == 43) partnerId = com.teldefen.login.vo.EPartnerID.MEIZUA;
+			else if (rawValue == 44) partnerId = com.teldefen.login.vo.EPartnerID.QQ;
+			else if (rawValue == 45) partnerId = com.teldefen.login.vo.EPartnerID.SinaWeibo;
+			else if (rawValue == 46) partnerId = com.teldefen.login.vo.EPartnerID.Tencent;
+			else if (rawValue == 47) partnerId = com.teldefen.login.vo.EPartnerID.KoreaA;
+			else if (rawValue == 48) partnerId = com.teldefen.login.vo.EPartnerID.SDK37A;
 			else reader.ThrowEnumException(typeof(com.teldefen.login.vo.EPartnerID), rawValue);
 			// This runs only after a valid code was decoded, because an unknown code throws on the
 			// line above.
@@ -377,8 +377,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 		// The header is already written when an invalid code throws. The writer must be treated as
 		// unusable after that exception.
 		switch(result) {
-		case (com.teldefen.login.vo.LCVerifyCertValueResult.EResult)1: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-		case (com.teldefen.login.vo.LCVerifyCertValueResult.EResult)2: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+		case com.teldefen.login.vo.LCVerifyCertValueResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+		case com.teldefen.login.vo.LCVerifyCertValueResult.EResult.Failed: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
 		// Code 0, which is what default(EResult) converts to, and any other unlisted value, throw
 		// here. An object whose result was never set therefore cannot be serialized.
 		default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)result); break;
@@ -402,8 +402,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 			}
 			com.teldefen.login.vo.LCVerifyCertValueResult target = obj;
 			int rawValue = reader.ReadInt32();
-			if (rawValue == 1) result = (com.teldefen.login.vo.LCVerifyCertValueResult.EResult)1;
-			else if (rawValue == 2) result = (com.teldefen.login.vo.LCVerifyCertValueResult.EResult)2;
+			if (rawValue == 1) result = com.teldefen.login.vo.LCVerifyCertValueResult.EResult.Success;
+			else if (rawValue == 2) result = com.teldefen.login.vo.LCVerifyCertValueResult.EResult.Failed;
 			else reader.ThrowEnumException(typeof(com.teldefen.login.vo.LCVerifyCertValueResult.EResult), rawValue);
 			// This is reached only with a code of 1 or 2.
 			target.result = result;
@@ -434,8 +434,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(com.teldefen.login.vo.LCVerifyCertValueResult.EResult value, ProtoBuf.ProtoWriter writer) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch(value) {
-		case (com.teldefen.login.vo.LCVerifyCertValueResult.EResult)1: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-		case (com.teldefen.login.vo.LCVerifyCertValueResult.EResult)2: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+		case com.teldefen.login.vo.LCVerifyCertValueResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+		case com.teldefen.login.vo.LCVerifyCertValueResult.EResult.Failed: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
 		default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value); break;
 		}
 	}
@@ -446,8 +446,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 	private static com.teldefen.login.vo.LCVerifyCertValueResult.EResult Read(com.teldefen.login.vo.LCVerifyCertValueResult.EResult value, ProtoBuf.ProtoReader reader) {
 		com.teldefen.login.vo.LCVerifyCertValueResult.EResult result = default(com.teldefen.login.vo.LCVerifyCertValueResult.EResult);
 		int rawValue = reader.ReadInt32();
-		if (rawValue == 1) result = (com.teldefen.login.vo.LCVerifyCertValueResult.EResult)1;
-		else if (rawValue == 2) result = (com.teldefen.login.vo.LCVerifyCertValueResult.EResult)2;
+		if (rawValue == 1) result = com.teldefen.login.vo.LCVerifyCertValueResult.EResult.Success;
+		else if (rawValue == 2) result = com.teldefen.login.vo.LCVerifyCertValueResult.EResult.Failed;
 		else reader.ThrowEnumException(typeof(com.teldefen.login.vo.LCVerifyCertValueResult.EResult), rawValue);
 		// Only 1 or 2 can be returned, because anything else has already thrown.
 		return (result);
@@ -465,55 +465,55 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 		// This accepts the same 0 through 48 range as the logout reader. Adding a partner code
 		// means extending both lists, or a value written here could not be read back there.
 		switch(partnerId) {
-		case (com.teldefen.login.vo.EPartnerID)0: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)1: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)2: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)3: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)4: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)5: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)6: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)7: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)8: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)9: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)10: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)11: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)12: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)13: ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)14: ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)15: ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)16: ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)17: ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)18: ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)19: ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)20: ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)21: ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)22: ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)23: ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)24: ProtoBuf.ProtoWriter.WriteInt32(24, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)25: ProtoBuf.ProtoWriter.WriteInt32(25, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)26: ProtoBuf.ProtoWriter.WriteInt32(26, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)27: ProtoBuf.ProtoWriter.WriteInt32(27, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)28: ProtoBuf.ProtoWriter.WriteInt32(28, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)29: ProtoBuf.ProtoWriter.WriteInt32(29, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)30: ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)31: ProtoBuf.ProtoWriter.WriteInt32(31, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)32: ProtoBuf.ProtoWriter.WriteInt32(32, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)33: ProtoBuf.ProtoWriter.WriteInt32(33, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)34: ProtoBuf.ProtoWriter.WriteInt32(34, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)35: ProtoBuf.ProtoWriter.WriteInt32(35, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)36: ProtoBuf.ProtoWriter.WriteInt32(36, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)37: ProtoBuf.ProtoWriter.WriteInt32(37, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)38: ProtoBuf.ProtoWriter.WriteInt32(38, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)39: ProtoBuf.ProtoWriter.WriteInt32(39, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)40: ProtoBuf.ProtoWriter.WriteInt32(40, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)41: ProtoBuf.ProtoWriter.WriteInt32(41, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)42: ProtoBuf.ProtoWriter.WriteInt32(42, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)43: ProtoBuf.ProtoWriter.WriteInt32(43, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)44: ProtoBuf.ProtoWriter.WriteInt32(44, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)45: ProtoBuf.ProtoWriter.WriteInt32(45, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)46: ProtoBuf.ProtoWriter.WriteInt32(46, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)47: ProtoBuf.ProtoWriter.WriteInt32(47, writer); break;
-		case (com.teldefen.login.vo.EPartnerID)48: ProtoBuf.ProtoWriter.WriteInt32(48, writer); break;
+		case com.teldefen.login.vo.EPartnerID.Test: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+		case com.teldefen.login.vo.EPartnerID.CommonGame: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+		case com.teldefen.login.vo.EPartnerID.Game360: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+		case com.teldefen.login.vo.EPartnerID.DCN: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+		case com.teldefen.login.vo.EPartnerID.UC: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+		case com.teldefen.login.vo.EPartnerID.ND91: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+		case com.teldefen.login.vo.EPartnerID.PP: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+		case com.teldefen.login.vo.EPartnerID.TBT: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+		case com.teldefen.login.vo.EPartnerID.KY: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+		case com.teldefen.login.vo.EPartnerID.AppStore: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+		case com.teldefen.login.vo.EPartnerID.ITools: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+		case com.teldefen.login.vo.EPartnerID.BF: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+		case com.teldefen.login.vo.EPartnerID.AiSi: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+		case com.teldefen.login.vo.EPartnerID.HaiMa: ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+		case com.teldefen.login.vo.EPartnerID.PingGuoYuan: ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+		case com.teldefen.login.vo.EPartnerID.DKA: ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+		case com.teldefen.login.vo.EPartnerID.ND91A: ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
+		case com.teldefen.login.vo.EPartnerID.WDJA: ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
+		case com.teldefen.login.vo.EPartnerID.DCNA: ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
+		case com.teldefen.login.vo.EPartnerID.UCA: ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
+		case com.teldefen.login.vo.EPartnerID.XiaoMiA: ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
+		case com.teldefen.login.vo.EPartnerID.Game360A: ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
+		case com.teldefen.login.vo.EPartnerID.XY: ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
+		case com.teldefen.login.vo.EPartnerID.QTLD: ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
+		case com.teldefen.login.vo.EPartnerID.Andriod: ProtoBuf.ProtoWriter.WriteInt32(24, writer); break;
+		case com.teldefen.login.vo.EPartnerID.MZW: ProtoBuf.ProtoWriter.WriteInt32(25, writer); break;
+		case com.teldefen.login.vo.EPartnerID.YWA: ProtoBuf.ProtoWriter.WriteInt32(26, writer); break;
+		case com.teldefen.login.vo.EPartnerID.JinLiA: ProtoBuf.ProtoWriter.WriteInt32(27, writer); break;
+		case com.teldefen.login.vo.EPartnerID.KuPaiA: ProtoBuf.ProtoWriter.WriteInt32(28, writer); break;
+		case com.teldefen.login.vo.EPartnerID.BuBuGaoA: ProtoBuf.ProtoWriter.WriteInt32(29, writer); break;
+		case com.teldefen.login.vo.EPartnerID.OppoA: ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
+		case com.teldefen.login.vo.EPartnerID.LXA: ProtoBuf.ProtoWriter.WriteInt32(31, writer); break;
+		case com.teldefen.login.vo.EPartnerID.PingGuoYuan91: ProtoBuf.ProtoWriter.WriteInt32(32, writer); break;
+		case com.teldefen.login.vo.EPartnerID.YouLongA: ProtoBuf.ProtoWriter.WriteInt32(33, writer); break;
+		case com.teldefen.login.vo.EPartnerID.YouKuA: ProtoBuf.ProtoWriter.WriteInt32(34, writer); break;
+		case com.teldefen.login.vo.EPartnerID.SinaA: ProtoBuf.ProtoWriter.WriteInt32(35, writer); break;
+		case com.teldefen.login.vo.EPartnerID.KuGouA: ProtoBuf.ProtoWriter.WriteInt32(36, writer); break;
+		case com.teldefen.login.vo.EPartnerID.AnZhiA: ProtoBuf.ProtoWriter.WriteInt32(37, writer); break;
+		case com.teldefen.login.vo.EPartnerID.PPSA: ProtoBuf.ProtoWriter.WriteInt32(38, writer); break;
+		case com.teldefen.login.vo.EPartnerID.Game37A: ProtoBuf.ProtoWriter.WriteInt32(39, writer); break;
+		case com.teldefen.login.vo.EPartnerID.DuowanA: ProtoBuf.ProtoWriter.WriteInt32(40, writer); break;
+		case com.teldefen.login.vo.EPartnerID.QidianA: ProtoBuf.ProtoWriter.WriteInt32(41, writer); break;
+		case com.teldefen.login.vo.EPartnerID.HuaWeiA: ProtoBuf.ProtoWriter.WriteInt32(42, writer); break;
+		case com.teldefen.login.vo.EPartnerID.MEIZUA: ProtoBuf.ProtoWriter.WriteInt32(43, writer); break;
+		case com.teldefen.login.vo.EPartnerID.QQ: ProtoBuf.ProtoWriter.WriteInt32(44, writer); break;
+		case com.teldefen.login.vo.EPartnerID.SinaWeibo: ProtoBuf.ProtoWriter.WriteInt32(45, writer); break;
+		case com.teldefen.login.vo.EPartnerID.Tencent: ProtoBuf.ProtoWriter.WriteInt32(46, writer); break;
+		case com.teldefen.login.vo.EPartnerID.KoreaA: ProtoBuf.ProtoWriter.WriteInt32(47, writer); break;
+		case com.teldefen.login.vo.EPartnerID.SDK37A: ProtoBuf.ProtoWriter.WriteInt32(48, writer); break;
 		default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)partnerId); break;
 		}
 		string account = obj.sAccount;

@@ -9,9 +9,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int value = (source.ReadInt32());
         switch (value)
         {
-            case 0: result = (com.teldefen.master.vo.LGCheckUCMemberResult.EType)0; break;
-            case 1: result = (com.teldefen.master.vo.LGCheckUCMemberResult.EType)1; break;
-            case 2: result = (com.teldefen.master.vo.LGCheckUCMemberResult.EType)2; break;
+            case 0: result = com.teldefen.master.vo.LGCheckUCMemberResult.EType.No; break;
+            case 1: result = com.teldefen.master.vo.LGCheckUCMemberResult.EType.Yes; break;
+            case 2: result = com.teldefen.master.vo.LGCheckUCMemberResult.EType.Overdue; break;
             // ThrowEnumException always throws. The assignment after it is there only for C#
             // definite assignment, because the compiler cannot see that the call never returns.
             // Wire values other than 0, 1 and 2 are rejected rather than cast through.
@@ -145,13 +145,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         com.teldefen.master.vo.LGFenretoAchievementResult.EResult value;
         // 0 is the default and is never written, so a reader that finds field 1 absent sees 0.
         // Only 0 and 1 are valid; any other value throws in the switch below.
-        if ((value = (((com.teldefen.master.vo.LGFenretoAchievementResult)obj).result)) != (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)0)
+        if ((value = (((com.teldefen.master.vo.LGFenretoAchievementResult)obj).result)) != com.teldefen.master.vo.LGFenretoAchievementResult.EResult.Success)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case com.teldefen.master.vo.LGFenretoAchievementResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case com.teldefen.master.vo.LGFenretoAchievementResult.EResult.Failed: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)value); break;
             }
         }
@@ -171,8 +171,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     int rawValue;
                     switch ((rawValue = (source.ReadInt32())))
                     {
-                        case 0: result = (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)0; break;
-                        case 1: result = (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)1; break;
+                        case 0: result = com.teldefen.master.vo.LGFenretoAchievementResult.EResult.Success; break;
+                        case 1: result = com.teldefen.master.vo.LGFenretoAchievementResult.EResult.Failed; break;
                         // Only 0 and 1 are accepted. The assignment after the throw exists only to
                         // satisfy definite assignment.
                         default: source.ThrowEnumException(typeof(com.teldefen.master.vo.LGFenretoAchievementResult.EResult), rawValue); result = default(com.teldefen.master.vo.LGFenretoAchievementResult.EResult); break;
@@ -200,8 +200,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-            case (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-            case (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case com.teldefen.master.vo.LGFenretoAchievementResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+            case com.teldefen.master.vo.LGFenretoAchievementResult.EResult.Failed: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)obj); break;
         }
     }
@@ -215,8 +215,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int value = (source.ReadInt32());
         switch (value)
         {
-            case 0: result = (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)0; break;
-            case 1: result = (com.teldefen.master.vo.LGFenretoAchievementResult.EResult)1; break;
+            case 0: result = com.teldefen.master.vo.LGFenretoAchievementResult.EResult.Success; break;
+            case 1: result = com.teldefen.master.vo.LGFenretoAchievementResult.EResult.Failed; break;
             default: source.ThrowEnumException(typeof(com.teldefen.master.vo.LGFenretoAchievementResult.EResult), value); result = default(com.teldefen.master.vo.LGFenretoAchievementResult.EResult); break;
         }
         return result;
@@ -231,13 +231,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if ((((object)(((object)obj)).GetType()) != (object)typeof(com.teldefen.master.vo.LGFenretoPushResult)))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.teldefen.master.vo.LGFenretoPushResult), (((object)obj)).GetType());
         com.teldefen.master.vo.LGFenretoPushResult.EResult value;
-        if ((value = (((com.teldefen.master.vo.LGFenretoPushResult)obj).result)) != (com.teldefen.master.vo.LGFenretoPushResult.EResult)0)
+        if ((value = (((com.teldefen.master.vo.LGFenretoPushResult)obj).result)) != com.teldefen.master.vo.LGFenretoPushResult.EResult.Success)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case (com.teldefen.master.vo.LGFenretoPushResult.EResult)0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case (com.teldefen.master.vo.LGFenretoPushResult.EResult)1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case com.teldefen.master.vo.LGFenretoPushResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case com.teldefen.master.vo.LGFenretoPushResult.EResult.Failed: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)value); break;
             }
         }
@@ -257,8 +257,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     int rawValue;
                     switch ((rawValue = (source.ReadInt32())))
                     {
-                        case 0: result = (com.teldefen.master.vo.LGFenretoPushResult.EResult)0; break;
-                        case 1: result = (com.teldefen.master.vo.LGFenretoPushResult.EResult)1; break;
+                        case 0: result = com.teldefen.master.vo.LGFenretoPushResult.EResult.Success; break;
+                        case 1: result = com.teldefen.master.vo.LGFenretoPushResult.EResult.Failed; break;
                         default: source.ThrowEnumException(typeof(com.teldefen.master.vo.LGFenretoPushResult.EResult), rawValue); result = default(com.teldefen.master.vo.LGFenretoPushResult.EResult); break;
                     }
                     ((com.teldefen.master.vo.LGFenretoPushResult)obj).result = result;
@@ -280,8 +280,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-            case (com.teldefen.master.vo.LGFenretoPushResult.EResult)0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-            case (com.teldefen.master.vo.LGFenretoPushResult.EResult)1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case com.teldefen.master.vo.LGFenretoPushResult.EResult.Success: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+            case com.teldefen.master.vo.LGFenretoPushResult.EResult.Failed: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)obj); break;
         }
     }
@@ -294,8 +294,8 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int value = (source.ReadInt32());
         switch (value)
         {
-            case 0: result = (com.teldefen.master.vo.LGFenretoPushResult.EResult)0; break;
-            case 1: result = (com.teldefen.master.vo.LGFenretoPushResult.EResult)1; break;
+            case 0: result = com.teldefen.master.vo.LGFenretoPushResult.EResult.Success; break;
+            case 1: result = com.teldefen.master.vo.LGFenretoPushResult.EResult.Failed; break;
             default: source.ThrowEnumException(typeof(com.teldefen.master.vo.LGFenretoPushResult.EResult), value); result = default(com.teldefen.master.vo.LGFenretoPushResult.EResult); break;
         }
         return result;

@@ -14,7 +14,7 @@ public sealed partial class MySerializer: ProtoBuf.Meta.TypeModel
         // which marks the end of this message.
         int num;
         // Starts at 0 so the variable always has a value before any partner field is read.
-        com.teldefen.login.vo.EPartnerID ePartnerID = (com.teldefen.login.vo.EPartnerID)0;
+        com.teldefen.login.vo.EPartnerID ePartnerID = com.teldefen.login.vo.EPartnerID.Test;
         // A message with no fields still ends up returning a fresh instance, through the check
         // after the loop.
         while ((num = source.ReadFieldHeader()) > 0)
@@ -92,151 +92,151 @@ public sealed partial class MySerializer: ProtoBuf.Meta.TypeModel
                 switch (value)
                 {
                     case 0:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)0;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.Test;
                         break;
                     case 1:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)1;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.CommonGame;
                         break;
                     case 2:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)2;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.Game360;
                         break;
                     case 3:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)3;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.DCN;
                         break;
                     case 4:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)4;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.UC;
                         break;
                     case 5:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)5;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.ND91;
                         break;
                     case 6:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)6;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.PP;
                         break;
                     case 7:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)7;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.TBT;
                         break;
                     case 8:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)8;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.KY;
                         break;
                     case 9:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)9;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.AppStore;
                         break;
                     case 10:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)10;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.ITools;
                         break;
                     case 11:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)11;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.BF;
                         break;
                     case 12:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)12;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.AiSi;
                         break;
                     case 13:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)13;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.HaiMa;
                         break;
                     case 14:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)14;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.PingGuoYuan;
                         break;
                     case 15:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)15;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.DKA;
                         break;
                     case 16:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)16;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.ND91A;
                         break;
                     case 17:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)17;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.WDJA;
                         break;
                     case 18:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)18;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.DCNA;
                         break;
                     case 19:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)19;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.UCA;
                         break;
                     case 20:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)20;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.XiaoMiA;
                         break;
                     case 21:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)21;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.Game360A;
                         break;
                     case 22:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)22;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.XY;
                         break;
                     case 23:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)23;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.QTLD;
                         break;
                     case 24:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)24;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.Andriod;
                         break;
                     case 25:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)25;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.MZW;
                         break;
                     case 26:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)26;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.YWA;
                         break;
                     case 27:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)27;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.JinLiA;
                         break;
                     case 28:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)28;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.KuPaiA;
                         break;
                     case 29:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)29;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.BuBuGaoA;
                         break;
                     case 30:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)30;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.OppoA;
                         break;
                     case 31:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)31;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.LXA;
                         break;
                     case 32:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)32;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.PingGuoYuan91;
                         break;
                     case 33:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)33;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.YouLongA;
                         break;
                     case 34:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)34;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.YouKuA;
                         break;
                     case 35:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)35;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.SinaA;
                         break;
                     case 36:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)36;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.KuGouA;
                         break;
                     case 37:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)37;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.AnZhiA;
                         break;
                     case 38:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)38;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.PPSA;
                         break;
                     case 39:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)39;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.Game37A;
                         break;
                     case 40:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)40;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.DuowanA;
                         break;
                     case 41:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)41;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.QidianA;
                         break;
                     case 42:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)42;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.HuaWeiA;
                         break;
                     case 43:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)43;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.MEIZUA;
                         break;
                     case 44:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)44;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.QQ;
                         break;
                     case 45:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)45;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.SinaWeibo;
                         break;
                     case 46:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)46;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.Tencent;
                         break;
                     case 47:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)47;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.KoreaA;
                         break;
                     case 48:
-                        ePartnerID = (com.teldefen.login.vo.EPartnerID)48;
+                        ePartnerID = com.teldefen.login.vo.EPartnerID.SDK37A;
                         break;
                     // An unlisted partner code throws, which aborts the whole read. A partner code
                     // outside 0 to 48 cannot be stored. To allow a new code, add its case here and

@@ -22,13 +22,13 @@ public sealed partial class MySerializer : TypeModel {
 		int token = source.ReadInt32();
 		
 		if (token == (0)) {
-			result = ((com.teldefen.game.vo.MailConstDefine.EMailState)(0));
+			result = com.teldefen.game.vo.MailConstDefine.EMailState.Initial;
 		} else if (token == (1)) {
-			result = ((com.teldefen.game.vo.MailConstDefine.EMailState)(1));
+			result = com.teldefen.game.vo.MailConstDefine.EMailState.Read;
 		} else if (token == (2)) {
-			result = ((com.teldefen.game.vo.MailConstDefine.EMailState)(2));
+			result = com.teldefen.game.vo.MailConstDefine.EMailState.Delete;
 		} else if (token == (16)) {
-			result = ((com.teldefen.game.vo.MailConstDefine.EMailState)(16));
+			result = com.teldefen.game.vo.MailConstDefine.EMailState.Error;
 		} else {
 			// ThrowEnumException throws, so the default result is never returned for a bad token.
 			source.ThrowEnumException(typeof(com.teldefen.game.vo.MailConstDefine.EMailState), token);
@@ -41,11 +41,11 @@ public sealed partial class MySerializer : TypeModel {
 	/// </summary>
 	private static void Write(com.teldefen.game.vo.MailConstDefine.EMailType value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		if (value == ((com.teldefen.game.vo.MailConstDefine.EMailType)(1))) {
+		if (value == com.teldefen.game.vo.MailConstDefine.EMailType.System) {
 			ProtoWriter.WriteInt32(1, dest);
-		} else if (value == ((com.teldefen.game.vo.MailConstDefine.EMailType)(2))) {
+		} else if (value == com.teldefen.game.vo.MailConstDefine.EMailType.Personal) {
 			ProtoWriter.WriteInt32(2, dest);
-		} else if (value == ((com.teldefen.game.vo.MailConstDefine.EMailType)(4))) {
+		} else if (value == com.teldefen.game.vo.MailConstDefine.EMailType.SystemAuto) {
 			ProtoWriter.WriteInt32(4, dest);
 		} else {
 			ProtoWriter.ThrowEnumException(dest, value);
@@ -58,11 +58,11 @@ public sealed partial class MySerializer : TypeModel {
 		int token = source.ReadInt32();
 		
 		if (token == (1)) {
-			result = ((com.teldefen.game.vo.MailConstDefine.EMailType)(1));
+			result = com.teldefen.game.vo.MailConstDefine.EMailType.System;
 		} else if (token == (2)) {
-			result = ((com.teldefen.game.vo.MailConstDefine.EMailType)(2));
+			result = com.teldefen.game.vo.MailConstDefine.EMailType.Personal;
 		} else if (token == (4)) {
-			result = ((com.teldefen.game.vo.MailConstDefine.EMailType)(4));
+			result = com.teldefen.game.vo.MailConstDefine.EMailType.SystemAuto;
 		} else {
 			source.ThrowEnumException(typeof(com.teldefen.game.vo.MailConstDefine.EMailType), token);
 		}
@@ -74,11 +74,11 @@ public sealed partial class MySerializer : TypeModel {
 	/// </summary>
 	private static void Write(com.teldefen.game.vo.MailConstDefine.ESelectResult value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		if (value == ((com.teldefen.game.vo.MailConstDefine.ESelectResult)(0))) {
+		if (value == com.teldefen.game.vo.MailConstDefine.ESelectResult.SelectSucc) {
 			ProtoWriter.WriteInt32(0, dest);
-		} else if (value == ((com.teldefen.game.vo.MailConstDefine.ESelectResult)(1))) {
+		} else if (value == com.teldefen.game.vo.MailConstDefine.ESelectResult.SelectInvalidMailID) {
 			ProtoWriter.WriteInt32(1, dest);
-		} else if (value == ((com.teldefen.game.vo.MailConstDefine.ESelectResult)(2))) {
+		} else if (value == com.teldefen.game.vo.MailConstDefine.ESelectResult.SelectNotYourMail) {
 			ProtoWriter.WriteInt32(2, dest);
 		} else {
 			ProtoWriter.ThrowEnumException(dest, value);
@@ -91,11 +91,11 @@ public sealed partial class MySerializer : TypeModel {
 		int token = source.ReadInt32();
 		
 		if (token == (0)) {
-			result = ((com.teldefen.game.vo.MailConstDefine.ESelectResult)(0));
+			result = com.teldefen.game.vo.MailConstDefine.ESelectResult.SelectSucc;
 		} else if (token == (1)) {
-			result = ((com.teldefen.game.vo.MailConstDefine.ESelectResult)(1));
+			result = com.teldefen.game.vo.MailConstDefine.ESelectResult.SelectInvalidMailID;
 		} else if (token == (2)) {
-			result = ((com.teldefen.game.vo.MailConstDefine.ESelectResult)(2));
+			result = com.teldefen.game.vo.MailConstDefine.ESelectResult.SelectNotYourMail;
 		} else {
 			source.ThrowEnumException(typeof(com.teldefen.game.vo.MailConstDefine.ESelectResult), token);
 		}
@@ -107,17 +107,17 @@ public sealed partial class MySerializer : TypeModel {
 	/// </summary>
 	private static void Write(com.teldefen.game.vo.MailConstDefine.ESendResult value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		if (value == ((com.teldefen.game.vo.MailConstDefine.ESendResult)(0))) {
+		if (value == com.teldefen.game.vo.MailConstDefine.ESendResult.SendSucc) {
 			ProtoWriter.WriteInt32(0, dest);
-		} else if (value == ((com.teldefen.game.vo.MailConstDefine.ESendResult)(1))) {
+		} else if (value == com.teldefen.game.vo.MailConstDefine.ESendResult.SendInvalidReceiverID) {
 			ProtoWriter.WriteInt32(1, dest);
-		} else if (value == ((com.teldefen.game.vo.MailConstDefine.ESendResult)(2))) {
+		} else if (value == com.teldefen.game.vo.MailConstDefine.ESendResult.SendInvalidSubject) {
 			ProtoWriter.WriteInt32(2, dest);
-		} else if (value == ((com.teldefen.game.vo.MailConstDefine.ESendResult)(4))) {
+		} else if (value == com.teldefen.game.vo.MailConstDefine.ESendResult.SendInvalidContent) {
 			ProtoWriter.WriteInt32(4, dest);
-		} else if (value == ((com.teldefen.game.vo.MailConstDefine.ESendResult)(8))) {
+		} else if (value == com.teldefen.game.vo.MailConstDefine.ESendResult.SendInvalidAttachment) {
 			ProtoWriter.WriteInt32(8, dest);
-		} else if (value == ((com.teldefen.game.vo.MailConstDefine.ESendResult)(2048))) {
+		} else if (value == com.teldefen.game.vo.MailConstDefine.ESendResult.SendSystemError) {
 			ProtoWriter.WriteInt32(2048, dest);
 		} else {
 			ProtoWriter.ThrowEnumException(dest, value);
@@ -130,17 +130,17 @@ public sealed partial class MySerializer : TypeModel {
 		int token = source.ReadInt32();
 		
 		if (token == (0)) {
-			result = ((com.teldefen.game.vo.MailConstDefine.ESendResult)(0));
+			result = com.teldefen.game.vo.MailConstDefine.ESendResult.SendSucc;
 		} else if (token == (1)) {
-			result = ((com.teldefen.game.vo.MailConstDefine.ESendResult)(1));
+			result = com.teldefen.game.vo.MailConstDefine.ESendResult.SendInvalidReceiverID;
 		} else if (token == (2)) {
-			result = ((com.teldefen.game.vo.MailConstDefine.ESendResult)(2));
+			result = com.teldefen.game.vo.MailConstDefine.ESendResult.SendInvalidSubject;
 		} else if (token == (4)) {
-			result = ((com.teldefen.game.vo.MailConstDefine.ESendResult)(4));
+			result = com.teldefen.game.vo.MailConstDefine.ESendResult.SendInvalidContent;
 		} else if (token == (8)) {
-			result = ((com.teldefen.game.vo.MailConstDefine.ESendResult)(8));
+			result = com.teldefen.game.vo.MailConstDefine.ESendResult.SendInvalidAttachment;
 		} else if (token == (2048)) {
-			result = ((com.teldefen.game.vo.MailConstDefine.ESendResult)(2048));
+			result = com.teldefen.game.vo.MailConstDefine.ESendResult.SendSystemError;
 		} else {
 			source.ThrowEnumException(typeof(com.teldefen.game.vo.MailConstDefine.ESendResult), token);
 		}
@@ -412,11 +412,11 @@ public sealed partial class MySerializer : TypeModel {
 		NGAddPropToBagInform.EType value5 = ((NGAddPropToBagInform)(actualValue)).eType;
 		// eType is omitted when it equals 1. The reader only assigns eType when field 4 is
 		// present, so the object must default to 1 for a round trip to preserve it.
-		if ((value5 != ((NGAddPropToBagInform.EType)(1)))) {
+		if ((value5 != NGAddPropToBagInform.EType.Type1)) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			if (value5 == ((NGAddPropToBagInform.EType)(1))) {
+			if (value5 == NGAddPropToBagInform.EType.Type1) {
 				ProtoWriter.WriteInt32(1, dest);
-			} else if (value5 == ((NGAddPropToBagInform.EType)(2))) {
+			} else if (value5 == NGAddPropToBagInform.EType.Type2) {
 				ProtoWriter.WriteInt32(2, dest);
 			} else {
 				// A value other than 1 or 2 throws after the field 4 header has already been
@@ -500,9 +500,9 @@ public sealed partial class MySerializer : TypeModel {
 							int token22 = source.ReadInt32();
 							
 							if (token22 == (1)) {
-								((NGAddPropToBagInform)(local21)).eType = ((NGAddPropToBagInform.EType)(1));
+								((NGAddPropToBagInform)(local21)).eType = NGAddPropToBagInform.EType.Type1;
 							} else if (token22 == (2)) {
-								((NGAddPropToBagInform)(local21)).eType = ((NGAddPropToBagInform.EType)(2));
+								((NGAddPropToBagInform)(local21)).eType = NGAddPropToBagInform.EType.Type2;
 							} else {
 								source.ThrowEnumException(typeof(NGAddPropToBagInform.EType), token22);
 							}
@@ -531,9 +531,9 @@ public sealed partial class MySerializer : TypeModel {
 	/// </summary>
 	private static void Write(NGAddPropToBagInform.EType value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		if (value == ((NGAddPropToBagInform.EType)(1))) {
+		if (value == NGAddPropToBagInform.EType.Type1) {
 			ProtoWriter.WriteInt32(1, dest);
-		} else if (value == ((NGAddPropToBagInform.EType)(2))) {
+		} else if (value == NGAddPropToBagInform.EType.Type2) {
 			ProtoWriter.WriteInt32(2, dest);
 		} else {
 			ProtoWriter.ThrowEnumException(dest, value);
@@ -546,9 +546,9 @@ public sealed partial class MySerializer : TypeModel {
 		int token = source.ReadInt32();
 		
 		if (token == (1)) {
-			result = ((NGAddPropToBagInform.EType)(1));
+			result = NGAddPropToBagInform.EType.Type1;
 		} else if (token == (2)) {
-			result = ((NGAddPropToBagInform.EType)(2));
+			result = NGAddPropToBagInform.EType.Type2;
 		} else {
 			source.ThrowEnumException(typeof(NGAddPropToBagInform.EType), token);
 		}
@@ -630,11 +630,11 @@ public sealed partial class MySerializer : TypeModel {
 		// value throws after fields 1 and 2 are already in the stream.
 		NGPvpResultInform.EType value4 = ((NGPvpResultInform)(actualValue)).eType;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		if (value4 == ((NGPvpResultInform.EType)(1))) {
+		if (value4 == NGPvpResultInform.EType.eRESULTE_NONE) {
 			ProtoWriter.WriteInt32(1, dest);
-		} else if (value4 == ((NGPvpResultInform.EType)(2))) {
+		} else if (value4 == NGPvpResultInform.EType.eRESULT_WIN) {
 			ProtoWriter.WriteInt32(2, dest);
-		} else if (value4 == ((NGPvpResultInform.EType)(3))) {
+		} else if (value4 == NGPvpResultInform.EType.eRESULT_LOSE) {
 			ProtoWriter.WriteInt32(3, dest);
 		} else {
 			ProtoWriter.ThrowEnumException(dest, value4);
@@ -680,11 +680,11 @@ public sealed partial class MySerializer : TypeModel {
 						int token8 = source.ReadInt32();
 						
 						if (token8 == (1)) {
-							((NGPvpResultInform)(local7)).eType = ((NGPvpResultInform.EType)(1));
+							((NGPvpResultInform)(local7)).eType = NGPvpResultInform.EType.eRESULTE_NONE;
 						} else if (token8 == (2)) {
-							((NGPvpResultInform)(local7)).eType = ((NGPvpResultInform.EType)(2));
+							((NGPvpResultInform)(local7)).eType = NGPvpResultInform.EType.eRESULT_WIN;
 						} else if (token8 == (3)) {
-							((NGPvpResultInform)(local7)).eType = ((NGPvpResultInform.EType)(3));
+							((NGPvpResultInform)(local7)).eType = NGPvpResultInform.EType.eRESULT_LOSE;
 						} else {
 							source.ThrowEnumException(typeof(NGPvpResultInform.EType), token8);
 						}
