@@ -54,7 +54,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if(obj == null)
             {
                 var wrapped = new com.teldefen.game.vo.CGBagSortCellRequestData();
-                ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                 obj = wrapped;
             }
             // This message declares no fields, so every incoming field goes to extension data. Its
@@ -67,7 +67,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if(obj == null)
         {
             var wrapped = new com.teldefen.game.vo.CGBagSortCellRequestData();
-            ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+            ProtoBuf.ProtoReader.NoteObject(wrapped, source);
             obj = wrapped;
         }
 
@@ -102,7 +102,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         var wrapped = new com.teldefen.game.vo.CGBagUnlockCellRequestData();
-                        ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                        ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                         obj = wrapped;
                     }
 
@@ -119,7 +119,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         var wrapped = new com.teldefen.game.vo.CGBagUnlockCellRequestData();
-                        ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                        ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                         obj = wrapped;
                     }
 
@@ -134,7 +134,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if(obj == null)
         {
             var wrapped = new com.teldefen.game.vo.CGBagUnlockCellRequestData();
-            ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+            ProtoBuf.ProtoReader.NoteObject(wrapped, source);
             obj = wrapped;
         }
 
@@ -201,7 +201,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         var wrapped = new com.teldefen.game.vo.CGBillingConsumeRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                        ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                         obj = wrapped;
                     }
 
@@ -223,7 +223,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         var wrapped = new com.teldefen.game.vo.CGBillingConsumeRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                        ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                         obj = wrapped;
                     }
 
@@ -243,7 +243,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         var wrapped = new com.teldefen.game.vo.CGBillingConsumeRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                        ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                         obj = wrapped;
                     }
 
@@ -263,7 +263,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         var wrapped = new com.teldefen.game.vo.CGBillingConsumeRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                        ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                         obj = wrapped;
                     }
 
@@ -278,7 +278,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if(obj == null)
         {
             var wrapped = new com.teldefen.game.vo.CGBillingConsumeRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+            ProtoBuf.ProtoReader.NoteObject(wrapped, source);
             obj = wrapped;
         }
 
@@ -378,7 +378,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         var wrapped = new com.teldefen.game.vo.CGBillingVerifyRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                        ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                         obj = wrapped;
                     }
 
@@ -398,7 +398,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         var wrapped = new com.teldefen.game.vo.CGBillingVerifyRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                        ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                         obj = wrapped;
                     }
 
@@ -418,7 +418,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         var wrapped = new com.teldefen.game.vo.CGBillingVerifyRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                        ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                         obj = wrapped;
                     }
 
@@ -438,7 +438,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         var wrapped = new com.teldefen.game.vo.CGBillingVerifyRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                        ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                         obj = wrapped;
                     }
 
@@ -458,7 +458,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         var wrapped = new com.teldefen.game.vo.CGBillingVerifyRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                        ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                         obj = wrapped;
                     }
 
@@ -485,7 +485,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         var wrapped = new com.teldefen.game.vo.CGBillingVerifyRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                        ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                         obj = wrapped;
                     }
 
@@ -500,7 +500,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if(obj == null)
         {
             var wrapped = new com.teldefen.game.vo.CGBillingVerifyRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+            ProtoBuf.ProtoReader.NoteObject(wrapped, source);
             obj = wrapped;
         }
 
@@ -586,7 +586,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         var wrapped = new com.teldefen.game.vo.CGBuyDiscountRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                        ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                         obj = wrapped;
                     }
 
@@ -601,7 +601,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         var wrapped = new com.teldefen.game.vo.CGBuyDiscountRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                        ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                         obj = wrapped;
                     }
 
@@ -616,7 +616,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         var wrapped = new com.teldefen.game.vo.CGBuyDiscountRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                        ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                         obj = wrapped;
                     }
 
@@ -631,7 +631,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if(obj == null)
         {
             var wrapped = new com.teldefen.game.vo.CGBuyDiscountRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+            ProtoBuf.ProtoReader.NoteObject(wrapped, source);
             obj = wrapped;
         }
 
@@ -658,7 +658,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if(obj == null)
             {
                 var wrapped = new com.teldefen.game.vo.CGBuyEnergyRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                 obj = wrapped;
             }
             source.AppendExtensionData((ProtoBuf.IExtensible)obj);
@@ -667,7 +667,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if(obj == null)
         {
             var wrapped = new com.teldefen.game.vo.CGBuyEnergyRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+            ProtoBuf.ProtoReader.NoteObject(wrapped, source);
             obj = wrapped;
         }
 
@@ -692,7 +692,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if(obj == null)
             {
                 var wrapped = new com.teldefen.game.vo.CGBuyMinerOpenCountRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                 obj = wrapped;
             }
             source.AppendExtensionData((ProtoBuf.IExtensible)obj);
@@ -701,7 +701,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if(obj == null)
         {
             var wrapped = new com.teldefen.game.vo.CGBuyMinerOpenCountRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+            ProtoBuf.ProtoReader.NoteObject(wrapped, source);
             obj = wrapped;
         }
 
@@ -726,7 +726,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if(obj == null)
             {
                 var wrapped = new com.teldefen.game.vo.CGBuyMinerRobCountRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                 obj = wrapped;
             }
             source.AppendExtensionData((ProtoBuf.IExtensible)obj);
@@ -735,7 +735,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if(obj == null)
         {
             var wrapped = new com.teldefen.game.vo.CGBuyMinerRobCountRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+            ProtoBuf.ProtoReader.NoteObject(wrapped, source);
             obj = wrapped;
         }
 
@@ -760,7 +760,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if(obj == null)
             {
                 var wrapped = new com.teldefen.game.vo.CGBuyPvpTowerCountRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                 obj = wrapped;
             }
             source.AppendExtensionData((ProtoBuf.IExtensible)obj);
@@ -769,7 +769,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if(obj == null)
         {
             var wrapped = new com.teldefen.game.vo.CGBuyPvpTowerCountRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+            ProtoBuf.ProtoReader.NoteObject(wrapped, source);
             obj = wrapped;
         }
 
@@ -824,7 +824,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         var wrapped = new com.teldefen.game.vo.CGBuySubLevelCountRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                        ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                         obj = wrapped;
                     }
 
@@ -850,7 +850,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         var wrapped = new com.teldefen.game.vo.CGBuySubLevelCountRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                        ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                         obj = wrapped;
                     }
 
@@ -865,7 +865,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null)
                     {
                         var wrapped = new com.teldefen.game.vo.CGBuySubLevelCountRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                        ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                         obj = wrapped;
                     }
 
@@ -880,7 +880,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if(obj == null)
         {
             var wrapped = new com.teldefen.game.vo.CGBuySubLevelCountRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+            ProtoBuf.ProtoReader.NoteObject(wrapped, source);
             obj = wrapped;
         }
 
@@ -943,7 +943,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if(obj == null)
             {
                 var wrapped = new com.teldefen.game.vo.CGCancelPvpRequestRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+                ProtoBuf.ProtoReader.NoteObject(wrapped, source);
                 obj = wrapped;
             }
             source.AppendExtensionData((ProtoBuf.IExtensible)obj);
@@ -952,7 +952,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if(obj == null)
         {
             var wrapped = new com.teldefen.game.vo.CGCancelPvpRequestRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)wrapped, source);
+            ProtoBuf.ProtoReader.NoteObject(wrapped, source);
             obj = wrapped;
         }
 

@@ -18,7 +18,7 @@ public sealed partial class MySerializer : TypeModel
       if (instance == null)
       {
         com.teldefen.game.vo.CGDoubleTowerRewardRequest _1 = new com.teldefen.game.vo.CGDoubleTowerRewardRequest();
-        ProtoReader.NoteObject((object) _1, source);
+        ProtoReader.NoteObject(_1, source);
         instance = _1;
       }
       source.AppendExtensionData((IExtensible) instance);
@@ -28,7 +28,7 @@ public sealed partial class MySerializer : TypeModel
     if (instance == null)
     {
       com.teldefen.game.vo.CGDoubleTowerRewardRequest _1 = new com.teldefen.game.vo.CGDoubleTowerRewardRequest();
-      ProtoReader.NoteObject((object) _1, source);
+      ProtoReader.NoteObject(_1, source);
       instance = _1;
     }
     return instance;
@@ -73,7 +73,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEmbedDiamondRequest _1 = new com.teldefen.game.vo.CGEmbedDiamondRequest();
-          ProtoReader.NoteObject((object) _1, source);
+          ProtoReader.NoteObject(_1, source);
           instance = _1;
         }
         instance.equipID = source.ReadInt64();
@@ -83,7 +83,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEmbedDiamondRequest _2 = new com.teldefen.game.vo.CGEmbedDiamondRequest();
-          ProtoReader.NoteObject((object) _2, source);
+          ProtoReader.NoteObject(_2, source);
           instance = _2;
         }
         instance.embedSlotIndex = source.ReadInt32();
@@ -93,7 +93,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEmbedDiamondRequest _3 = new com.teldefen.game.vo.CGEmbedDiamondRequest();
-          ProtoReader.NoteObject((object) _3, source);
+          ProtoReader.NoteObject(_3, source);
           instance = _3;
         }
         instance.embedDiamondID = source.ReadInt32();
@@ -103,7 +103,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEmbedDiamondRequest _4 = new com.teldefen.game.vo.CGEmbedDiamondRequest();
-          ProtoReader.NoteObject((object) _4, source);
+          ProtoReader.NoteObject(_4, source);
           instance = _4;
         }
         // Unrecognised field numbers are kept as extension data rather than skipped, so a read
@@ -114,7 +114,7 @@ public sealed partial class MySerializer : TypeModel
     if (instance == null)
     {
       com.teldefen.game.vo.CGEmbedDiamondRequest _5 = new com.teldefen.game.vo.CGEmbedDiamondRequest();
-      ProtoReader.NoteObject((object) _5, source);
+      ProtoReader.NoteObject(_5, source);
       instance = _5;
     }
     return instance;
@@ -174,7 +174,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEnterGameRequestData _1 = new com.teldefen.game.vo.CGEnterGameRequestData();
-          ProtoReader.NoteObject((object) _1, source);
+          ProtoReader.NoteObject(_1, source);
           instance = _1;
         }
         com.teldefen.game.vo.CGEnterGameRequestData _2 = instance;
@@ -189,7 +189,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEnterGameRequestData _3 = new com.teldefen.game.vo.CGEnterGameRequestData();
-          ProtoReader.NoteObject((object) _3, source);
+          ProtoReader.NoteObject(_3, source);
           instance = _3;
         }
         instance.partnerID = source.ReadInt32();
@@ -199,7 +199,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEnterGameRequestData _4 = new com.teldefen.game.vo.CGEnterGameRequestData();
-          ProtoReader.NoteObject((object) _4, source);
+          ProtoReader.NoteObject(_4, source);
           instance = _4;
         }
         com.teldefen.game.vo.CGEnterGameRequestData _5 = instance;
@@ -212,7 +212,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEnterGameRequestData _6 = new com.teldefen.game.vo.CGEnterGameRequestData();
-          ProtoReader.NoteObject((object) _6, source);
+          ProtoReader.NoteObject(_6, source);
           instance = _6;
         }
         instance.sessionArg = source.ReadInt32();
@@ -222,7 +222,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEnterGameRequestData _7 = new com.teldefen.game.vo.CGEnterGameRequestData();
-          ProtoReader.NoteObject((object) _7, source);
+          ProtoReader.NoteObject(_7, source);
           instance = _7;
         }
         instance.selectedServerID = source.ReadInt32();
@@ -232,7 +232,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEnterGameRequestData _8 = new com.teldefen.game.vo.CGEnterGameRequestData();
-          ProtoReader.NoteObject((object) _8, source);
+          ProtoReader.NoteObject(_8, source);
           instance = _8;
         }
         com.teldefen.game.vo.CGEnterGameRequestData _9 = instance;
@@ -245,7 +245,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEnterGameRequestData _10 = new com.teldefen.game.vo.CGEnterGameRequestData();
-          ProtoReader.NoteObject((object) _10, source);
+          ProtoReader.NoteObject(_10, source);
           instance = _10;
         }
         source.AppendExtensionData((IExtensible) instance);
@@ -254,7 +254,7 @@ public sealed partial class MySerializer : TypeModel
     if (instance == null)
     {
       com.teldefen.game.vo.CGEnterGameRequestData _11 = new com.teldefen.game.vo.CGEnterGameRequestData();
-      ProtoReader.NoteObject((object) _11, source);
+      ProtoReader.NoteObject(_11, source);
       instance = _11;
     }
     return instance;
@@ -284,7 +284,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEnterLevelRequest _1 = new com.teldefen.game.vo.CGEnterLevelRequest();
-          ProtoReader.NoteObject((object) _1, source);
+          ProtoReader.NoteObject(_1, source);
           instance = _1;
         }
         instance.levelID = source.ReadInt32();
@@ -294,7 +294,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEnterLevelRequest _2 = new com.teldefen.game.vo.CGEnterLevelRequest();
-          ProtoReader.NoteObject((object) _2, source);
+          ProtoReader.NoteObject(_2, source);
           instance = _2;
         }
         instance.levelTimeStamp = source.ReadInt32();
@@ -304,7 +304,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEnterLevelRequest _3 = new com.teldefen.game.vo.CGEnterLevelRequest();
-          ProtoReader.NoteObject((object) _3, source);
+          ProtoReader.NoteObject(_3, source);
           instance = _3;
         }
         source.AppendExtensionData((IExtensible) instance);
@@ -313,7 +313,7 @@ public sealed partial class MySerializer : TypeModel
     if (instance == null)
     {
       com.teldefen.game.vo.CGEnterLevelRequest _4 = new com.teldefen.game.vo.CGEnterLevelRequest();
-      ProtoReader.NoteObject((object) _4, source);
+      ProtoReader.NoteObject(_4, source);
       instance = _4;
     }
     return instance;
@@ -342,7 +342,7 @@ public sealed partial class MySerializer : TypeModel
       if (instance == null)
       {
         com.teldefen.game.vo.CGEnterTowerRequest _1 = new com.teldefen.game.vo.CGEnterTowerRequest();
-        ProtoReader.NoteObject((object) _1, source);
+        ProtoReader.NoteObject(_1, source);
         instance = _1;
       }
       source.AppendExtensionData((IExtensible) instance);
@@ -350,7 +350,7 @@ public sealed partial class MySerializer : TypeModel
     if (instance == null)
     {
       com.teldefen.game.vo.CGEnterTowerRequest _1 = new com.teldefen.game.vo.CGEnterTowerRequest();
-      ProtoReader.NoteObject((object) _1, source);
+      ProtoReader.NoteObject(_1, source);
       instance = _1;
     }
     return instance;
@@ -378,7 +378,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEquipRequest _1 = new com.teldefen.game.vo.CGEquipRequest();
-          ProtoReader.NoteObject((object) _1, source);
+          ProtoReader.NoteObject(_1, source);
           instance = _1;
         }
         instance.itemID = source.ReadInt64();
@@ -388,7 +388,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEquipRequest _2 = new com.teldefen.game.vo.CGEquipRequest();
-          ProtoReader.NoteObject((object) _2, source);
+          ProtoReader.NoteObject(_2, source);
           instance = _2;
         }
         source.AppendExtensionData((IExtensible) instance);
@@ -397,7 +397,7 @@ public sealed partial class MySerializer : TypeModel
     if (instance == null)
     {
       com.teldefen.game.vo.CGEquipRequest _3 = new com.teldefen.game.vo.CGEquipRequest();
-      ProtoReader.NoteObject((object) _3, source);
+      ProtoReader.NoteObject(_3, source);
       instance = _3;
     }
     return instance;
@@ -427,7 +427,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEquipSpiritRequest _1 = new com.teldefen.game.vo.CGEquipSpiritRequest();
-          ProtoReader.NoteObject((object) _1, source);
+          ProtoReader.NoteObject(_1, source);
           instance = _1;
         }
         instance.spiritStoneContentID = source.ReadInt32();
@@ -437,7 +437,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEquipSpiritRequest _2 = new com.teldefen.game.vo.CGEquipSpiritRequest();
-          ProtoReader.NoteObject((object) _2, source);
+          ProtoReader.NoteObject(_2, source);
           instance = _2;
         }
         instance.equipID = source.ReadInt64();
@@ -447,7 +447,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEquipSpiritRequest _3 = new com.teldefen.game.vo.CGEquipSpiritRequest();
-          ProtoReader.NoteObject((object) _3, source);
+          ProtoReader.NoteObject(_3, source);
           instance = _3;
         }
         source.AppendExtensionData((IExtensible) instance);
@@ -456,7 +456,7 @@ public sealed partial class MySerializer : TypeModel
     if (instance == null)
     {
       com.teldefen.game.vo.CGEquipSpiritRequest _4 = new com.teldefen.game.vo.CGEquipSpiritRequest();
-      ProtoReader.NoteObject((object) _4, source);
+      ProtoReader.NoteObject(_4, source);
       instance = _4;
     }
     return instance;
@@ -483,7 +483,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEquipSuitRequest _1 = new com.teldefen.game.vo.CGEquipSuitRequest();
-          ProtoReader.NoteObject((object) _1, source);
+          ProtoReader.NoteObject(_1, source);
           instance = _1;
         }
         instance.suitContentID = source.ReadInt32();
@@ -493,7 +493,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGEquipSuitRequest _2 = new com.teldefen.game.vo.CGEquipSuitRequest();
-          ProtoReader.NoteObject((object) _2, source);
+          ProtoReader.NoteObject(_2, source);
           instance = _2;
         }
         source.AppendExtensionData((IExtensible) instance);
@@ -502,7 +502,7 @@ public sealed partial class MySerializer : TypeModel
     if (instance == null)
     {
       com.teldefen.game.vo.CGEquipSuitRequest _3 = new com.teldefen.game.vo.CGEquipSuitRequest();
-      ProtoReader.NoteObject((object) _3, source);
+      ProtoReader.NoteObject(_3, source);
       instance = _3;
     }
     return instance;
@@ -560,7 +560,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGExchangeGoldRequest _1 = new com.teldefen.game.vo.CGExchangeGoldRequest();
-          ProtoReader.NoteObject((object) _1, source);
+          ProtoReader.NoteObject(_1, source);
           instance = _1;
         }
         com.teldefen.game.vo.CGExchangeGoldRequest _2 = instance;
@@ -589,7 +589,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGExchangeGoldRequest _3 = new com.teldefen.game.vo.CGExchangeGoldRequest();
-          ProtoReader.NoteObject((object) _3, source);
+          ProtoReader.NoteObject(_3, source);
           instance = _3;
         }
         instance.arg = source.ReadInt32();
@@ -599,7 +599,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGExchangeGoldRequest _4 = new com.teldefen.game.vo.CGExchangeGoldRequest();
-          ProtoReader.NoteObject((object) _4, source);
+          ProtoReader.NoteObject(_4, source);
           instance = _4;
         }
         source.AppendExtensionData((IExtensible) instance);
@@ -608,7 +608,7 @@ public sealed partial class MySerializer : TypeModel
     if (instance == null)
     {
       com.teldefen.game.vo.CGExchangeGoldRequest _5 = new com.teldefen.game.vo.CGExchangeGoldRequest();
-      ProtoReader.NoteObject((object) _5, source);
+      ProtoReader.NoteObject(_5, source);
       instance = _5;
     }
     return instance;
@@ -690,7 +690,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGExternalActivationRequest _1 = new com.teldefen.game.vo.CGExternalActivationRequest();
-          ProtoReader.NoteObject((object) _1, source);
+          ProtoReader.NoteObject(_1, source);
           instance = _1;
         }
         com.teldefen.game.vo.CGExternalActivationRequest _2 = instance;
@@ -703,7 +703,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGExternalActivationRequest _3 = new com.teldefen.game.vo.CGExternalActivationRequest();
-          ProtoReader.NoteObject((object) _3, source);
+          ProtoReader.NoteObject(_3, source);
           instance = _3;
         }
         source.AppendExtensionData((IExtensible) instance);
@@ -712,7 +712,7 @@ public sealed partial class MySerializer : TypeModel
     if (instance == null)
     {
       com.teldefen.game.vo.CGExternalActivationRequest _4 = new com.teldefen.game.vo.CGExternalActivationRequest();
-      ProtoReader.NoteObject((object) _4, source);
+      ProtoReader.NoteObject(_4, source);
       instance = _4;
     }
     return instance;
@@ -742,7 +742,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGExtractMailAttachmentRequest _1 = new com.teldefen.game.vo.CGExtractMailAttachmentRequest();
-          ProtoReader.NoteObject((object) _1, source);
+          ProtoReader.NoteObject(_1, source);
           instance = _1;
         }
         com.teldefen.game.vo.CGExtractMailAttachmentRequest _2 = instance;
@@ -756,7 +756,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGExtractMailAttachmentRequest _3 = new com.teldefen.game.vo.CGExtractMailAttachmentRequest();
-          ProtoReader.NoteObject((object) _3, source);
+          ProtoReader.NoteObject(_3, source);
           instance = _3;
         }
         source.AppendExtensionData((IExtensible) instance);
@@ -765,7 +765,7 @@ public sealed partial class MySerializer : TypeModel
     if (instance == null)
     {
       com.teldefen.game.vo.CGExtractMailAttachmentRequest _4 = new com.teldefen.game.vo.CGExtractMailAttachmentRequest();
-      ProtoReader.NoteObject((object) _4, source);
+      ProtoReader.NoteObject(_4, source);
       instance = _4;
     }
     return instance;
@@ -793,7 +793,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGFetchArenaRewardRequest _1 = new com.teldefen.game.vo.CGFetchArenaRewardRequest();
-          ProtoReader.NoteObject((object) _1, source);
+          ProtoReader.NoteObject(_1, source);
           instance = _1;
         }
         instance.bFetch = source.ReadBoolean();
@@ -803,7 +803,7 @@ public sealed partial class MySerializer : TypeModel
         if (instance == null)
         {
           com.teldefen.game.vo.CGFetchArenaRewardRequest _2 = new com.teldefen.game.vo.CGFetchArenaRewardRequest();
-          ProtoReader.NoteObject((object) _2, source);
+          ProtoReader.NoteObject(_2, source);
           instance = _2;
         }
         source.AppendExtensionData((IExtensible) instance);
@@ -812,7 +812,7 @@ public sealed partial class MySerializer : TypeModel
     if (instance == null)
     {
       com.teldefen.game.vo.CGFetchArenaRewardRequest _3 = new com.teldefen.game.vo.CGFetchArenaRewardRequest();
-      ProtoReader.NoteObject((object) _3, source);
+      ProtoReader.NoteObject(_3, source);
       instance = _3;
     }
     return instance;

@@ -17,7 +17,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
             // the same pattern repeats in every branch and in every Read below.
             if (obj == null) {
                 com.teldefen.game.vo.CGFetchMainLevelRewardRequest temp  = new com.teldefen.game.vo.CGFetchMainLevelRewardRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                ProtoBuf.ProtoReader.NoteObject(temp, source);
                 obj = temp;
             }
             // A repeated field 1 simply overwrites, so the last value on the wire wins.
@@ -26,7 +26,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         {
             if (obj == null) {
                 com.teldefen.game.vo.CGFetchMainLevelRewardRequest temp  = new com.teldefen.game.vo.CGFetchMainLevelRewardRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                ProtoBuf.ProtoReader.NoteObject(temp, source);
                 obj = temp;
             }
             // Field numbers this type does not know are kept on obj as extension data rather than
@@ -40,7 +40,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     // previous values: Read merges into obj rather than resetting it.
     if (obj == null) {
        com.teldefen.game.vo.CGFetchMainLevelRewardRequest  temp  = new com.teldefen.game.vo.CGFetchMainLevelRewardRequest();
-        ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+        ProtoBuf.ProtoReader.NoteObject(temp, source);
         obj = temp;
     }
         return obj;
@@ -70,14 +70,14 @@ private static com.teldefen.game.vo.CGFetchMinerRequest Read(com.teldefen.game.v
     while ((num = source.ReadFieldHeader()) > 0) {
         if (obj == null) {
             com.teldefen.game.vo.CGFetchMinerRequest temp  = new com.teldefen.game.vo.CGFetchMinerRequest();
-            ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+            ProtoBuf.ProtoReader.NoteObject(temp, source);
             obj = temp;
         }
         source.AppendExtensionData( obj);
     }
     if (obj == null) {
        com.teldefen.game.vo.CGFetchMinerRequest  temp  = new com.teldefen.game.vo.CGFetchMinerRequest();
-        ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+        ProtoBuf.ProtoReader.NoteObject(temp, source);
         obj = temp;
     }
         return obj;
@@ -96,14 +96,14 @@ private static com.teldefen.game.vo.CGFetchOneDayGiftRequest Read(com.teldefen.g
     while ((num = source.ReadFieldHeader()) > 0) {
         if (obj == null) {
             com.teldefen.game.vo.CGFetchOneDayGiftRequest temp  = new com.teldefen.game.vo.CGFetchOneDayGiftRequest();
-            ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+            ProtoBuf.ProtoReader.NoteObject(temp, source);
             obj = temp;
         }
         source.AppendExtensionData( obj);
     }
     if (obj == null) {
        com.teldefen.game.vo.CGFetchOneDayGiftRequest  temp  = new com.teldefen.game.vo.CGFetchOneDayGiftRequest();
-        ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+        ProtoBuf.ProtoReader.NoteObject(temp, source);
         obj = temp;
     }
         return obj;
@@ -130,7 +130,7 @@ private static com.teldefen.game.vo.CGFetchOneLevelRewardRequest Read(com.teldef
         if (num == 1) {
             if (obj == null) {
                 com.teldefen.game.vo.CGFetchOneLevelRewardRequest temp  = new com.teldefen.game.vo.CGFetchOneLevelRewardRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                ProtoBuf.ProtoReader.NoteObject(temp, source);
                 obj = temp;
             }
             // A repeated field 1 overwrites, so the last boolean on the wire decides bFetchAll.
@@ -139,7 +139,7 @@ private static com.teldefen.game.vo.CGFetchOneLevelRewardRequest Read(com.teldef
         {
             if (obj == null) {
                 com.teldefen.game.vo.CGFetchOneLevelRewardRequest temp  = new com.teldefen.game.vo.CGFetchOneLevelRewardRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                ProtoBuf.ProtoReader.NoteObject(temp, source);
                 obj = temp;
             }
             source.AppendExtensionData( obj);
@@ -147,7 +147,7 @@ private static com.teldefen.game.vo.CGFetchOneLevelRewardRequest Read(com.teldef
     }
     if (obj == null) {
        com.teldefen.game.vo.CGFetchOneLevelRewardRequest  temp  = new com.teldefen.game.vo.CGFetchOneLevelRewardRequest();
-        ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+        ProtoBuf.ProtoReader.NoteObject(temp, source);
         obj = temp;
     }
         return obj;
@@ -173,7 +173,7 @@ private static com.teldefen.game.vo.CGFetchVipRewardRequest Read(com.teldefen.ga
         if (num == 1) {
             if (obj == null) {
                 com.teldefen.game.vo.CGFetchVipRewardRequest temp  = new com.teldefen.game.vo.CGFetchVipRewardRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                ProtoBuf.ProtoReader.NoteObject(temp, source);
                 obj = temp;
             }
             // vipLevel is read as Int32, matching the Variant wire type Write uses for field 1.
@@ -182,7 +182,7 @@ private static com.teldefen.game.vo.CGFetchVipRewardRequest Read(com.teldefen.ga
         {
             if (obj == null) {
                 com.teldefen.game.vo.CGFetchVipRewardRequest temp  = new com.teldefen.game.vo.CGFetchVipRewardRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                ProtoBuf.ProtoReader.NoteObject(temp, source);
                 obj = temp;
             }
             source.AppendExtensionData( obj);
@@ -190,7 +190,7 @@ private static com.teldefen.game.vo.CGFetchVipRewardRequest Read(com.teldefen.ga
     }
     if (obj == null) {
        com.teldefen.game.vo.CGFetchVipRewardRequest  temp  = new com.teldefen.game.vo.CGFetchVipRewardRequest();
-        ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+        ProtoBuf.ProtoReader.NoteObject(temp, source);
         obj = temp;
     }
         return obj;
@@ -223,7 +223,7 @@ private static com.teldefen.game.vo.CGFriendChatRequest Read(com.teldefen.game.v
         if (num == 1) {
             if (obj == null) {
                 com.teldefen.game.vo.CGFriendChatRequest temp  = new com.teldefen.game.vo.CGFriendChatRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                ProtoBuf.ProtoReader.NoteObject(temp, source);
                 obj = temp;
             }
             // The value is read as a 64-bit varint, matching WriteInt64 in Write, so IDs beyond
@@ -234,7 +234,7 @@ private static com.teldefen.game.vo.CGFriendChatRequest Read(com.teldefen.game.v
             if (num == 2) {
                 if (obj == null) {
                     com.teldefen.game.vo.CGFriendChatRequest temp  = new com.teldefen.game.vo.CGFriendChatRequest();
-                    ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                    ProtoBuf.ProtoReader.NoteObject(temp, source);
                     obj = temp;
                 }
                 string value = source.ReadString();
@@ -247,7 +247,7 @@ private static com.teldefen.game.vo.CGFriendChatRequest Read(com.teldefen.game.v
             {
                 if (obj == null) {
                     com.teldefen.game.vo.CGFriendChatRequest temp  = new com.teldefen.game.vo.CGFriendChatRequest();
-                    ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                    ProtoBuf.ProtoReader.NoteObject(temp, source);
                     obj = temp;
                 }
                 source.AppendExtensionData( obj);
@@ -256,7 +256,7 @@ private static com.teldefen.game.vo.CGFriendChatRequest Read(com.teldefen.game.v
     }
     if (obj == null) {
        com.teldefen.game.vo.CGFriendChatRequest  temp  = new com.teldefen.game.vo.CGFriendChatRequest();
-        ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+        ProtoBuf.ProtoReader.NoteObject(temp, source);
         obj = temp;
     }
         return obj;
@@ -275,14 +275,14 @@ private static com.teldefen.game.vo.CGFriendListRequest Read(com.teldefen.game.v
     while ((num = source.ReadFieldHeader()) > 0) {
         if (obj == null) {
             com.teldefen.game.vo.CGFriendListRequest temp  = new com.teldefen.game.vo.CGFriendListRequest();
-            ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+            ProtoBuf.ProtoReader.NoteObject(temp, source);
             obj = temp;
         }
         source.AppendExtensionData( obj);
     }
     if (obj == null) {
        com.teldefen.game.vo.CGFriendListRequest  temp  = new com.teldefen.game.vo.CGFriendListRequest();
-        ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+        ProtoBuf.ProtoReader.NoteObject(temp, source);
         obj = temp;
     }
         return obj;
@@ -308,7 +308,7 @@ private static com.teldefen.game.vo.CGGetTokenRequest Read(com.teldefen.game.vo.
         if (num == 1) {
             if (obj == null) {
                 com.teldefen.game.vo.CGGetTokenRequest temp  = new com.teldefen.game.vo.CGGetTokenRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                ProtoBuf.ProtoReader.NoteObject(temp, source);
                 obj = temp;
             }
             string value = source.ReadString();
@@ -319,7 +319,7 @@ private static com.teldefen.game.vo.CGGetTokenRequest Read(com.teldefen.game.vo.
         {
             if (obj == null) {
                 com.teldefen.game.vo.CGGetTokenRequest temp  = new com.teldefen.game.vo.CGGetTokenRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                ProtoBuf.ProtoReader.NoteObject(temp, source);
                 obj = temp;
             }
             source.AppendExtensionData( obj);
@@ -327,7 +327,7 @@ private static com.teldefen.game.vo.CGGetTokenRequest Read(com.teldefen.game.vo.
     }
     if (obj == null) {
        com.teldefen.game.vo.CGGetTokenRequest  temp  = new com.teldefen.game.vo.CGGetTokenRequest();
-        ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+        ProtoBuf.ProtoReader.NoteObject(temp, source);
         obj = temp;
     }
         return obj;
@@ -362,7 +362,7 @@ private static com.teldefen.game.vo.CGGetTransactionIdRequest Read(com.teldefen.
         if (num == 1) {
             if (obj == null) {
                 com.teldefen.game.vo.CGGetTransactionIdRequest temp  = new com.teldefen.game.vo.CGGetTransactionIdRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                ProtoBuf.ProtoReader.NoteObject(temp, source);
                 obj = temp;
             }
             string value = source.ReadString();
@@ -376,7 +376,7 @@ private static com.teldefen.game.vo.CGGetTransactionIdRequest Read(com.teldefen.
             if (num == 2) {
                 if (obj == null) {
                     com.teldefen.game.vo.CGGetTransactionIdRequest temp  = new com.teldefen.game.vo.CGGetTransactionIdRequest();
-                    ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                    ProtoBuf.ProtoReader.NoteObject(temp, source);
                     obj = temp;
                 }
                 string value = source.ReadString();
@@ -387,7 +387,7 @@ private static com.teldefen.game.vo.CGGetTransactionIdRequest Read(com.teldefen.
             {
                 if (obj == null) {
                     com.teldefen.game.vo.CGGetTransactionIdRequest temp  = new com.teldefen.game.vo.CGGetTransactionIdRequest();
-                    ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                    ProtoBuf.ProtoReader.NoteObject(temp, source);
                     obj = temp;
                 }
                 source.AppendExtensionData( obj);
@@ -396,7 +396,7 @@ private static com.teldefen.game.vo.CGGetTransactionIdRequest Read(com.teldefen.
     }
     if (obj == null) {
        com.teldefen.game.vo.CGGetTransactionIdRequest  temp  = new com.teldefen.game.vo.CGGetTransactionIdRequest();
-        ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+        ProtoBuf.ProtoReader.NoteObject(temp, source);
         obj = temp;
     }
         return obj;
@@ -423,7 +423,7 @@ private static com.teldefen.game.vo.CGGildAnnounceRequest Read(com.teldefen.game
         if (num == 1) {
             if (obj == null) {
                 com.teldefen.game.vo.CGGildAnnounceRequest temp  = new com.teldefen.game.vo.CGGildAnnounceRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                ProtoBuf.ProtoReader.NoteObject(temp, source);
                 obj = temp;
             }
             string value = source.ReadString();
@@ -434,7 +434,7 @@ private static com.teldefen.game.vo.CGGildAnnounceRequest Read(com.teldefen.game
         {
             if (obj == null) {
                 com.teldefen.game.vo.CGGildAnnounceRequest temp  = new com.teldefen.game.vo.CGGildAnnounceRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                ProtoBuf.ProtoReader.NoteObject(temp, source);
                 obj = temp;
             }
             source.AppendExtensionData( obj);
@@ -442,7 +442,7 @@ private static com.teldefen.game.vo.CGGildAnnounceRequest Read(com.teldefen.game
     }
     if (obj == null) {
        com.teldefen.game.vo.CGGildAnnounceRequest  temp  = new com.teldefen.game.vo.CGGildAnnounceRequest();
-        ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+        ProtoBuf.ProtoReader.NoteObject(temp, source);
         obj = temp;
     }
         return obj;
@@ -472,7 +472,7 @@ private static com.teldefen.game.vo.CGGildAuthOpRequest Read(com.teldefen.game.v
         if (num == 1) {
             if (obj == null) {
                 com.teldefen.game.vo.CGGildAuthOpRequest temp  = new com.teldefen.game.vo.CGGildAuthOpRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                ProtoBuf.ProtoReader.NoteObject(temp, source);
                 obj = temp;
             }
             // avatarID is read as Int64 to match WriteInt64 in the paired Write.
@@ -484,7 +484,7 @@ private static com.teldefen.game.vo.CGGildAuthOpRequest Read(com.teldefen.game.v
             if (num == 2) {
                 if (obj == null) {
                     com.teldefen.game.vo.CGGildAuthOpRequest temp  = new com.teldefen.game.vo.CGGildAuthOpRequest();
-                    ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                    ProtoBuf.ProtoReader.NoteObject(temp, source);
                     obj = temp;
                 }
                 obj.auth = source.ReadInt32();
@@ -492,7 +492,7 @@ private static com.teldefen.game.vo.CGGildAuthOpRequest Read(com.teldefen.game.v
             {
                 if (obj == null) {
                     com.teldefen.game.vo.CGGildAuthOpRequest temp  = new com.teldefen.game.vo.CGGildAuthOpRequest();
-                    ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                    ProtoBuf.ProtoReader.NoteObject(temp, source);
                     obj = temp;
                 }
                 source.AppendExtensionData( obj);
@@ -501,7 +501,7 @@ private static com.teldefen.game.vo.CGGildAuthOpRequest Read(com.teldefen.game.v
     }
     if (obj == null) {
        com.teldefen.game.vo.CGGildAuthOpRequest  temp  = new com.teldefen.game.vo.CGGildAuthOpRequest();
-        ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+        ProtoBuf.ProtoReader.NoteObject(temp, source);
         obj = temp;
     }
         return obj;
@@ -520,14 +520,14 @@ private static com.teldefen.game.vo.CGGildCancelChangeMasterRequest Read(com.tel
     while ((num = source.ReadFieldHeader()) > 0) {
         if (obj == null) {
             com.teldefen.game.vo.CGGildCancelChangeMasterRequest temp  = new com.teldefen.game.vo.CGGildCancelChangeMasterRequest();
-            ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+            ProtoBuf.ProtoReader.NoteObject(temp, source);
             obj = temp;
         }
         source.AppendExtensionData( obj);
     }
     if (obj == null) {
        com.teldefen.game.vo.CGGildCancelChangeMasterRequest  temp  = new com.teldefen.game.vo.CGGildCancelChangeMasterRequest();
-        ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+        ProtoBuf.ProtoReader.NoteObject(temp, source);
         obj = temp;
     }
         return obj;
@@ -551,7 +551,7 @@ private static com.teldefen.game.vo.CGGildChangeMasterRequest Read(com.teldefen.
         if (num == 1) {
             if (obj == null) {
                 com.teldefen.game.vo.CGGildChangeMasterRequest temp  = new com.teldefen.game.vo.CGGildChangeMasterRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                ProtoBuf.ProtoReader.NoteObject(temp, source);
                 obj = temp;
             }
             // targetID is read as Int64, matching the writer. A value sent as 0 is assigned rather
@@ -561,7 +561,7 @@ private static com.teldefen.game.vo.CGGildChangeMasterRequest Read(com.teldefen.
         {
             if (obj == null) {
                 com.teldefen.game.vo.CGGildChangeMasterRequest temp  = new com.teldefen.game.vo.CGGildChangeMasterRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                ProtoBuf.ProtoReader.NoteObject(temp, source);
                 obj = temp;
             }
             source.AppendExtensionData( obj);
@@ -569,7 +569,7 @@ private static com.teldefen.game.vo.CGGildChangeMasterRequest Read(com.teldefen.
     }
     if (obj == null) {
        com.teldefen.game.vo.CGGildChangeMasterRequest  temp  = new com.teldefen.game.vo.CGGildChangeMasterRequest();
-        ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+        ProtoBuf.ProtoReader.NoteObject(temp, source);
         obj = temp;
     }
         return obj;
@@ -595,7 +595,7 @@ private static com.teldefen.game.vo.CGGildCreateRequest Read(com.teldefen.game.v
         if (num == 1) {
             if (obj == null) {
                 com.teldefen.game.vo.CGGildCreateRequest temp  = new com.teldefen.game.vo.CGGildCreateRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                ProtoBuf.ProtoReader.NoteObject(temp, source);
                 obj = temp;
             }
             string value = source.ReadString();
@@ -606,7 +606,7 @@ private static com.teldefen.game.vo.CGGildCreateRequest Read(com.teldefen.game.v
         {
             if (obj == null) {
                 com.teldefen.game.vo.CGGildCreateRequest temp  = new com.teldefen.game.vo.CGGildCreateRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                ProtoBuf.ProtoReader.NoteObject(temp, source);
                 obj = temp;
             }
             source.AppendExtensionData( obj);
@@ -614,7 +614,7 @@ private static com.teldefen.game.vo.CGGildCreateRequest Read(com.teldefen.game.v
     }
     if (obj == null) {
        com.teldefen.game.vo.CGGildCreateRequest  temp  = new com.teldefen.game.vo.CGGildCreateRequest();
-        ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+        ProtoBuf.ProtoReader.NoteObject(temp, source);
         obj = temp;
     }
         return obj;
@@ -642,7 +642,7 @@ private static com.teldefen.game.vo.CGGildDevoteRequest Read(com.teldefen.game.v
         if (num == 1) {
             if (obj == null) {
                 com.teldefen.game.vo.CGGildDevoteRequest temp  = new com.teldefen.game.vo.CGGildDevoteRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                ProtoBuf.ProtoReader.NoteObject(temp, source);
                 obj = temp;
             }
             obj.contentID = source.ReadInt32();
@@ -651,7 +651,7 @@ private static com.teldefen.game.vo.CGGildDevoteRequest Read(com.teldefen.game.v
             if (num == 2) {
                 if (obj == null) {
                     com.teldefen.game.vo.CGGildDevoteRequest temp  = new com.teldefen.game.vo.CGGildDevoteRequest();
-                    ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                    ProtoBuf.ProtoReader.NoteObject(temp, source);
                     obj = temp;
                 }
                 // A repeated field 2 overwrites, so only the last num on the wire is kept.
@@ -660,7 +660,7 @@ private static com.teldefen.game.vo.CGGildDevoteRequest Read(com.teldefen.game.v
             {
                 if (obj == null) {
                     com.teldefen.game.vo.CGGildDevoteRequest temp  = new com.teldefen.game.vo.CGGildDevoteRequest();
-                    ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                    ProtoBuf.ProtoReader.NoteObject(temp, source);
                     obj = temp;
                 }
                 source.AppendExtensionData( obj);
@@ -669,7 +669,7 @@ private static com.teldefen.game.vo.CGGildDevoteRequest Read(com.teldefen.game.v
     }
     if (obj == null) {
        com.teldefen.game.vo.CGGildDevoteRequest  temp  = new com.teldefen.game.vo.CGGildDevoteRequest();
-        ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+        ProtoBuf.ProtoReader.NoteObject(temp, source);
         obj = temp;
     }
         return obj;
@@ -693,7 +693,7 @@ private static com.teldefen.game.vo.CGGildForceQuitRequest Read(com.teldefen.gam
         if (num == 1) {
             if (obj == null) {
                 com.teldefen.game.vo.CGGildForceQuitRequest temp  = new com.teldefen.game.vo.CGGildForceQuitRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                ProtoBuf.ProtoReader.NoteObject(temp, source);
                 obj = temp;
             }
             // avatarID is always present from this file's Write, so it overwrites any value an
@@ -703,7 +703,7 @@ private static com.teldefen.game.vo.CGGildForceQuitRequest Read(com.teldefen.gam
         {
             if (obj == null) {
                 com.teldefen.game.vo.CGGildForceQuitRequest temp  = new com.teldefen.game.vo.CGGildForceQuitRequest();
-                ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+                ProtoBuf.ProtoReader.NoteObject(temp, source);
                 obj = temp;
             }
             source.AppendExtensionData( obj);
@@ -711,7 +711,7 @@ private static com.teldefen.game.vo.CGGildForceQuitRequest Read(com.teldefen.gam
     }
     if (obj == null) {
        com.teldefen.game.vo.CGGildForceQuitRequest  temp  = new com.teldefen.game.vo.CGGildForceQuitRequest();
-        ProtoBuf.ProtoReader.NoteObject(((object) temp), source);
+        ProtoBuf.ProtoReader.NoteObject(temp, source);
         obj = temp;
     }
         return obj;

@@ -40,7 +40,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
             global::com.teldefen.game.vo.CGGildJoinAllowRequest suboutput;
             // NoteObject registers the new object with the reader before any field is set, for the
             // reader's object tracking.
-            global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildJoinAllowRequest()), reader);
+            global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildJoinAllowRequest(), reader);
             instance = suboutput;
           }
           instance.bAllow = reader.ReadBoolean();
@@ -50,7 +50,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             global::com.teldefen.game.vo.CGGildJoinAllowRequest suboutput;
-            global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildJoinAllowRequest()), reader);
+            global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildJoinAllowRequest(), reader);
             instance = suboutput;
           }
           // Unknown field numbers are kept as extension data instead of being skipped, so a later
@@ -63,7 +63,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           global::com.teldefen.game.vo.CGGildJoinAllowRequest suboutput;
-          global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildJoinAllowRequest()), reader);
+          global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildJoinAllowRequest(), reader);
           instance = suboutput;
         }
         instance.avatarID = reader.ReadInt64();
@@ -73,7 +73,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       global::com.teldefen.game.vo.CGGildJoinAllowRequest suboutput;
-      global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildJoinAllowRequest()), reader);
+      global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildJoinAllowRequest(), reader);
       instance = suboutput;
     }
     return instance;
@@ -99,7 +99,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
       if (instance == null)
       {
         global::com.teldefen.game.vo.CGGildJoinListRequest suboutput;
-        global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildJoinListRequest()), reader);
+        global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildJoinListRequest(), reader);
         instance = suboutput;
       }
       // With no declared fields, every incoming field is stored as extension data.
@@ -108,7 +108,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       global::com.teldefen.game.vo.CGGildJoinListRequest suboutput;
-      global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildJoinListRequest()), reader);
+      global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildJoinListRequest(), reader);
       instance = suboutput;
     }
     return instance;
@@ -139,7 +139,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           global::com.teldefen.game.vo.CGGildJoinRequest suboutput;
-          global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildJoinRequest()), reader);
+          global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildJoinRequest(), reader);
           instance = suboutput;
         }
         instance.gildID = reader.ReadInt64();
@@ -149,7 +149,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           global::com.teldefen.game.vo.CGGildJoinRequest suboutput;
-          global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildJoinRequest()), reader);
+          global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildJoinRequest(), reader);
           instance = suboutput;
         }
         reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
@@ -158,7 +158,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       global::com.teldefen.game.vo.CGGildJoinRequest suboutput;
-      global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildJoinRequest()), reader);
+      global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildJoinRequest(), reader);
       instance = suboutput;
     }
     return instance;
@@ -189,7 +189,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           global::com.teldefen.game.vo.CGGildLearnSkillRequest suboutput;
-          global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildLearnSkillRequest()), reader);
+          global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildLearnSkillRequest(), reader);
           instance = suboutput;
         }
         instance.skillID = reader.ReadInt32();
@@ -199,7 +199,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           global::com.teldefen.game.vo.CGGildLearnSkillRequest suboutput;
-          global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildLearnSkillRequest()), reader);
+          global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildLearnSkillRequest(), reader);
           instance = suboutput;
         }
         reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
@@ -208,7 +208,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       global::com.teldefen.game.vo.CGGildLearnSkillRequest suboutput;
-      global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildLearnSkillRequest()), reader);
+      global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildLearnSkillRequest(), reader);
       instance = suboutput;
     }
     return instance;
@@ -243,7 +243,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             global::com.teldefen.game.vo.CGGildListRequest suboutput;
-            global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildListRequest()), reader);
+            global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildListRequest(), reader);
             instance = suboutput;
           }
           instance.num = reader.ReadInt32();
@@ -253,7 +253,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             global::com.teldefen.game.vo.CGGildListRequest suboutput;
-            global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildListRequest()), reader);
+            global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildListRequest(), reader);
             instance = suboutput;
           }
           reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
@@ -264,7 +264,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           global::com.teldefen.game.vo.CGGildListRequest suboutput;
-          global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildListRequest()), reader);
+          global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildListRequest(), reader);
           instance = suboutput;
         }
         // page comes from field 1 and num from field 2, matching the writer. Changing the numbers
@@ -275,7 +275,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       global::com.teldefen.game.vo.CGGildListRequest suboutput;
-      global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildListRequest()), reader);
+      global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildListRequest(), reader);
       instance = suboutput;
     }
     return instance;
@@ -309,7 +309,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             global::com.teldefen.game.vo.CGGildMateListRequest suboutput;
-            global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildMateListRequest()), reader);
+            global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildMateListRequest(), reader);
             instance = suboutput;
           }
           instance.count = reader.ReadInt32();
@@ -319,7 +319,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             global::com.teldefen.game.vo.CGGildMateListRequest suboutput;
-            global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildMateListRequest()), reader);
+            global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildMateListRequest(), reader);
             instance = suboutput;
           }
           reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
@@ -330,7 +330,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           global::com.teldefen.game.vo.CGGildMateListRequest suboutput;
-          global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildMateListRequest()), reader);
+          global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildMateListRequest(), reader);
           instance = suboutput;
         }
         instance.page = reader.ReadInt32();
@@ -339,7 +339,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       global::com.teldefen.game.vo.CGGildMateListRequest suboutput;
-      global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildMateListRequest()), reader);
+      global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildMateListRequest(), reader);
       instance = suboutput;
     }
     return instance;
@@ -397,7 +397,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             global::com.teldefen.game.vo.CGGildOperatRequest suboutput;
-            global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildOperatRequest()), reader);
+            global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildOperatRequest(), reader);
             instance = suboutput;
           }
           // A zero on the wire still assigns 0. Only an absent field 2 leaves intArg untouched.
@@ -408,7 +408,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             global::com.teldefen.game.vo.CGGildOperatRequest suboutput;
-            global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildOperatRequest()), reader);
+            global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildOperatRequest(), reader);
             instance = suboutput;
           }
           reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
@@ -419,7 +419,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           global::com.teldefen.game.vo.CGGildOperatRequest suboutput;
-          global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildOperatRequest()), reader);
+          global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildOperatRequest(), reader);
           instance = suboutput;
         }
         global::com.teldefen.game.vo.CGGildOperatRequest instance1 = instance;
@@ -446,7 +446,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       global::com.teldefen.game.vo.CGGildOperatRequest suboutput;
-      global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildOperatRequest()), reader);
+      global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildOperatRequest(), reader);
       instance = suboutput;
     }
     return instance;
@@ -526,7 +526,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           global::com.teldefen.game.vo.CGGildOpHistoryRequest suboutput;
-          global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildOpHistoryRequest()), reader);
+          global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildOpHistoryRequest(), reader);
           instance = suboutput;
         }
         instance.count = reader.ReadInt32();
@@ -536,7 +536,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           global::com.teldefen.game.vo.CGGildOpHistoryRequest suboutput;
-          global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildOpHistoryRequest()), reader);
+          global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildOpHistoryRequest(), reader);
           instance = suboutput;
         }
         reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
@@ -545,7 +545,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       global::com.teldefen.game.vo.CGGildOpHistoryRequest suboutput;
-      global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildOpHistoryRequest()), reader);
+      global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildOpHistoryRequest(), reader);
       instance = suboutput;
     }
     return instance;
@@ -574,7 +574,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
       if (instance == null)
       {
         global::com.teldefen.game.vo.CGGildQuitRequest suboutput;
-        global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildQuitRequest()), reader);
+        global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildQuitRequest(), reader);
         instance = suboutput;
       }
       reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
@@ -582,7 +582,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       global::com.teldefen.game.vo.CGGildQuitRequest suboutput;
-      global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildQuitRequest()), reader);
+      global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildQuitRequest(), reader);
       instance = suboutput;
     }
     return instance;
@@ -606,7 +606,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
       if (instance == null)
       {
         global::com.teldefen.game.vo.CGGildSalaryRequest suboutput;
-        global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildSalaryRequest()), reader);
+        global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildSalaryRequest(), reader);
         instance = suboutput;
       }
       reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
@@ -614,7 +614,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       global::com.teldefen.game.vo.CGGildSalaryRequest suboutput;
-      global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildSalaryRequest()), reader);
+      global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildSalaryRequest(), reader);
       instance = suboutput;
     }
     return instance;
@@ -643,7 +643,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           global::com.teldefen.game.vo.CGGildSearchRequest suboutput;
-          global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildSearchRequest()), reader);
+          global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildSearchRequest(), reader);
           instance = suboutput;
         }
         instance.gildID = reader.ReadInt64();
@@ -653,7 +653,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           global::com.teldefen.game.vo.CGGildSearchRequest suboutput;
-          global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildSearchRequest()), reader);
+          global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildSearchRequest(), reader);
           instance = suboutput;
         }
         reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
@@ -662,7 +662,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       global::com.teldefen.game.vo.CGGildSearchRequest suboutput;
-      global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildSearchRequest()), reader);
+      global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildSearchRequest(), reader);
       instance = suboutput;
     }
     return instance;
@@ -686,7 +686,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
       if (instance == null)
       {
         global::com.teldefen.game.vo.CGGildStatusRequest suboutput;
-        global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildStatusRequest()), reader);
+        global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildStatusRequest(), reader);
         instance = suboutput;
       }
       reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
@@ -694,7 +694,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       global::com.teldefen.game.vo.CGGildStatusRequest suboutput;
-      global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildStatusRequest()), reader);
+      global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildStatusRequest(), reader);
       instance = suboutput;
     }
     return instance;
@@ -723,7 +723,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           global::com.teldefen.game.vo.CGGildStudyFocusRequest suboutput;
-          global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildStudyFocusRequest()), reader);
+          global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildStudyFocusRequest(), reader);
           instance = suboutput;
         }
         instance.focusID = reader.ReadInt32();
@@ -733,7 +733,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
           global::com.teldefen.game.vo.CGGildStudyFocusRequest suboutput;
-          global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildStudyFocusRequest()), reader);
+          global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildStudyFocusRequest(), reader);
           instance = suboutput;
         }
         reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
@@ -742,7 +742,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       global::com.teldefen.game.vo.CGGildStudyFocusRequest suboutput;
-      global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildStudyFocusRequest()), reader);
+      global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildStudyFocusRequest(), reader);
       instance = suboutput;
     }
     return instance;
@@ -766,7 +766,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
       if (instance == null)
       {
         global::com.teldefen.game.vo.CGGildTechListRequest suboutput;
-        global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildTechListRequest()), reader);
+        global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildTechListRequest(), reader);
         instance = suboutput;
       }
       reader.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
@@ -774,7 +774,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       global::com.teldefen.game.vo.CGGildTechListRequest suboutput;
-      global::ProtoBuf.ProtoReader.NoteObject((object) (suboutput = new global::com.teldefen.game.vo.CGGildTechListRequest()), reader);
+      global::ProtoBuf.ProtoReader.NoteObject(suboutput = new global::com.teldefen.game.vo.CGGildTechListRequest(), reader);
       instance = suboutput;
     }
     return instance;

@@ -22,7 +22,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             // Registers the new object with the reader before any field is set, so reference
             // tracking in protobuf-net sees it. The same create-and-note step is repeated in every
             // branch because any field may come first.
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           value.iTechID = source.ReadInt32();
@@ -31,7 +31,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGGildTechUpgradeRequest instance = new com.teldefen.game.vo.CGGildTechUpgradeRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           com.teldefen.game.vo.CGGildTechUpgradeRequest guRequest1 = value;
@@ -50,7 +50,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGGildTechUpgradeRequest instance = new com.teldefen.game.vo.CGGildTechUpgradeRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           // Unknown field numbers are kept as extension data instead of being dropped. The Write
@@ -65,7 +65,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     if (value == null)
     {
       com.teldefen.game.vo.CGGildTechUpgradeRequest instance = new com.teldefen.game.vo.CGGildTechUpgradeRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
       value = instance;
     }
     return value;
@@ -170,7 +170,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGGodEquipStrengthenRequest instance = new com.teldefen.game.vo.CGGodEquipStrengthenRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           value.iGodEquipID = source.ReadInt64();
@@ -179,7 +179,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGGodEquipStrengthenRequest instance = new com.teldefen.game.vo.CGGodEquipStrengthenRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           value.bUseProtectProp = source.ReadBoolean();
@@ -188,7 +188,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGGodEquipStrengthenRequest instance = new com.teldefen.game.vo.CGGodEquipStrengthenRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           value.bUseProbabilityProp = source.ReadBoolean();
@@ -197,7 +197,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGGodEquipStrengthenRequest instance = new com.teldefen.game.vo.CGGodEquipStrengthenRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible) value);
@@ -207,7 +207,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     if (value == null)
     {
       com.teldefen.game.vo.CGGodEquipStrengthenRequest instance = new com.teldefen.game.vo.CGGodEquipStrengthenRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
       value = instance;
     }
     return value;
@@ -245,7 +245,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGGodEquipUpgradeRequest instance = new com.teldefen.game.vo.CGGodEquipUpgradeRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           value.iGodEquipID = source.ReadInt64();
@@ -254,7 +254,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGGodEquipUpgradeRequest instance = new com.teldefen.game.vo.CGGodEquipUpgradeRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible) value);
@@ -264,7 +264,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     if (value == null)
     {
       com.teldefen.game.vo.CGGodEquipUpgradeRequest instance = new com.teldefen.game.vo.CGGodEquipUpgradeRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
       value = instance;
     }
     return value;
@@ -315,7 +315,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGGoldMineRequest instance = new com.teldefen.game.vo.CGGoldMineRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           com.teldefen.game.vo.CGGoldMineRequest gmRequest1 = value;
@@ -334,7 +334,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGGoldMineRequest instance = new com.teldefen.game.vo.CGGoldMineRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible) value);
@@ -344,7 +344,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     if (value == null)
     {
       com.teldefen.game.vo.CGGoldMineRequest instance = new com.teldefen.game.vo.CGGoldMineRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
       value = instance;
     }
     return value;
@@ -424,7 +424,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
       if (value == null)
       {
         com.teldefen.game.vo.CGGroupShoppingStatusRequest instance = new com.teldefen.game.vo.CGGroupShoppingStatusRequest();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+        ProtoBuf.ProtoReader.NoteObject(instance, source);
         value = instance;
       }
       source.AppendExtensionData((ProtoBuf.IExtensible) value);
@@ -432,7 +432,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     if (value == null)
     {
       com.teldefen.game.vo.CGGroupShoppingStatusRequest instance = new com.teldefen.game.vo.CGGroupShoppingStatusRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
       value = instance;
     }
     return value;
@@ -473,7 +473,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGGroupShoppingTakeRequest instance = new com.teldefen.game.vo.CGGroupShoppingTakeRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           value.iRewardID = source.ReadInt32();
@@ -482,7 +482,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGGroupShoppingTakeRequest instance = new com.teldefen.game.vo.CGGroupShoppingTakeRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible) value);
@@ -492,7 +492,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     if (value == null)
     {
       com.teldefen.game.vo.CGGroupShoppingTakeRequest instance = new com.teldefen.game.vo.CGGroupShoppingTakeRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
       value = instance;
     }
     return value;
@@ -535,7 +535,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGGuessWhatAnswerRequest instance = new com.teldefen.game.vo.CGGuessWhatAnswerRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           value.iQuestionID = source.ReadInt32();
@@ -544,7 +544,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGGuessWhatAnswerRequest instance = new com.teldefen.game.vo.CGGuessWhatAnswerRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           value.bAnswer = source.ReadBoolean();
@@ -553,7 +553,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGGuessWhatAnswerRequest instance = new com.teldefen.game.vo.CGGuessWhatAnswerRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible) value);
@@ -563,7 +563,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     if (value == null)
     {
       com.teldefen.game.vo.CGGuessWhatAnswerRequest instance = new com.teldefen.game.vo.CGGuessWhatAnswerRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
       value = instance;
     }
     return value;
@@ -594,7 +594,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
       if (value == null)
       {
         com.teldefen.game.vo.CGGuessWhatStatusRequest instance = new com.teldefen.game.vo.CGGuessWhatStatusRequest();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+        ProtoBuf.ProtoReader.NoteObject(instance, source);
         value = instance;
       }
       source.AppendExtensionData((ProtoBuf.IExtensible) value);
@@ -602,7 +602,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     if (value == null)
     {
       com.teldefen.game.vo.CGGuessWhatStatusRequest instance = new com.teldefen.game.vo.CGGuessWhatStatusRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
       value = instance;
     }
     return value;
@@ -634,7 +634,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
       if (value == null)
       {
         com.teldefen.game.vo.CGHeartBeatRequestData instance = new com.teldefen.game.vo.CGHeartBeatRequestData();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+        ProtoBuf.ProtoReader.NoteObject(instance, source);
         value = instance;
       }
       source.AppendExtensionData((ProtoBuf.IExtensible) value);
@@ -642,7 +642,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     if (value == null)
     {
       com.teldefen.game.vo.CGHeartBeatRequestData instance = new com.teldefen.game.vo.CGHeartBeatRequestData();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
       value = instance;
     }
     return value;
@@ -673,7 +673,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
       if (value == null)
       {
         com.teldefen.game.vo.CGInviteeRewardRequest instance = new com.teldefen.game.vo.CGInviteeRewardRequest();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+        ProtoBuf.ProtoReader.NoteObject(instance, source);
         value = instance;
       }
       source.AppendExtensionData((ProtoBuf.IExtensible) value);
@@ -681,7 +681,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     if (value == null)
     {
       com.teldefen.game.vo.CGInviteeRewardRequest instance = new com.teldefen.game.vo.CGInviteeRewardRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
       value = instance;
     }
     return value;
@@ -719,7 +719,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGInviterRewardRequest instance = new com.teldefen.game.vo.CGInviterRewardRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           value.id = source.ReadInt32();
@@ -728,7 +728,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGInviterRewardRequest instance = new com.teldefen.game.vo.CGInviterRewardRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible) value);
@@ -738,7 +738,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     if (value == null)
     {
       com.teldefen.game.vo.CGInviterRewardRequest instance = new com.teldefen.game.vo.CGInviterRewardRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
       value = instance;
     }
     return value;
@@ -788,7 +788,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGJoinTeamRequest instance = new com.teldefen.game.vo.CGJoinTeamRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           value.iTeamID = source.ReadInt32();
@@ -797,7 +797,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGJoinTeamRequest instance = new com.teldefen.game.vo.CGJoinTeamRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           com.teldefen.game.vo.CGJoinTeamRequest joinTeamRequest = value;
@@ -814,7 +814,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGJoinTeamRequest instance = new com.teldefen.game.vo.CGJoinTeamRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible) value);
@@ -824,7 +824,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     if (value == null)
     {
       com.teldefen.game.vo.CGJoinTeamRequest instance = new com.teldefen.game.vo.CGJoinTeamRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
       value = instance;
     }
     return value;
@@ -863,7 +863,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGKickOutTeamRequest instance = new com.teldefen.game.vo.CGKickOutTeamRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           value.avatarID = source.ReadInt64();
@@ -872,7 +872,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             com.teldefen.game.vo.CGKickOutTeamRequest instance = new com.teldefen.game.vo.CGKickOutTeamRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
             value = instance;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible) value);
@@ -882,7 +882,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     if (value == null)
     {
       com.teldefen.game.vo.CGKickOutTeamRequest instance = new com.teldefen.game.vo.CGKickOutTeamRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
       value = instance;
     }
     return value;

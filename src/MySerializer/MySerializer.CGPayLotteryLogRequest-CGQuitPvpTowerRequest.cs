@@ -25,7 +25,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     
                     // The new object is registered with the reader before any field is applied to
                     // it, in the same order in every branch of this class.
-                    ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 // This copies the current field's raw bytes into the instance's extension store,
@@ -38,7 +38,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 {
                     com.teldefen.game.vo.CGPayLotteryLogRequest created = new com.teldefen.game.vo.CGPayLotteryLogRequest();
                     
-                    ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 com.teldefen.game.vo.CGPayLotteryLogRequest target = instance;
@@ -68,7 +68,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {
             com.teldefen.game.vo.CGPayLotteryLogRequest created = new com.teldefen.game.vo.CGPayLotteryLogRequest();
             
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -129,7 +129,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                     com.teldefen.game.vo.CGPayLotteryRefreshRequest created = new com.teldefen.game.vo.CGPayLotteryRefreshRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 source.AppendExtensionData((ProtoBuf.IExtensible)instance);
@@ -139,7 +139,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                     com.teldefen.game.vo.CGPayLotteryRefreshRequest created = new com.teldefen.game.vo.CGPayLotteryRefreshRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 com.teldefen.game.vo.CGPayLotteryRefreshRequest target = instance;
@@ -163,7 +163,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             com.teldefen.game.vo.CGPayLotteryRefreshRequest created = new com.teldefen.game.vo.CGPayLotteryRefreshRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -216,7 +216,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                     com.teldefen.game.vo.CGPayLotteryRequest created = new com.teldefen.game.vo.CGPayLotteryRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 source.AppendExtensionData((ProtoBuf.IExtensible)instance);
@@ -226,7 +226,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                     com.teldefen.game.vo.CGPayLotteryRequest created = new com.teldefen.game.vo.CGPayLotteryRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 com.teldefen.game.vo.CGPayLotteryRequest target = instance;
@@ -249,7 +249,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             com.teldefen.game.vo.CGPayLotteryRequest created = new com.teldefen.game.vo.CGPayLotteryRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -280,7 +280,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
                 com.teldefen.game.vo.CGPayPlusRewardsRequest created = new com.teldefen.game.vo.CGPayPlusRewardsRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 instance = created;
             }
             source.AppendExtensionData((ProtoBuf.IExtensible)instance);
@@ -288,7 +288,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             com.teldefen.game.vo.CGPayPlusRewardsRequest created = new com.teldefen.game.vo.CGPayPlusRewardsRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -338,7 +338,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         com.teldefen.game.vo.CGPickPropRequest created = new com.teldefen.game.vo.CGPickPropRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     source.AppendExtensionData((ProtoBuf.IExtensible)instance);
@@ -348,7 +348,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         com.teldefen.game.vo.CGPickPropRequest created = new com.teldefen.game.vo.CGPickPropRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     // Any nonzero varint is read as true.
@@ -360,7 +360,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                     com.teldefen.game.vo.CGPickPropRequest created = new com.teldefen.game.vo.CGPickPropRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 instance.iDropResultID = source.ReadInt64();
@@ -369,7 +369,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             com.teldefen.game.vo.CGPickPropRequest created = new com.teldefen.game.vo.CGPickPropRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -405,7 +405,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                     com.teldefen.game.vo.CGPlayerKillRequest created = new com.teldefen.game.vo.CGPlayerKillRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 source.AppendExtensionData((ProtoBuf.IExtensible)instance);
@@ -415,7 +415,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                     com.teldefen.game.vo.CGPlayerKillRequest created = new com.teldefen.game.vo.CGPlayerKillRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 instance.targetID = source.ReadInt64();
@@ -424,7 +424,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             com.teldefen.game.vo.CGPlayerKillRequest created = new com.teldefen.game.vo.CGPlayerKillRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -467,7 +467,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         com.teldefen.game.vo.CGPvpAvatarRequest created = new com.teldefen.game.vo.CGPvpAvatarRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     source.AppendExtensionData((ProtoBuf.IExtensible)instance);
@@ -477,7 +477,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if (instance == null)
                     {
                         com.teldefen.game.vo.CGPvpAvatarRequest created = new com.teldefen.game.vo.CGPvpAvatarRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     instance.avatarID = source.ReadInt64();
@@ -488,7 +488,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                     com.teldefen.game.vo.CGPvpAvatarRequest created = new com.teldefen.game.vo.CGPvpAvatarRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 instance.pvpServerID = source.ReadInt32();
@@ -497,7 +497,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             com.teldefen.game.vo.CGPvpAvatarRequest created = new com.teldefen.game.vo.CGPvpAvatarRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -527,7 +527,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
                 com.teldefen.game.vo.CGPVPBuyHonorFightTimesRequest created = new com.teldefen.game.vo.CGPVPBuyHonorFightTimesRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 instance = created;
             }
             source.AppendExtensionData((ProtoBuf.IExtensible)instance);
@@ -535,7 +535,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             com.teldefen.game.vo.CGPVPBuyHonorFightTimesRequest created = new com.teldefen.game.vo.CGPVPBuyHonorFightTimesRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -564,7 +564,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
                 com.teldefen.game.vo.CGPVPForceQuitRequest created = new com.teldefen.game.vo.CGPVPForceQuitRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 instance = created;
             }
             source.AppendExtensionData((ProtoBuf.IExtensible)instance);
@@ -572,7 +572,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             com.teldefen.game.vo.CGPVPForceQuitRequest created = new com.teldefen.game.vo.CGPVPForceQuitRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -601,7 +601,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
                 com.teldefen.game.vo.CGPvpReadyRequest created = new com.teldefen.game.vo.CGPvpReadyRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 instance = created;
             }
             source.AppendExtensionData((ProtoBuf.IExtensible)instance);
@@ -609,7 +609,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             com.teldefen.game.vo.CGPvpReadyRequest created = new com.teldefen.game.vo.CGPvpReadyRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -649,7 +649,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                     com.teldefen.game.vo.CGPVPScoreRewardRequest created = new com.teldefen.game.vo.CGPVPScoreRewardRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 source.AppendExtensionData((ProtoBuf.IExtensible)instance);
@@ -659,7 +659,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                     com.teldefen.game.vo.CGPVPScoreRewardRequest created = new com.teldefen.game.vo.CGPVPScoreRewardRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 instance.iRewardID = source.ReadInt32();
@@ -668,7 +668,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             com.teldefen.game.vo.CGPVPScoreRewardRequest created = new com.teldefen.game.vo.CGPVPScoreRewardRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -697,7 +697,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
                 com.teldefen.game.vo.CGPVPScoreStatusRequest created = new com.teldefen.game.vo.CGPVPScoreStatusRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 instance = created;
             }
             source.AppendExtensionData((ProtoBuf.IExtensible)instance);
@@ -705,7 +705,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             com.teldefen.game.vo.CGPVPScoreStatusRequest created = new com.teldefen.game.vo.CGPVPScoreStatusRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -734,7 +734,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
                 com.teldefen.game.vo.CGPVPStartImmediatelyRequest created = new com.teldefen.game.vo.CGPVPStartImmediatelyRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 instance = created;
             }
             source.AppendExtensionData((ProtoBuf.IExtensible)instance);
@@ -742,7 +742,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             com.teldefen.game.vo.CGPVPStartImmediatelyRequest created = new com.teldefen.game.vo.CGPVPStartImmediatelyRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -771,7 +771,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
                 com.teldefen.game.vo.CGPVPStartMatchRequest created = new com.teldefen.game.vo.CGPVPStartMatchRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 instance = created;
             }
             source.AppendExtensionData((ProtoBuf.IExtensible)instance);
@@ -779,7 +779,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             com.teldefen.game.vo.CGPVPStartMatchRequest created = new com.teldefen.game.vo.CGPVPStartMatchRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -808,7 +808,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
                 com.teldefen.game.vo.CGPVPStopMatchRequest created = new com.teldefen.game.vo.CGPVPStopMatchRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 instance = created;
             }
             source.AppendExtensionData((ProtoBuf.IExtensible)instance);
@@ -816,7 +816,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             com.teldefen.game.vo.CGPVPStopMatchRequest created = new com.teldefen.game.vo.CGPVPStopMatchRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -845,7 +845,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
                 com.teldefen.game.vo.CGPvpTowerRequest created = new com.teldefen.game.vo.CGPvpTowerRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                ProtoBuf.ProtoReader.NoteObject(created, source);
                 instance = created;
             }
             source.AppendExtensionData((ProtoBuf.IExtensible)instance);
@@ -853,7 +853,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             com.teldefen.game.vo.CGPvpTowerRequest created = new com.teldefen.game.vo.CGPvpTowerRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -890,7 +890,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                     com.teldefen.game.vo.CGQueryParamRequest created = new com.teldefen.game.vo.CGQueryParamRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 source.AppendExtensionData((ProtoBuf.IExtensible)instance);
@@ -900,7 +900,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                     com.teldefen.game.vo.CGQueryParamRequest created = new com.teldefen.game.vo.CGQueryParamRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 instance.paramHash = source.ReadInt32();
@@ -909,7 +909,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             com.teldefen.game.vo.CGQueryParamRequest created = new com.teldefen.game.vo.CGQueryParamRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;

@@ -22,7 +22,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
                 // it with the reader before any further reading, so the same creation step is
                 // repeated in every branch.
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCChatResultData()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCChatResultData(), reader);
                 }
                 global::com.teldefen.game.vo.GCChatResultData target = obj;
                 int rawValue = reader.ReadInt32();
@@ -61,7 +61,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 2:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCChatResultData()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCChatResultData(), reader);
                 }
                 global::com.teldefen.game.vo.GCChatResultData target = obj;
                 int rawValue = reader.ReadInt32();
@@ -94,7 +94,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 3:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCChatResultData()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCChatResultData(), reader);
                 }
                 global::com.teldefen.game.vo.GCChatResultData target = obj;
                 var read = reader.ReadString();
@@ -109,7 +109,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 4:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCChatResultData()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCChatResultData(), reader);
                 }
                 global::com.teldefen.game.vo.GCChatResultData target = obj;
                 var read = reader.ReadString();
@@ -122,7 +122,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 5:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCChatResultData()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCChatResultData(), reader);
                 }
                 // The value is read as a varint int64. Negative IDs take ten bytes on the wire.
                 obj.avatarID = reader.ReadInt64();
@@ -131,7 +131,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 6:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCChatResultData()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCChatResultData(), reader);
                 }
                 global::com.teldefen.game.vo.GCChatResultData target = obj;
                 var read = reader.ReadString();
@@ -144,7 +144,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 7:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCChatResultData()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCChatResultData(), reader);
                 }
                 obj.receiverID = reader.ReadInt64();
                 break;
@@ -154,7 +154,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             default:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCChatResultData()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCChatResultData(), reader);
                 }
                 reader.AppendExtensionData(obj);
                 break;
@@ -164,7 +164,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         // When the message has no fields, a new instance is still created and noted, so callers
         // always get a non-null result.
         if ((global::System.Object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCChatResultData()), reader);
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCChatResultData(), reader);
         }
         return obj;
     }
@@ -429,7 +429,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 1:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 global::com.teldefen.game.vo.GCCheckAvatarParamNotify target = obj;
                 var read = reader.ReadString();
@@ -443,14 +443,14 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             // other scalar cases.
             case 2:
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 obj.avatarLv = reader.ReadInt32();
                 break;
             case 3:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 obj.avatarContentID = reader.ReadInt32();
                 break;
@@ -458,7 +458,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 4:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 var lsuitID = obj.lSuitIDs;
                 if (lsuitID == null)
@@ -495,7 +495,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 5:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 obj.battlePower = reader.ReadInt32();
                 break;
@@ -503,7 +503,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 6:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 var lequip = obj.lEquips;
                 if (lequip == null)
@@ -532,7 +532,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 7:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 var lequip1 = obj.lEquipContents;
                 if (lequip1 == null)
@@ -561,7 +561,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 8:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 obj.phyatt = reader.ReadInt32();
                 break;
@@ -569,7 +569,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 9:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 obj.phydef = reader.ReadInt32();
                 break;
@@ -577,7 +577,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 10:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 obj.skiatt = reader.ReadInt32();
                 break;
@@ -585,7 +585,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 11:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 obj.skidef = reader.ReadInt32();
                 break;
@@ -593,7 +593,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 12:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 obj.hp = reader.ReadInt32();
                 break;
@@ -601,7 +601,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 13:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 obj.avatarID = reader.ReadInt64();
                 break;
@@ -609,7 +609,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 14:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 obj.trudam = reader.ReadInt32();
                 break;
@@ -617,7 +617,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 15:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 obj.crit = reader.ReadInt32();
                 break;
@@ -625,7 +625,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 16:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 obj.crires = reader.ReadInt32();
                 break;
@@ -633,7 +633,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 17:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 obj.reddam = reader.ReadInt32();
                 break;
@@ -641,7 +641,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 18:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 obj.critdam = reader.ReadInt32();
                 break;
@@ -649,7 +649,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 19:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 global::com.teldefen.game.vo.GCCheckAvatarParamNotify target = obj;
                 // The existing nested object is passed into Read so that a repeated field 19
@@ -670,7 +670,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 20:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 global::com.teldefen.game.vo.GCCheckAvatarParamNotify target = obj;
                 // ECamp accepts only 0, 1 or 2. Any other value throws, so an unknown camp aborts
@@ -696,7 +696,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 21:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 obj.randomSeedsCursor = reader.ReadInt32();
                 break;
@@ -704,7 +704,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 22:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 obj.curhp = reader.ReadInt32();
                 break;
@@ -712,7 +712,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 23:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 global::com.teldefen.game.vo.GCCheckAvatarParamNotify target = obj;
                 // Same merge pattern as field 19: an existing paramList is read into and kept.
@@ -729,7 +729,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 24:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 obj.suitLevel1 = reader.ReadInt32();
                 break;
@@ -737,7 +737,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 25:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 global::com.teldefen.game.vo.GCCheckAvatarParamNotify target = obj;
                 // As with the other strings, only a non-null read replaces gildName, and an empty
@@ -752,7 +752,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             case 26:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 obj.titleID = reader.ReadInt32();
                 break;
@@ -762,7 +762,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
             default:
             {
                 if ((global::System.Object)obj == null) {
-                    global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
                 }
                 reader.AppendExtensionData(obj);
                 break;
@@ -771,7 +771,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         }
         // An empty message still yields a new instance rather than null.
         if ((global::System.Object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify()), reader);
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.teldefen.game.vo.GCCheckAvatarParamNotify(), reader);
         }
         return obj;
     }

@@ -98,7 +98,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCFriendChatResult();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           GCFriendChatResult instanceParam1 = instance;
           int num1 = source.ReadInt32();
@@ -130,7 +130,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCFriendChatResult();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           instance.receiveTime = source.ReadInt64();
           continue;
@@ -138,7 +138,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCFriendChatResult();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           instance.senderID = source.ReadInt64();
           continue;
@@ -146,7 +146,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCFriendChatResult();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           GCFriendChatResult instanceParam2 = instance;
           string str1 = source.ReadString();
@@ -160,7 +160,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCFriendChatResult();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           GCFriendChatResult instanceParam3 = instance;
           string str2 = source.ReadString();
@@ -174,7 +174,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCFriendChatResult();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           instance.receiverID = source.ReadInt64();
           continue;
@@ -182,7 +182,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCFriendChatResult();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData((IExtensible) instance);
           continue;
@@ -193,7 +193,7 @@ public sealed partial class MySerializer : TypeModel
     if (instance == null)
     {
       instance = new GCFriendChatResult();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }
@@ -296,7 +296,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCFriendListResult();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           List<FriendCell> instanceParam1 = instance.friends;
           if (instanceParam1 == null)
@@ -318,7 +318,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCFriendListResult();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData((IExtensible) instance);
           continue;
@@ -327,7 +327,7 @@ public sealed partial class MySerializer : TypeModel
     if (instance == null)
     {
       instance = new GCFriendListResult();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }
@@ -360,7 +360,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCFriendStatusNotify();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           SubItemToken token = ProtoReader.StartSubItem(source);
           // The current friend is passed as the target instance, so the nested Read receives it
@@ -377,7 +377,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCFriendStatusNotify();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData((IExtensible) instance);
           continue;
@@ -386,7 +386,7 @@ public sealed partial class MySerializer : TypeModel
     if (instance == null)
     {
       instance = new GCFriendStatusNotify();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }
@@ -432,7 +432,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCGameMessage();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           GCGameMessage instanceParam1 = instance;
           string str = source.ReadString();
@@ -446,7 +446,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCGameMessage();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           List<string> lParams = instance.lParams;
           if (lParams == null)
@@ -462,7 +462,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCGameMessage();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData((IExtensible) instance);
           continue;
@@ -471,7 +471,7 @@ public sealed partial class MySerializer : TypeModel
     if (instance == null)
     {
       instance = new GCGameMessage();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }
@@ -510,7 +510,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCGetTokenResult();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           GCGetTokenResult instanceParam1 = instance;
           string str1 = source.ReadString();
@@ -524,7 +524,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCGetTokenResult();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           GCGetTokenResult instanceParam2 = instance;
           string str2 = source.ReadString();
@@ -538,7 +538,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCGetTokenResult();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData((IExtensible) instance);
           continue;
@@ -547,7 +547,7 @@ public sealed partial class MySerializer : TypeModel
     if (instance == null)
     {
       instance = new GCGetTokenResult();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }
@@ -644,7 +644,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCGetTransactionIdResult();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           GCGetTransactionIdResult instanceParam1 = instance;
           int num1 = source.ReadInt32();
@@ -676,7 +676,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCGetTransactionIdResult();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           GCGetTransactionIdResult instanceParam2 = instance;
           string str1 = source.ReadString();
@@ -690,7 +690,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCGetTransactionIdResult();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           GCGetTransactionIdResult instanceParam3 = instance;
           string str2 = source.ReadString();
@@ -704,7 +704,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCGetTransactionIdResult();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           GCGetTransactionIdResult instanceParam4 = instance;
           string str3 = source.ReadString();
@@ -718,7 +718,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCGetTransactionIdResult();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           GCGetTransactionIdResult instanceParam5 = instance;
           string str4 = source.ReadString();
@@ -732,7 +732,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCGetTransactionIdResult();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           instance.iAmount = source.ReadInt32();
           continue;
@@ -740,7 +740,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCGetTransactionIdResult();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           GCGetTransactionIdResult instanceParam6 = instance;
           string str5 = source.ReadString();
@@ -756,7 +756,7 @@ public sealed partial class MySerializer : TypeModel
           if (instance == null)
           {
             instance = new GCGetTransactionIdResult();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData((IExtensible) instance);
           continue;
@@ -765,7 +765,7 @@ public sealed partial class MySerializer : TypeModel
     if (instance == null)
     {
       instance = new GCGetTransactionIdResult();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }

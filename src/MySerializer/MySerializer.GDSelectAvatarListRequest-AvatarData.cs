@@ -25,7 +25,7 @@ public sealed partial class MySerializer : TypeModel
 					com.teldefen.dbcache.vo.GDSelectAvatarListRequest gDSelectAvatarListRequest3 = new com.teldefen.dbcache.vo.GDSelectAvatarListRequest();
 					// NoteObject registers the new instance with the reader before any member is
 					// set, so references inside the stream can resolve to it.
-					ProtoReader.NoteObject((object)gDSelectAvatarListRequest3, source);
+					ProtoReader.NoteObject(gDSelectAvatarListRequest3, source);
 					value = gDSelectAvatarListRequest3;
 				}
 				value.partnerID = source.ReadInt32();
@@ -35,7 +35,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.dbcache.vo.GDSelectAvatarListRequest gDSelectAvatarListRequest3 = new com.teldefen.dbcache.vo.GDSelectAvatarListRequest();
-					ProtoReader.NoteObject((object)gDSelectAvatarListRequest3, source);
+					ProtoReader.NoteObject(gDSelectAvatarListRequest3, source);
 					value = gDSelectAvatarListRequest3;
 				}
 				string text = source.ReadString();
@@ -51,7 +51,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.dbcache.vo.GDSelectAvatarListRequest gDSelectAvatarListRequest3 = new com.teldefen.dbcache.vo.GDSelectAvatarListRequest();
-					ProtoReader.NoteObject((object)gDSelectAvatarListRequest3, source);
+					ProtoReader.NoteObject(gDSelectAvatarListRequest3, source);
 					value = gDSelectAvatarListRequest3;
 				}
 				value.dbRequestID = source.ReadInt32();
@@ -62,7 +62,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.dbcache.vo.GDSelectAvatarListRequest gDSelectAvatarListRequest3 = new com.teldefen.dbcache.vo.GDSelectAvatarListRequest();
-					ProtoReader.NoteObject((object)gDSelectAvatarListRequest3, source);
+					ProtoReader.NoteObject(gDSelectAvatarListRequest3, source);
 					value = gDSelectAvatarListRequest3;
 				}
 				source.AppendExtensionData((IExtensible)value);
@@ -74,7 +74,7 @@ public sealed partial class MySerializer : TypeModel
 		if ((object)value == null)
 		{
 			com.teldefen.dbcache.vo.GDSelectAvatarListRequest gDSelectAvatarListRequest = new com.teldefen.dbcache.vo.GDSelectAvatarListRequest();
-			ProtoReader.NoteObject((object)gDSelectAvatarListRequest, source);
+			ProtoReader.NoteObject(gDSelectAvatarListRequest, source);
 			value = gDSelectAvatarListRequest;
 		}
 		return value;
@@ -124,7 +124,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.dbcache.vo.GDSelectDataResult gDSelectDataResult3 = new com.teldefen.dbcache.vo.GDSelectDataResult();
-					ProtoReader.NoteObject((object)gDSelectDataResult3, source);
+					ProtoReader.NoteObject(gDSelectDataResult3, source);
 					value = gDSelectDataResult3;
 				}
 				// AppendBytes adds the payload to whatever value.bytes already holds. A message
@@ -141,7 +141,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.dbcache.vo.GDSelectDataResult gDSelectDataResult3 = new com.teldefen.dbcache.vo.GDSelectDataResult();
-					ProtoReader.NoteObject((object)gDSelectDataResult3, source);
+					ProtoReader.NoteObject(gDSelectDataResult3, source);
 					value = gDSelectDataResult3;
 				}
 				value.dbRequestID = source.ReadInt32();
@@ -150,7 +150,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.dbcache.vo.GDSelectDataResult gDSelectDataResult3 = new com.teldefen.dbcache.vo.GDSelectDataResult();
-					ProtoReader.NoteObject((object)gDSelectDataResult3, source);
+					ProtoReader.NoteObject(gDSelectDataResult3, source);
 					value = gDSelectDataResult3;
 				}
 				value.iStatus = source.ReadInt32();
@@ -159,7 +159,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.dbcache.vo.GDSelectDataResult gDSelectDataResult3 = new com.teldefen.dbcache.vo.GDSelectDataResult();
-					ProtoReader.NoteObject((object)gDSelectDataResult3, source);
+					ProtoReader.NoteObject(gDSelectDataResult3, source);
 					value = gDSelectDataResult3;
 				}
 				source.AppendExtensionData((IExtensible)value);
@@ -169,7 +169,7 @@ public sealed partial class MySerializer : TypeModel
 		if ((object)value == null)
 		{
 			com.teldefen.dbcache.vo.GDSelectDataResult gDSelectDataResult = new com.teldefen.dbcache.vo.GDSelectDataResult();
-			ProtoReader.NoteObject((object)gDSelectDataResult, source);
+			ProtoReader.NoteObject(gDSelectDataResult, source);
 			value = gDSelectDataResult;
 		}
 		return value;
@@ -211,7 +211,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.dbcache.vo.GDSelectMaxIDRequest gDSelectMaxIDRequest3 = new com.teldefen.dbcache.vo.GDSelectMaxIDRequest();
-					ProtoReader.NoteObject((object)gDSelectMaxIDRequest3, source);
+					ProtoReader.NoteObject(gDSelectMaxIDRequest3, source);
 					value = gDSelectMaxIDRequest3;
 				}
 				string text = source.ReadString();
@@ -225,7 +225,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.dbcache.vo.GDSelectMaxIDRequest gDSelectMaxIDRequest3 = new com.teldefen.dbcache.vo.GDSelectMaxIDRequest();
-					ProtoReader.NoteObject((object)gDSelectMaxIDRequest3, source);
+					ProtoReader.NoteObject(gDSelectMaxIDRequest3, source);
 					value = gDSelectMaxIDRequest3;
 				}
 				value.dbRequestID = source.ReadInt32();
@@ -234,7 +234,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.dbcache.vo.GDSelectMaxIDRequest gDSelectMaxIDRequest3 = new com.teldefen.dbcache.vo.GDSelectMaxIDRequest();
-					ProtoReader.NoteObject((object)gDSelectMaxIDRequest3, source);
+					ProtoReader.NoteObject(gDSelectMaxIDRequest3, source);
 					value = gDSelectMaxIDRequest3;
 				}
 				source.AppendExtensionData((IExtensible)value);
@@ -244,7 +244,7 @@ public sealed partial class MySerializer : TypeModel
 		if ((object)value == null)
 		{
 			com.teldefen.dbcache.vo.GDSelectMaxIDRequest gDSelectMaxIDRequest = new com.teldefen.dbcache.vo.GDSelectMaxIDRequest();
-			ProtoReader.NoteObject((object)gDSelectMaxIDRequest, source);
+			ProtoReader.NoteObject(gDSelectMaxIDRequest, source);
 			value = gDSelectMaxIDRequest;
 		}
 		return value;
@@ -286,7 +286,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.game.vo.ArenaChallengeNotify arenaChallengeNotify3 = new com.teldefen.game.vo.ArenaChallengeNotify();
-					ProtoReader.NoteObject((object)arenaChallengeNotify3, source);
+					ProtoReader.NoteObject(arenaChallengeNotify3, source);
 					value = arenaChallengeNotify3;
 				}
 				List<com.teldefen.game.vo.ItemInfo> lRewards2 = value.lRewards;
@@ -315,7 +315,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.game.vo.ArenaChallengeNotify arenaChallengeNotify3 = new com.teldefen.game.vo.ArenaChallengeNotify();
-					ProtoReader.NoteObject((object)arenaChallengeNotify3, source);
+					ProtoReader.NoteObject(arenaChallengeNotify3, source);
 					value = arenaChallengeNotify3;
 				}
 				source.AppendExtensionData((IExtensible)value);
@@ -325,7 +325,7 @@ public sealed partial class MySerializer : TypeModel
 		if ((object)value == null)
 		{
 			com.teldefen.game.vo.ArenaChallengeNotify arenaChallengeNotify = new com.teldefen.game.vo.ArenaChallengeNotify();
-			ProtoReader.NoteObject((object)arenaChallengeNotify, source);
+			ProtoReader.NoteObject(arenaChallengeNotify, source);
 			value = arenaChallengeNotify;
 		}
 		return value;
@@ -404,7 +404,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.game.vo.ArenaChallengeRequest arenaChallengeRequest3 = new com.teldefen.game.vo.ArenaChallengeRequest();
-					ProtoReader.NoteObject((object)arenaChallengeRequest3, source);
+					ProtoReader.NoteObject(arenaChallengeRequest3, source);
 					value = arenaChallengeRequest3;
 				}
 				value.targetID = source.ReadInt64();
@@ -413,7 +413,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.game.vo.ArenaChallengeRequest arenaChallengeRequest3 = new com.teldefen.game.vo.ArenaChallengeRequest();
-					ProtoReader.NoteObject((object)arenaChallengeRequest3, source);
+					ProtoReader.NoteObject(arenaChallengeRequest3, source);
 					value = arenaChallengeRequest3;
 				}
 				source.AppendExtensionData((IExtensible)value);
@@ -423,7 +423,7 @@ public sealed partial class MySerializer : TypeModel
 		if ((object)value == null)
 		{
 			com.teldefen.game.vo.ArenaChallengeRequest arenaChallengeRequest = new com.teldefen.game.vo.ArenaChallengeRequest();
-			ProtoReader.NoteObject((object)arenaChallengeRequest, source);
+			ProtoReader.NoteObject(arenaChallengeRequest, source);
 			value = arenaChallengeRequest;
 		}
 		return value;
@@ -483,7 +483,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.game.vo.ArenaChallengeResult arenaChallengeResult3 = new com.teldefen.game.vo.ArenaChallengeResult();
-					ProtoReader.NoteObject((object)arenaChallengeResult3, source);
+					ProtoReader.NoteObject(arenaChallengeResult3, source);
 					value = arenaChallengeResult3;
 				}
 				int num2 = source.ReadInt32();
@@ -523,7 +523,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.game.vo.ArenaChallengeResult arenaChallengeResult3 = new com.teldefen.game.vo.ArenaChallengeResult();
-					ProtoReader.NoteObject((object)arenaChallengeResult3, source);
+					ProtoReader.NoteObject(arenaChallengeResult3, source);
 					value = arenaChallengeResult3;
 				}
 				source.AppendExtensionData((IExtensible)value);
@@ -533,7 +533,7 @@ public sealed partial class MySerializer : TypeModel
 		if ((object)value == null)
 		{
 			com.teldefen.game.vo.ArenaChallengeResult arenaChallengeResult = new com.teldefen.game.vo.ArenaChallengeResult();
-			ProtoReader.NoteObject((object)arenaChallengeResult, source);
+			ProtoReader.NoteObject(arenaChallengeResult, source);
 			value = arenaChallengeResult;
 		}
 		return value;
@@ -663,7 +663,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.game.vo.AstralItemInfo astralItemInfo11 = new com.teldefen.game.vo.AstralItemInfo();
-					ProtoReader.NoteObject((object)astralItemInfo11, source);
+					ProtoReader.NoteObject(astralItemInfo11, source);
 					value = astralItemInfo11;
 				}
 				value.iAstralID = source.ReadInt32();
@@ -672,7 +672,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.game.vo.AstralItemInfo astralItemInfo11 = new com.teldefen.game.vo.AstralItemInfo();
-					ProtoReader.NoteObject((object)astralItemInfo11, source);
+					ProtoReader.NoteObject(astralItemInfo11, source);
 					value = astralItemInfo11;
 				}
 				value.iLevel = source.ReadInt32();
@@ -681,7 +681,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.game.vo.AstralItemInfo astralItemInfo11 = new com.teldefen.game.vo.AstralItemInfo();
-					ProtoReader.NoteObject((object)astralItemInfo11, source);
+					ProtoReader.NoteObject(astralItemInfo11, source);
 					value = astralItemInfo11;
 				}
 				value.iExp = source.ReadInt32();
@@ -690,7 +690,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.game.vo.AstralItemInfo astralItemInfo11 = new com.teldefen.game.vo.AstralItemInfo();
-					ProtoReader.NoteObject((object)astralItemInfo11, source);
+					ProtoReader.NoteObject(astralItemInfo11, source);
 					value = astralItemInfo11;
 				}
 				value.iPosition = source.ReadInt32();
@@ -699,7 +699,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.game.vo.AstralItemInfo astralItemInfo11 = new com.teldefen.game.vo.AstralItemInfo();
-					ProtoReader.NoteObject((object)astralItemInfo11, source);
+					ProtoReader.NoteObject(astralItemInfo11, source);
 					value = astralItemInfo11;
 				}
 				value.iWakeupRank = source.ReadInt32();
@@ -708,7 +708,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.game.vo.AstralItemInfo astralItemInfo11 = new com.teldefen.game.vo.AstralItemInfo();
-					ProtoReader.NoteObject((object)astralItemInfo11, source);
+					ProtoReader.NoteObject(astralItemInfo11, source);
 					value = astralItemInfo11;
 				}
 				source.AppendExtensionData((IExtensible)value);
@@ -718,7 +718,7 @@ public sealed partial class MySerializer : TypeModel
 		if ((object)value == null)
 		{
 			com.teldefen.game.vo.AstralItemInfo astralItemInfo = new com.teldefen.game.vo.AstralItemInfo();
-			ProtoReader.NoteObject((object)astralItemInfo, source);
+			ProtoReader.NoteObject(astralItemInfo, source);
 			value = astralItemInfo;
 		}
 		return value;
@@ -776,7 +776,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.game.vo.AvatarData avatarData16 = new com.teldefen.game.vo.AvatarData();
-					ProtoReader.NoteObject((object)avatarData16, source);
+					ProtoReader.NoteObject(avatarData16, source);
 					value = avatarData16;
 				}
 				value.iAvatarID = source.ReadInt32();
@@ -785,7 +785,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.game.vo.AvatarData avatarData16 = new com.teldefen.game.vo.AvatarData();
-					ProtoReader.NoteObject((object)avatarData16, source);
+					ProtoReader.NoteObject(avatarData16, source);
 					value = avatarData16;
 				}
 				value.iPartnerID = source.ReadInt32();
@@ -795,7 +795,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.game.vo.AvatarData avatarData16 = new com.teldefen.game.vo.AvatarData();
-					ProtoReader.NoteObject((object)avatarData16, source);
+					ProtoReader.NoteObject(avatarData16, source);
 					value = avatarData16;
 				}
 				string text = source.ReadString();
@@ -810,7 +810,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.game.vo.AvatarData avatarData16 = new com.teldefen.game.vo.AvatarData();
-					ProtoReader.NoteObject((object)avatarData16, source);
+					ProtoReader.NoteObject(avatarData16, source);
 					value = avatarData16;
 				}
 				string text2 = source.ReadString();
@@ -824,7 +824,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.game.vo.AvatarData avatarData16 = new com.teldefen.game.vo.AvatarData();
-					ProtoReader.NoteObject((object)avatarData16, source);
+					ProtoReader.NoteObject(avatarData16, source);
 					value = avatarData16;
 				}
 				value.iContentID = source.ReadInt32();
@@ -834,7 +834,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.game.vo.AvatarData avatarData16 = new com.teldefen.game.vo.AvatarData();
-					ProtoReader.NoteObject((object)avatarData16, source);
+					ProtoReader.NoteObject(avatarData16, source);
 					value = avatarData16;
 				}
 				string text3 = source.ReadString();
@@ -848,7 +848,7 @@ public sealed partial class MySerializer : TypeModel
 				if ((object)value == null)
 				{
 					com.teldefen.game.vo.AvatarData avatarData16 = new com.teldefen.game.vo.AvatarData();
-					ProtoReader.NoteObject((object)avatarData16, source);
+					ProtoReader.NoteObject(avatarData16, source);
 					value = avatarData16;
 				}
 				source.AppendExtensionData((IExtensible)value);
@@ -858,7 +858,7 @@ public sealed partial class MySerializer : TypeModel
 		if ((object)value == null)
 		{
 			com.teldefen.game.vo.AvatarData avatarData = new com.teldefen.game.vo.AvatarData();
-			ProtoReader.NoteObject((object)avatarData, source);
+			ProtoReader.NoteObject(avatarData, source);
 			value = avatarData;
 		}
 		return value;

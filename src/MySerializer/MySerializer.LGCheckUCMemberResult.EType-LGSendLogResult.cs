@@ -90,7 +90,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     // The instance is created lazily on the first field and registered with the
                     // reader through NoteObject before any member is set.
                     if ((obj == (com.teldefen.master.vo.LGGetVIVOOrderResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGGetVIVOOrderResult)(obj = (com.teldefen.master.vo.LGGetVIVOOrderResult)new com.teldefen.master.vo.LGGetVIVOOrderResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGGetVIVOOrderResult(), source);
                     string orderId;
                     // A null from ReadString leaves sVIVOOrderID as it was instead of clearing it.
                     if ((!(((orderId = (source.ReadString()))) == (string)null)))
@@ -100,12 +100,12 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if ((obj == (com.teldefen.master.vo.LGGetVIVOOrderResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGGetVIVOOrderResult)(obj = (com.teldefen.master.vo.LGGetVIVOOrderResult)new com.teldefen.master.vo.LGGetVIVOOrderResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGGetVIVOOrderResult(), source);
                     ((com.teldefen.master.vo.LGGetVIVOOrderResult)obj).iAvatarID = (source.ReadInt64());
                     break;
                 case 3:
                     if ((obj == (com.teldefen.master.vo.LGGetVIVOOrderResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGGetVIVOOrderResult)(obj = (com.teldefen.master.vo.LGGetVIVOOrderResult)new com.teldefen.master.vo.LGGetVIVOOrderResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGGetVIVOOrderResult(), source);
                     string sign;
                     if ((!(((sign = (source.ReadString()))) == (string)null)))
                     {
@@ -114,7 +114,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 4:
                     if ((obj == (com.teldefen.master.vo.LGGetVIVOOrderResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGGetVIVOOrderResult)(obj = (com.teldefen.master.vo.LGGetVIVOOrderResult)new com.teldefen.master.vo.LGGetVIVOOrderResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGGetVIVOOrderResult(), source);
                     string orderNumber;
                     if ((!(((orderNumber = (source.ReadString()))) == (string)null)))
                     {
@@ -123,7 +123,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if ((obj == (com.teldefen.master.vo.LGGetVIVOOrderResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGGetVIVOOrderResult)(obj = (com.teldefen.master.vo.LGGetVIVOOrderResult)new com.teldefen.master.vo.LGGetVIVOOrderResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGGetVIVOOrderResult(), source);
                     // Unknown field numbers are kept on the object as extension data instead of
                     // being dropped. Write emits them again, so fields this model does not know
                     // survive a read and write round trip.
@@ -134,7 +134,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // A message with no fields at all (zero bytes) still yields a new non-null instance. When
         // obj is passed in non-null, fields absent from the wire keep their existing values.
         if ((obj == (com.teldefen.master.vo.LGGetVIVOOrderResult)null))
-            ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGGetVIVOOrderResult)(obj = (com.teldefen.master.vo.LGGetVIVOOrderResult)new com.teldefen.master.vo.LGGetVIVOOrderResult())), source);
+            ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGGetVIVOOrderResult(), source);
         return obj;
     }
 
@@ -166,7 +166,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if ((obj == (com.teldefen.master.vo.LGFenretoAchievementResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGFenretoAchievementResult)(obj = (com.teldefen.master.vo.LGFenretoAchievementResult)new com.teldefen.master.vo.LGFenretoAchievementResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGFenretoAchievementResult(), source);
                     com.teldefen.master.vo.LGFenretoAchievementResult.EResult result;
                     int rawValue;
                     switch ((rawValue = (source.ReadInt32())))
@@ -181,13 +181,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if ((obj == (com.teldefen.master.vo.LGFenretoAchievementResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGFenretoAchievementResult)(obj = (com.teldefen.master.vo.LGFenretoAchievementResult)new com.teldefen.master.vo.LGFenretoAchievementResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGFenretoAchievementResult(), source);
                     source.AppendExtensionData((ProtoBuf.IExtensible)obj);
                     break;
             }
         }
         if ((obj == (com.teldefen.master.vo.LGFenretoAchievementResult)null))
-            ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGFenretoAchievementResult)(obj = (com.teldefen.master.vo.LGFenretoAchievementResult)new com.teldefen.master.vo.LGFenretoAchievementResult())), source);
+            ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGFenretoAchievementResult(), source);
         return obj;
     }
 
@@ -252,7 +252,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if ((obj == (com.teldefen.master.vo.LGFenretoPushResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGFenretoPushResult)(obj = (com.teldefen.master.vo.LGFenretoPushResult)new com.teldefen.master.vo.LGFenretoPushResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGFenretoPushResult(), source);
                     com.teldefen.master.vo.LGFenretoPushResult.EResult result;
                     int rawValue;
                     switch ((rawValue = (source.ReadInt32())))
@@ -265,13 +265,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if ((obj == (com.teldefen.master.vo.LGFenretoPushResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGFenretoPushResult)(obj = (com.teldefen.master.vo.LGFenretoPushResult)new com.teldefen.master.vo.LGFenretoPushResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGFenretoPushResult(), source);
                     source.AppendExtensionData((ProtoBuf.IExtensible)obj);
                     break;
             }
         }
         if ((obj == (com.teldefen.master.vo.LGFenretoPushResult)null))
-            ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGFenretoPushResult)(obj = (com.teldefen.master.vo.LGFenretoPushResult)new com.teldefen.master.vo.LGFenretoPushResult())), source);
+            ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGFenretoPushResult(), source);
         return obj;
     }
 
@@ -358,12 +358,12 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if ((obj == (com.teldefen.master.vo.LGRebateStatusResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateStatusResult)(obj = (com.teldefen.master.vo.LGRebateStatusResult)new com.teldefen.master.vo.LGRebateStatusResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRebateStatusResult(), source);
                     ((com.teldefen.master.vo.LGRebateStatusResult)obj).iPartner = (source.ReadInt32());
                     break;
                 case 2:
                     if ((obj == (com.teldefen.master.vo.LGRebateStatusResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateStatusResult)(obj = (com.teldefen.master.vo.LGRebateStatusResult)new com.teldefen.master.vo.LGRebateStatusResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRebateStatusResult(), source);
                     string username;
                     if ((!(((username = (source.ReadString()))) == (string)null)))
                     {
@@ -372,17 +372,17 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 3:
                     if ((obj == (com.teldefen.master.vo.LGRebateStatusResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateStatusResult)(obj = (com.teldefen.master.vo.LGRebateStatusResult)new com.teldefen.master.vo.LGRebateStatusResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRebateStatusResult(), source);
                     ((com.teldefen.master.vo.LGRebateStatusResult)obj).iServer = (source.ReadInt32());
                     break;
                 case 4:
                     if ((obj == (com.teldefen.master.vo.LGRebateStatusResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateStatusResult)(obj = (com.teldefen.master.vo.LGRebateStatusResult)new com.teldefen.master.vo.LGRebateStatusResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRebateStatusResult(), source);
                     ((com.teldefen.master.vo.LGRebateStatusResult)obj).iAvatarID = (source.ReadInt64());
                     break;
                 case 5:
                     if ((obj == (com.teldefen.master.vo.LGRebateStatusResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateStatusResult)(obj = (com.teldefen.master.vo.LGRebateStatusResult)new com.teldefen.master.vo.LGRebateStatusResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRebateStatusResult(), source);
                     string resultText;
                     // A null from ReadString leaves sResult unchanged.
                     if ((!(((resultText = (source.ReadString()))) == (string)null)))
@@ -392,13 +392,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if ((obj == (com.teldefen.master.vo.LGRebateStatusResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateStatusResult)(obj = (com.teldefen.master.vo.LGRebateStatusResult)new com.teldefen.master.vo.LGRebateStatusResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRebateStatusResult(), source);
                     source.AppendExtensionData((ProtoBuf.IExtensible)obj);
                     break;
             }
         }
         if ((obj == (com.teldefen.master.vo.LGRebateStatusResult)null))
-            ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateStatusResult)(obj = (com.teldefen.master.vo.LGRebateStatusResult)new com.teldefen.master.vo.LGRebateStatusResult())), source);
+            ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRebateStatusResult(), source);
         return obj;
     }
 
@@ -467,12 +467,12 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if ((obj == (com.teldefen.master.vo.LGRebateTakeResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateTakeResult)(obj = (com.teldefen.master.vo.LGRebateTakeResult)new com.teldefen.master.vo.LGRebateTakeResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRebateTakeResult(), source);
                     ((com.teldefen.master.vo.LGRebateTakeResult)obj).iPartner = (source.ReadInt32());
                     break;
                 case 2:
                     if ((obj == (com.teldefen.master.vo.LGRebateTakeResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateTakeResult)(obj = (com.teldefen.master.vo.LGRebateTakeResult)new com.teldefen.master.vo.LGRebateTakeResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRebateTakeResult(), source);
                     string username;
                     if ((!(((username = (source.ReadString()))) == (string)null)))
                     {
@@ -481,38 +481,38 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 3:
                     if ((obj == (com.teldefen.master.vo.LGRebateTakeResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateTakeResult)(obj = (com.teldefen.master.vo.LGRebateTakeResult)new com.teldefen.master.vo.LGRebateTakeResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRebateTakeResult(), source);
                     ((com.teldefen.master.vo.LGRebateTakeResult)obj).iServer = (source.ReadInt32());
                     break;
                 case 4:
                     if ((obj == (com.teldefen.master.vo.LGRebateTakeResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateTakeResult)(obj = (com.teldefen.master.vo.LGRebateTakeResult)new com.teldefen.master.vo.LGRebateTakeResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRebateTakeResult(), source);
                     ((com.teldefen.master.vo.LGRebateTakeResult)obj).iAvatarID = (source.ReadInt64());
                     break;
                 case 5:
                     if ((obj == (com.teldefen.master.vo.LGRebateTakeResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateTakeResult)(obj = (com.teldefen.master.vo.LGRebateTakeResult)new com.teldefen.master.vo.LGRebateTakeResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRebateTakeResult(), source);
                     ((com.teldefen.master.vo.LGRebateTakeResult)obj).iProductID = (source.ReadInt32());
                     break;
                 case 6:
                     if ((obj == (com.teldefen.master.vo.LGRebateTakeResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateTakeResult)(obj = (com.teldefen.master.vo.LGRebateTakeResult)new com.teldefen.master.vo.LGRebateTakeResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRebateTakeResult(), source);
                     ((com.teldefen.master.vo.LGRebateTakeResult)obj).iCount = (source.ReadInt32());
                     break;
                 case 7:
                     if ((obj == (com.teldefen.master.vo.LGRebateTakeResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateTakeResult)(obj = (com.teldefen.master.vo.LGRebateTakeResult)new com.teldefen.master.vo.LGRebateTakeResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRebateTakeResult(), source);
                     ((com.teldefen.master.vo.LGRebateTakeResult)obj).bOK = (source.ReadBoolean());
                     break;
                 default:
                     if ((obj == (com.teldefen.master.vo.LGRebateTakeResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateTakeResult)(obj = (com.teldefen.master.vo.LGRebateTakeResult)new com.teldefen.master.vo.LGRebateTakeResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRebateTakeResult(), source);
                     source.AppendExtensionData((ProtoBuf.IExtensible)obj);
                     break;
             }
         }
         if ((obj == (com.teldefen.master.vo.LGRebateTakeResult)null))
-            ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRebateTakeResult)(obj = (com.teldefen.master.vo.LGRebateTakeResult)new com.teldefen.master.vo.LGRebateTakeResult())), source);
+            ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRebateTakeResult(), source);
         return obj;
     }
 
@@ -562,7 +562,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if ((obj == (com.teldefen.master.vo.LGRetriveActivityResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRetriveActivityResult)(obj = (com.teldefen.master.vo.LGRetriveActivityResult)new com.teldefen.master.vo.LGRetriveActivityResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRetriveActivityResult(), source);
                     System.Collections.Generic.List<com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem> activities;
 
                     if ((((activities = (((com.teldefen.master.vo.LGRetriveActivityResult)obj).vActivities))) == (System.Collections.Generic.List<com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem>)null))
@@ -593,13 +593,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     if ((obj == (com.teldefen.master.vo.LGRetriveActivityResult)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRetriveActivityResult)(obj = (com.teldefen.master.vo.LGRetriveActivityResult)new com.teldefen.master.vo.LGRetriveActivityResult())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRetriveActivityResult(), source);
                     source.AppendExtensionData((ProtoBuf.IExtensible)obj);
                     break;
             }
         }
         if ((obj == (com.teldefen.master.vo.LGRetriveActivityResult)null))
-            ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRetriveActivityResult)(obj = (com.teldefen.master.vo.LGRetriveActivityResult)new com.teldefen.master.vo.LGRetriveActivityResult())), source);
+            ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRetriveActivityResult(), source);
         return obj;
     }
 
@@ -645,28 +645,28 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if ((obj == (com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)(obj = (com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)new com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem(), source);
                     ((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)obj).iActivityID = (source.ReadInt32());
                     break;
                 case 2:
                     if ((obj == (com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)(obj = (com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)new com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem(), source);
                     ((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)obj).iStartTime = (source.ReadInt64());
                     break;
                 case 3:
                     if ((obj == (com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)(obj = (com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)new com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem(), source);
                     ((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)obj).iEndTime = (source.ReadInt64());
                     break;
                 default:
                     if ((obj == (com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)null))
-                        ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)(obj = (com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)new com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem())), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem(), source);
                     source.AppendExtensionData((ProtoBuf.IExtensible)obj);
                     break;
             }
         }
         if ((obj == (com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)null))
-            ProtoBuf.ProtoReader.NoteObject((object)((com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)(obj = (com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem)new com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem())), source);
+            ProtoBuf.ProtoReader.NoteObject(obj = new com.teldefen.master.vo.LGRetriveActivityResult.ActivityItem(), source);
         return obj;
     }
 
