@@ -82,11 +82,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.teldefen.game.vo.GCAvatarRevivedResult), value.GetType());
 		}
-		global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult obj = value.eResult;
+		global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult eResult = value.eResult;
 		// The result is always written, because no default value is skipped here. Wire values 1 to
 		// 3 are fixed by this switch, and the enum's own numeric values play no part in them.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		switch (obj)
+		switch (eResult)
 		{
 		case global::com.teldefen.game.vo.GCAvatarRevivedResult.EResult.Success:
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
@@ -100,7 +100,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		default:
 			// Any value outside the three named results, such as an integer cast to EResult,
 			// throws instead of being written.
-			ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)obj);
+			ProtoBuf.ProtoWriter.ThrowEnumException(dest, eResult);
 			break;
 		}
 		// Unknown fields kept from an earlier read are written last, after all known fields.

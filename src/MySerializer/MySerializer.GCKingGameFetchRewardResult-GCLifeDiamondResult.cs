@@ -70,7 +70,7 @@ public sealed partial class MySerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);switch(val){case GCKingGamePrepareResult.EResult.Success:ProtoWriter.WriteInt32(1, writer); break;case GCKingGamePrepareResult.EResult.LowLevel:ProtoWriter.WriteInt32(2, writer); break;case GCKingGamePrepareResult.EResult.TimeOut:ProtoWriter.WriteInt32(3, writer); break;case GCKingGamePrepareResult.EResult.YouAreKing:ProtoWriter.WriteInt32(4, writer); break;default: ProtoWriter.ThrowEnumException(writer, val); break;}
             // A zero preparedCount is left off the wire. The reader then keeps whatever
             // preparedCount the new object starts with.
-            var bPrepared = obj.preparedCount;if(bPrepared != (int)default) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(bPrepared, writer);}
+            var preparedCount = obj.preparedCount;if(preparedCount != (int)default) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(preparedCount, writer);}
             ProtoWriter.AppendExtensionData(obj, writer);
         }
         

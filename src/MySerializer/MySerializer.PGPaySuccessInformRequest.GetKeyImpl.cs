@@ -8,15 +8,15 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {
             ThrowUnexpectedSubtype(typeof(global::com.teldefen.pay.vo.PGPaySuccessInformRequest), obj.GetType());
         }
-        string __schema_name = obj.sOrderID;
-        if(__schema_name != null)
+        string __schema_sOrderID = obj.sOrderID;
+        if(__schema_sOrderID != null)
         {
             // Both null and empty order numbers are skipped, so a reader cannot tell them apart;
             // either reads back with sOrderID left at its default.
-            if(__schema_name != "")
+            if(__schema_sOrderID != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(__schema_name, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(__schema_sOrderID, writer);
             }
         }
         long __schema_iTrueRMB = obj.iTrueRMB;
