@@ -1,7 +1,6 @@
 using    System;
 using    ProtoBuf;
 using    ProtoBuf.Meta;
-using    scg = global::System.Collections.Generic;
 public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(global::com.teldefen.game.vo.CGSculptureRequest obj, ProtoWriter dest) {
     // Only the exact type is accepted. A derived instance throws instead of being written with
