@@ -186,7 +186,7 @@ return instance;
 		int num2 = instance.count;
 		// A count of 1 is left off the wire, so the receiving side must treat a missing field 2 as
 		// 1. A count of 3 adds the bytes 10 03 after goodsID.
-		if(num2 != (1)) 
+		if(num2 != 1) 
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);

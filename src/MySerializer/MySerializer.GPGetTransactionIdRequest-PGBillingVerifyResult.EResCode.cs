@@ -59,7 +59,7 @@ public sealed partial class MySerializer : TypeModel
 		long avatarId = value.iAvatarID;
 		// Zero is left out, by the same default rule as the strings. Ids are ZigZag, as the
 		// contract declares.
-		if (avatarId != (0L))
+		if (avatarId != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, writer);
 			ProtoWriter.WriteInt64(avatarId, writer);
@@ -308,7 +308,7 @@ public sealed partial class MySerializer : TypeModel
 			}
 		}
 		long avatarId = value.iAvatarID;
-		if (avatarId != (0L))
+		if (avatarId != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(avatarId, writer);
@@ -731,7 +731,7 @@ public sealed partial class MySerializer : TypeModel
 			}
 		}
 		long avatarId = value.iAvatarID;
-		if (avatarId != (0L))
+		if (avatarId != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(avatarId, writer);

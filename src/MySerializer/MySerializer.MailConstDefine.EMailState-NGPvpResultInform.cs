@@ -21,13 +21,13 @@ public sealed partial class MySerializer : TypeModel {
 		// rather than cast directly, so a gap such as 3 to 15 is rejected.
 		int token = source.ReadInt32();
 		
-		if (token == (0)) {
+		if (token == 0) {
 			result = com.teldefen.game.vo.MailConstDefine.EMailState.Initial;
-		} else if (token == (1)) {
+		} else if (token == 1) {
 			result = com.teldefen.game.vo.MailConstDefine.EMailState.Read;
-		} else if (token == (2)) {
+		} else if (token == 2) {
 			result = com.teldefen.game.vo.MailConstDefine.EMailState.Delete;
-		} else if (token == (16)) {
+		} else if (token == 16) {
 			result = com.teldefen.game.vo.MailConstDefine.EMailState.Error;
 		} else {
 			// ThrowEnumException throws, so the default result is never returned for a bad token.
@@ -57,11 +57,11 @@ public sealed partial class MySerializer : TypeModel {
 		
 		int token = source.ReadInt32();
 		
-		if (token == (1)) {
+		if (token == 1) {
 			result = com.teldefen.game.vo.MailConstDefine.EMailType.System;
-		} else if (token == (2)) {
+		} else if (token == 2) {
 			result = com.teldefen.game.vo.MailConstDefine.EMailType.Personal;
-		} else if (token == (4)) {
+		} else if (token == 4) {
 			result = com.teldefen.game.vo.MailConstDefine.EMailType.SystemAuto;
 		} else {
 			source.ThrowEnumException(typeof(com.teldefen.game.vo.MailConstDefine.EMailType), token);
@@ -90,11 +90,11 @@ public sealed partial class MySerializer : TypeModel {
 		
 		int token = source.ReadInt32();
 		
-		if (token == (0)) {
+		if (token == 0) {
 			result = com.teldefen.game.vo.MailConstDefine.ESelectResult.SelectSucc;
-		} else if (token == (1)) {
+		} else if (token == 1) {
 			result = com.teldefen.game.vo.MailConstDefine.ESelectResult.SelectInvalidMailID;
-		} else if (token == (2)) {
+		} else if (token == 2) {
 			result = com.teldefen.game.vo.MailConstDefine.ESelectResult.SelectNotYourMail;
 		} else {
 			source.ThrowEnumException(typeof(com.teldefen.game.vo.MailConstDefine.ESelectResult), token);
@@ -129,17 +129,17 @@ public sealed partial class MySerializer : TypeModel {
 		
 		int token = source.ReadInt32();
 		
-		if (token == (0)) {
+		if (token == 0) {
 			result = com.teldefen.game.vo.MailConstDefine.ESendResult.SendSucc;
-		} else if (token == (1)) {
+		} else if (token == 1) {
 			result = com.teldefen.game.vo.MailConstDefine.ESendResult.SendInvalidReceiverID;
-		} else if (token == (2)) {
+		} else if (token == 2) {
 			result = com.teldefen.game.vo.MailConstDefine.ESendResult.SendInvalidSubject;
-		} else if (token == (4)) {
+		} else if (token == 4) {
 			result = com.teldefen.game.vo.MailConstDefine.ESendResult.SendInvalidContent;
-		} else if (token == (8)) {
+		} else if (token == 8) {
 			result = com.teldefen.game.vo.MailConstDefine.ESendResult.SendInvalidAttachment;
-		} else if (token == (2048)) {
+		} else if (token == 2048) {
 			result = com.teldefen.game.vo.MailConstDefine.ESendResult.SendSystemError;
 		} else {
 			source.ThrowEnumException(typeof(com.teldefen.game.vo.MailConstDefine.ESendResult), token);
@@ -499,9 +499,9 @@ public sealed partial class MySerializer : TypeModel {
 							// storing an unlisted EType.
 							int token22 = source.ReadInt32();
 							
-							if (token22 == (1)) {
+							if (token22 == 1) {
 								((NGAddPropToBagInform)(local21)).eType = NGAddPropToBagInform.EType.Type1;
-							} else if (token22 == (2)) {
+							} else if (token22 == 2) {
 								((NGAddPropToBagInform)(local21)).eType = NGAddPropToBagInform.EType.Type2;
 							} else {
 								source.ThrowEnumException(typeof(NGAddPropToBagInform.EType), token22);
@@ -545,9 +545,9 @@ public sealed partial class MySerializer : TypeModel {
 		
 		int token = source.ReadInt32();
 		
-		if (token == (1)) {
+		if (token == 1) {
 			result = NGAddPropToBagInform.EType.Type1;
-		} else if (token == (2)) {
+		} else if (token == 2) {
 			result = NGAddPropToBagInform.EType.Type2;
 		} else {
 			source.ThrowEnumException(typeof(NGAddPropToBagInform.EType), token);
@@ -679,11 +679,11 @@ public sealed partial class MySerializer : TypeModel {
 						// value.
 						int token8 = source.ReadInt32();
 						
-						if (token8 == (1)) {
+						if (token8 == 1) {
 							((NGPvpResultInform)(local7)).eType = NGPvpResultInform.EType.eRESULTE_NONE;
-						} else if (token8 == (2)) {
+						} else if (token8 == 2) {
 							((NGPvpResultInform)(local7)).eType = NGPvpResultInform.EType.eRESULT_WIN;
-						} else if (token8 == (3)) {
+						} else if (token8 == 3) {
 							((NGPvpResultInform)(local7)).eType = NGPvpResultInform.EType.eRESULT_LOSE;
 						} else {
 							source.ThrowEnumException(typeof(NGPvpResultInform.EType), token8);
